@@ -1,0 +1,4 @@
+namespace AxGallaRen
+{
+    public delegate void _DKTSEDocAxExEvents_PdfClickEventHandler(object sender, _DKTSEDocAxExEvents_PdfClickEvent e);
+}

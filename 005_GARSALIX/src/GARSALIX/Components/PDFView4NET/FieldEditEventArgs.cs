@@ -1,0 +1,75 @@
+using System;
+using GARSALIX.Components.PDFView4NET.Forms;
+using GARSALIX.Components.PDFView4NET.Actions;
+
+
+namespace GARSALIX.Components.PDFView4NET
+{
+    /// <summary>
+    /// Provides data for <b>FieldEdit</b> events.
+    /// </summary>
+    public class FieldEditEventArgs : EventArgs
+    {
+        /// <summary>
+        /// Starts true, so an edit is allowed unless a handler sets AllowEdit to false.
+        /// </summary>
+        bool allowEdit;
+        PDFFieldWidget fieldWidget;
+
+        internal FieldEditEventArgs(PDFFieldWidget fieldWidget)
+        {
+            // Field and Page are read through this widget on each access, so it must not be null.
+            this.fieldWidget = fieldWidget;
+            this.allowEdit = true;
+        }
+
+        /// <summary>
+        /// Gets or sets whether field can be edited.
+        /// </summary>
+        public bool AllowEdit
+        {
+            get
+            {
+                // Handlers share one instance, so the last handler to set this value decides.
+                return this.allowEdit;
+            }
+            set
+            {
+                this.allowEdit = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets the <see cref="PDFFieldWidget"/> object of the field, it's value of which is changed.
+        /// </summary>
+        public PDFFieldWidget FieldWidget
+        {
+            get
+            {
+                return this.fieldWidget;
+            }
+        }
+
+        /// <summary>
+        /// Gets the <see cref="PDFField"/> object of the field, it's value of which is changed.
+        /// </summary>
+        public PDFField Field
+        {
+            get
+            {
+                return this.fieldWidget.Field;
+            }
+        }
+
+        /// <summary>
+        /// Gets the <see cref="PDFPage"/> object where field is located on.
+        /// </summary>
+        public PDFPage Page
+        {
+            get
+            {
+                return this.fieldWidget.Page;
+            }
+        }
+    }
+}

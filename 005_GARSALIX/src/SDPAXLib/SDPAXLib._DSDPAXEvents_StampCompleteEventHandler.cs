@@ -1,0 +1,10 @@
+namespace SDPAXLib
+{
+  using System.Runtime.InteropServices;
+
+  /// <summary>
+  /// Hidden from COM; its parameterless signature must match StampComplete in _DSDPAXEvents.
+  /// </summary>
+  [ComVisible(false)]
+  public delegate void _DSDPAXEvents_StampCompleteEventHandler();
+}

@@ -1,0 +1,9 @@
+namespace TZPDFViewerLib
+{
+    using System.Runtime.InteropServices;
+        /// <summary>
+        /// Kept out of COM; wraps the AfterCloseFile event for .NET handlers.
+        /// </summary>
+        [ComVisible(false)]
+        public delegate void _DTZPDFViewerEvents_AfterCloseFileEventHandler();
+}

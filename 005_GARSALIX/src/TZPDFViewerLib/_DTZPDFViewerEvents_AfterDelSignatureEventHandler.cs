@@ -1,0 +1,11 @@
+namespace TZPDFViewerLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Kept out of COM; wraps the AfterDelSignature event for .NET handlers.
+    /// </summary>
+    [ComVisible(false)]
+        public delegate void _DTZPDFViewerEvents_AfterDelSignatureEventHandler();
+
+}

@@ -1,0 +1,10 @@
+namespace TZPDFViewerLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Kept out of COM; wraps Ep_AfterControlReady for .NET handlers.
+    /// </summary>
+    [ComVisible(false)]
+        public delegate void _DTZPDFViewerEvents_Ep_AfterControlReadyEventHandler();
+}

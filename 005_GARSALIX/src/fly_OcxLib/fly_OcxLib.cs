@@ -1,0 +1,80 @@
+namespace fly_OcxLib {
+    using Microsoft.Win32;
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Security.Permissions;
+    using System.Windows.Forms;
+    
+    
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class _Dfly_OcxEvents_SinkHelper : _Dfly_OcxEvents {
+        
+        /// <summary>
+        /// Cookie from Advise; Unadvise needs it to detach this sink.
+        /// </summary>
+        public int m_dwCookie;
+        
+        internal _Dfly_OcxEvents_SinkHelper() {
+            m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _Dfly_OcxEvents_EventProvider : _Dfly_OcxEvents_Event, IDisposable {
+        
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private IConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// Resolves the connection point for this IID and creates the sink list. The container must
+        /// be the object passed to the constructor.
+        /// </summary>
+        private void Init() {
+            IConnectionPoint tmp = null;
+            byte[] iid_bytes = new byte[16];
+            iid_bytes[0] = ((byte)(158));
+            iid_bytes[1] = ((byte)(125));
+            iid_bytes[2] = ((byte)(159));
+            iid_bytes[3] = ((byte)(136));
+            iid_bytes[4] = ((byte)(18));
+            iid_bytes[5] = ((byte)(72));
+            iid_bytes[6] = ((byte)(164));
+            iid_bytes[7] = ((byte)(67));
+            iid_bytes[8] = ((byte)(136));
+            iid_bytes[9] = ((byte)(197));
+            iid_bytes[10] = ((byte)(16));
+            iid_bytes[11] = ((byte)(117));
+            iid_bytes[12] = ((byte)(17));
+            iid_bytes[13] = ((byte)(114));
+            iid_bytes[14] = ((byte)(94));
+            iid_bytes[15] = ((byte)(216));
+            // Guid(byte[]) requires exactly 16 bytes; the first eight are read in little-endian
+            // field order.
+            Guid iid = new Guid(iid_bytes);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
+            this.m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        /// <summary>
+        /// The cast throws InvalidCastException if the object does not implement
+        /// IConnectionPointContainer.
+        /// </summary>
+        public _Dfly_OcxEvents_EventProvider(object a) {
+            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(a));
+        }
+        
+        /// <summary>
+        /// Runs the finalizer from the partial class, then suppresses it so it does not run again.
+        /// </summary>
+        public void Dispose() {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,249 @@
+namespace MideVan.BillConvert.API.其他项目
+{
+    /// <summary>
+    /// Codes for rows of the other-project list, running contiguously from 0x01 to 0x28; the region
+    /// of added entries continues the same sequence, so a new kind should take the next free code
+    /// rather than reuse one, since converters match rows by these numbers.
+    /// </summary>
+    public enum NodeType
+    {
+        /// <summary>
+        /// 暂列金额
+        /// </summary>
+        nt暂列金额 = 0x01,
+
+        /// <summary>
+        /// 暂估价
+        /// </summary>
+        nt暂估价 = 0x02,
+
+        /// <summary>
+        /// 材料（工程设备）暂估价
+        /// </summary>
+        nt材料暂估价 = 0x03,
+
+        /// <summary>
+        /// 专业工程暂估价
+        /// </summary>
+        nt专业工程暂估价 = 0x04,
+
+        /// <summary>
+        /// 计日工
+        /// </summary>
+        nt计日工 = 0x05,
+
+        /// <summary>
+        /// 总承包服务费
+        /// </summary>
+        nt总承包服务费 = 0x06,
+
+        /// <summary>
+        /// 发包人供应材料
+        /// </summary>
+        nt发包人供应材料 = 0x07,
+
+        /// <summary>
+        /// 其他
+        /// </summary>
+        nt其他 = 0x08,
+        /// <summary>
+        /// 合计项
+        /// </summary>
+        nt合计项 = 0x09,
+
+        /// <summary>
+        /// 【其他项目清单标题项】
+        /// </summary>
+        nt标题项 = 0x0A,
+
+        /// <summary>
+        /// 招标人提供材料价格
+        /// </summary>
+        nt招标人提供材料价格 = 0x0B,
+
+        /// <summary>
+        /// 招标人提供施工设施
+        /// </summary>
+        nt招标人提供施工设施 = 0x0C,
+
+        /// <summary>
+        /// 【招标人提供施工设备】
+        /// </summary>
+        nt招标人提供施工设备 = 0x0D,
+        #region ---新增---
+
+        /// <summary>
+        /// 工程设备暂估价
+        /// </summary>
+        nt工程设备暂估价 = 0x0E,
+
+        /// <summary>
+        /// 安全文明施工费
+        /// </summary>
+        nt安全文明施工费 = 0x0F,
+
+        /// <summary>
+        /// 规费
+        /// </summary>
+        nt规费 = 0x10,
+
+        /// <summary>
+        /// 【预留金】
+        /// </summary>
+        nt预留金 = 0x11,
+
+        /// <summary>
+        /// 工程分包和材料购置费
+        /// </summary>
+        nt工程分包和材料购置费 = 0x12,
+
+        /// <summary>
+        /// 【工程分包费】
+        /// </summary>
+        nt工程分包费 = 0x13,
+
+        /// <summary>
+        /// 【材料购置费】
+        /// </summary>
+        nt材料购置费 = 0x14,
+
+        /// <summary>
+        /// 【交通机电设施设备、备品备件】
+        /// </summary>
+        nt交通机电设施备品备件 = 0x15,
+
+        /// <summary>
+        /// 【投标人生产电、风、水、砂石料及基础材料】
+        /// </summary>
+        nt投标人生产电风水砂石基础 = 0x16,
+
+        /// <summary>
+        /// 【投标人生产混凝土、砂浆配合比材料】
+        /// </summary>
+        nt投标人生产混凝土配合比材料 = 0x17,
+
+        /// <summary>
+        /// 【投标人自行采购主要材料】
+        /// </summary>
+        nt投标人自行采购主要材料 = 0x18,
+
+        /// <summary>
+        /// 【投标人自备施工机械】
+        /// </summary>
+        nt投标人自备施工机械 = 0x19,
+
+        /// <summary>
+        /// 【索赔与现场签证】 
+        /// </summary>
+        nt索赔与现场签证 = 0x1A,
+
+        /// <summary>
+        /// 【材料检验试验费】
+        /// </summary>
+        nt材料检验试验费 = 0x1B,
+
+        /// <summary>
+        /// 【工程优质费】
+        /// </summary>
+        nt工程优质费 = 0x1C,
+
+        /// <summary>
+        /// 【材料保管费】
+        /// </summary>
+        nt材料保管费 = 0x1D,
+
+        /// <summary>
+        /// 【预算包干费】
+        /// </summary>
+        nt预算包干费 = 0x1E,
+
+        /// <summary>
+        /// 【特殊项目暂估价】
+        /// </summary>
+        nt特殊项目暂估价 = 0x1F,
+
+        /// <summary>
+        /// 【发包人发包的专业工程暂估价】
+        /// </summary>
+        nt发包人发包的专业工程暂估价 = 0x20,
+
+        /// <summary>
+        /// 【专项技术措施暂估价】
+        /// </summary>
+        nt专项技术措施暂估价 = 0x21,
+
+        /// <summary>
+        /// 【优质工程增加费】
+        /// </summary>
+        nt优质工程增加费 = 0x22,
+
+        /// <summary>
+        /// 【提前竣工增加费】
+        /// </summary>
+        nt提前竣工增加费 = 0x23,
+
+        /// <summary>
+        /// 【人工费调整】
+        /// </summary>
+        nt人工费调整 = 0x24,
+
+        /// <summary>
+        /// 【机械燃料动力费价差】
+        /// </summary>
+        nt机械燃料动力费价差 = 0x25,
+
+        /// <summary>
+        /// 【优质优价奖励费】
+        /// </summary>
+        nt优质优价奖励费 = 0x26,
+
+        /// <summary>
+        /// 【现场签证费】
+        /// </summary>
+        nt现场签证费 = 0x27,
+
+        /// <summary>
+        /// 【承包人发包的专业工程暂估价】
+        /// </summary>
+        nt承包人发包的专业工程暂估价 = 0x28,
+        #endregion
+    }
+
+    /// <summary>
+    /// Detail rows inside an other-project item. Values 2 and 3 are unassigned, so a cast from an
+    /// unrecognised number yields an unnamed value rather than failing; check with Enum.IsDefined
+    /// before trusting a read code.
+    /// </summary>
+    public enum 明细节点Type
+    {
+        /// <summary>
+        /// 标题项
+        /// </summary>
+        nt标题项 = 0,
+
+        /// <summary>
+        /// 数据项
+        /// </summary>
+        nt数据项 = 1,
+
+        /// <summary>
+        /// 小计项
+        /// </summary>
+        nt小计项 = 4,
+
+        /// <summary>
+        /// 管理费和利润
+        /// </summary>
+        nt管理费和利润 = 5,
+
+        /// <summary>
+        /// 利润
+        /// </summary>
+        nt利润 = 6,
+
+        /// <summary>
+        /// 其他费用
+        /// </summary>
+        nt其他费用 = 7
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+
+namespace MideVan.UserControls.ZB.ZBIntroduceUCtl
+{
+    /// <summary>
+    /// 项目推介表
+    /// </summary>
+    [Serializable]
+    public class ZBIntroduceInfo_MY_GL
+    {
+        /// <summary>
+        /// A new sheet has every section null, because the empty constructor sets nothing; callers
+        /// should not assume empty strings.
+        /// </summary>
+        public ZBIntroduceInfo_MY_GL()
+        {
+        }
+
+        /// <summary>
+        /// The serialized form depends on these private field names, so keep them stable or saved
+        /// sheets of this kind will no longer deserialize.
+        /// </summary>
+        private string _Address;
+        /// <summary>
+        /// 地点
+        /// </summary>
+        public string Address
+        {
+            get { return _Address; }
+            set { _Address = value; }
+        }
+
+        private string _Scale;
+
+        /// <summary>
+        /// 规模
+        /// </summary>
+        public string Scale
+        {
+            get { return _Scale; }
+            set { _Scale = value; }
+        }
+        private string _Quality;
+
+        /// <summary>
+        /// 品质
+        /// </summary>
+        public string Quality
+        {
+            get { return _Quality; }
+            set { _Quality = value; }
+        }
+        /// <summary>
+        /// The property named Environment hides System.Environment within this class, so use the
+        /// fully qualified name when the system class is meant.
+        /// </summary>
+        private string _Environment;
+
+        /// <summary>
+        /// 生态，环境
+        /// </summary>
+        public string Environment
+        {
+            get { return _Environment; }
+            set { _Environment = value; }
+        }
+        private string _Geology;
+
+        /// <summary>
+        /// 地质
+        /// </summary>
+        public string Geology
+        {
+            get { return _Geology; }
+            set { _Geology = value; }
+        }
+        private string _Features;
+
+        /// <summary>
+        /// 特点
+        /// </summary>
+        public string Features
+        {
+            get { return _Features; }
+            set { _Features = value; }
+        }
+        private string _Other;
+
+        /// <summary>
+        /// 其它
+        /// </summary>
+        public string Other
+        {
+            get { return _Other; }
+            set { _Other = value; }
+        }
+        private string _Important;
+
+        /// <summary>
+        /// 重点工程
+        /// </summary>
+        public string Important
+        {
+            get { return _Important; }
+            set { _Important = value; }
+        }
+        /// <summary>
+        /// The cost estimate is kept as free text; nothing here enforces a number, unit or range.
+        /// </summary>
+        private string _Eval;
+
+        /// <summary>
+        /// 评价估算
+        /// </summary>
+        public string Eval
+        {
+            get { return _Eval; }
+            set { _Eval = value; }
+        }
+    }
+}

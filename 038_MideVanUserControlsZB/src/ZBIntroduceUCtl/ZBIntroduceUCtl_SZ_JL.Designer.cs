@@ -1,0 +1,326 @@
+namespace MideVan.UserControls.ZB.ZBIntroduceUCtl
+{
+    partial class ZBIntroduceUCtl_SZ_JL
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.txtEval = new System.Windows.Forms.TextBox();
+            this.lblFourth = new System.Windows.Forms.Label();
+            this.lblDescription = new System.Windows.Forms.Label();
+            this.lblThird = new System.Windows.Forms.Label();
+            this.txtImportant = new System.Windows.Forms.TextBox();
+            this.lblSecondItem = new System.Windows.Forms.Label();
+            this.txtOther = new System.Windows.Forms.TextBox();
+            this.txtFeatures = new System.Windows.Forms.TextBox();
+            this.txtGeology = new System.Windows.Forms.TextBox();
+            this.txtEnvironment = new System.Windows.Forms.TextBox();
+            this.lblOther = new System.Windows.Forms.Label();
+            this.lblFeatures = new System.Windows.Forms.Label();
+            this.lblGeology = new System.Windows.Forms.Label();
+            this.lblEnvironment = new System.Windows.Forms.Label();
+            this.lblQuality = new System.Windows.Forms.Label();
+            this.txtQuality = new System.Windows.Forms.TextBox();
+            this.txtScale = new System.Windows.Forms.TextBox();
+            this.lblScale = new System.Windows.Forms.Label();
+            this.txtAddress = new System.Windows.Forms.TextBox();
+            this.lblProjectAddress = new System.Windows.Forms.Label();
+            this.lblFirstItem = new System.Windows.Forms.Label();
+            this.lblTips = new System.Windows.Forms.Label();
+            this.lblZBIntroduceInfo = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // txtEval
+            // 
+            this.txtEval.Location = new System.Drawing.Point(39, 618);
+            this.txtEval.Multiline = true;
+            this.txtEval.Name = "txtEval";
+            this.txtEval.Size = new System.Drawing.Size(663, 66);
+            this.txtEval.TabIndex = 62;
+            this.txtEval.TextChanged += new System.EventHandler(this.txtEval_TextChanged);
+            // 
+            // lblFourth
+            // 
+            this.lblFourth.AutoSize = true;
+            this.lblFourth.Font = new System.Drawing.Font("宋体", 10F);
+            this.lblFourth.Location = new System.Drawing.Point(8, 601);
+            this.lblFourth.Name = "lblFourth";
+            this.lblFourth.Size = new System.Drawing.Size(133, 14);
+            this.lblFourth.TabIndex = 61;
+            this.lblFourth.Text = "四、可行性评价：";
+            // 
+            // lblDescription
+            // 
+            this.lblDescription.AutoSize = true;
+            this.lblDescription.ForeColor = System.Drawing.Color.Red;
+            this.lblDescription.Location = new System.Drawing.Point(59, 580);
+            this.lblDescription.Name = "lblDescription";
+            this.lblDescription.Size = new System.Drawing.Size(77, 12);
+            this.lblDescription.TabIndex = 60;
+            this.lblDescription.Text = "(如有附图请注明)";
+            // 
+            // lblThird
+            // 
+            this.lblThird.AutoSize = true;
+            this.lblThird.Font = new System.Drawing.Font("宋体", 10F);
+            this.lblThird.Location = new System.Drawing.Point(8, 557);
+            this.lblThird.Name = "lblThird";
+            this.lblThird.Size = new System.Drawing.Size(441, 14);
+            this.lblThird.TabIndex = 59;
+            this.lblThird.Text = "三、兴建本项目的重要意义及对于推动和谐社会建设的影响作用：";
+            // 
+            // txtImportant
+            // 
+            this.txtImportant.Location = new System.Drawing.Point(39, 491);
+            this.txtImportant.Multiline = true;
+            this.txtImportant.Name = "txtImportant";
+            this.txtImportant.Size = new System.Drawing.Size(663, 63);
+            this.txtImportant.TabIndex = 58;
+            this.txtImportant.TextChanged += new System.EventHandler(this.txtImportant_TextChanged);
+            // 
+            // lblSecondItem
+            // 
+            this.lblSecondItem.AutoSize = true;
+            this.lblSecondItem.Font = new System.Drawing.Font("宋体", 10F);
+            this.lblSecondItem.Location = new System.Drawing.Point(8, 464);
+            this.lblSecondItem.Name = "lblSecondItem";
+            this.lblSecondItem.Size = new System.Drawing.Size(623, 14);
+            this.lblSecondItem.TabIndex = 57;
+            this.lblSecondItem.Text = "二、拟申报物质文化遗产项目名称及其历史文化内涵、内容、艺术和科学价值：";
+            // 
+            // txtOther
+            // 
+            this.txtOther.Location = new System.Drawing.Point(100, 396);
+            this.txtOther.Multiline = true;
+            this.txtOther.Name = "txtOther";
+            this.txtOther.Size = new System.Drawing.Size(602, 54);
+            this.txtOther.TabIndex = 56;
+            this.txtOther.TextChanged += new System.EventHandler(this.txtOther_TextChanged);
+            // 
+            // txtFeatures
+            // 
+            this.txtFeatures.Location = new System.Drawing.Point(100, 342);
+            this.txtFeatures.Multiline = true;
+            this.txtFeatures.Name = "txtFeatures";
+            this.txtFeatures.Size = new System.Drawing.Size(602, 48);
+            this.txtFeatures.TabIndex = 55;
+            this.txtFeatures.TextChanged += new System.EventHandler(this.txtFeatures_TextChanged);
+            // 
+            // txtGeology
+            // 
+            this.txtGeology.Location = new System.Drawing.Point(100, 286);
+            this.txtGeology.Multiline = true;
+            this.txtGeology.Name = "txtGeology";
+            this.txtGeology.Size = new System.Drawing.Size(602, 50);
+            this.txtGeology.TabIndex = 54;
+            this.txtGeology.TextChanged += new System.EventHandler(this.txtGeology_TextChanged);
+            // 
+            // txtEnvironment
+            // 
+            this.txtEnvironment.Location = new System.Drawing.Point(100, 230);
+            this.txtEnvironment.Multiline = true;
+            this.txtEnvironment.Name = "txtEnvironment";
+            this.txtEnvironment.Size = new System.Drawing.Size(602, 50);
+            this.txtEnvironment.TabIndex = 53;
+            this.txtEnvironment.TextChanged += new System.EventHandler(this.txtEnvironment_TextChanged);
+            // 
+            // lblOther
+            // 
+            this.lblOther.AutoSize = true;
+            this.lblOther.Location = new System.Drawing.Point(9, 399);
+            this.lblOther.Name = "lblOther";
+            this.lblOther.Size = new System.Drawing.Size(59, 12);
+            this.lblOther.TabIndex = 52;
+            this.lblOther.Text = "占地状况：";
+            // 
+            // lblFeatures
+            // 
+            this.lblFeatures.Location = new System.Drawing.Point(9, 342);
+            this.lblFeatures.Name = "lblFeatures";
+            this.lblFeatures.Size = new System.Drawing.Size(88, 30);
+            this.lblFeatures.TabIndex = 51;
+            this.lblFeatures.Text = "地上文物的种类及主要文物景点：";
+            // 
+            // lblGeology
+            // 
+            this.lblGeology.Location = new System.Drawing.Point(9, 289);
+            this.lblGeology.Name = "lblGeology";
+            this.lblGeology.Size = new System.Drawing.Size(77, 27);
+            this.lblGeology.TabIndex = 50;
+            this.lblGeology.Text = "地下文物的种类及规模：";
+            // 
+            // lblEnvironment
+            // 
+            this.lblEnvironment.Location = new System.Drawing.Point(9, 230);
+            this.lblEnvironment.Name = "lblEnvironment";
+            this.lblEnvironment.Size = new System.Drawing.Size(79, 43);
+            this.lblEnvironment.TabIndex = 49;
+            this.lblEnvironment.Text = "项目周围自然环境、地理位置及范围：";
+            // 
+            // lblQuality
+            // 
+            this.lblQuality.Location = new System.Drawing.Point(9, 179);
+            this.lblQuality.Name = "lblQuality";
+            this.lblQuality.Size = new System.Drawing.Size(81, 32);
+            this.lblQuality.TabIndex = 48;
+            this.lblQuality.Text = "工程技术及工程施工技术内容：";
+            // 
+            // txtQuality
+            // 
+            this.txtQuality.Location = new System.Drawing.Point(100, 179);
+            this.txtQuality.Multiline = true;
+            this.txtQuality.Name = "txtQuality";
+            this.txtQuality.Size = new System.Drawing.Size(602, 45);
+            this.txtQuality.TabIndex = 47;
+            this.txtQuality.TextChanged += new System.EventHandler(this.txtQuality_TextChanged);
+            // 
+            // txtScale
+            // 
+            this.txtScale.Location = new System.Drawing.Point(100, 121);
+            this.txtScale.Multiline = true;
+            this.txtScale.Name = "txtScale";
+            this.txtScale.Size = new System.Drawing.Size(602, 52);
+            this.txtScale.TabIndex = 46;
+            this.txtScale.TextChanged += new System.EventHandler(this.txtScale_TextChanged);
+            // 
+            // lblScale
+            // 
+            this.lblScale.AutoSize = true;
+            this.lblScale.Location = new System.Drawing.Point(9, 121);
+            this.lblScale.Name = "lblScale";
+            this.lblScale.Size = new System.Drawing.Size(83, 12);
+            this.lblScale.TabIndex = 45;
+            this.lblScale.Text = "工程设施规模：";
+            // 
+            // txtAddress
+            // 
+            this.txtAddress.Location = new System.Drawing.Point(100, 94);
+            this.txtAddress.Name = "txtAddress";
+            this.txtAddress.Size = new System.Drawing.Size(602, 21);
+            this.txtAddress.TabIndex = 44;
+            this.txtAddress.TextChanged += new System.EventHandler(this.txtAddress_TextChanged);
+            // 
+            // lblProjectAddress
+            // 
+            this.lblProjectAddress.AutoSize = true;
+            this.lblProjectAddress.Location = new System.Drawing.Point(9, 98);
+            this.lblProjectAddress.Name = "lblProjectAddress";
+            this.lblProjectAddress.Size = new System.Drawing.Size(83, 12);
+            this.lblProjectAddress.TabIndex = 43;
+            this.lblProjectAddress.Text = "项目建设地址：";
+            // 
+            // lblFirstItem
+            // 
+            this.lblFirstItem.AutoSize = true;
+            this.lblFirstItem.Font = new System.Drawing.Font("宋体", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblFirstItem.Location = new System.Drawing.Point(8, 66);
+            this.lblFirstItem.Name = "lblFirstItem";
+            this.lblFirstItem.Size = new System.Drawing.Size(273, 14);
+            this.lblFirstItem.TabIndex = 42;
+            this.lblFirstItem.Text = "一、工程项目兴建地点、规模、主要技术内容：";
+            // 
+            // lblTips
+            // 
+            this.lblTips.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblTips.ForeColor = System.Drawing.Color.Red;
+            this.lblTips.Location = new System.Drawing.Point(8, 35);
+            this.lblTips.Name = "lblTips";
+            this.lblTips.Size = new System.Drawing.Size(712, 31);
+            this.lblTips.TabIndex = 41;
+            this.lblTips.Text = "注：本存档是地面以下埋藏有文物遗存或建筑基础、遗址需要保护并报批前的存档。（一式二份，申报单位、县文物局各存一份）";
+            // 
+            // lblZBIntroduceInfo
+            // 
+            this.lblZBIntroduceInfo.AutoSize = true;
+            this.lblZBIntroduceInfo.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblZBIntroduceInfo.Location = new System.Drawing.Point(291, 3);
+            this.lblZBIntroduceInfo.Name = "lblZBIntroduceInfo";
+            this.lblZBIntroduceInfo.Size = new System.Drawing.Size(136, 16);
+            this.lblZBIntroduceInfo.TabIndex = 40;
+            this.lblZBIntroduceInfo.Text = "文物档案项目简介";
+            // 
+            // ZBIntroduceUCtl_SZ_JL
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.Controls.Add(this.txtEval);
+            this.Controls.Add(this.lblFourth);
+            this.Controls.Add(this.lblDescription);
+            this.Controls.Add(this.lblThird);
+            this.Controls.Add(this.txtImportant);
+            this.Controls.Add(this.lblSecondItem);
+            this.Controls.Add(this.txtOther);
+            this.Controls.Add(this.txtFeatures);
+            this.Controls.Add(this.txtGeology);
+            this.Controls.Add(this.txtEnvironment);
+            this.Controls.Add(this.lblOther);
+            this.Controls.Add(this.lblFeatures);
+            this.Controls.Add(this.lblGeology);
+            this.Controls.Add(this.lblEnvironment);
+            this.Controls.Add(this.lblQuality);
+            this.Controls.Add(this.txtQuality);
+            this.Controls.Add(this.txtScale);
+            this.Controls.Add(this.lblScale);
+            this.Controls.Add(this.txtAddress);
+            this.Controls.Add(this.lblProjectAddress);
+            this.Controls.Add(this.lblFirstItem);
+            this.Controls.Add(this.lblTips);
+            this.Controls.Add(this.lblZBIntroduceInfo);
+            this.Name = "ZBIntroduceUCtl_JL";
+            this.Size = new System.Drawing.Size(567, 481);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.TextBox txtEval;
+        private System.Windows.Forms.Label lblFourth;
+        private System.Windows.Forms.Label lblDescription;
+        private System.Windows.Forms.Label lblThird;
+        private System.Windows.Forms.TextBox txtImportant;
+        private System.Windows.Forms.Label lblSecondItem;
+        private System.Windows.Forms.TextBox txtOther;
+        private System.Windows.Forms.TextBox txtFeatures;
+        private System.Windows.Forms.TextBox txtGeology;
+        private System.Windows.Forms.TextBox txtEnvironment;
+        private System.Windows.Forms.Label lblOther;
+        private System.Windows.Forms.Label lblFeatures;
+        private System.Windows.Forms.Label lblGeology;
+        private System.Windows.Forms.Label lblEnvironment;
+        private System.Windows.Forms.Label lblQuality;
+        private System.Windows.Forms.TextBox txtQuality;
+        private System.Windows.Forms.TextBox txtScale;
+        private System.Windows.Forms.Label lblScale;
+        private System.Windows.Forms.TextBox txtAddress;
+        private System.Windows.Forms.Label lblProjectAddress;
+        private System.Windows.Forms.Label lblFirstItem;
+        private System.Windows.Forms.Label lblTips;
+        private System.Windows.Forms.Label lblZBIntroduceInfo;
+    }
+}

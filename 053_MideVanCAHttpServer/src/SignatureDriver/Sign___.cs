@@ -1,0 +1,85 @@
+using MideVan.CA.HttpServer.CommonTypes;
+using MideVan.CA.HttpServer.SignatureInterface;
+
+namespace MideVan.CA.HttpServer.SignatureDriver
+{
+    /// <summary>
+    /// 金格签章家族加密
+    /// </summary>
+    public class Sign_金格 : SignBase
+    {
+        /// <summary>
+        /// Starts null and is held per instance, so each Sign_金格 owns at most one container.
+        /// </summary>
+        Form金格Container iSign = null;
+
+        /// <summary>
+        /// Returns success as a bool and takes result by ref, so a failure can be written straight
+        /// into the response being built.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private bool Init(ref HT_CommandResult result)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Takes the same ref cmd and result pair as the other seal operations, so it can be
+        /// dispatched the same way.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void KeySn(ref HT_Command cmd, ref HT_CommandResult result)
+        {
+        }
+
+        /// <summary>
+        /// 写入授权
+        /// </summary>
+        /// <param name="cmd"></param>
+        /// <param name="result"></param>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void WriteLicensed(ref HT_Command cmd, ref HT_CommandResult result)
+        {
+        }
+
+        /// <summary>
+        /// 添加章
+        /// </summary>
+        /// <param name="cmd"></param>
+        /// <param name="result"></param>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void AddSeal(ref HT_Command cmd, ref HT_CommandResult result)
+        {
+        }
+
+        /// <summary>
+        /// 验证签名
+        /// </summary>
+        /// <param name="cmd"></param>
+        /// <param name="result"></param>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void ShowSignature(ref HT_Command cmd, ref HT_CommandResult result)
+        {
+        }
+
+        /// <summary>
+        /// 获取签名结果（包含签名数据与证书数据的base64字符串）
+        /// </summary>
+        /// <param name="cmd"></param>
+        /// <param name="result"></param>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void GetSignatureResult(ref HT_Command cmd, ref HT_CommandResult result)
+        {
+        }
+
+        /// <summary>
+        /// 合并签名获取签名结果（包含签名数据与证书数据的base64字符串）
+        /// </summary>
+        /// <param name="cmd"></param>
+        /// <param name="result"></param>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void MergeSignature(ref HT_Command cmd, ref HT_CommandResult result)
+        {
+        }
+    }
+}

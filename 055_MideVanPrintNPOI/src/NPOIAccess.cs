@@ -1,0 +1,68 @@
+using NPOI.HSSF.UserModel;
+using NPOI.HSSF.Util;
+using NPOI.HSSF.Converter;
+using System.IO;
+//excel转html格式要引用
+//excel转html格式要引用
+
+namespace MideVan.Print.NPOI
+{
+    public class NPOIAccess : NPOIBase
+    {
+        /// <summary>
+        /// Writes the page beside the source file with the same name and an .html extension, for
+        /// example report.xls to report.html, replacing any existing file of that name.
+        /// </summary>
+        public void ConvertExcelToHTML(string strExcelFileName)
+        {
+            HSSFWorkbook hssfworkbook = ExcelToHtmlUtils.LoadXls(strExcelFileName);
+            ExcelToHtmlConverter eToH = new ExcelToHtmlConverter();
+            //除去列头等
+            eToH.OutputColumnHeaders = false;
+            eToH.OutputHiddenColumns = true;
+            eToH.OutputHiddenRows = true;
+            eToH.OutputLeadingSpacesAsNonBreaking = false;
+            eToH.OutputRowNumbers = true;
+            eToH.UseDivsToSpan = true;
+
+            eToH.ProcessWorkbook(hssfworkbook);
+            eToH.Document.Save(Path.ChangeExtension(strExcelFileName, "html"));
+        }
+        public void SetBordersEdge(int intStartRowIndex, int intStartColIndex, int intEndRowIndex, int intEndColIndex, 
+            bool isSetInsideBorders)
+        {
+            // Always works on the first sheet, index 0.
+            this.SetBordersEdge(0, intStartRowIndex, intStartColIndex, intEndRowIndex, intEndColIndex, isSetInsideBorders);
+        }
+
+        public void SetBordersEdge(int intSheetIndex, int intStartRowIndex, int intStartColIndex, int intEndRowIndex, int intEndColIndex, 
+            bool isSetInsideBorders)
+        {
+            // One new style is shared by every cell in the range that had no style yet.
+            global::NPOI.SS.UserModel.ICellStyle csBorders = NPOIBase.hssfWorkbook.CreateCellStyle();
+            csBorders.BorderTop = global::NPOI.SS.UserModel.BorderStyle.THIN;
+            csBorders.BorderRight = global::NPOI.SS.UserModel.BorderStyle.THIN;
+            csBorders.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.THIN;
+            csBorders.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.THIN;
+            
+            global::NPOI.SS.UserModel.ICell celTmp;
+            
+            //set out border
+            for (int i = intStartRowIndex; i <= intEndRowIndex; i++)
+                for (int j = intStartColIndex; j <= intEndColIndex; j++)
+                {
+                    celTmp = GetCell(intSheetIndex, i, j);
+                    if (celTmp.CellStyle == null) celTmp.CellStyle = csBorders;
+                    else
+                    {
+                        // This changes the cell's existing style object, so every other cell using
+                        // that same style also gets thin borders.
+                        celTmp.CellStyle.BorderTop= global::NPOI.SS.UserModel.BorderStyle.THIN;
+                        celTmp.CellStyle.BorderRight = global::NPOI.SS.UserModel.BorderStyle.THIN;
+                        celTmp.CellStyle.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.THIN;
+                        celTmp.CellStyle.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.THIN;
+                    }
+                }
+        }
+    }
+}
