@@ -8,7 +8,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
     /// <summary>
     /// 应用程序向加密服务器发送的命令单元
     /// </summary>
-    public struct HT_Command
+    public partial class HT_Command
     {
         /// <summary>
         /// 应用程序名称
@@ -57,7 +57,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
     /// <summary>
     /// 加密服务器向应用程序返回的命令单元
     /// </summary>
-    public struct HT_CommandResult
+    public partial class HT_CommandResult
     {
         /// <summary>
         /// 0=Success,非0=Failed
@@ -102,7 +102,16 @@ namespace MideVan.CA.HttpServer.CommonTypes
         个人证书=1,
         自然人证书=2,
         加密证书=3,
-        无限制=4
+        无限制=4,
+        单位普通证书=5,
+        单位专业证书=6,
+        个人普通证书=7,
+        个人专业证书=8,
+        应用身份证书=9,
+        即时通信证书=10,
+        代码签名证书=11,
+        印章证书=12,
+        AutoDeal=13
     }
 
     /// <summary>
@@ -117,7 +126,9 @@ namespace MideVan.CA.HttpServer.CommonTypes
         /// </summary>
         签名=0,
         加密=1,
-        无限制 =2
+        无限制 =2,
+        签名证书 = 签名,
+        加密证书 = 加密
     }
     /// <summary>
     /// Values start at 1, so an unset DownStatus field holds 0, which matches no member.
@@ -223,7 +234,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
     /// Field names, including the Chinese ones such as CA厂商 and 角色, become the JSON keys as
     /// written, so renaming a field changes the wire format.
     /// </summary>
-    public struct HT_CertInfo
+    public partial struct HT_CertInfo
     {
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string ID;

@@ -102,7 +102,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
         public bool Cancle;
     }
     /// <summary>
-    /// Defaults describe a file not yet handled: status CREATED, zero progress, zero retries, zero
+    /// Defaults describe a file not yet handled: status Wait, zero progress, zero retries, zero
     /// size and an empty Result rather than null.
     /// </summary>
     public class HT_DownLoad_File
@@ -134,7 +134,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
         /// <summary>
         /// 下載狀態
         /// </summary>
-        public DownLoadStatus downLoadStatus { get; set; } = DownLoadStatus.CREATED;
+        public DownLoadStatus downLoadStatus { get; set; } = DownLoadStatus.Wait;
         /// <summary>
         /// 重試次數
         /// </summary>
@@ -313,7 +313,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
             // the two are not interchangeable.
             get;
             set;
-        } = DownStatus.Created;
+        } = DownStatus.NoDown;
     }
     /// <summary>
     /// Window settings for the spreadsheet viewer; Top, Left, Width and Height are plain ints with

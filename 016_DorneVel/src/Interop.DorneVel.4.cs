@@ -17,6 +17,32 @@ namespace DorneVel
     [ComImport]
     public class LanteVanReaderCtrlClass : IRSignReaderCtrl, LanteVanReaderCtrl, _IRSignReaderCtrlEvents_Event
     {
+        [DispId(2)]
+        public virtual extern bool SaveRight { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(3)]
+        public virtual extern bool PrintRight { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(5)]
+        public virtual extern int Rotate { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(6)]
+        public virtual extern int CurPageNo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(7)]
+        public virtual extern int PageCount { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(8)]
+        public virtual extern bool EditStatus { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(9)]
+        public virtual extern bool PrintStatus { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(10)]
+        public virtual extern int isOpen { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(11)]
+        public virtual extern string ContentText { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(12)]
+        public virtual extern string Version { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(13)]
+        public virtual extern int CursorState { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(14)]
+        public virtual extern int DocumentModified { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(15)]
+        public virtual extern string AppKey { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
         /// Every member is extern with InternalCall, so no managed body ever runs. The runtime
         /// forwards each call to the COM object, and the DispId must equal the control's dispatch

@@ -17,6 +17,11 @@ namespace MideVan.BillConvert.API
         文本 = 4,
         评标价平均值计算 = 5,
         单元格 = 6,
-        列数据 = 7
+        列数据 = 7,
+        #region 新版本增加
+        单元格数据 = 单元格,
+        数据列 = 列数据,
+        工作表 = 8,
+        #endregion
     }
 }

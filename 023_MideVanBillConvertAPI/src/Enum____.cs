@@ -114,7 +114,15 @@ namespace MideVan.BillConvert.API
         /// <summary>
         /// 定额子目分析项
         /// </summary>
-        定额子目分析项 = 0x6F
+        定额子目分析项 = 0x6F,
+        #region 新版本增加
+        设备费 = 0x0A,
+        施工机具设备费 = 0x0B,
+        工料机输入 = 0x0C,
+        附属性成品半成品 = 0x0D,
+        Title = 标题项,
+        WorkItem = 0x70,
+        #endregion
     };
 
     /// <summary>
@@ -131,6 +139,17 @@ namespace MideVan.BillConvert.API
         投标 = 1,
         标底 = 2,
         清单结算文件 = 6,
+        #region 新版本增加
+        清单文件招标 = 招标,
+        招标文件 = 招标,
+        TenderProject = 招标,
+        清单文件投标 = 投标,
+        投标文件 = 投标,
+        清单文件控制价 = 标底,
+        最高限价 = 标底,
+        Control = 标底,
+        Settle = 清单结算文件,
+        #endregion
     };
 
     /// <summary>
@@ -149,7 +168,29 @@ namespace MideVan.BillConvert.API
         /// <summary>
         /// 单位工程
         /// </summary>
-        单位工程 = 2
+        单位工程 = 2,
+        #region 新版本增加
+        工程节点类型_标段工程 = 标段,
+        标段工程 = 标段,
+        标段工程Object = 标段,
+        节点类型标段 = 标段,
+        项目节点 = 标段,
+        ObjectNode = 标段,
+        建设项目 = 标段,
+        项目 = 标段,
+        总项目 = 标段,
+        工程节点类型_单项工程 = 单项工程,
+        单项工程Object = 单项工程,
+        单项节点 = 单项工程,
+        工程 = 单项工程,
+        BillOfQuantityNode = 单项工程,
+        工程节点类型_单位工程 = 单位工程,
+        单位工程Object = 单位工程,
+        单位节点 = 单位工程,
+        WorkFeeNode = 单位工程,
+        专业工程 = 单位工程,
+        工程项目 = 3,
+        #endregion
     };
 
     /// <summary>
@@ -162,7 +203,11 @@ namespace MideVan.BillConvert.API
         /// </summary>
         Invalid = -1,
         清单=0,
-        费率=1
+        费率=1,
+        #region 新版本增加
+        按照措施总价计算 = 2,
+        按照子目人工材料费计算 = 3,
+        #endregion
     }
 
 }

@@ -237,7 +237,10 @@ namespace MideVan.BillConvert.API
         /// <summary>
         /// 系级别,目前无计价程序
         /// </summary>
-        无计价程序 = 0x80
+        无计价程序 = 0x80,
+        #region 新版本增加
+        Unkown = 0,
+        #endregion
     };
 
     /// <summary>
@@ -279,7 +282,10 @@ namespace MideVan.BillConvert.API
         清单规范2003=0,
         清单规范2008=1,
         清单规范试行=2,
-        清单规范2013=2013
+        清单规范2013=2013,
+        #region 新版本增加
+        N2013清单规范 = 清单规范2013,
+        #endregion
     }
 
     public enum 计税方式
@@ -290,7 +296,10 @@ namespace MideVan.BillConvert.API
         /// <summary>
         /// Business tax here is 2, unlike 税金计算类型 where it is 0.
         /// </summary>
-        营业税 = 2
+        营业税 = 2,
+        #region 新版本增加
+        简易计税方式 = 简易计税,
+        #endregion
     }
 
     /// <summary>

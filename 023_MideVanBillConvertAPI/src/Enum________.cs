@@ -10,7 +10,11 @@ namespace MideVan.BillConvert.API
         /// </summary>
         群体工程 = 0,
         单体工程 = 1,
-        单专业工程 = 2
+        单专业工程 = 2,
+        #region 新版本增加
+        国标 = 3,
+        非标文件 = 4,
+        #endregion
     };
 
     /// <summary>

@@ -387,6 +387,92 @@ namespace MideVan.BillConvert.API
 
         #endregion
 
+        #region 生成SQL语句
+
+        /// <summary>
+        /// 把值转换成SQL语句中的常量：null为NULL，字符串加单引号（单引号双写），布尔为1/0，枚举为其整数值，数字按固定格式输出
+        /// </summary>
+        public static string GetSQLStringForNullable(object value)
+        {
+            if (value == null || value is DBNull)
+                return "NULL";
+            if (value is string)
+                return "'" + ((string)value).Replace("'", "''") + "'";
+            if (value is bool)
+                return (bool)value ? "1" : "0";
+            if (value is Enum)
+                return Convert.ToInt64(value).ToString();
+            if (value is DateTime)
+                return "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") + "'";
+            if (value is IFormattable)
+                return ((IFormattable)value).ToString(null, System.Globalization.CultureInfo.InvariantCulture);
+            return "'" + value.ToString().Replace("'", "''") + "'";
+        }
+
+        /// <summary>
+        /// 生成Insert语句，字典的值须已是GetSQLStringForNullable转换后的SQL常量
+        /// </summary>
+        public static string GetInsertSql(string strTableName, IDictionary<string, string> dicColValue)
+        {
+            StringBuilder sbCol = new StringBuilder();
+            StringBuilder sbValue = new StringBuilder();
+            foreach (KeyValuePair<string, string> item in dicColValue)
+            {
+                if (sbCol.Length > 0)
+                {
+                    sbCol.Append(",");
+                    sbValue.Append(",");
+                }
+                sbCol.Append("[").Append(item.Key).Append("]");
+                sbValue.Append(item.Value ?? "NULL");
+            }
+            return "INSERT INTO [" + strTableName + "] (" + sbCol + ") VALUES (" + sbValue + ")";
+        }
+
+        /// <summary>
+        /// 生成Update语句，dicKey为条件列（各条件用AND连接）
+        /// </summary>
+        public static string GetUpdateSql(string strTableName, IDictionary<string, string> dicColValue, IDictionary<string, string> dicKey)
+        {
+            StringBuilder sb = new StringBuilder("UPDATE [" + strTableName + "] SET ");
+            bool bFirst = true;
+            foreach (KeyValuePair<string, string> item in dicColValue)
+            {
+                if (!bFirst)
+                    sb.Append(",");
+                sb.Append("[").Append(item.Key).Append("]=").Append(item.Value ?? "NULL");
+                bFirst = false;
+            }
+            bFirst = true;
+            foreach (KeyValuePair<string, string> item in dicKey)
+            {
+                sb.Append(bFirst ? " WHERE " : " AND ");
+                sb.Append("[").Append(item.Key).Append("]=").Append(item.Value ?? "NULL");
+                bFirst = false;
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// 全角字符转半角字符
+        /// </summary>
+        public static string Convert全角2半角(string strInput)
+        {
+            if (strInput == null)
+                return null;
+            char[] c = strInput.ToCharArray();
+            for (int i = 0; i < c.Length; i++)
+            {
+                if (c[i] == 12288)
+                    c[i] = (char)32;
+                else if (c[i] > 65280 && c[i] < 65375)
+                    c[i] = (char)(c[i] - 65248);
+            }
+            return new string(c);
+        }
+
+        #endregion
+
         #region XML输出路径设置
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using MideVan.ZTB.Common;
 
 namespace MideVan.招投标Common
 {

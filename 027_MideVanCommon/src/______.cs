@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using MideVan.Common;
+using MideVan.ZTB.Common;
 
 namespace MideVan.招投标Common
 {

@@ -8,7 +8,7 @@ namespace MideVan.ConstSetting2
     {
         /// <summary>
         /// Values are stored by name through ToString in the presets, so renaming a member changes
-        /// the stored strings; values run from 0 to 31 without gaps.
+        /// the stored strings; values run from 0 to 37 without gaps.
         /// </summary>
         无 = 0,
 
@@ -72,7 +72,13 @@ namespace MideVan.ConstSetting2
 
         E签宝 = 30,
 
-        水发扫码签章 = 31
+        水发扫码签章 = 31,
+        电子印章 = 32,
+        三卓CA = 33,
+        天威CA3 = 34,
+        浩泽CA = 35,
+        电子签章 = 36,
+        贵州省CA = 37
     }
     #endregion
 }

@@ -32,6 +32,12 @@ namespace MideVan.ConstSetting2
 
         ///E线签
         E线签 = 9,
+        ///登录
+        登录 = 10,
+        ///机构
+        机构 = 11,
+        ///医疗终端
+        医疗终端 = 12,
     }
     #endregion
 }

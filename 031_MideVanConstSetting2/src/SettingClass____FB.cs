@@ -55,9 +55,8 @@ namespace MideVan.ConstSetting2
                 model.Str签章类型 = Enum签章类型.互诚仟玺电子签章.ToString();
                 model.Str驱动下载地址 ="";
                 model.Str驱动名称 = "安阳市招投标系列文件驱动程序安装包";
-                // The bid-book structure is stored as an enum name from the Enums namespace,
-                // written out in full.
-                model.Str标书结构类型 = Enums.Enum标书结构类型.标书结构30.ToString();
+                // The bid-book structure is stored as an enum name.
+                model.Str标书结构类型 = Enum标书结构类型.标书结构30.ToString();
                 // A size limit specific to the final commercial 投标 file, separate from
                 // D投标文件大小最大限制, which this profile does not set.
                 model.D标书最终文件大小限制_商务标投标 = 100;

@@ -62,7 +62,7 @@ namespace MideVan.ConstSetting2
                 t.str京东云服务器上地区简称 = "tcTools";
                 #region  招标
 
-                t.Str标书结构类型 = MideVan.ConstSetting2.Type.Enum标书结构类型.标书结构30.ToString();
+                t.Str标书结构类型 = Enum标书结构类型.标书结构30.ToString();
                 t.Is显示同时加密不加密选择框 = true; //值为true时在封装标书时显示《同时封装加密标书和不加密标书》复选框
                 t.Is是否显示加密证书提示 = true;// 这个值为true时会显示文件加密提示信息 提示文件加密请使用ca证书加密 否则招标人及招标代理机构将无法解密 如果为false则不显示提示信息
                 t.Is同时加密不加密选择框默认勾选 = true;//值为true时在封装标书时显示《同时封装加密标书和不加密标书》复选框，并默认勾选该项

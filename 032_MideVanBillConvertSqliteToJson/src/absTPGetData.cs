@@ -17,7 +17,11 @@ namespace MideVan.BillConvert.SqliteToJson
         /// </summary>
         /// <param name="enum父节点页签"></param>
         /// <returns></returns>
-        public abstract string GetParentFile(Enum页签 enum父节点页签,string str父节点标识ID);
+        public virtual string GetParentFile(Enum页签 enum父节点页签,string str父节点标识ID)
+        {
+            // A tab that is never a child of another tab keeps this.
+            throw new NotSupportedException();
+        }
 
         /// <summary>
         /// 内外暂列拼接父子必须执行

@@ -46,15 +46,15 @@ namespace MideVan.ConstSetting
         }
 
         /// <summary>
-        /// AreaType reads the config only while the field is None. The field starts as RenvaVio, so
-        /// the file is consulted only after the setter has assigned None.
+        /// AreaType reads the config only while the field is NoArea. The field starts as RenvaVio, so
+        /// the file is consulted only after the setter has assigned NoArea.
         /// </summary>
         private static EnumArea areaType = EnumArea.RenvaVio;
         public static EnumArea AreaType
         {
             get
             {
-                if(areaType == EnumArea.None)
+                if(areaType == EnumArea.NoArea)
                 {
                     // This read of ConfigDoc loads the file and sets configDoc, which the next
                     // statement uses directly.
@@ -376,7 +376,7 @@ namespace MideVan.ConstSetting
                                 default:
                                     return new SettingClass_TL_SG();
                             }
-                        // Any area not listed above, including None, gets the ShenZhen JL profile.
+                        // Any area not listed above, including NoArea, gets the ShenZhen JL profile.
                         default:
                             return new SettingClass_SZ_JL();
                     }

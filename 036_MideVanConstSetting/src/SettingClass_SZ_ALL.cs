@@ -460,7 +460,7 @@ namespace MideVan.ConstSetting
         /// ProfessionalType
         /// 当前项目专业类型配置(增加中标人专业类型配置，根据标书专业配置选择对应联合体，不能包含：综合联合体、市政联合体、水利联合体)
         /// </summary>
-        public string ProfessionalType { get { return MideVan.ConstSetting.ConstString.LHTZYLX_UnKnown; } }
+        public string ProfessionalType { get { return ConstSetting.ConstString.LHTZYLX_UnKnown; } }
 
 
         /// <summary>

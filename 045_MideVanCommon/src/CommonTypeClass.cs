@@ -38,7 +38,7 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Add数字签名验签CA(string strCA类型, CA验证数据 ca验证数据)
         {
-
+            dic数字签名验签CA[strCA类型] = ca验证数据;
         }
 
 
@@ -59,7 +59,7 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Clear数字签名验签CA()
         {
-
+            dic数字签名验签CA.Clear();
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool Is数字签名需要检测()
         {
-            return true;
+            return Is当前检测地区() && dic数字签名验签CA.Count > 0;
         }
 
         /// <summary>
@@ -80,36 +80,29 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static CA验证数据 Get数字签名验签CA(string strCA类型)
         {
-           
-            return null;
+            CA验证数据 ca验证数据;
+            return dic数字签名验签CA.TryGetValue(strCA类型, out ca验证数据) ? ca验证数据 : null;
         }
 
-        /// <summary>
-        /// The four getters return null as shown, not the protected fields.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string Get签名前数据()
         {
-           
-            return null;
+            return Str签名前数据;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string Get签名后数据()
         {
-           
-            return null;
+            return Str签名后数据;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string Get证书Base64()
         {
-           
-            return null;
+            return Str证书Base64;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string Get证书ID()
         {
-           
-            return null;
+            return Str证书ID;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
@@ -61,19 +62,19 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void SendMeg(IntPtr exePtr, Enum签章界面检测 _enum, string strTest)
         {
-            
+            COPYDATASTRUCT cds = new COPYDATASTRUCT { dwData = (IntPtr)(int)_enum, lpData = strTest, cbData = Encoding.Default.GetByteCount(strTest) + 1 };
+            SendMessage(exePtr, WM_COPYDATA, 0, ref cds);
         }
 
 
         /// <summary>
-        /// Always returns true as shown, so a true result does not prove the window was reparented.
+        /// Puts the child window into the parent's control and sizes it to that control.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool SetParent(IntPtr hWndChild, 显示主窗体信息 class主窗体)
         {
-           
-
-            return true;
+            SetParent(hWndChild, class主窗体.GetIntPtr());
+            return MoveWindow(hWndChild, 0, 0, class主窗体.IntWidth, class主窗体.IntHeight, true);
         }
     }
 }

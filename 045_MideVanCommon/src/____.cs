@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Newtonsoft.Json;
 using xjType = System.Xml.XmlDocument;
 using System.Runtime.CompilerServices;
@@ -36,31 +37,23 @@ namespace MideVan.驱动检查.Common
             // a null check.
             Str省份 = "";
             Str城市 = "";
-
+            listClass检测结果 = new List<Class签章检测结果>();
 
         }
-        /// <summary>
-        /// The list passed in is not stored here, so listClass检测结果 stays null after this
-        /// constructor.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Class签章检测(List<Class签章检测结果> _listQZJCJC)
         { 
             Str省份 = "";
             Str城市 = "";
-
+            listClass检测结果 = _listQZJCJC;
          }
 
-        /// <summary>
-        /// The single result passed in is not stored, so listClass检测结果 stays null.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Class签章检测(Class签章检测结果 qzjcjg)
         { 
             Str省份 = "";
             Str城市 = "";
-
-            
+            listClass检测结果 = new List<Class签章检测结果> { qzjcjg };
 
         }
 
@@ -73,7 +66,8 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Set检测城市(string _str省份, string _str城市 )
         {
-            
+            Str省份 = _str省份;
+            Str城市 = _str城市;
         }
 
 
@@ -84,7 +78,7 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Add检测结果(Class签章检测结果 qzjcjg)
         {
-             
+            listClass检测结果.Add(qzjcjg);
         }
 
 
@@ -96,7 +90,7 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Init检测结果(List<Class签章检测结果> _listQZJCJC)
         {
-            
+            listClass检测结果 = _listQZJCJC;
         }
 
 
@@ -104,7 +98,7 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Check签章检测()
         {
-            
+            Class签章检测结果.Check签章检测(listClass检测结果);
         }
 
 
@@ -114,21 +108,18 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Set是否界面检测(int _int是否界面检测, 显示主窗体信息 mainCon = null)
         {
-            
+            Int是否界面检测 = _int是否界面检测;
+            ParentCon = mainCon;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SaveJson(string strFile)
         {
-            
+            File.WriteAllText(strFile, JsonConvert.SerializeObject(this));
         }
-        /// <summary>
-        /// Returns null as shown; callers must check for null before reading results.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static Class签章检测 ReadJsonDate(string strFile)
         {
-           
-            return null;
+            return JsonConvert.DeserializeObject<Class签章检测>(File.ReadAllText(strFile));
         }
 
 
@@ -182,7 +173,8 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public 显示主窗体信息(Int64 _IntMainPtr, Int64 _intPtr, int _intWidth, int _intHeight)
         {
-             
+            IntMainPtr = _IntMainPtr;
+            IntPtr = _intPtr;
             IntWidth = _intWidth;
             IntHeight = _intHeight;
         }
@@ -196,7 +188,8 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public 显示主窗体信息(Int64 _IntMainPtr, System.Windows.Forms.Control control)
         {
-             
+            IntMainPtr = _IntMainPtr;
+            IntPtr = control.Handle.ToInt64();
             // Size is read once, when the object is built; later resizes of the control are not
             // reflected. A null control throws NullReferenceException.
             IntWidth = control.Width;
@@ -222,8 +215,10 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Class签章检测结果(string _str检测签章类型)
         {
-
-
+            Str签章检测类型 = _str检测签章类型;
+            enum签章检测结果 = Enum签章检测结果.未检测;
+            Str检测结果说明 = "";
+            Str异常日志 = "";
         }
         /// <summary>
         /// The log defaults to an empty string, so callers may omit it.
@@ -231,8 +226,9 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Set检测结果(Enum签章检测结果 _enum签章检测结果, string _str检测结果说明, string _str异常日志 = "")
         {
-
-           
+            enum签章检测结果 = _enum签章检测结果;
+            Str检测结果说明 = _str检测结果说明;
+            Str异常日志 = _str异常日志;
         }
 
 
@@ -254,7 +250,10 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Check签章检测(List<Class签章检测结果> qzjcList)
         {
-           
+            foreach (Class签章检测结果 qzjcjg in qzjcList)
+            {
+                qzjcjg.Check签章检测();
+            }
         }
 
 

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using Newtonsoft.Json;
 
 namespace MideVan.驱动检查.Common
 {
@@ -12,20 +13,18 @@ namespace MideVan.驱动检查.Common
         public string value;
 
         /// <summary>
-        /// Always returns null as shown; do not read caCert or factory_type from the result without
-        /// a null check.
+        /// Reads caCert and factory_type from extMessage; null when the reply carries none.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public extMessage GetBase64()
         {
-            return null;
+            return string.IsNullOrEmpty(extMessage) ? null : JsonConvert.DeserializeObject<extMessage>(extMessage);
         }
     }
 
 
     /// <summary>
-    /// Carries the extra fields of a reply. GetBase64 returns this type but, as shown, always
-    /// returns null, so callers must check for null.
+    /// Carries the extra fields of a reply, as GetBase64 reads them.
     /// </summary>
     public class extMessage
     {

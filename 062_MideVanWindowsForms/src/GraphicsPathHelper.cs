@@ -13,6 +13,16 @@ namespace MideVan.Windows.Forms
         {
             // The radius argument is used directly as the arc box's width and height, so the
             // corner curve spans radius pixels, not twice that.
+            // LittleRound rounds all four corners with half the radius; Round makes both ends half
+            // circles, the corner arc spanning the whole height.
+            if (style == RoundStyle.LittleRound)
+            {
+                return CreatePath(rect, radius / 2, RoundStyle.All, correction);
+            }
+            if (style == RoundStyle.Round)
+            {
+                return CreatePath(rect, rect.Height - (correction ? 1 : 0), RoundStyle.All, correction);
+            }
             GraphicsPath graph = new GraphicsPath();
             int diameter = radius;
             // 修正值

@@ -189,10 +189,12 @@ namespace MideVan.Windows.Forms
             if (m.Msg == 0xf || m.Msg == 0x133)
             {
                 // Uses a window DC rather than a client DC so drawing reaches the outer edge,
-                // where the native border is.
-                IntPtr hDC = GetWindowDC(m.HWnd);
+                // where the native border is. Mono has no user32 GetWindowDC, so there the client
+                // area is drawn on instead.
+                bool isWindows = Environment.OSVersion.Platform == PlatformID.Win32NT;
+                IntPtr hDC = isWindows ? GetWindowDC(m.HWnd) : IntPtr.Zero;
                 // With no DC nothing is drawn, and there is nothing to release.
-                if (hDC.ToInt32() == 0)
+                if (isWindows && hDC.ToInt32() == 0)
                 {
                     return;
                 }
@@ -201,7 +203,7 @@ namespace MideVan.Windows.Forms
                 // styles keep the native look.
                 if (this.BorderStyle == BorderStyle.FixedSingle)
                 {
-                    Graphics g = Graphics.FromHdc(hDC);
+                    Graphics g = isWindows ? Graphics.FromHdc(hDC) : Graphics.FromHwnd(m.HWnd);
                     // Whitespace-only text counts as empty here, so the placeholder shows over it.
                     if (this.Text.Trim() == string.Empty && _isMaskMode && (!_isFocus) && _switch)
                     {
@@ -241,7 +243,8 @@ namespace MideVan.Windows.Forms
                     p.Dispose();
                 }
                 m.Result = IntPtr.Zero;
-                ReleaseDC(m.HWnd, hDC);
+                if (isWindows)
+                    ReleaseDC(m.HWnd, hDC);
             }
         }
 

@@ -10,6 +10,11 @@ namespace PTALib
 		/// </summary>
 		CERT_ENCODE_PEM = 48,
 
-		CERT_ENCODE_DER = 32
+		CERT_ENCODE_DER = 32,
+
+		/// <summary>
+		/// Name the encryption code (CACertCommon_MY) passes; its typelib value is not in the tree.
+		/// </summary>
+		EncodingBase64 = 64
 	}
 }

@@ -158,5 +158,17 @@ namespace PTALib
 		[global::System.Runtime.InteropServices.DispIdAttribute(20)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		bool CheckUKeyPIN([global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string PIN);
+
+		// Read by MideVan.TechBidTool.Sign.RenvaVio.CACertCommon_MY: the certificate's subject,
+		// common name, serial number and validity period.
+		string Subject { [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+
+		string CommonName { [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+
+		string SerialNumber { [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+
+		global::System.DateTime ValidFrom { get; }
+
+		global::System.DateTime ValidTo { get; }
 	}
 }

@@ -91,6 +91,14 @@ namespace PTALib {
         FUNCOPT_NOALERT = -2147483648,
         
         FUNCOPT_DEFAULT = 0,
+        
+        /// <summary>
+        /// Names the signing code (CACertCommon_MY) passes; their typelib values are not in the
+        /// tree, so they take two bits no other member uses.
+        /// </summary>
+        DIGEST_Hash = 1024,
+        
+        PKCS7Data = 2048,
     }
 }
 

@@ -9,7 +9,7 @@ namespace Expression
     /// 
     /// 存储所有运算符、函数和空格的定义
     /// </summary>
-    public class Configuration
+    public partial class Configuration
     {
         /// <summary>
         /// Tokens that split elements, such as the space in the default set. They carry no meaning
@@ -139,7 +139,7 @@ namespace Expression
         /// </summary>
         static Configuration m_DefaultConfiguration = null;
         /// <summary>
-        /// Default configuration, contains operator +,-,*,/,<,>; function Max, Min, Avg.
+        /// Default configuration, contains operator +,-,*,/,<,>; function Avg, Max, Min, Ceiling, Floor, Tan, Sum, Sin, Cos.
         /// 
         /// 默认配置，它使用运算符+，-，*，/，<，>; 使用函数Max，Min，Avg
         /// </summary>
@@ -161,7 +161,7 @@ namespace Expression
                     m_DefaultConfiguration.RegisterOperator(Operator_Add.GetInstance());
                     m_DefaultConfiguration.RegisterOperator(Operator_Sub.GetInstance());
                     m_DefaultConfiguration.RegisterOperator(Operator_Div.GetInstance());
-                    m_DefaultConfiguration.RegisterOperator(Operator_Mul.GetInstance());
+                    m_DefaultConfiguration.RegisterOperator(Operator_Multiple.GetInstance());
                     m_DefaultConfiguration.RegisterOperator(Operator_GreatThan.GetInstance());
                     m_DefaultConfiguration.RegisterOperator(Operator_LessThan.GetInstance());
 
@@ -172,6 +172,9 @@ namespace Expression
                     m_DefaultConfiguration.RegisterFunction(Function_Ceiling.GetInstance());
                     m_DefaultConfiguration.RegisterFunction(Function_Floor.GetInstance());
                     m_DefaultConfiguration.RegisterFunction(Function_Tan.GetInstance());
+                    m_DefaultConfiguration.RegisterFunction(Function_Sum.GetInstance());
+                    m_DefaultConfiguration.RegisterFunction(Function_Sin.GetInstance());
+                    m_DefaultConfiguration.RegisterFunction(Function_Cos.GetInstance());
 
                     m_DefaultConfiguration.RegisterSeprator(" ");
 

@@ -71,7 +71,7 @@ namespace Expression
             {
                 if (false == (listSegment[i] is SegmentOperator)) { continue; }
                 // Strict "<" keeps the first operator among equal priorities. For example, in "a
-                // or b >= c" the "or" runs first.
+                // - b + c" the "-" runs first.
                 if ((nMax == -1) || (((SegmentOperator)(listSegment[nMax])).Priority < ((SegmentOperator)(listSegment[i])).Priority))
                 {
                     nMax = i;
@@ -113,10 +113,10 @@ namespace Expression
             else
             {
                 double dLeft = 0.0, dRight = 0.0;
-                // Both neighbours must already be constants. A variable or function beside an
-                // operator would fail this cast.
-                dLeft = ((SegmentConstant)(listSegment[nMax - 1])).ConstantValue();
-                dRight = ((SegmentConstant)(listSegment[nMax + 1])).ConstantValue();
+                // Each neighbour is a constant, variable, function or bracket group and is
+                // evaluated here.
+                dLeft = ((SegmentExpression)(listSegment[nMax - 1])).Execute(ig);
+                dRight = ((SegmentExpression)(listSegment[nMax + 1])).Execute(ig);
                 SegmentOperator sop = (SegmentOperator)(listSegment[nMax]);
                 //结果做为nMax-1
 
@@ -188,8 +188,8 @@ namespace Expression
             else
             {
                 double dLeft = 0.0, dRight = 0.0;
-                dLeft = ((SegmentConstant)(listSegment[nMax - 1])).ConstantValue();
-                dRight = ((SegmentConstant)(listSegment[nMax + 1])).ConstantValue();
+                dLeft = ((SegmentExpression)(listSegment[nMax - 1])).Execute(ig, obj);
+                dRight = ((SegmentExpression)(listSegment[nMax + 1])).Execute(ig, obj);
                 SegmentOperator sop = (SegmentOperator)(listSegment[nMax]);
                 //结果做为nMax-1
 
@@ -223,13 +223,13 @@ namespace Expression
 
         /// <summary>
         /// The order matters: outer brackets are stripped first, the text is then split into
-        /// segments, and implicit operators are added last.
+        /// segments, and functions, implicit operators and bracket groups are built last.
         /// </summary>
         public void BuildSegment()
         {
             BuildSegment_FixLeadingMinus();
             BuildDetailSegment();
-            BuildExpressionSegment();
+            BuildInnerSegment();
         }
 
         /// <summary>
@@ -255,14 +255,14 @@ namespace Expression
         private bool _BuildSegment_FixLeadingMinus()
         {
             Match m = 造价汇总计算正则.IsFixLeadingMinus1.Match(m_strExpression);
-            if (m.Success)
+            if (m.Success && Utility.IsValidExpression(m.Groups["Exp"].Value))
             {
                 m_strExpression = m.Groups["Exp"].Value;
                 return false;
             }
 
             Match m2 = 造价汇总计算正则.IsFixLeadingMinus2.Match(m_strExpression);
-            if (m2.Success) //前面有大括号
+            if (m2.Success && Utility.IsValidExpression(m2.Groups["Exp"].Value)) //前面有大括号
             {
                 m_strExpression = m2.Groups["Exp"].Value;
                 return false;
@@ -288,6 +288,7 @@ namespace Expression
                     case 造价汇总_变量或常量或关键字.造价汇总_参数间分隔符: BuildDetailSegment_ParameterSeprator(); break; // 参数分隔
                     case 造价汇总_变量或常量或关键字.造价汇总_右括号: BuildDetailSegment_RightBracket(); break; //右括号
                     case 造价汇总_变量或常量或关键字.造价汇总_运算符: BuildDetailSegment_Operator(); break; //操作符
+                    case 造价汇总_变量或常量或关键字.造价汇总_变量或常量: BuildDetailSegment_VariableOrConstant(); break; //变量或常量
                     default: throw new Exception("Token->Segment,does't recognize the Token," + tk.ToString());
                 }
             }
@@ -326,10 +327,10 @@ namespace Expression
             // Every operator is tried in turn, and each one adds a segment only when the current
             // token is that operator.
             BuildDetailSegment_Operator("+", new SegmentOperator(Operator_Add.GetInstance()));
-            BuildDetailSegment_Operator("-", new SegmentOperator(Operator_Minus.GetInstance()));
+            BuildDetailSegment_Operator("-", new SegmentOperator(Operator_Sub.GetInstance()));
 
             BuildDetailSegment_Operator("*", new SegmentOperator(Operator_Multiple.GetInstance()));
-            BuildDetailSegment_Operator("/", new SegmentOperator(Operator_Divid.GetInstance()));
+            BuildDetailSegment_Operator("/", new SegmentOperator(Operator_Div.GetInstance()));
 
             BuildDetailSegment_Operator(">=", new SegmentOperator(Operator_GreatThanOrEqual.GetInstance()));
             BuildDetailSegment_Operator("<=", new SegmentOperator(Operator_LessThanOrEqual.GetInstance()));
@@ -359,7 +360,7 @@ namespace Expression
                 {
                     List<SegmentExpression> listSegment = new List<SegmentExpression>();
 
-                    IFunction iFunction = m_Configuration.GetFunction(((SegmentVariable)m_listSegment[i]).VariableName);
+                    IFunction iFunction = m_Configuration.GetIFunction(((SegmentVariable)m_listSegment[i]).VariableName);
 
                     int nLeftBracket = i + 1;
 
@@ -377,26 +378,28 @@ namespace Expression
                     m_listSegment.RemoveAt(i);
                     m_listSegment.RemoveAt(nLeftBracket - 1);
                     m_listSegment.RemoveAt(nRightBracket - 2);
+                    // The arguments now run from i up to, not including, nRightBracket.
+                    nRightBracket = nRightBracket - 2;
 
                     while (true)
                     {
                         //从左面开始查找','
-                        int nParameterSeprator = this.FindParameterSeprator(m_listSegment, i + 1, nRightBracket - 1);
+                        int nParameterSeprator = this.FindParameterSeprator(m_listSegment, i, nRightBracket - 1);
                         if (nParameterSeprator == -1) break;
-                        if (i + 1 == nParameterSeprator) break;
+                        if (i == nParameterSeprator) break;
                         Expression exprParamter = new Expression(m_Configuration);
-                        exprParamter.m_listSegment.AddRange(m_listSegment.GetRange(i + 1, nParameterSeprator - (i + 1)));
+                        exprParamter.m_listSegment.AddRange(m_listSegment.GetRange(i, nParameterSeprator - i));
                         listSegment.Add(exprParamter);
 
-                        m_listSegment.RemoveRange(i + 1, nParameterSeprator - (i + 1) + 1);
+                        m_listSegment.RemoveRange(i, nParameterSeprator - i + 1);
                         // The right end moves left by the length of the removed argument plus its
                         // ','.
-                        nRightBracket = nRightBracket - (nParameterSeprator - (i + 1) + 1);
+                        nRightBracket = nRightBracket - (nParameterSeprator - i + 1);
                     }
                     Expression exprLastParamter = new Expression(m_Configuration);
-                    exprLastParamter.m_listSegment.AddRange(m_listSegment.GetRange(i + 1, nRightBracket - (i + 1)));
+                    exprLastParamter.m_listSegment.AddRange(m_listSegment.GetRange(i, nRightBracket - i));
                     listSegment.Add(exprLastParamter);
-                    m_listSegment.RemoveRange(i + 1, nRightBracket - (i));
+                    m_listSegment.RemoveRange(i, nRightBracket - i);
 
 
                     m_listSegment.Insert(i, new SegmentFunction(m_Configuration, iFunction, listSegment));
@@ -427,8 +430,8 @@ namespace Expression
                             continue;
                         }
                     }
-                    // An implicit "*" also goes after a '(' that is followed by an operand.
-                    if (m_listSegment[i] is SegmentLeftBracket)
+                    // An implicit "*" also goes after a ')' that is followed by an operand.
+                    if (m_listSegment[i] is SegmentRightBracket)
                     {
                         if ((j >= 0) && (!(m_listSegment[j] is SegmentOperator || m_listSegment[j] is SegmentRightBracket || m_listSegment[j] is SegmentLeftBracket)))
                         {

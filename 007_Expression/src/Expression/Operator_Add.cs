@@ -26,8 +26,8 @@ namespace Expression
 
         public int GetPriority()
         {
-            // Same priority as subtraction, so + and - rank together, between / (2) and the
-            // comparisons (10).
+            // Same priority as subtraction, so + and - rank together, after * and / (7) and
+            // before ">=" and "<=" (4).
             return 5;
         }
 

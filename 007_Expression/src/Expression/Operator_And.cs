@@ -10,8 +10,7 @@ namespace Expression
         #region IOperator 成员
 
         /// <summary>
-        /// Priority 3 is the highest shown, so "and" is evaluated before "&gt;=", "&lt;=", "or" and
-        /// "*".
+        /// Priority 3 puts "and" after "&gt;=" and "&lt;=" (4) and before "or" (2).
         /// </summary>
         public int GetPriority()
         {

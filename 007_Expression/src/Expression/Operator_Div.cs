@@ -24,7 +24,7 @@ namespace Expression
 
         public int GetPriority()
         {
-            return 2;
+            return 7;
         }
 
         public double Execute(double dLeft, double dRight)

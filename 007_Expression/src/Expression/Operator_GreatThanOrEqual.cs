@@ -11,10 +11,11 @@ namespace Expression
 
         /// <summary>
         /// Comparisons yield 1 or 0 so they can be combined with "and"/"or" or used in arithmetic.
+        /// They rank after "+" and "-" (5) and before "and" (3).
         /// </summary>
         public int GetPriority()
         {
-            return 2;
+            return 4;
         }
 
         public double Execute(double dLeft, double dRight)

@@ -11,7 +11,7 @@ namespace Expression
 
         public int GetPriority()
         {
-            return 2;
+            return 4;
         }
 
         /// <summary>

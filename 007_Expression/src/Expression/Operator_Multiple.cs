@@ -14,12 +14,12 @@ namespace Expression
         #region IOperator 成员
 
         /// <summary>
-        /// Priority 0 is the lowest shown, so "*" is evaluated after "and", "or" and the
-        /// comparisons.
+        /// Same priority as "/", so "*" and "/" are evaluated before "+" and "-" and ties go left
+        /// to right.
         /// </summary>
         public int GetPriority()
         {
-            return 0;
+            return 7;
         }
 
         public double Execute(double dLeft, double dRight)

@@ -10,7 +10,7 @@ namespace Expression
         #region IOperator 成员
 
         /// <summary>
-        /// Same priority as the comparisons, so ties are settled left to right.
+        /// The lowest priority, so "or" is evaluated last.
         /// </summary>
         public int GetPriority()
         {

@@ -127,11 +127,11 @@ namespace Expression
 
                 if (m_dictName_Expression.ContainsKey(strKey))
                 {
-                    // The name is marked before Calculate so that any recursive lookup of itself
-                    // is caught above. If Calculate throws, the mark stays until ClearCache runs.
+                    // The name is marked before Execute so that any recursive lookup of itself
+                    // is caught above. If Execute throws, the mark stays until ClearCache runs.
                     BeginGetValue(strKey);
 
-                    double dValue = m_dictName_Expression[strKey].Calculate(this);
+                    double dValue = m_dictName_Expression[strKey].Execute(this);
                     this.m_dictName_Value.Add(strKey, dValue);
 
                     EndGetValue(strKey);

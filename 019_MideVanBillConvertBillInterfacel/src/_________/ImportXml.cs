@@ -1,6 +1,7 @@
 namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口 {
 	using API;
 	using DataBase;
+	using Utility = MideVan.BillConvert.BillInterfacelToSqlite.Utility;
     using System;
     using System.Collections.Generic;
     using System.Xml;

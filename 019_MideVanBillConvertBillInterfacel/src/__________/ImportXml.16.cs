@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 
 using MideVan.BillConvert.API;
-using MideVan.BillConvert.XmlToSqlite;
 using MideVan.BillConvert.SqliteToJson;
-using MideVan.BillConvert.XmlToSqlite.API;
 
 namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标书
 {

@@ -7,7 +7,7 @@ using Utility = MideVan.BillConvert.DataBase.Utility;
 
 namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标书
 {
-    public class ImportXml : Import_Base
+    public partial class ImportXml : Import_Base
     {
         /// <summary>
         /// Running sequence counters shared across one import. Each starts at 1. m_int临时ID is reset

@@ -5,7 +5,6 @@ using System.Xml;
 using MideVan.BillConvert.API;
 using MideVan.BillConvert.DataBase;
 using MideVan.BillConvert.BillInterfacelToSqlite.导入实体;
-using MideVan.BillConvert.BillInterfacelToSqlite.补充定额;
 using Utility = MideVan.BillConvert.DataBase.Utility;
 using NodeType = MideVan.BillConvert.API.其他项目.NodeType;
 

@@ -4,10 +4,6 @@ using System.Xml;
 using MideVan.BillConvert.API;
 using MideVan.BillConvert.DataBase;
 using MideVan.BillConvert.SqliteToJson;
-using MideVan.BillConvert.SqliteToJson.Entry;
-using MideVan.BillConvert.SqliteToJson.Entry.GLJCLHZ_BG;
-using MideVan.BillConvert.SqliteToJson.Entry.GLJRGCLHZ_BG;
-using MideVan.BillConvert.SqliteToJson.Entry.WBS;
 using MideVan.BillConvert.BillInterfacelToSqlite.ImportHelper;
 
 namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标书

@@ -4,16 +4,7 @@ using System.Xml;
 using System.Data.OleDb;
 using MideVan.BillConvert.DataBase;
 using MideVan.BillConvert.API;
-using MideVan.BillConvert.API.标段;
-using MideVan.BillConvert.API.总项目;
-using MideVan.BillConvert.API.分部分项;
-using MideVan.BillConvert.API.费率;
 using MideVan.BillConvert.API.其他项目;
-using MideVan.BillConvert.API.清单库;
-using MideVan.BillConvert.API.计价工程属性;
-using MideVan.BillConvert.API.定额库;
-using MideVan.BillConvert.API.工料机;
-using SqliteToJson;
 
 namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标书
 {

@@ -80,7 +80,7 @@ namespace MideVan.BillConvert.SqliteToJson.广联达江苏省建设工程
                 // One entry per node type. Add throws if two node types map to the same UI name.
                 foreach (var _item in _arry)
                 {
-                    dic工程UI.Add(MideVan.BillConvert.SqliteToJson.广联达江苏省建设工程.Config.GetProUIName(_item), new 页签Tree(_rootNode, _item)); //增加一个工程结构对象
+                    dic工程UI.Add(MideVan.BillConvert.SqliteToJson.Config.GetProUIName(_item), new 页签Tree(_rootNode, _item)); //增加一个工程结构对象
                 }
             }
             return dic工程UI;

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace Weltano.Pki {
-  internal static class InteropHelper {
+  internal static partial class InteropHelper {
     /// <summary>
     /// Only the first 8 bytes of iv are used. An iv shorter than 8 bytes makes Array.Copy throw.
     /// Any failure code becomes a zero handle rather than an exception.

@@ -5,7 +5,7 @@ namespace Weltano.Pki
     using System.Text;
     using System.Runtime.InteropServices;
 
-    internal static class InteropHelper
+    internal static partial class InteropHelper
     {
         // Encode a string to UTF8 with a trailing zero.
         private static byte[] Utf8Encode(string str)

@@ -1,0 +1,14 @@
+namespace Expression
+{
+    internal partial class SegmentConstant
+    {
+        internal SegmentConstant() : base(null)
+        {
+        }
+
+        internal SegmentConstant(double dValue) : base(null)
+        {
+            m_dValue = dValue;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace MideVan.ConstSetting2
+{
+    /// <summary>
+    /// 专业：SettingClass.专业 取值；与预设类名的专业同名
+    /// </summary>
+    public enum Enum专业
+    {
+        工程监理,
+        市政工程,
+        通讯线路,
+        建设工程,
+        电力工程专案,
+        电力工程动力,
+        建筑工程,
+        监理工程,
+        勘察工程,
+        设计工程,
+        造价咨询,
+        物业管理,
+        化学分析,
+        房屋建设工程,
+        施工,
+        监理,
+        建筑专业,
+        安装专业,
+        装饰装修,
+        市政道路,
+        申请,
+        坟墓服务,
+        医疗,
+        房屋建筑修缮工程,
+        工程电网,
+        RW,
+        土建,
+        通用,
+        建筑,
+        HW,
+        TY,
+        JLYS,
+        MB,
+        SG,
+        KC,
+        SJ,
+        JL,
+        YS,
+        QT,
+        HWYS,
+        TYYS,
+        SGPDFL,
+        YPCG,
+        TSF,
+        DTJL,
+        HT,
+        FW,
+        CQ
+    }
+}

@@ -1,0 +1,1 @@
+global using 其他项目 = MideVan.BillConvert.API.其他项目;

@@ -1,0 +1,77 @@
+using MideVan.ConstSetting2;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    // SettingClass is static: tests that set 地区/行业/专业 must not run in parallel with each other.
+    [Collection("SettingClass")]
+    public class 地区系统设置Tests
+    {
+        private static SettingClassInfo 选定(Enum地区 地区, Enum行业 行业, Enum专业 专业)
+        {
+            SettingClass.地区 = 地区;
+            SettingClass.行业 = 行业;
+            SettingClass.专业 = 专业;
+            return SettingClass.Entity地区系统设置;
+        }
+
+        [Fact]
+        public void 两个地区_各得其预设的后缀和设置()
+        {
+            SettingClassInfo 攀枝花 = 选定(Enum地区.攀枝花, Enum行业.公路, Enum专业.SG);
+            SettingClassInfo 黄岛 = 选定(Enum地区.黄岛, Enum行业.建设工程, Enum专业.JL);
+
+            Assert.Equal(".GLZBJ", 攀枝花.ZBJ后缀);
+            Assert.Equal(".GLTBJ", 攀枝花.TBJ后缀);
+            Assert.Equal("PanZhiHua", 攀枝花.Str地区代码);
+            Assert.Equal("攀枝花", 攀枝花.Str服务CA所属地区);
+
+            Assert.Equal(".JZBJ", 黄岛.ZBJ后缀);
+            Assert.Equal(".JTBJ", 黄岛.TBJ后缀);
+            Assert.Equal("HuangDao", 黄岛.Str地区代码);
+            Assert.Equal("黄岛", 黄岛.Str服务CA所属地区);
+            Assert.Equal(-1, 黄岛.IntLic验证时地区序号);
+
+            // The selection is read on every access: the last one set wins.
+            Assert.Equal(".JZBJ", SettingClass.Entity地区系统设置.ZBJ后缀);
+        }
+
+        [Fact]
+        public void 后缀类型_给出文件后缀()
+        {
+            SettingClassInfo 国招 = 选定(Enum地区.国招, Enum行业.企业采购, Enum专业.TY);
+            Assert.Equal(".ZBJ", 国招.ZBJ后缀);
+            Assert.Equal(".SWT;", 国招.Str商务标投标接口文件后缀);
+        }
+
+        // 041 (Mianyang viewer) picks 专业 from the file suffix, then compares the suffix with the settings.
+        [Theory]
+        [InlineData(Enum专业.建筑专业, ".JZBJ", ".JTBJ", ".JTBZ")]
+        [InlineData(Enum专业.安装专业, ".KSZBJ", ".KSTBJ", ".KSTBZ")]
+        public void 绵阳查看工具_专业选定预设(Enum专业 专业, string zbj, string tbj, string tbz)
+        {
+            SettingClassInfo info = 选定(Enum地区.绵阳市建设工程, Enum行业.同步工程招投标信息集成系统, 专业);
+            Assert.Equal(zbj, info.ZBJ后缀);
+            Assert.Equal(tbj, info.TBJ后缀);
+            Assert.Equal(tbz, info.TBZ后缀);
+        }
+
+        // 029 (Shanxi viewer) switches to 市政道路 for .ZGY/.ZGS files.
+        [Fact]
+        public void 山西查看工具_市政道路为预审后缀()
+        {
+            Assert.Equal(".ZBJ", 选定(Enum地区.山西, Enum行业.建设工程, Enum专业.装饰装修).ZBJ后缀);
+            SettingClassInfo 市政道路 = 选定(Enum地区.山西, Enum行业.建设工程, Enum专业.市政道路);
+            Assert.Equal(".ZGY", 市政道路.ZBJ后缀);
+            Assert.Equal(".ZGS", 市政道路.TBJ后缀);
+        }
+
+        [Fact]
+        public void 无预设的选择_默认设置()
+        {
+            SettingClassInfo info = 选定(Enum地区.合肥, Enum行业.建设工程, Enum专业.土建);
+            Assert.Null(info.ZBJ后缀);
+            Assert.Null(info.Str地区代码);
+        }
+    }
+}
