@@ -131,7 +131,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             try
             {
                 DataRow row = database.GetRowBySQL("SELECT TotalPrice FROM BidFile");
-                decimal d清单总价 = SqliteToJson.DatabaseHelper.GetColumnValueFromTable_Decimal(row, "TotalPrice");
+                decimal d清单总价 = SqliteToJson.DatabaseHelper.GetColumnValueFromTable_Decimal(row, "TotalPrice") ?? 0;
                 if (d清单总价 != d开标一览表总价)
                 {
                     return "价格清单总价【" + d清单总价.ToString(System.Globalization.CultureInfo.InvariantCulture) + "】与开标一览表总价【" + str开标一览表总价 + "】不一致！";
