@@ -17,7 +17,7 @@ namespace MideVan.BillConvert.NonStandardBill
     /// <summary>
     /// 非固定格式工具类
     /// </summary>
-    public class Utility
+    public class Utility : DataBase.Utility
     {
         /// <summary>
         /// 存放Json的变量名称

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
+using System.Runtime.CompilerServices;
 
 using MideVan.ConstSetting2;
 using MideVan.Common;
@@ -31,9 +32,18 @@ namespace MideVan.标书查看.Main
             #endregion
 
             string queryString = string.Empty;
-            if (ApplicationDeployment.IsNetworkDeployed && ApplicationDeployment.CurrentDeployment.ActivationUri != null)
+            try
             {
-                queryString = ApplicationDeployment.CurrentDeployment.ActivationUri.Query;
+                queryString = GetActivationQuery();
+            }
+            catch (TypeLoadException)
+            {
+                //Mono的System.Deployment中没有ApplicationDeployment：ClickOnce链接由第一个参数传入
+                Uri activationUri;
+                if (args.Length > 0 && Uri.TryCreate(args[0], UriKind.Absolute, out activationUri) && !activationUri.IsFile)
+                {
+                    queryString = activationUri.Query;
+                }
             }
 
             //优先下载再说
@@ -153,6 +163,7 @@ namespace MideVan.标书查看.Main
             }
             else
             {
+                if (args.Length == 0) return;
                 string filePath = args[0];//文件路径
                 string fileType = "";//文件类型
                 
@@ -232,6 +243,19 @@ namespace MideVan.标书查看.Main
                 }
                 #endregion
             }
+        }
+
+        /// <summary>
+        /// ClickOnce启动链接中的参数（如：?LocalFile=...）
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static string GetActivationQuery()
+        {
+            if (ApplicationDeployment.IsNetworkDeployed && ApplicationDeployment.CurrentDeployment.ActivationUri != null)
+            {
+                return ApplicationDeployment.CurrentDeployment.ActivationUri.Query;
+            }
+            return string.Empty;
         }
     }
 }

@@ -287,7 +287,7 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
                 }
                 FileStream fileStreamReader = File.OpenRead(signFileName);
 
-                byte[] tempbytes = new byte[10];
+                byte[] tempbytes = new byte[2];
                 fileStreamReader.Read(tempbytes, 0, tempbytes.Length);
                 string tempStr = new UTF8Encoding().GetString(tempbytes);
                 if (!tempStr.Equals("##"))
@@ -336,7 +336,7 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
                     strOutName = string.Format("{0}{1}", outFileFullPath, Path.GetFileName(signFileName));
                 }
                 //读取文件内容，存储临时文件                
-                int nFileLength = Convert.ToInt32(fileStreamReader.Length - 10 - 4 - SignStringBytes.Length);
+                int nFileLength = Convert.ToInt32(fileStreamReader.Length - 2 - 4 - SignStringBytes.Length);
                 byte[] bytes = new byte[nFileLength];
                 fileStreamReader.Read(bytes, 0, nFileLength);
                 fileStreamReader.Close();
@@ -389,7 +389,7 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
             {
                 FileStream fileStreamReader = File.OpenRead(signFileName);
 
-                byte[] tempbytes = new byte[10];
+                byte[] tempbytes = new byte[2];
                 fileStreamReader.Read(tempbytes, 0, tempbytes.Length);
                 string tempStr = new UTF8Encoding().GetString(tempbytes);
                 if (!tempStr.Equals("##"))
@@ -418,7 +418,7 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
                     return true;
                 }
                 string msg = "此文件示例中心使用专用工具生成" + Environment.NewLine + "请勿擅自使用其它工具打开" + "颁证机构：" + certCls.CommonName;
-                int nFileLength = Convert.ToInt32(fileStreamReader.Length - 10 - 4 - SignStringBytes.Length);
+                int nFileLength = Convert.ToInt32(fileStreamReader.Length - 2 - 4 - SignStringBytes.Length);
                 byte[] bytes = new byte[nFileLength];
                 fileStreamReader.Read(bytes, 0, nFileLength);
                 fileStreamReader.Close();

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using MideVan.ConstSetting2;
-using MideVan.ZBTool.View.绵阳.建设工程;
-using MideVan.TBTool.View.绵阳.建设工程;
+using MideVan.ZBTool.View.深圳.建设工程;
+using MideVan.TBTool.View.深圳.建设工程;
 using MideVan.Common;
 using System.IO;
 
@@ -98,7 +98,7 @@ namespace MideVan.BidTool.MainUI
                     }
                     else if (suffix.Equals(SettingClass.Entity地区系统设置.TBZ后缀))//资格审查解压及查看
                     {
-                        frm = new Form查看资格审查文件(filePath, rarPath);
+                        frm = new ViewTBZForm(filePath, rarPath);
                     }
                     // The form may dispose itself while loading, so a disposed form counts as
                     // failure and is never shown.

@@ -76,7 +76,7 @@ namespace MideVan.标书签名.深圳
         /// </summary>
         private void btn浏览单位证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(txt单位电子签名, Enum证书类型.机构证书, Enum证书用途.签名证书, false, false))
+            if (!选择证书(txt单位电子签名, Enum证书类型.机构证书, Enum证书用途.SC, false, false))
             {
                 btn单位电子签名.Enabled = false;
                 return;
@@ -108,7 +108,7 @@ namespace MideVan.标书签名.深圳
 
         private void btn浏览法人证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(txt法人电子签名, Enum证书类型.个人证书, Enum证书用途.签名证书, false, false))
+            if (!选择证书(txt法人电子签名, Enum证书类型.个人证书, Enum证书用途.SC, false, false))
             {
                 btn法人电子签名.Enabled = false;
                 return;
@@ -142,7 +142,7 @@ namespace MideVan.标书签名.深圳
 
         private void btn浏览招标代理证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(txt招标代理签名, Enum证书类型.机构证书, Enum证书用途.签名证书, true, false))
+            if (!选择证书(txt招标代理签名, Enum证书类型.机构证书, Enum证书用途.SC, true, false))
             {
                 btn招标代理签名.Enabled = false;
                 return;
@@ -155,7 +155,7 @@ namespace MideVan.标书签名.深圳
 
         private void btn浏览招标代理负责人证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(txt招标代理负责人签名, Enum证书类型.个人证书, Enum证书用途.签名证书, true, true))
+            if (!选择证书(txt招标代理负责人签名, Enum证书类型.个人证书, Enum证书用途.SC, true, true))
             {
                 btn招标代理负责人签名.Enabled = false;
                 return;

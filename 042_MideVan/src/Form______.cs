@@ -375,7 +375,7 @@ namespace MideVan.标书签名.深圳
         #region 单位签名
         private void btn浏览单位证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(this.txt单位电子签名, Enum证书类型.机构, Enum证书用途.单位签名))
+            if (!选择证书(this.txt单位电子签名, Enum证书类型.机构证书, Enum证书用途.SC))
             {
                 this.btn单位电子签名.Enabled = false;
                 return;//未选择证书退出
@@ -413,7 +413,7 @@ namespace MideVan.标书签名.深圳
         #region 法人签名
         private void btn浏览法人证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(this.txt法人电子签名, Enum证书类型.个人, Enum证书用途.单位签名))
+            if (!选择证书(this.txt法人电子签名, Enum证书类型.个人证书, Enum证书用途.SC))
             {
                 this.btn法人电子签名.Enabled = false;
                 return;//未选择证书退出
@@ -457,7 +457,7 @@ namespace MideVan.标书签名.深圳
         #region 项目经理(建造师)签名
         private void btn浏览建造师证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(this.txt建造师电子签名, Enum证书类型.个人, Enum证书用途.单位签名))
+            if (!选择证书(this.txt建造师电子签名, Enum证书类型.个人证书, Enum证书用途.SC))
             {
                 this.btn建造师电子签名.Enabled = false;
                 return;//未选择证书退出
@@ -499,7 +499,7 @@ namespace MideVan.标书签名.深圳
         }
         private void btn浏览加密证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(this.txt加密, Enum证书类型.加密, Enum证书用途.加密))
+            if (!选择证书(this.txt加密, Enum证书类型.加密证书, Enum证书用途.EC))
             {
                 this.btn加密.Enabled = false;
                 return;//未选择证书退出
@@ -524,7 +524,7 @@ namespace MideVan.标书签名.深圳
         #region 加密后单位签名
         private void btn浏览加密后单位证书_Click(object sender, EventArgs e)
         {
-            if (!选择证书(this.txt加密后单位电子签名, Enum证书类型.机构, Enum证书用途.单位签名))
+            if (!选择证书(this.txt加密后单位电子签名, Enum证书类型.机构证书, Enum证书用途.SC))
             {
                 this.btn加密后单位电子签名.Enabled = false;
                 return;//未选择证书退出

@@ -22,7 +22,7 @@ namespace MideVan.Bidding.Utility
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DbManager(string dbManagerConn)
         {
-            
+            this.DbManagerConn = dbManagerConn;
         }
 
         /// <summary>

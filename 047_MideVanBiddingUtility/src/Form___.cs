@@ -4,6 +4,7 @@ namespace MideVan.Bidding.Utility
     using System.ComponentModel;
     using System.Drawing;
     using System.IO;
+    using System.Net;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
@@ -119,6 +120,26 @@ namespace MideVan.Bidding.Utility
             // CreateDirectory does nothing if the folder already exists, so running this again is
             // harmless.
             Directory.CreateDirectory(Path.GetDirectoryName(this.userTempPathFullName));
+            //下载文件，按已下载的字节数报告进度
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(this.str要下载文件的Url);
+            using (WebResponse response = request.GetResponse())
+            using (Stream stream = response.GetResponseStream())
+            using (FileStream fileStream = new FileStream(this.userTempPathFullName, FileMode.Create, FileAccess.Write))
+            {
+                long totalLength = response.ContentLength;
+                long readLength = 0L;
+                byte[] buffer = new byte[0x2000];
+                int count;
+                while ((count = stream.Read(buffer, 0, buffer.Length)) > 0)
+                {
+                    fileStream.Write(buffer, 0, count);
+                    readLength += count;
+                    if (totalLength > 0L)
+                    {
+                        this.bkWorker.ReportProgress((int)(readLength * 100L / totalLength));
+                    }
+                }
+            }
             return 0;
         }
 

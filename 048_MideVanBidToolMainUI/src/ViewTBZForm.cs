@@ -42,6 +42,7 @@ namespace MideVan.BidTool.MainUI
                 }
                 else
                 {
+                    this.Dispose();
                     return;
                 }
             }
@@ -63,6 +64,7 @@ namespace MideVan.BidTool.MainUI
             catch (Exception e)
             {
                 MideVanMessageBox.ShowError(e.Message);
+                this.Dispose();
                 return;
             }
 
@@ -76,6 +78,7 @@ namespace MideVan.BidTool.MainUI
                 CACertCommon_MY ZJCA = new CACertCommon_MY();
                 if (!ZJCA.DoCADecrypt(axSZCAPKIA1, rarPath, fileName, decryptZBFileName))
                 {
+                    this.Dispose();
                     return;
                 }
 

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using MideVan.BusiBidTool.API;
 using MideVan.BusiBidTool.SystemConfig;
+using Project = MideVan.BillConvert.SqliteToJson.Project;
+using UnitProjectNode = MideVan.BillConvert.SqliteToJson.UnitProjectNode;
 
 namespace MideVan.BusiBidTool.Interface;
 

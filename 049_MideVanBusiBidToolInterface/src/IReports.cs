@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using MideVan.BusiBidTool.API;
+using 清单文件类型 = MideVan.BillConvert.API.清单文件类型;
 
 namespace MideVan.BusiBidTool.Interface;
 

@@ -12,6 +12,9 @@ using MideVan.BusiBidTool.API.Interface;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
+using Project = MideVan.BillConvert.SqliteToJson.Project;
+using UnitProjectNode = MideVan.BillConvert.SqliteToJson.UnitProjectNode;
+
 namespace MideVan.BusiBidTool.SiChuanCommon
 {
     /// <summary>
@@ -147,7 +150,7 @@ namespace MideVan.BusiBidTool.SiChuanCommon
         { }
 
         private void Export_Item_Other_Detail(UnitProjectNode unitProjectNode,
-            XmlDocument theXmlDoc, XmlElement xmlElement, MideVan.BusiBidTool.API.其他项目.NodeType ntType)
+            XmlDocument theXmlDoc, XmlElement xmlElement, MideVan.BillConvert.API.其他项目.NodeType ntType)
         { }
 
 

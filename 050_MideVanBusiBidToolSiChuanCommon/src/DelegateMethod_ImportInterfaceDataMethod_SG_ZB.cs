@@ -10,6 +10,9 @@ using 分部分项清单 = MideVan.BusiBidTool.API.分部分项清单;
 using 技术措施 = MideVan.BusiBidTool.API.技术措施;
 using 组织措施 = MideVan.BusiBidTool.API.组织措施;
 using 其他项目 = MideVan.BusiBidTool.API.其他项目;
+using Project = MideVan.BillConvert.SqliteToJson.Project;
+using UnitProjectNode = MideVan.BillConvert.SqliteToJson.UnitProjectNode;
+using TreeNodeBase = MideVan.BillConvert.SqliteToJson.TreeNodeBase;
 using 主要材料 = MideVan.BusiBidTool.API.主要材料;
 
 namespace MideVan.BusiBidTool.SiChuanCommon
@@ -143,7 +146,7 @@ namespace MideVan.BusiBidTool.SiChuanCommon
         /// each kind: provisional sum, material provisional price, specialist work provisional
         /// price, general contractor service fee and client-supplied materials.
         /// </summary>
-        private void ImportUnitProjectData_Item_Other_Detail(UnitProjectNode nodeProject, XmlElement rootElement, 其他项目.NodeType ntType)
+        private void ImportUnitProjectData_Item_Other_Detail(UnitProjectNode nodeProject, XmlElement rootElement, MideVan.BillConvert.API.其他项目.NodeType ntType)
         {
         }
 

@@ -38,6 +38,11 @@ namespace MideVan.BusiBidTool.SystemConfig
         , Tender = 1   //00000001,
         , Bid = 2   //00000010,
         , Section = 3
+        , 无效类型 = 无类型
+        , 评分办法文件 = Tender
+        , 投标文件 = Bid
+        , 标底文件 = Section
+        , 建设工程量清单计价规范GB_2013 = 4
     }
 
 

@@ -15,14 +15,16 @@ namespace MideVan.CA.HttpServer
         {
             Org.BouncyCastle.Cms.CmsSignedData sp = new Org.BouncyCastle.Cms.CmsSignedData(signedString.toBytes());
 
-            return encode.GetString((byte[])sp.SignedContent.GetContent());
+            System.IO.MemoryStream content = new System.IO.MemoryStream();
+            sp.SignedContent.Write(content);
+            return encode.GetString(content.ToArray());
         }
 
         public static String GetCertBase64FromSignedString(String signedString)
         {
             Org.BouncyCastle.Cms.CmsSignedData sp = new Org.BouncyCastle.Cms.CmsSignedData(signedString.toBytes());
              
-            return Convert.ToBase64String(sp.GetCertificates("Collection").GetMatches(null).Cast<Org.BouncyCastle.X509.X509Certificate>().First().GetEncoded()); 
+            return Convert.ToBase64String(sp.GetCertificates().EnumerateMatches(null).Cast<Org.BouncyCastle.X509.X509Certificate>().First().GetEncoded()); 
         }
     }
 }

@@ -22,19 +22,28 @@ namespace MideVan.CA.HttpServer
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void Add(int sslStreamHash, string info)
         {
+            lock (cache)
+            {
+                cache[sslStreamHash] = info;
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool Remove(int sslStreamHash)
         {
-            return true;
+            lock (cache)
+            {
+                return cache.Remove(sslStreamHash);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool TryGet(int sslStreamHash, out string info)
         {
-            info = null;
-            return true;
+            lock (cache)
+            {
+                return cache.TryGetValue(sslStreamHash, out info);
+            }
         }
     }
 }

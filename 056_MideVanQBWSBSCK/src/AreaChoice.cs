@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using MideVan.Windows.Forms;
 using Common;
 
 namespace MideVan.QBWS.BSCK

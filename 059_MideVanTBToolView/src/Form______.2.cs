@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using MideVan.Common;
+using MideVan.PDF;
 using MideVan.ConstSetting2;
 using MideVan.TBTool.BaseUI;
 using MideVan.TBTool.Interface;

@@ -7,6 +7,7 @@ using System.Xml;
 using MideVan.ConstSetting2;
 using System.IO;
 using MideVan.Common;
+using MideVan.PDF;
 using MideVan.CA.深圳;
 using System.Reflection;
 using MideVan.TBTool.TBUI;

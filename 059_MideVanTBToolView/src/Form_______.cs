@@ -6,6 +6,7 @@ using System.Xml;
 using AxPDFXCviewAxLib;
 using MideVan.TBTool.Interface;
 using MideVan.Common;
+using MideVan.PDF;
 using MideVan.ConstSetting2;
 using MideVan.TBTool.BaseUI;
 using MideVan.TBTool.TBUI;

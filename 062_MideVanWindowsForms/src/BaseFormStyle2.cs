@@ -167,6 +167,12 @@ namespace MideVan.Windows.Forms
             全按钮 = 0,
             仅关闭按钮 = 1,
             无标题栏 = 2,
+            // Names other forms set; each shows the buttons of the mode it stands for.
+            无返回及无关闭 = 无按钮,
+            Dialog = 仅关闭按钮,
+            提示窗体 = 仅关闭按钮,
+            ffmText文字模式 = 仅关闭按钮,
+            二维码 = 仅关闭按钮,
         }
 
         private FormMode _formMode;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
 using MideVan.Common;
+using MideVan.PDF;
 using MideVan.CA.深圳;
 using MideVan.ConstSetting2;
 using MideVan.UserControls标书编制工具.深圳.建设工程;

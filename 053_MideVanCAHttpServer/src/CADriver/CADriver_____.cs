@@ -182,8 +182,8 @@ namespace MideVan.CA.HttpServer.CADriver
                         jitVCTK.StandardEncipherDataFormat = 9;
                     }
 
-                    string file = strUtil.路径合并(CertInfo.证书文件路径, 电子文件密钥协商.Base64decryption + str报文要素名称);
-                    if( 位于证书目录内(CertInfo.证书文件路径, file) && System.IO.File.Exists(file))
+                    string file = strUtil.路径合并(ServerSetting.证书文件路径, 电子文件密钥协商.Base64decryption + str报文要素名称);
+                    if( 位于证书目录内(ServerSetting.证书文件路径, file) && System.IO.File.Exists(file))
                     {// 采用热加载的方式重新加载提供给hpimage的加密密钥
                         if(strUtil.NVL(电子文件密钥协商.Base64decryption_FilePath).pos(file) < 0)
                         {// 如果和已知路径不一致 则释放已知

@@ -57,7 +57,7 @@ namespace MideVan.CA.HttpServer.CADriver
                 oClientHelper = System.Activator.CreateInstance<ClientHelper>();
                 certificateInfo = oClientHelper.CommonStatic(1, clientSignIsoutData0);
                 cmd.wrapToLog("2.解析证书列表", certificateInfo);
-                String[] certInfoArray = certificateInfo.Split(';');
+                String[] certInfoArray = certificateInfo.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 String certInfo = null;
                 if (certInfoArray == null || certInfoArray.Length == 0)
                 {
@@ -240,7 +240,7 @@ namespace MideVan.CA.HttpServer.CADriver
         {
             cmd.wrapToLog("解释证书内容", cmd.toJsonString());
             String certBase64 = Convert.ToBase64String(cmd.证书Base64.toBytes());
-            HT_Data_Cert dataCert = cmd.证书用途 == null ? null : cmd.证书用途.Value.getBoundData<HT_Data_Cert>();
+            HT_Data_Cert? dataCert = cmd.证书用途 == null ? null : cmd.证书用途.Value.getBoundData<HT_Data_Cert>();
 
             int phKey = -1;
             Local_CertInfo? lc = GetCertInfo(certBase64, dataCert, phKey);
@@ -307,7 +307,7 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private Local_CertInfo? GetCertInfo(
             String certBase64,
-            HT_Data_Cert dataCert,
+            HT_Data_Cert? dataCert,
             int phKey
             )
         {
@@ -325,7 +325,7 @@ namespace MideVan.CA.HttpServer.CADriver
                 if (str.Trim().StartsWith("CN=")) { cn = str.Trim().Split('=')[1]; }
             }
 
-            CertType certType = getCertType(null, cn);
+            CertType? certType = getCertType(null, cn);
 
             //判断是否已过有效期
             String notBefore = Get证书内容(cert, CERT_NOTBEFORE);
@@ -382,10 +382,10 @@ namespace MideVan.CA.HttpServer.CADriver
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private String getCode(HT_CertInfo cert, String cn)
+        private String getCode(HT_CertInfo? cert, String cn)
         {
 
-            int ca = getCa(cert == null ? null : cert.issue者);
+            int ca = getCa(cert == null ? null : cert.Value.issue者);
             switch (ca)
             {
                 case 1:
@@ -401,7 +401,7 @@ namespace MideVan.CA.HttpServer.CADriver
                 case 6:
                     return getSHCACode(cn);
                 case 7:
-                    return getSDCACodeByOid(cert == null ? null : cert.Oid);
+                    return getSDCACodeByOid(cert == null ? null : cert.Value.Oid);
                 case 8:
                     return getTWCXCode(cn);
                 case 9:
@@ -497,9 +497,9 @@ namespace MideVan.CA.HttpServer.CADriver
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private CertType getCertType(HT_CertInfo cert, String cn)
+        private CertType? getCertType(HT_CertInfo? cert, String cn)
         {
-            int ca = getCa(cert == null ? null : cert.issue者);
+            int ca = getCa(cert == null ? null : cert.Value.issue者);
             switch (ca)
             {
                 case 1:
@@ -558,7 +558,7 @@ namespace MideVan.CA.HttpServer.CADriver
         //id-mobilePhoneCode字段里的“证件类型”  
         //不区分证书类型:1-身份证 2-居住证& permanent residence 3-港澳通行证  4-台湾通行证 5-护照 99-其他
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private CertType getSHCAType(String user)
+        private CertType? getSHCAType(String user)
         {
             foreach (String str in user.Split(','))
             {
@@ -573,7 +573,7 @@ namespace MideVan.CA.HttpServer.CADriver
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private CertType getTWCXType(String user)
+        private CertType? getTWCXType(String user)
         {
             foreach (String str in user.Split(','))
             {
@@ -604,7 +604,7 @@ namespace MideVan.CA.HttpServer.CADriver
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private CertType getGFAType(String user)
+        private CertType? getGFAType(String user)
         {
             foreach (String str in user.Split(','))
             {

@@ -19,7 +19,7 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         public void 获取CA列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            Check.Require(() => result.CA厂商 == this.GetType().Name); 
+            Check.Require(result.CA厂商 == this.GetType().Name); 
 
             foreach (string ca in 支持的Ca列表)
             {
@@ -31,7 +31,7 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         public void 获取证书列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            Check.Require(() => result.CA厂商 == this.GetType().Name);
+            Check.Require(result.CA厂商 == this.GetType().Name);
 
             string functionName = "获取证书列表";
 
@@ -40,7 +40,7 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         public void 字符串签名(ref HT_Command cmd, ref HT_CommandResult result)
         { 
-            Check.Require(() => result.CA厂商 == this.GetType().Name);
+            Check.Require(result.CA厂商 == this.GetType().Name);
 
             string functionName = "字符串签名";
 
@@ -49,7 +49,7 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         public void 字符串验签(ref HT_Command cmd, ref HT_CommandResult result)
         { 
-            Check.Require(() => result.CA厂商 == this.GetType().Name); 
+            Check.Require(result.CA厂商 == this.GetType().Name); 
 
             string functionName = "字符串验签";
 
@@ -58,7 +58,7 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         public void 字符串加密(ref HT_Command cmd, ref HT_CommandResult result)
         { 
-            Check.Require(() => result.CA厂商 == this.GetType().Name); 
+            Check.Require(result.CA厂商 == this.GetType().Name); 
 
             string functionName = "字符串加密"; 
 
@@ -67,7 +67,7 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         public void 字符串解密(ref HT_Command cmd, ref HT_CommandResult result)
         { 
-            Check.Require(() => result.CA厂商 == this.GetType().Name);
+            Check.Require(result.CA厂商 == this.GetType().Name);
 
             string functionName = "字符串解密"; 
 
@@ -76,7 +76,7 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         public void 签名结果解释证书内容(ref HT_Command cmd, ref HT_CommandResult result)
         { 
-            Check.Require(() => result.CA厂商 == this.GetType().Name); 
+            Check.Require(result.CA厂商 == this.GetType().Name); 
 
             string functionName = "签名结果解释证书内容";
 
@@ -85,7 +85,7 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         public void 解释证书内容(ref HT_Command cmd, ref HT_CommandResult result)
         { 
-            Check.Require(() => result.CA厂商 == this.GetType().Name); 
+            Check.Require(result.CA厂商 == this.GetType().Name); 
 
             string functionName = "解释证书内容";
 
@@ -127,7 +127,7 @@ namespace MideVan.CA.HttpServer.CAInterface
             {
                 Log.Error(ex);
                 result.结果代码 = ResultCode.错误;
-                result.结果附带描述 = ex.Message;
+                result.结果附带描述 = (ex.InnerException ?? ex).Message;
                 Debug.plusException(ref result.结果附带描述); 
             }
 

@@ -15,9 +15,9 @@ namespace MideVan.CA.HttpServer.CAInterface
 
         protected static class Check
         {
-            public static void Require(Func<bool> condition)
+            public static void Require(bool condition)
             {
-                if (!condition())
+                if (!condition)
                     throw new BizException("CA接口调用条件不满足");
             }
         }

@@ -20,6 +20,19 @@ namespace MideVan.CA.HttpServer.SignatureDriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool Init(ref HT_CommandResult result)
         {
+            if (iSign == null)
+            {
+                try
+                {
+                    iSign = new Form金格Container();
+                }
+                catch (System.Exception ex)
+                {
+                    result.结果代码 = ResultCode.错误;
+                    result.结果附带描述 = "金格签章控件加载失败：" + ex.Message;
+                    return false;
+                }
+            }
             return true;
         }
 
@@ -30,6 +43,10 @@ namespace MideVan.CA.HttpServer.SignatureDriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void KeySn(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            if (!Init(ref result))
+                return;
+            result.wrap(iSign.KeySN());
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -40,6 +57,10 @@ namespace MideVan.CA.HttpServer.SignatureDriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void WriteLicensed(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            if (!Init(ref result))
+                return;
+            result.wrap(iSign.签章("WriteLicensed", cmd.Data));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -50,6 +71,10 @@ namespace MideVan.CA.HttpServer.SignatureDriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddSeal(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            if (!Init(ref result))
+                return;
+            result.wrap(iSign.签章("AddSeal", cmd.Data));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -60,6 +85,10 @@ namespace MideVan.CA.HttpServer.SignatureDriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ShowSignature(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            if (!Init(ref result))
+                return;
+            result.wrap(iSign.签章("ShowSignature", cmd.Data));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -70,6 +99,10 @@ namespace MideVan.CA.HttpServer.SignatureDriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetSignatureResult(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            if (!Init(ref result))
+                return;
+            result.wrap(iSign.签章("GetSignatureResult", cmd.Data));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -80,6 +113,10 @@ namespace MideVan.CA.HttpServer.SignatureDriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void MergeSignature(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            if (!Init(ref result))
+                return;
+            result.wrap(iSign.签章("MergeSignature", cmd.Data));
+            result.结果代码 = ResultCode.成功;
         }
     }
 }

@@ -16,6 +16,7 @@ namespace MideVan.CA.HttpServer.UI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void Form关于我们_Load(object sender, EventArgs e)
         {
+            lblVersion.Text = GetType().Assembly.GetName().Version.ToString();
         }
     }
 }
