@@ -41,9 +41,9 @@ namespace MideVan.BusiBidTool.API
         public static string StrLicWebService添加证书信息地址 = string.Empty;
 
         public static bool 电子签名 = false;
-        public static string 商务标招标标书文件签名内容 = string.Empty;
-        public static string 商务标投标标书文件签名内容 = string.Empty;
-        public static string 商务标招标控制价标书文件签名内容 = string.Empty;
+        public static string[] 商务标招标标书文件签名内容 = new string[0];
+        public static string[] 商务标投标标书文件签名内容 = new string[0];
+        public static string[] 商务标招标控制价标书文件签名内容 = new string[0];
 
         public static Enum报表页眉页脚 招标报表的页眉页脚 = Enum报表页眉页脚.没有页眉页脚;
         public static Enum报表页眉页脚 投标报表的页眉页脚 = Enum报表页眉页脚.没有页眉页脚;

@@ -10,7 +10,7 @@ namespace MideVan.SOLSAVIO.Common
     public class AllData
     {
         public long interfaceVersion = -1;
-        public List<Ca> caListWithoutSysAndScene = new List<Ca>();
+        public List<CertificateAuthority> caListWithoutSysAndScene = new List<CertificateAuthority>();
         public List<Sign> signListWithoutSysAndScene = new List<Sign>();
         public List<Driver> drivers = new List<Driver>();//驱动
         public List<ConfigureData> tenantList = new List<ConfigureData>();

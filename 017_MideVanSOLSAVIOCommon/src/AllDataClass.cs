@@ -32,7 +32,7 @@ namespace MideVan.SOLSAVIO.Common
                 dicCheckInfoData[cdata.id] = new CheckInfoData();//初始化所有租户的
             }
             //CA证书
-            foreach (Ca ca in allData.caListWithoutSysAndScene)
+            foreach (CertificateAuthority ca in allData.caListWithoutSysAndScene)
             {
                 if (string.IsNullOrEmpty(ca.tenantId))
                     continue;

@@ -367,7 +367,7 @@ namespace MideVan.SOLSAVIO.Common
         {
             switch (enum方法)
             {
-                case Enum方法名称.清除驱动下载记录:
+                case Enum方法名称.移除驱动下载记录:
                     移除驱动下载记录();
                     break;
                 default:

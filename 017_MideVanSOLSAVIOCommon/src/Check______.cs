@@ -121,7 +121,7 @@ namespace MideVan.SOLSAVIO.Common
             {
                 switch (_base.Enum驱动类型)
                 {
-                    case Enum驱动类型.数字签名驱动:
+                    case Enum驱动类型.签章驱动:
                     case Enum驱动类型.数字证书加签章驱动:
                         Base检查 base检查 = _base.GetBase检查实例();
                         if (base检查 != null)

@@ -478,7 +478,7 @@ namespace MideVan.SOLSAVIO.Common
         {
             //设置
             string regName = "CacheFilePath";
-            return RegistryFunc.SetRegisterObject(Registry.CurrentUser, strRegPath, regName, EncryptDecrypt.Enc(strValue), RegistryValueKind.String);
+            return RegistryFunc.SetRegisterObject(Registry.CurrentUser, strRegPath, regName, EncryptDecrypt.EncryptValue(strValue), RegistryValueKind.String);
         }
 
         /// <summary>
@@ -515,7 +515,7 @@ namespace MideVan.SOLSAVIO.Common
         public static bool SetRegAreaValue(string strRegPath, string strValue)
         {
             string regName = "AreaFilter";
-            strValue = EncryptDecrypt.Enc(strValue);
+            strValue = EncryptDecrypt.EncryptValue(strValue);
             return RegistryFunc.SetRegisterObject(Registry.CurrentUser, strRegPath, regName, strValue, RegistryValueKind.String);
         }
     }

@@ -139,7 +139,7 @@ namespace MideVan.SOLSAVIO.Common
         private static object objlock = new object();
         private static AllData解析数据 zldcgData = null;
 
-        public static List<Ca> GetCAList(string _appId, string _appSecret, out string strError)
+        public static List<CertificateAuthority> GetCAList(string _appId, string _appSecret, out string strError)
         {
             if (ZLDCGData != null)
             {

@@ -156,18 +156,16 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
 
         protected void CreateSqlite(string strSqliteFile)
         {
-            //生成响应的Sqlite模板
-            Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("MideVan.BillConvert.BillInterfacelToSqlite.SqliteTemplate.BidFile.sqlite");
-            // Any existing file at the target path is deleted and replaced by the template copy.
+            //生成响应的Sqlite模板：按内嵌的建表语句生成
+            Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("MideVan.BillConvert.BillInterfacelToSqlite.SqliteTemplate.BidFile.sql");
+            // Any existing file at the target path is deleted and replaced by a new database.
             if (File.Exists(strSqliteFile))
                 File.Delete(strSqliteFile);
-            byte[] buffer = new byte[manifestResourceStream.Length];
-            // A single Read call is assumed to fill the whole buffer.
-            manifestResourceStream.Read(buffer, 0, buffer.Length);
-            using (FileStream fileStream = new FileStream(strSqliteFile, FileMode.Create))
+            using (StreamReader reader = new StreamReader(manifestResourceStream))
             {
-                fileStream.Write(buffer, 0, buffer.Length);
-                fileStream.Close();
+                IDatabase database = new SqliteDatabase(strSqliteFile, "", false);
+                database.ExecuteSQL(reader.ReadToEnd());
+                database.CloseConnection();
             }
 
         }

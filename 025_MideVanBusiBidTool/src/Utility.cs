@@ -8,8 +8,16 @@ namespace MideVan.BusiBidTool
     /// Startup helpers. LoadLocalCity must run before anything reads ConfigInfo, and
     /// InstallDelegate needs the plug-in file beside the executable.
     /// </summary>
-    static class Utility
+    public static class Utility
     {
+        /// <summary>
+        /// 获取当前程序所在路径（035 由此找到本程序和 MainUI）
+        /// </summary>
+        public static string GetExecutingAssemblyDirectoryName()
+        {
+            return System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+        }
+
         /// <summary>
         /// 合肥本地化
         /// </summary>

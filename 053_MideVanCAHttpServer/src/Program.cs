@@ -87,6 +87,9 @@ namespace MideVan.CA.HttpServer
                 // process owns it only when createdNew is true.
                 using (Mutex mutex = new Mutex(true, name, out createdNew))
                 {
+                    // Mono's named Mutex is not shared between processes: a copy that already
+                    // serves port 9000 counts as running too.
+                    createdNew = createdNew && !ServerSetting.已有实例运行();
                     if (!createdNew)
                     {
                         if (!flag)

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net.Sockets;
 using MideVan.CA.Common.Log;
 
 namespace MideVan.CA.HttpServer
@@ -26,6 +27,24 @@ namespace MideVan.CA.HttpServer
         /// 证书驱动热加载密钥文件所在目录
         /// </summary>
         public static string 证书文件路径 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Cert");
+
+        /// <summary>
+        /// 本机9000端口上是否已有服务在运行
+        /// </summary>
+        public static bool 已有实例运行()
+        {
+            using (TcpClient client = new TcpClient())
+            {
+                try
+                {
+                    return client.ConnectAsync("127.0.0.1", 9000).Wait(1000) && client.Connected;
+                }
+                catch (AggregateException)
+                {
+                    return false;
+                }
+            }
+        }
 
         public static void ServerLogHandler(string message)
         {

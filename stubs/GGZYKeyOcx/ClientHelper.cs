@@ -10,9 +10,11 @@ namespace GGZYKeyOcxLib
         public virtual string CommonStatic(int type, string data)
         {
             X509Certificate2 cert;
+            if (string.IsNullOrEmpty(data))
+                return "";
             try
             {
-                cert = new X509Certificate2(Convert.FromBase64String(data ?? ""));
+                cert = new X509Certificate2(Convert.FromBase64String(data));
             }
             catch (Exception)
             {

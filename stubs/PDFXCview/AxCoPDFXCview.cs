@@ -2,13 +2,14 @@
 // control renders PDF pages; there is no ActiveX here, so this control shows the open file's name
 // and its page count (read with iTextSharp's PdfReader) instead of the pages.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
 namespace AxPDFXCviewAxLib
 {
-    public class AxCoPDFXCview : Control
+    public class AxCoPDFXCview : Control, ISupportInitialize
     {
         private string documentName = string.Empty;
 
@@ -20,6 +21,15 @@ namespace AxPDFXCviewAxLib
         public AxCoPDFXCview()
         {
             this.BackColor = SystemColors.AppWorkspace;
+        }
+
+        /// <summary>Designer code brackets its settings with these; nothing has to wait for them here.</summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         /// <summary>Opens a PDF file; throws when the file is missing or is no PDF.</summary>

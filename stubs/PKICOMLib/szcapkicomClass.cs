@@ -1,10 +1,15 @@
 // Stand-in for the Shenzhen CA PKI COM component's szcapkicom class (PKICOMLib). The real component
-// verifies and decrypts through the CA's driver and USB key. Neither is present here, so every
-// signature check answers "not verified" and every decryption fails with "no key present"; the
-// file hash is computed for real.
+// works through the CA's driver and USB key. Neither is present here, so every decryption fails with
+// "no key present". Checking a PKCS#7 signature needs no key: it is done for real with the
+// framework's SignedCms against the certificate the signature carries (the CA's root list is not
+// here, so the signer is not checked against it; the signer's subject is reported as the CA
+// component reports it); anything else answers "not verified". The file hash is computed for real.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Text;
 
 namespace PKICOMLib
 {
@@ -32,18 +37,58 @@ namespace PKICOMLib
         /// <summary>Verifies a signed file and writes its content to outFile; 0 = not verified.</summary>
         public int Adv_VerifyEx(string signedFile, string outFile)
         {
-            errorMessage = File.Exists(signedFile) ? NoKeyMessage : "文件不存在：" + signedFile;
-            dnList = string.Empty;
-            return 0;
+            byte[] content = Verify(File.Exists(signedFile) ? File.ReadAllBytes(signedFile) : null);
+            if (content == null)
+            {
+                return 0;
+            }
+            File.WriteAllBytes(outFile, content);
+            return 1;
         }
 
         /// <summary>Verifies a base64 signature and gives its original text; 0 = not verified.</summary>
         public int Adv_VerifyB64(string signedBase64, out string original)
         {
-            original = string.Empty;
-            errorMessage = NoKeyMessage;
+            byte[] content = null;
+            try
+            {
+                content = Verify(Convert.FromBase64String(signedBase64));
+            }
+            catch (FormatException ex)
+            {
+                errorMessage = ex.Message;
+            }
+            original = content == null ? string.Empty : Encoding.UTF8.GetString(content);
+            return content == null ? 0 : 1;
+        }
+
+        /// <summary>Checks an attached PKCS#7 signature; gives its content, or null when it does not verify.</summary>
+        private byte[] Verify(byte[] signedData)
+        {
             dnList = string.Empty;
-            return 0;
+            if (signedData == null)
+            {
+                errorMessage = "签名文件不存在";
+                return null;
+            }
+            try
+            {
+                SignedCms signedCms = new SignedCms();
+                signedCms.Decode(signedData);
+                signedCms.CheckSignature(true);
+                List<string> subjects = new List<string>();
+                foreach (SignerInfo signer in signedCms.SignerInfos)
+                {
+                    subjects.Add(signer.Certificate.Subject + ";");
+                }
+                dnList = string.Concat(subjects);
+                return signedCms.ContentInfo.Content;
+            }
+            catch (CryptographicException ex)
+            {
+                errorMessage = "验签失败：" + ex.Message;
+                return null;
+            }
         }
 
         /// <summary>Signer DNs of the last verification, each followed by ';'.</summary>

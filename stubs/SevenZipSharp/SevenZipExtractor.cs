@@ -24,7 +24,7 @@ namespace SevenZip
         }
     }
 
-    public sealed class SevenZipExtractor : SevenZipBase, IDisposable
+    public sealed partial class SevenZipExtractor : SevenZipBase, IDisposable
     {
         private readonly string _archiveFullName;
         private readonly string _password;

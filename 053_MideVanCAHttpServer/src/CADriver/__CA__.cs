@@ -111,7 +111,7 @@ namespace MideVan.CA.HttpServer.CADriver
             }
             finally
             {
-                if (oClientHelper != null)
+                if (oClientHelper != null && Marshal.IsComObject(oClientHelper))
                 {
                     Marshal.FinalReleaseComObject(oClientHelper);
                 }
@@ -227,7 +227,7 @@ namespace MideVan.CA.HttpServer.CADriver
             }
             finally
             {
-                if (oClientHelper != null)
+                if (oClientHelper != null && Marshal.IsComObject(oClientHelper))
                 {
                     Marshal.FinalReleaseComObject(oClientHelper);
                 }

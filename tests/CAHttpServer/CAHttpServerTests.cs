@@ -1,0 +1,111 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using MideVan.CA.HttpServer;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    /// <summary>
+    /// Starts the CA HTTP service in-process on a free loopback port and stops it afterwards.
+    /// </summary>
+    public class CAHttpServerFixture : IDisposable
+    {
+        public int Port { get; private set; }
+
+        public CAHttpServerFixture()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            ServerSetting.HttpPortList = new int[] { Port };
+            ServerSetting.UsingSSL = false;
+            HttpServer.StartServer();
+        }
+
+        public void Dispose()
+        {
+            HttpServer.StopServer();
+        }
+    }
+
+    public class CAHttpServerTests : IClassFixture<CAHttpServerFixture>
+    {
+        private readonly CAHttpServerFixture server;
+
+        public CAHttpServerTests(CAHttpServerFixture server)
+        {
+            this.server = server;
+        }
+
+        private string Get(string path)
+        {
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                return client.DownloadString("http://127.0.0.1:" + server.Port + path);
+            }
+        }
+
+        private JObject Post(string json)
+        {
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                return JObject.Parse(client.UploadString("http://127.0.0.1:" + server.Port + "/", json));
+            }
+        }
+
+        [Fact]
+        public void CertificateCommandsAnswerNoKeyThroughTheKeyStandIn()
+        {
+            JObject list = Post("{\"CaName\":\"四川省互联互通\",\"Command\":\"获取证书列表\",\"CA厂商\":\"吉大正元\",\"Subject\":\"\"}");
+            Assert.Equal("1", (string)list["Result"]);
+            Assert.Contains("未发现有效证书", (string)list["结果附带描述"]);
+
+            foreach (string command in new[] { "字符串签名", "字符串验签", "字符串加密", "字符串解密" })
+            {
+                JObject result = Post("{\"CaName\":\"四川省互联互通\",\"Command\":\"" + command + "\",\"CA厂商\":\"吉大正元\",\"证书编码\":\"1\",\"原文\":\"abc\",\"签名字符串\":\"x\",\"报文要素名称\":\"a\",\"电子文件密钥协商加密记录Base64\":\"YWJj\"}");
+                Assert.Equal("1", (string)result["Result"]);
+                Assert.Contains("USBKey", (string)result["结果附带描述"]);
+            }
+        }
+
+        [Fact]
+        public void CaListIsAnsweredByTheInterface()
+        {
+            JObject result = Post("{\"CaName\":\"深圳\",\"Command\":\"获取CA列表\"}");
+            Assert.Equal("0", (string)result["Result"]);
+            Assert.Equal(new[] { "UFIDACA", "INESACA" }, result["Data"].ToObject<string[]>());
+            Assert.Equal("CA_深圳", (string)result["CA厂商"]);
+        }
+
+        [Fact]
+        public void UnknownCommandCaAndDriverGetTheirErrors()
+        {
+            Assert.Contains("不支持的命令：不存在", (string)Post("{\"CaName\":\"深圳\",\"Command\":\"不存在\"}")["结果附带描述"]);
+            Assert.Contains("不支持的CA：无", (string)Post("{\"CaName\":\"无\",\"Command\":\"获取证书列表\"}")["结果附带描述"]);
+            Assert.Contains("不支持的本地CA类型：无", (string)Post("{\"CaName\":\"攀枝花\",\"Command\":\"获取证书列表\",\"CA厂商\":\"无\"}")["结果附带描述"]);
+            Assert.Equal("命令格式错误", (string)Post("not json")["结果附带描述"]);
+        }
+
+        [Fact]
+        public void PingShowsTheMainWindowAndVersionAnswers()
+        {
+            bool shown = false;
+            EventHandler handler = (s, e) => shown = true;
+            HttpServer.显示主窗口 += handler;
+            try
+            {
+                Assert.Equal("ok", Get("/nd"));
+            }
+            finally
+            {
+                HttpServer.显示主窗口 -= handler;
+            }
+            Assert.True(shown);
+            Assert.Equal("0", (string)JObject.Parse(Get("/version"))["Result"]);
+        }
+    }
+}
