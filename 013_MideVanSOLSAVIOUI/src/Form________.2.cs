@@ -36,7 +36,7 @@ namespace MideVan.SOLSAVIO.UI
 
         public static void Show(Check环境 check环境)
         {
-          Funcs.MainFormShowForm((Form) null, (Form) Form环境检测_结果页.GetFrom(check环境, true));
+          Funcs.MainFormShowForm((Panel) null, (Form) Form环境检测_结果页.GetFrom(check环境, true));
         }
 
         private bool is中文 = true;

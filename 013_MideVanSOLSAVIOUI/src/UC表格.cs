@@ -20,7 +20,17 @@ namespace MideVan.SOLSAVIO.UI
         /// <summary>
         /// 是否显示操作列（结果页显示，过程页、安装页不显示）
         /// </summary>
-        public bool show操作 { get; set; } = true;
+        public bool show操作
+        {
+            get { return _show操作; }
+            set
+            {
+                _show操作 = value;
+                UpdateColumn();
+            }
+        }
+
+        private bool _show操作 = true;
 
         public UC表格()
         {

@@ -216,19 +216,16 @@ namespace MideVan.BillConvert.NonStandardBill
         /// </summary>
         public static void CreateSqlite(string strSqliteFile)
         {
-            // Null when the resource name does not match, which then throws on str.Length.
-            Stream str = Assembly.GetExecutingAssembly().GetManifestResourceStream("MideVan.BillConvert.NonStandardBill.NonStdBillSqliteTemplate.BidFile.sqlite");
+            // Null when the resource name does not match, which then throws in StreamReader.
+            Stream str = Assembly.GetExecutingAssembly().GetManifestResourceStream("MideVan.BillConvert.NonStandardBill.NonStdBillSqliteTemplate.BidFile.sql");
             if (File.Exists(strSqliteFile))
                 File.Delete(strSqliteFile);
-            // A single Read call is assumed to fill the whole buffer; the copied database is only
-            // complete if it does.
-            byte[] buffer = new byte[str.Length];
-            str.Read(buffer, 0, buffer.Length);
-            //write buffer to file
-            using (FileStream fs = new FileStream(strSqliteFile, FileMode.Create))
+            //create tables from the embedded statements
+            using (StreamReader reader = new StreamReader(str))
             {
-                fs.Write(buffer, 0, buffer.Length);
-                fs.Close();
+                IDatabase database = new SqliteDatabase(strSqliteFile, "", false);
+                database.ExecuteSQL(reader.ReadToEnd());
+                database.CloseConnection();
             }
         }
         /// <summary>

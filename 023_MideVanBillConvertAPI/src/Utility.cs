@@ -404,6 +404,12 @@ namespace MideVan.BillConvert.API
                 return Convert.ToInt64(value).ToString();
             if (value is DateTime)
                 return "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") + "'";
+            if (value is double || value is float || value is decimal)
+            {
+                // A whole number keeps its decimal point, so Sqlite stores it as a real number like the others.
+                string strNumber = ((IFormattable)value).ToString(null, System.Globalization.CultureInfo.InvariantCulture);
+                return strNumber.IndexOfAny(new char[] { '.', 'E' }) < 0 ? strNumber + ".0" : strNumber;
+            }
             if (value is IFormattable)
                 return ((IFormattable)value).ToString(null, System.Globalization.CultureInfo.InvariantCulture);
             return "'" + value.ToString().Replace("'", "''") + "'";

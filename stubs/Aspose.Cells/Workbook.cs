@@ -3,8 +3,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Data;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
+using Aspose.Cells.Properties;
 
 namespace Aspose.Cells
 {
@@ -15,6 +18,17 @@ namespace Aspose.Cells
     {
         internal IWorkbook m_workbook;
         WorksheetCollection m_worksheets;
+        internal readonly Dictionary<string, ICellStyle> m_styles = new Dictionary<string, ICellStyle>();
+
+        /// <summary>
+        /// 新建工作簿（xlsx，含一张工作表）
+        /// </summary>
+        public Workbook()
+        {
+            m_workbook = new XSSFWorkbook();
+            m_workbook.CreateSheet("Sheet1");
+            m_worksheets = new WorksheetCollection(this);
+        }
 
         public Workbook(string strFileName)
         {
@@ -30,8 +44,54 @@ namespace Aspose.Cells
             get { return m_worksheets; }
         }
 
+        public FileFormatType FileFormat
+        {
+            get { return m_workbook is XSSFWorkbook ? FileFormatType.Xlsx : FileFormatType.Excel97To2003; }
+        }
+
+        public BuiltInDocumentPropertyCollection BuiltInDocumentProperties
+        {
+            get { return new BuiltInDocumentPropertyCollection(m_workbook); }
+        }
+
+        /// <summary>
+        /// 按格式保存；xls工作簿存为xlsx时逐格复制值
+        /// </summary>
+        public void Save(string strFileName, SaveFormat saveFormat)
+        {
+            if (saveFormat == SaveFormat.Xlsx && !(m_workbook is XSSFWorkbook))
+            {
+                XSSFWorkbook xlsx = new XSSFWorkbook();
+                for (int i = 0; i < m_workbook.NumberOfSheets; i++)
+                {
+                    ISheet source = m_workbook.GetSheetAt(i);
+                    ISheet target = xlsx.CreateSheet(source.SheetName);
+                    for (int r = source.FirstRowNum; r <= source.LastRowNum; r++)
+                    {
+                        IRow row = source.GetRow(r);
+                        if (row == null)
+                            continue;
+                        foreach (ICell cell in row)
+                            new Cell(null, (target.GetRow(r) ?? target.CreateRow(r)).CreateCell(cell.ColumnIndex)).PutValue(new Cell(null, cell).Value);
+                    }
+                }
+                m_workbook = xlsx;
+                m_worksheets = new WorksheetCollection(this);
+            }
+            Save(strFileName);
+        }
+
+        /// <summary>
+        /// 转PDF需要渲染引擎，此替身没有
+        /// </summary>
+        public void Save(string strFileName, PdfSaveOptions saveOptions)
+        {
+            throw new NotSupportedException("此环境没有Excel转PDF的渲染引擎。");
+        }
+
         public void Save(string strFileName)
         {
+            m_worksheets.ApplyPending();
             using (MemoryStream stream = new MemoryStream())
             {
                 m_workbook.Write(stream, true);
@@ -47,11 +107,33 @@ namespace Aspose.Cells
     {
         readonly Workbook m_owner;
         readonly NameCollection m_names;
+        readonly Dictionary<ISheet, Worksheet> m_sheets = new Dictionary<ISheet, Worksheet>();
 
         internal WorksheetCollection(Workbook owner)
         {
             m_owner = owner;
             m_names = new NameCollection(owner);
+        }
+
+        Worksheet Get(ISheet sheet)
+        {
+            if (sheet == null)
+                return null;
+            Worksheet worksheet;
+            if (!m_sheets.TryGetValue(sheet, out worksheet))
+                m_sheets[sheet] = worksheet = new Worksheet(sheet, m_owner);
+            return worksheet;
+        }
+
+        internal void ApplyPending()
+        {
+            foreach (Worksheet worksheet in m_sheets.Values)
+                worksheet.ApplyPending();
+        }
+
+        public CustomDocumentPropertyCollection CustomDocumentProperties
+        {
+            get { return new CustomDocumentPropertyCollection(m_owner.m_workbook); }
         }
 
         public int Count
@@ -61,7 +143,7 @@ namespace Aspose.Cells
 
         public Worksheet this[int index]
         {
-            get { return new Worksheet(m_owner.m_workbook.GetSheetAt(index)); }
+            get { return Get(m_owner.m_workbook.GetSheetAt(index)); }
         }
 
         /// <summary>
@@ -71,8 +153,7 @@ namespace Aspose.Cells
         {
             get
             {
-                ISheet sheet = m_owner.m_workbook.GetSheet(sheetName);
-                return sheet == null ? null : new Worksheet(sheet);
+                return Get(m_owner.m_workbook.GetSheet(sheetName));
             }
         }
 
@@ -152,12 +233,12 @@ namespace Aspose.Cells
         }
 
         /// <summary>
-        /// 引用的公式（可带前导=）
+        /// 引用的公式（前导=）；不带=时为文本常量
         /// </summary>
         public string RefersTo
         {
             get { return m_name.RefersToFormula == null ? null : "=" + m_name.RefersToFormula; }
-            set { m_name.RefersToFormula = value.StartsWith("=") ? value.Substring(1) : value; }
+            set { m_name.RefersToFormula = value.StartsWith("=") ? value.Substring(1) : "\"" + value.Replace("\"", "\"\"") + "\""; }
         }
     }
 
@@ -167,12 +248,71 @@ namespace Aspose.Cells
     public class Worksheet
     {
         internal readonly ISheet m_sheet;
+        internal readonly Workbook m_book;
         readonly Cells m_cells;
+        readonly ValidationCollection m_validations = new ValidationCollection();
+        readonly ProtectedRangeCollection m_allowEditRanges = new ProtectedRangeCollection();
 
-        internal Worksheet(ISheet sheet)
+        internal Worksheet(ISheet sheet, Workbook book)
         {
             m_sheet = sheet;
+            m_book = book;
             m_cells = new Cells(this);
+        }
+
+        public ValidationCollection Validations
+        {
+            get { return m_validations; }
+        }
+
+        /// <summary>
+        /// 保护工作表时仍可编辑的区域
+        /// </summary>
+        public ProtectedRangeCollection AllowEditRanges
+        {
+            get { return m_allowEditRanges; }
+        }
+
+        public void Protect(ProtectionType type, string password, string oldPassword)
+        {
+            m_sheet.ProtectSheet(password);
+        }
+
+        public void FreezePanes(int row, int column, int freezedRows, int freezedColumns)
+        {
+            m_sheet.CreateFreezePane(freezedColumns, freezedRows, column, row);
+        }
+
+        /// <summary>
+        /// 保存前写入数据有效性，并把可编辑区域的单元格设为不锁定
+        /// </summary>
+        internal void ApplyPending()
+        {
+            IDataValidationHelper helper = m_sheet.GetDataValidationHelper();
+            foreach (Validation validation in m_validations.TakeAll())
+            {
+                IDataValidationConstraint constraint = validation.Formula1.StartsWith("=") ? helper.CreateFormulaListConstraint(validation.Formula1.Substring(1)) : helper.CreateExplicitListConstraint(validation.Formula1.Split(','));
+                CellArea area = validation.Area;
+                IDataValidation dataValidation = helper.CreateValidation(constraint, new CellRangeAddressList(area.StartRow, area.EndRow, area.StartColumn, area.EndColumn));
+                dataValidation.SuppressDropDownArrow = !validation.InCellDropDown;
+                dataValidation.ShowErrorBox = validation.ShowError;
+                dataValidation.ErrorStyle = (int)validation.AlertStyle;
+                dataValidation.CreateErrorBox(validation.ErrorTitle, validation.ErrorMessage);
+                m_sheet.AddValidationData(dataValidation);
+            }
+            foreach (CellArea area in m_allowEditRanges.TakeAll())
+            {
+                for (int row = area.StartRow; row <= area.EndRow; row++)
+                {
+                    for (int column = area.StartColumn; column <= area.EndColumn; column++)
+                    {
+                        Cell cell = m_cells[row, column];
+                        Style style = cell.GetStyle();
+                        style.IsLocked = false;
+                        cell.SetStyle(style);
+                    }
+                }
+            }
         }
 
         public string Name
@@ -196,6 +336,69 @@ namespace Aspose.Cells
         internal Cells(Worksheet owner)
         {
             m_owner = owner;
+        }
+
+        /// <summary>
+        /// 取单元格，没有时新建
+        /// </summary>
+        public Cell this[int row, int column]
+        {
+            get
+            {
+                IRow r = m_owner.m_sheet.GetRow(row) ?? m_owner.m_sheet.CreateRow(row);
+                return new Cell(this, r.GetCell(column) ?? r.CreateCell(column));
+            }
+        }
+
+        public void ImportDataRow(DataRow dataRow, int firstRow, int firstColumn)
+        {
+            for (int i = 0; i < dataRow.ItemArray.Length; i++)
+                this[firstRow, firstColumn + i].PutValue(dataRow[i]);
+        }
+
+        public void ImportArray(string[] stringArray, int firstRow, int firstColumn, bool isVertical)
+        {
+            for (int i = 0; i < stringArray.Length; i++)
+                this[isVertical ? firstRow + i : firstRow, isVertical ? firstColumn : firstColumn + i].PutValue(stringArray[i]);
+        }
+
+        /// <summary>
+        /// 列宽（像素，按7像素一个字符换算）
+        /// </summary>
+        public void SetColumnWidthPixel(int column, int pixels)
+        {
+            m_owner.m_sheet.SetColumnWidth(column, pixels * 256 / 7);
+        }
+
+        /// <summary>
+        /// 行高（像素，96dpi）
+        /// </summary>
+        public void SetRowHeightPixel(int row, int pixels)
+        {
+            (m_owner.m_sheet.GetRow(row) ?? m_owner.m_sheet.CreateRow(row)).HeightInPoints = pixels * 0.75f;
+        }
+
+        /// <summary>
+        /// 有数据的最后一行，没有时为-1
+        /// </summary>
+        public int MaxDataRow
+        {
+            get { return m_owner.m_sheet.PhysicalNumberOfRows == 0 ? -1 : m_owner.m_sheet.LastRowNum; }
+        }
+
+        public int MaxDataColumn
+        {
+            get { return MaxColumn; }
+        }
+
+        public RowCollection Rows
+        {
+            get { return new RowCollection(MaxDataRow + 1); }
+        }
+
+        public ColumnCollection Columns
+        {
+            get { return new ColumnCollection(MaxColumn + 1); }
         }
 
         /// <summary>
@@ -256,6 +459,33 @@ namespace Aspose.Cells
         {
             m_cells = cells;
             m_cell = cell;
+        }
+
+        /// <summary>
+        /// 写入值：数字为数值，布尔为布尔，日期为日期，空为空白，其余为文本
+        /// </summary>
+        public void PutValue(object value)
+        {
+            if (value == null || value is DBNull)
+                m_cell.SetBlank();
+            else if (value is bool)
+                m_cell.SetCellValue((bool)value);
+            else if (value is DateTime)
+                m_cell.SetCellValue((DateTime)value);
+            else if (value is string || !(value is IConvertible))
+                m_cell.SetCellValue(value.ToString());
+            else
+                m_cell.SetCellValue(Convert.ToDouble(value));
+        }
+
+        public Style GetStyle()
+        {
+            return new Style(m_cell.CellStyle, m_cell.Sheet.Workbook);
+        }
+
+        public void SetStyle(Style style)
+        {
+            m_cell.CellStyle = style.ToCellStyle(m_cells.m_owner.m_book);
         }
 
         CellType ValueType

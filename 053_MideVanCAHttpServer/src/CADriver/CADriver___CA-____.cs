@@ -40,7 +40,16 @@ namespace MideVan.CA.HttpServer.CADriver
         /// </summary>
         public List<HT_CertInfo> Get证书列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            return null;
+            太原项目山西CA ca = Get控件();
+            CertUsage usage = cmd.证书类型.toEnum<CertUsage>();
+            List<HT_CertInfo> certInfos = new List<HT_CertInfo>();
+            String certBase64 = ca.SE_GetCert(lCertType(usage));
+            if (certBase64.isNotEmpty())
+            {
+                HT_CertInfo? ci = GetCertInfo(certBase64, 判断证书类型(Analyze证书(certBase64, 1)), usage);
+                if (ci != null) { certInfos.Add(ci.Value); }
+            }
+            return certInfos;
         }
 
         /// <summary>
@@ -51,6 +60,10 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 获取证书列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            List<HT_CertInfo> list = Get证书列表(ref cmd, ref result);
+            strUtil.assert(list == null || list.Count == 0, "未发现有效证书", Get控件().SE_GetLastErrMsg());
+            result.结果代码 = ResultCode.成功;
+            result.wrapList<HT_CertInfo>(list);
         }
 
         /// <summary>
@@ -61,6 +74,11 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串签名(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            太原项目山西CA ca = Get控件();
+            String signed = ca.SE_SignData(cmd.原文.toString(null));
+            strUtil.assert(signed.isEmpty(), "签名失败", ca.SE_GetLastErrMsg());
+            result.wrap(new HT_SignResult(signed));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -71,6 +89,11 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串验签(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            太原项目山西CA ca = Get控件();
+            String verified = ca.SE_VerifySignData(cmd.原文.toString(null), cmd.签名字符串.toString(null));
+            strUtil.assert(verified.isEmpty(), "验证签名失败", ca.SE_GetLastErrMsg());
+            result.wrap(new HT_SignResult(cmd.签名字符串, verified));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -81,6 +104,7 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            throw new BizException("山西CA驱动不支持字符串加密，请使用文件加密");
         }
 
         /// <summary>
@@ -91,6 +115,11 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            太原项目山西CA ca = Get控件();
+            String key = ca.SE_SM2DecryptData(cmd.电子文件密钥协商加密记录Base64);
+            strUtil.assert(key.isEmpty(), "解密失败", ca.SE_GetLastErrMsg());
+            result.wrap(new HT_SignResult(key));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -101,6 +130,12 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 签名结果解释证书内容(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            Get控件();
+            String certBase64 = BouncyCastle.GetCertBase64FromSignedString(cmd.签名字符串.toString(null));
+            HT_CertInfo? ci = GetCertInfo(certBase64, 判断证书类型(Analyze证书(certBase64, 1)), CertUsage.签名证书);
+            strUtil.assertNotNull(ci, "获取证书编码原始数据");
+            result.wrap(ci.Value);
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -111,6 +146,11 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 解释证书内容(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            Get控件();
+            HT_CertInfo? ci = GetCertInfo(cmd.证书Base64, 判断证书类型(Analyze证书(cmd.证书Base64, 1)), cmd.证书类型.toEnum<CertUsage>());
+            strUtil.assertNotNull(ci, "获取CertInfo");
+            result.wrap(ci.Value);
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -121,6 +161,13 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            太原项目山西CA ca = Get控件();
+            HT_文件加密结果 文件加密结果 = new HT_文件加密结果();
+            文件加密结果.filePath = Guid.NewGuid() + ".encrypt";
+            文件加密结果.serialNumber = ca.SE_EncryptFile(cmd.Path, 文件加密结果.filePath);
+            strUtil.assert(文件加密结果.serialNumber.isEmpty(), "文件加密失败", ca.SE_GetLastErrMsg());
+            result.wrap(文件加密结果);
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -131,11 +178,25 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            太原项目山西CA ca = Get控件();
+            String key = ca.SE_SM2DecryptData(cmd.电子文件密钥协商加密记录Base64);
+            strUtil.assert(key.isEmpty() || ca.SE_DecryptFile(cmd.Path, Guid.NewGuid() + ".decrypt", key) != 0, "文件解密失败", ca.SE_GetLastErrMsg());
+            result.结果代码 = ResultCode.成功;
         }
 
         #endregion
 
         #region 接口驱动调用公共方法
+
+        /// <summary>
+        /// 取山西CA控件（首次使用时创建），未插入证书介质时报错
+        /// </summary>
+        private 太原项目山西CA Get控件()
+        {
+            if (sxca == null) { sxca = new 太原项目山西CA(); }
+            strUtil.assert(sxca.SE_GetKeyCount() <= 0, "未发现有效证书", sxca.SE_GetLastErrMsg());
+            return sxca;
+        }
 
 
         #region 数字证书处理方法
@@ -150,7 +211,7 @@ namespace MideVan.CA.HttpServer.CADriver
         private String Analyze证书(String str证书详细信息, int int信息类型)
         {
             // GetCertInfo passes the base64 certificate as str证书详细信息.
-            return null;
+            return Get控件().SE_GetCertInfo(str证书详细信息, int信息类型);
         }
 
         /// <summary>
@@ -201,7 +262,7 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private int lCertType(CertUsage certType)
         {
-            return 0;
+            return certType == CertUsage.签名证书 ? 1 : 2;
         }
 
         /// <summary>
@@ -213,7 +274,11 @@ namespace MideVan.CA.HttpServer.CADriver
         private CertType 判断证书类型(String subject)
         {
             // Decides the type from the subject string alone.
-            return default(CertType);
+            foreach (String str in strUtil.NVL(subject).Split(','))
+            {
+                if (str.Trim().StartsWith("OU=") && Is护照(str.Trim().Substring(3))) { return CertType.个人证书; }
+            }
+            return CertType.机构证书;
         }
 
         /// <summary>
@@ -226,7 +291,7 @@ namespace MideVan.CA.HttpServer.CADriver
         private bool Is护照(String ou)
         {
             // Decides from the OU value alone.
-            return true;
+            return strUtil.NVL(ou).Contains("护照");
         }
 
         #endregion

@@ -1,9 +1,11 @@
 using System;
+using System.Reflection;
+using SXCAKey;
 
 namespace MideVan.CA.HttpServer.CADriver
 {
     /// <summary>
-    /// Every method here returns 0 or null without reading its arguments.
+    /// 山西CA控件（按名称调用其SE_方法）
     /// </summary>
     class 太原项目山西CA
     {
@@ -13,70 +15,67 @@ namespace MideVan.CA.HttpServer.CADriver
 
         public 太原项目山西CA()
         {
+            sxca = new SXCAKeyClass();
+            CertInfo = sxca.GetType();
+        }
 
+        private object Call(string name, params object[] args)
+        {
+            return CertInfo.InvokeMember(name, BindingFlags.InvokeMethod, null, sxca, args);
         }
 
 
-        /// <summary>
-        /// Reports zero keys whatever hardware is attached.
-        /// </summary>
         public int SE_GetKeyCount()
         {
-            return 0;
+            return (int)Call("SE_GetKeyCount");
         }
 
 
         public string SE_GetCert(int usage)
         {
-            return null;
+            return (string)Call("SE_GetCert", usage);
         }
 
 
         public string SE_GetCertInfo(string certBase64, int type)
         {
-            return null;
+            return (string)Call("SE_GetCertInfo", certBase64, type);
         }
 
 
         public string SE_SignData(string bstInData)
         {
-            return null;
+            return (string)Call("SE_SignData", bstInData);
         }
 
 
         public string SE_VerifySignData(string bstInData, string bstSignData)
         {
-            return null;
+            return (string)Call("SE_VerifySignData", bstInData, bstSignData);
         }
 
 
         public string SE_EncryptFile(string bstInFilePath, string bstOutFilePath)
         {
-            return null;
+            return (string)Call("SE_EncryptFile", bstInFilePath, bstOutFilePath);
         }
 
 
         public string SE_SM2DecryptData(string bstKeyFile)
         {
-            return null;
+            return (string)Call("SE_SM2DecryptData", bstKeyFile);
         }
 
 
-        /// <summary>
-        /// Returns 0 without reading the input file or writing the output file.
-        /// </summary>
         public int SE_DecryptFile(string bstInputFilePath, string bstOutputFilePath,string bstKey)
         {
-            return 0;
+            return (int)Call("SE_DecryptFile", bstInputFilePath, bstOutputFilePath, bstKey);
         }
 
 
-        /// <summary>
-        /// Always null, even after another call has returned null.
-        /// </summary>
         public string SE_GetLastErrMsg()
         {
-            return null;
+            return (string)Call("SE_GetLastErrMsg");
         }
 
     }

@@ -1,0 +1,14 @@
+CREATE TABLE [item_main_appointdatadetail] ([dbId], [sheetId], [appointdataId], [colName], [colLetter], [isQuote], [dataType], [isCal], [columndbname], [isQuoteColumn], [businessType], [isUnitPrice], [isQuantity], [isUnitPriceComposition], [isPrice]);
+CREATE TABLE [item_main_appointdata] ([dbId], [sheetId], [rangeStr]);
+CREATE TABLE [item_main_bindcelldata] ([dbId], [sheetId], [cellName], [cellLetter], [isEvalTotalPrice], [dataType], [dataValue], [totalPriceType], [sheetIdName]);
+CREATE TABLE [limit_prcie_data] ([sheetId], [name], [colLetter], [dataType], [priceType]);
+CREATE TABLE [limit_price_info] ([sheetId], [priceStartRow], [priceEndRow], [isSetPrice]);
+CREATE TABLE [item_main_lockdatacol] ([dbId], [sheetId], [lockdataId], [colName], [colLetter], [isQd], [dataType], [isCal], [columndbname], [isUnitPrice], [isQuantity], [isUnitPriceComposition], [isPrice]);
+CREATE TABLE [item_main_lockdata] ([dbId], [sheetId], [rangeStr], [startRow], [endRow], [hasEditStartRow], [hasEditEndRow]);
+CREATE TABLE [item_main_calculaterule] ([dbId], [sheetId], [ruleType], [id], [ruleName], [ruleExplain], [ruleVersion]);
+CREATE TABLE [item_main_rulevariable] ([dbId], [sheetId], [calculateruleId], [id], [dataName], [dataKey], [dataType], [dataValue], [dataOrigin], [columndbname]);
+CREATE TABLE [item_main_rulevariablecellvalue] ([dbId], [sheetId], [calculateruleId], [calculaterulevariableId], [cellDataValue]);
+CREATE TABLE [item_main_sheet] ([dbId], [label], [isLock], [isQuote], [lockRange], [appointRange], [isNeedCalculate], [index], [thStartIndex], [thEndIndex], [sheetId], [isBindingCol], [isBindingCell]);
+CREATE TABLE [zbsetting] ([dbId], [editStep], [zbqdGuid], [fileGuid], [version], [tenantId], [CPUSN], [IDESN], [MAC], [bdId], [bdbh], [bdmc], [isCalQdScore], [CCJson], [isHaveBd], [isHaveKzj], [business], [businessId], [isNameAsSheetId]);
+CREATE TABLE [item_main_fielddata] ([dbId], [sheetid], [xhcell], [field1], [field2], [field3], [field4], [field5], [field6], [field7], [field8], [field9], [field10], [field11], [field12], [field13], [field14], [field15], [field16], [field17], [field18], [field19], [field20], [field21], [field22], [field23], [field24], [field25], [field26], [field27], [field28], [field29], [field30], [field31], [field32], [field33], [field34], [field35], [field36], [field37], [field38], [field39], [field40]);
+CREATE TABLE [limit_prcie_sheet_data] ([sheetId], [rowIndex], [colLetter], [dataValue]);

@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Runtime.CompilerServices;
+using MideVan.BillConvert.API;
+using MideVan.BillConvert.DataBase;
+using MideVan.BillConvert.GenHelper;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    /// <summary>
+    /// Converts tests/BillConvert/zhejiang_bill.xml (a Zhejiang priced bill: one building, two units) once
+    /// through 010's Helper.GenBidFiles into SQLite and JSON.
+    /// </summary>
+    public class ZhejiangBillFixture : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "BillConvertTests-" + Guid.NewGuid().ToString("N"));
+        public readonly string Bill;
+        public readonly string Sqlite;
+        public readonly string JsonDir;
+        public readonly string Result;
+        public readonly double Total;
+
+        public ZhejiangBillFixture()
+        {
+            Bill = Path.Combine(DataDir(), "zhejiang_bill.xml");
+            Sqlite = Path.Combine(Dir, "bill.sqlite");
+            JsonDir = Path.Combine(Dir, "json");
+            Directory.CreateDirectory(Dir);
+            Result = Helper.GenBidFiles(Bill, Enum接口标准.浙江数据标准, Enum大采购文件类型.清单报价, Sqlite, JsonDir);
+            Total = Helper.总造价;
+        }
+
+        public static string DataDir([CallerFilePath] string file = "")
+        {
+            return Path.GetDirectoryName(file);
+        }
+
+        public DataTable Query(string sql)
+        {
+            IDatabase database = new SqliteDatabase(Sqlite, "", true);
+            try { return database.GetTableBySQL(sql, false); }
+            finally { database.CloseConnection(); }
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Dir, true);
+        }
+    }
+
+    public class ZhejiangBillConvertTests : IClassFixture<ZhejiangBillFixture>
+    {
+        readonly ZhejiangBillFixture f;
+
+        public ZhejiangBillConvertTests(ZhejiangBillFixture fixture)
+        {
+            f = fixture;
+        }
+
+        [Fact]
+        public void GenBidFiles_WritesSqliteAndJsonWithTheBillFigures()
+        {
+            Assert.Equal("", f.Result);
+            Assert.Equal(6787.98, f.Total, 2);
+            Assert.Equal(6787.98, Convert.ToDouble(f.Query("SELECT TotalPrice FROM BidFile").Rows[0][0]), 2);
+
+            DataTable units = f.Query("SELECT ID, ProjName, Sum_QDF, Sum_CSF, GF, SJ FROM BIDUNITPROJ WHERE ItemType = 2 ORDER BY ID");
+            Assert.Equal(2, units.Rows.Count);
+            Assert.Equal("建筑工程", units.Rows[0]["ProjName"]);
+            Assert.Equal(1500.0, Convert.ToDouble(units.Rows[0]["Sum_QDF"]));
+            Assert.Equal(1037.5, Convert.ToDouble(units.Rows[0]["Sum_CSF"]));
+            Assert.Equal(3000.0, Convert.ToDouble(units.Rows[1]["Sum_QDF"]));
+            Assert.Equal(278.1, Convert.ToDouble(units.Rows[1]["SJ"]));
+
+            DataTable items = f.Query("SELECT Unit_ID, SUM(Price) AS Price, COUNT(*) AS N FROM Item_Main WHERE IsTitle = 0 GROUP BY Unit_ID ORDER BY Unit_ID");
+            Assert.Equal(1500.0, Convert.ToDouble(items.Rows[0]["Price"]));
+            Assert.Equal(3L, Convert.ToInt64(items.Rows[0]["N"]));
+            Assert.Equal(3000.0, Convert.ToDouble(items.Rows[1]["Price"]));
+
+            JObject tree = JObject.Parse(File.ReadAllText(Path.Combine(f.JsonDir, "projTree.json")));
+            Assert.Equal("示例综合楼", (string)tree["projName"]);
+            Assert.Equal("电气安装工程", (string)tree["listProjTree"][0]["listProjTree"][1]["projName"]);
+
+            JArray bill = JArray.Parse(File.ReadAllText(Path.Combine(f.JsonDir, "1-1-2-fbfxqd.json")));
+            Assert.Equal("030411001001", (string)bill[0]["xmbm"]);
+            Assert.Equal("200.000", (string)bill[0]["gcl"]);
+            Assert.Equal("1700.00", (string)bill[0]["zhhj"]);
+            Assert.Equal("1300.00", (string)bill[1]["zhhj"]);
+
+            JArray fees = JArray.Parse(File.ReadAllText(Path.Combine(f.JsonDir, "1-1-1-zjhz.json")));
+            Assert.Equal("1037.50", (string)fees[1]["je"]);
+            Assert.Equal("282.38", (string)fees[4]["je"]);
+        }
+
+        [Fact]
+        public void Import_KeepsTitleNesting_AndStoresNonNumericQuantityAsEmpty()
+        {
+            DataTable rows = f.Query("SELECT ItemCode, Number, UnitPrice, PID FROM Item_Main WHERE Unit_ID = 3 ORDER BY ID");
+            Assert.Equal(4, rows.Rows.Count);
+            long titleId = Convert.ToInt64(f.Query("SELECT ID FROM Item_Main WHERE IsTitle = 1").Rows[0][0]);
+            Assert.Equal(titleId, Convert.ToInt64(rows.Rows[1]["PID"]));
+            // 工程数量="非数字" is read as no value; the unit price of that item is kept
+            Assert.Equal("010501001001", rows.Rows[3]["ItemCode"]);
+            Assert.Equal(DBNull.Value, rows.Rows[3]["Number"]);
+            Assert.Equal(400.0, Convert.ToDouble(rows.Rows[3]["UnitPrice"]));
+
+            JArray bill = JArray.Parse(File.ReadAllText(Path.Combine(f.JsonDir, "1-1-1-fbfxqd.json")));
+            Assert.Equal(2, ((JArray)bill[0]["childnode"]).Count);
+            Assert.Equal("", (string)bill[1]["gcl"]);
+        }
+
+        [Fact]
+        public void CheckPriceQdZJJ_ComparesTheBillTotalWithTheOpeningSheet()
+        {
+            Assert.Equal("", Helper.CheckPriceQdZJJ(f.Sqlite, "6787.98"));
+            Assert.Contains("不一致", Helper.CheckPriceQdZJJ(f.Sqlite, "6787.99"));
+            Assert.Contains("不是数字", Helper.CheckPriceQdZJJ(f.Sqlite, "六千"));
+        }
+
+        [Theory]
+        [InlineData("接口版本=\"2.0\"", "接口版本=\"1.5\"", Enum大采购文件类型.清单报价, "标准版本号大于等于2.0")]
+        [InlineData("<建设项目投标报价信息表 ", "<建设项目招标信息表 ", Enum大采购文件类型.清单报价, "清单报价接口")]
+        [InlineData("浙江省建设工程计价成果文件数据标准>", "江苏省建设工程计价成果文件数据标准>", Enum大采购文件类型.清单报价, "不是浙江省")]
+        [InlineData("", "", Enum大采购文件类型.工程量清单, "工程量清单接口")]
+        public void InvalidBill_IsRejectedByCheckAndImport(string from, string to, Enum大采购文件类型 fileType, string message)
+        {
+            string bill = Path.Combine(f.Dir, Guid.NewGuid().ToString("N") + ".xml");
+            string text = File.ReadAllText(f.Bill);
+            File.WriteAllText(bill, from.Length > 0 ? text.Replace(from, to).Replace("</建设项目投标报价信息表", "</建设项目招标信息表") : text);
+            Assert.Contains(message, Helper.CheckBidXmlVaild(bill, Enum接口标准.浙江数据标准, fileType));
+
+            string json = Path.Combine(f.Dir, Guid.NewGuid().ToString("N"));
+            string result = Helper.GenBidFiles(bill, Enum接口标准.浙江数据标准, fileType, Path.Combine(f.Dir, Guid.NewGuid().ToString("N") + ".sqlite"), json);
+            Assert.StartsWith("导入失败：", result);
+            Assert.Contains(message, result);
+            Assert.False(Directory.Exists(json));
+        }
+    }
+}
