@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using Aspose.Cells.Rendering;
 using Aspose.Cells.Properties;
 using MideVan.Common;
+using ValidationType = Aspose.Cells.ValidationType;
 
 namespace MideVan.AsposeCells
 {

@@ -23,15 +23,15 @@ namespace MideVan.evvinia
             InitializeComponent();
             classZXQZJC = _classZXQZJC;
             // Maps each seal-control kind to its display name. An entry whose type string is not
-            // an Enum签章控件 name makes Enum.Parse throw and is skipped, and 未知 is never added.
+            // an Enum签章控件 name makes Enum.Parse throw and is skipped, and 无 is never added.
             Dictionary<Enum签章控件, string> dic = new Dictionary<Enum签章控件, string>();
             foreach (var item in classZXQZJC.listClass检测结果)
             {
-                Enum签章控件 eNum = Enum签章控件.未知;
+                Enum签章控件 eNum = Enum签章控件.无;
                 try
                 {
                     eNum = (Enum签章控件)Enum.Parse(typeof(Enum签章控件), item.Str签章检测类型);
-                    if (eNum != Enum签章控件.未知)
+                    if (eNum != Enum签章控件.无)
                     {
                         // A later entry of the same kind overwrites an earlier one, and an empty
                         // name falls back to the type string.
@@ -138,7 +138,7 @@ namespace MideVan.evvinia
 
             // An empty message means success, and the parent gets the result before the message
             // box is shown.
-            SendProcessMeg.SendMeg(classZXQZJC.ParentCon.GetIntMainPtr(), Enum签章界面检测.检测签章_检测证书, strMeg);
+            SendProcessMeg.SendMeg(classZXQZJC.ParentCon.GetIntMainPtr(), Enum签章界面检测.检测证书, strMeg);
             if (strMeg.Length == 0)
             {
                 // Saving is enabled only after the certificate check and the control load both
@@ -157,7 +157,7 @@ namespace MideVan.evvinia
         {
             string strDesPath = GetTempPdf();
             string strMeg = check签章.检测签章_保存签章(strDesPath);
-            SendProcessMeg.SendMeg(classZXQZJC.ParentCon.GetIntMainPtr(), Enum签章界面检测.检测签章_保存签章, strMeg);
+            SendProcessMeg.SendMeg(classZXQZJC.ParentCon.GetIntMainPtr(), Enum签章界面检测.保存签章, strMeg);
             if (strMeg.Length == 0)
             {
                 FormMessageBox.提示信息(Enum证书检测结果.检测成功, "保存成功！", this);

@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BJCA.BJCAPdfSeal.Interop;
-using iWebPdfCtrlLib;
-using MideVan.DataManage;
 using MideVan.驱动检查.Common;
 
 

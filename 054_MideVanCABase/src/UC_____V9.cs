@@ -1,10 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BJCA.BJCAPdfSeal.Interop;
 using DigitalSignatureAddinLib;
-using iWebPdfCtrlLib;
-using MideVan.DataManage;
 using MideVan.驱动检查.Common;
 
 

@@ -1,12 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BJCA.BJCAPdfSeal.Interop;
-using iWebPdfCtrlLib;
-using MideVan.DataManage;
 using MideVan.驱动检查.Common;
-using XSPDFCOMSDKLib;
-using XSPDFCOMSDKLib.EpmCOMEnumLib;
 
 namespace MideVan.CA检查.Base
 {

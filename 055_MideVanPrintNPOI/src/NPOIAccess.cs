@@ -1,6 +1,6 @@
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
-using NPOI.HSSF.Converter;
+using NPOI.SS.Converter;
 using System.IO;
 //excel转html格式要引用
 //excel转html格式要引用
@@ -40,10 +40,10 @@ namespace MideVan.Print.NPOI
         {
             // One new style is shared by every cell in the range that had no style yet.
             global::NPOI.SS.UserModel.ICellStyle csBorders = NPOIBase.hssfWorkbook.CreateCellStyle();
-            csBorders.BorderTop = global::NPOI.SS.UserModel.BorderStyle.THIN;
-            csBorders.BorderRight = global::NPOI.SS.UserModel.BorderStyle.THIN;
-            csBorders.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.THIN;
-            csBorders.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.THIN;
+            csBorders.BorderTop = global::NPOI.SS.UserModel.BorderStyle.Thin;
+            csBorders.BorderRight = global::NPOI.SS.UserModel.BorderStyle.Thin;
+            csBorders.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.Thin;
+            csBorders.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.Thin;
             
             global::NPOI.SS.UserModel.ICell celTmp;
             
@@ -57,10 +57,10 @@ namespace MideVan.Print.NPOI
                     {
                         // This changes the cell's existing style object, so every other cell using
                         // that same style also gets thin borders.
-                        celTmp.CellStyle.BorderTop= global::NPOI.SS.UserModel.BorderStyle.THIN;
-                        celTmp.CellStyle.BorderRight = global::NPOI.SS.UserModel.BorderStyle.THIN;
-                        celTmp.CellStyle.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.THIN;
-                        celTmp.CellStyle.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.THIN;
+                        celTmp.CellStyle.BorderTop= global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        celTmp.CellStyle.BorderRight = global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        celTmp.CellStyle.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        celTmp.CellStyle.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.Thin;
                     }
                 }
         }

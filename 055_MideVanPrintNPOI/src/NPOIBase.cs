@@ -367,7 +367,7 @@ namespace MideVan.Print.NPOI
             IFont iFont = hssfWorkbook.CreateFont();
             // FontHeight is in twentieths of a point, e.g. 240 is 12 pt.
             iFont.FontHeight = intFontHeight;
-            iFont.Underline = (byte)NPOIUtility.GetFontUnderlineType(enumFontUnderlineType);
+            iFont.Underline = NPOIUtility.GetFontUnderlineType(enumFontUnderlineType);
             iFont.IsStrikeout = isStrikeout;
             iFont.IsItalic = isItalic;
             iFont.FontName = strFontName;
@@ -383,7 +383,7 @@ namespace MideVan.Print.NPOI
         {
             IFont iFont = hssfWorkbook.CreateFont();
             iFont.FontHeight = intFontHeight;
-            iFont.Underline = (byte)NPOIUtility.GetFontUnderlineType(enumFontUnderlineType);
+            iFont.Underline = NPOIUtility.GetFontUnderlineType(enumFontUnderlineType);
             iFont.IsStrikeout = isStrikeout;
             iFont.IsItalic = isItalic;
             iFont.FontName = strFontName;
@@ -451,19 +451,19 @@ namespace MideVan.Print.NPOI
             {
                 case NPOIEnums.EnumBordersEdge.xlBottom:                   
                     iCellStyle.BorderBottom = borderStyle;
-                    iCellStyle.BottomBorderColor = HSSFColor.BLACK.index;                    
+                    iCellStyle.BottomBorderColor = HSSFColor.Black.Index;                    
                     break;
                 case NPOIEnums.EnumBordersEdge.xlLeft:
                     iCellStyle.BorderLeft = borderStyle;
-                    iCellStyle.LeftBorderColor = HSSFColor.BLACK.index;
+                    iCellStyle.LeftBorderColor = HSSFColor.Black.Index;
                     break;
                 case NPOIEnums.EnumBordersEdge.xlRight:
                     iCellStyle.BorderRight = borderStyle;
-                    iCellStyle.RightBorderColor = HSSFColor.BLACK.index;                    
+                    iCellStyle.RightBorderColor = HSSFColor.Black.Index;                    
                     break;
                 case NPOIEnums.EnumBordersEdge.xlTop:
                     iCellStyle.BorderTop = borderStyle;
-                    iCellStyle.TopBorderColor = HSSFColor.BLACK.index;                    
+                    iCellStyle.TopBorderColor = HSSFColor.Black.Index;                    
                     break;
                 // Clearing removes all four border styles but leaves the border colours.
                 case NPOIEnums.EnumBordersEdge.xlLineStyleNone:

@@ -48,37 +48,37 @@ namespace MideVan.Print.NPOI
         {
             // Black is both the fallback and the xlBLACK result. An undefined colour value
             // therefore prints as black text rather than failing.
-            short hssfColorIndex = HSSFColor.BLACK.index;
+            short hssfColorIndex = HSSFColor.Black.Index;
             switch (enumFontColorType)
             {
                 // The returned value is an HSSF palette index, not an RGB value. The caller must
                 // assign it where a colour index is expected.
                 case EnumFontColorType.xlBLACK:
-                    hssfColorIndex = HSSFColor.BLACK.index;
+                    hssfColorIndex = HSSFColor.Black.Index;
                     break;
 
                 case EnumFontColorType.xlBLUE:
-                    hssfColorIndex = HSSFColor.BLUE.index;
+                    hssfColorIndex = HSSFColor.Blue.Index;
                     break;
 
                 case EnumFontColorType.xlBROWN:
-                    hssfColorIndex = HSSFColor.BROWN.index;
+                    hssfColorIndex = HSSFColor.Brown.Index;
                     break;
 
                 case EnumFontColorType.xlGREEN:
-                    hssfColorIndex = HSSFColor.GREEN.index;
+                    hssfColorIndex = HSSFColor.Green.Index;
                     break;
 
                 case EnumFontColorType.xlRED:
-                    hssfColorIndex = HSSFColor.RED.index;
+                    hssfColorIndex = HSSFColor.Red.Index;
                     break;
 
                 case EnumFontColorType.xlWHITE:
-                    hssfColorIndex = HSSFColor.WHITE.index;
+                    hssfColorIndex = HSSFColor.White.Index;
                     break;
 
                 case EnumFontColorType.xlYELLOW:
-                    hssfColorIndex = HSSFColor.YELLOW.index;
+                    hssfColorIndex = HSSFColor.Yellow.Index;
                     break;
             }
             return hssfColorIndex;

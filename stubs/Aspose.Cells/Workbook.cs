@@ -294,7 +294,8 @@ namespace Aspose.Cells
                 IDataValidationConstraint constraint = validation.Formula1.StartsWith("=") ? helper.CreateFormulaListConstraint(validation.Formula1.Substring(1)) : helper.CreateExplicitListConstraint(validation.Formula1.Split(','));
                 CellArea area = validation.Area;
                 IDataValidation dataValidation = helper.CreateValidation(constraint, new CellRangeAddressList(area.StartRow, area.EndRow, area.StartColumn, area.EndColumn));
-                dataValidation.SuppressDropDownArrow = !validation.InCellDropDown;
+                // NPOI writes this flag to xlsx as showDropDown, which Excel reads the other way round
+                dataValidation.SuppressDropDownArrow = m_sheet is XSSFSheet ? validation.InCellDropDown : !validation.InCellDropDown;
                 dataValidation.ShowErrorBox = validation.ShowError;
                 dataValidation.ErrorStyle = (int)validation.AlertStyle;
                 dataValidation.CreateErrorBox(validation.ErrorTitle, validation.ErrorMessage);
@@ -318,6 +319,7 @@ namespace Aspose.Cells
         public string Name
         {
             get { return m_sheet.SheetName; }
+            set { m_book.m_workbook.SetSheetName(m_book.m_workbook.GetSheetIndex(m_sheet), value); }
         }
 
         public Cells Cells

@@ -69,7 +69,7 @@ namespace MideVan.Tests
         [Fact]
         public void 无预设的选择_默认设置()
         {
-            SettingClassInfo info = 选定(Enum地区.合肥, Enum行业.建设工程, Enum专业.土建);
+            SettingClassInfo info = 选定(Enum地区.绵阳, Enum行业.建设工程, Enum专业.土建);
             Assert.Null(info.ZBJ后缀);
             Assert.Null(info.Str地区代码);
         }

@@ -78,7 +78,8 @@ namespace MideVan.Tests
                 {
                     Do("getdownstatus", "T1", out result);
                     status = (DownStatus)result;
-                    if (status.status != (int)Enum下载状态.下载中)
+                    // 0 until the download thread has started.
+                    if (status.status != 0 && status.status != (int)Enum下载状态.下载中)
                         break;
                     Thread.Sleep(100);
                 }

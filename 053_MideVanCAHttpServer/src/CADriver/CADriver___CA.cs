@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using YNCAZLLib;
 using MideVan.CA.HttpServer.CommonTypes;
 
@@ -50,7 +51,18 @@ namespace MideVan.CA.HttpServer.CADriver
         /// traces instead of being folded into its caller by the JIT.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public CADriver_云南CA() { }
+        public CADriver_云南CA() {
+            if (ca云南 == null) { ca云南 = new YNCAZLCOMClass(); }
+            CERT_SERIALNUMBER = 2;
+            CERT_NOTBEFORE = 11;
+            CERT_NOTAFTER = 12;
+            CERT_SUBJECT_OU = 15;
+            CERT_SUBJECT_CN = 17;
+            CERT_ISSUER = 20;
+            CERT_SUBJECT_DN = 21;
+            CERT_PHONE_PHONENUMBER = 22;
+            bCreateCaSuccess = true;
+        }
 
         #region CA驱动接口方法处理
 
@@ -62,7 +74,13 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public List<HT_CertInfo> Get证书列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            return null;
+            List<HT_CertInfo> certInfos = new List<HT_CertInfo>();
+            foreach (String certBase64 in ca云南.GetCertList(lCertType(cmd.证书类型.toEnum<CertUsage>())))
+            {
+                HT_CertInfo? ci = GetCertInfo(certBase64, result.getBoundBean<HT_Data_Cert>());
+                if (ci != null && ci.Value.isOk) { certInfos.Add(ci.Value); }
+            }
+            return certInfos;
         }
 
         /// <summary>
@@ -72,6 +90,10 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 获取证书列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            List<HT_CertInfo> list = Get证书列表(ref cmd, ref result);
+            strUtil.assert(list == null || list.Count == 0, "未发现有效证书", "certInfos:null");
+            result.结果代码 = ResultCode.成功;
+            result.wrapList<HT_CertInfo>(list);
         }
 
         /// <summary>
@@ -82,6 +104,9 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串签名(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            strUtil.assert(cmd.证书编码.isEmpty(), "没有选择证书证件编码", "证书编码不能为空");
+            result.wrap(new HT_SignResult(ca云南.SignData(cmd.证书编码, cmd.原文.toString(null))));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -92,6 +117,9 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串验签(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            String strCert = ca云南.VerifySignedData(cmd.原文.toString(null), cmd.签名字符串.toString(null));
+            result.wrap(new HT_SignResult(cmd.签名字符串, strCert));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -102,6 +130,8 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            result.wrap(new HT_SignResult(ca云南.EncryptData(cmd.证书Base64, cmd.原文.toString(null))));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -112,6 +142,8 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            result.wrap(new HT_SignResult(ca云南.DecryptData(cmd.证书编码, cmd.电子文件密钥协商加密记录Base64)));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -122,6 +154,10 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 签名结果解释证书内容(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            HT_CertInfo? ci = GetCertInfo(BouncyCastle.GetCertBase64FromSignedString(cmd.签名字符串.toString(null)), result.getBoundBean<HT_Data_Cert>());
+            strUtil.assertNotNull(ci, "获取证书编码原始数据");
+            result.wrap(ci.Value);
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -132,6 +168,10 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 解释证书内容(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            HT_CertInfo? ci = GetCertInfo(cmd.证书Base64, cmd.证书用途 == null ? default(HT_Data_Cert) : cmd.证书用途.Value);
+            strUtil.assertNotNull(ci, "获取CertInfo");
+            result.wrap(ci.Value);
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -142,6 +182,13 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            //没有实际的功能处理，只是给出约定好的返回结果
+            HT_文件加密结果 文件加密结果 = new HT_文件加密结果();
+            文件加密结果.filePath = Guid.NewGuid() + ".encrypt";
+            文件加密结果.serialNumber = HT_FileCipherApi.generateSerialNumber(cmd.Path);
+            File.Copy(cmd.Path, 文件加密结果.filePath);
+            result.wrap(文件加密结果);
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -152,6 +199,9 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            //没有实际的功能处理，只是给出约定好的返回结果
+            File.Copy(cmd.Path, Guid.NewGuid() + ".decrypt");
+            result.结果代码 = ResultCode.成功;
         }
 
         #endregion
@@ -165,7 +215,7 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private int lCertType(CertUsage certType)
         {
-            return 0;
+            return certType == CertUsage.签名证书 ? 1 : 2;
         }
 
         /// <summary>
@@ -175,13 +225,13 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private String Get证书内容(String str证书信息, int int信息类型)
         {
-            return null;
+            return ca云南.GetCertInfo(str证书信息, int信息类型);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private String Get证书内容ByOid(String str证书信息, String Oid)
         {
-            return null;
+            return ca云南.GetCertInfoByOid(str证书信息, Oid);
         }
 
         /// <summary>
@@ -190,13 +240,20 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private HT_CertInfo? GetCertInfo(String certBase64, HT_Data_Cert dataCert)
         {
-            return null;
+            if (certBase64.isEmpty()) { return null; }
+            String cn = Get证书内容(certBase64, CERT_SUBJECT_CN);
+            String notBefore = Get证书内容(certBase64, CERT_NOTBEFORE);
+            String notAfter = Get证书内容(certBase64, CERT_NOTAFTER);
+            CertType certType = Is个人证书(Get证书内容(certBase64, CERT_SUBJECT_OU), Get证书内容(certBase64, CERT_PHONE_PHONENUMBER)) ? CertType.个人证书 : CertType.机构证书;
+            return new HT_CertInfo(certBase64, Get证书内容(certBase64, CERT_SERIALNUMBER), null,
+                Get证书内容(certBase64, CERT_SUBJECT_DN) + "|" + HT_Data_CertExt.Create(certType, notBefore, notAfter, cn).toJsonString(),
+                "云南CA", Get证书内容(certBase64, CERT_ISSUER), notBefore, notAfter);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool Is个人证书(String ou, String phone)
         {
-            return true;
+            return strUtil.NVL(ou).Contains("个人") || strUtil.NVL(phone).isNotEmpty();
         }
 
         #endregion

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
 using ValriNor;
 using MideVan.CA.HttpServer.CommonTypes;
 
@@ -50,13 +52,24 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void InitControl()
         {
+            certMgr = new CertMgrClass();
         }
 
         #region CA驱动接口方法处理
 
         public List<HT_CertInfo> Get证书列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            return null;
+            strUtil.assert(!驱动已安装, "河北CA互认控件未安装", "驱动已安装:false");
+            List<HT_CertInfo> certInfos = new List<HT_CertInfo>();
+            ValriNor.Cert iCert;
+            for (int i = 0; (iCert = GetCert(cmd.证书类型.toEnum<CertUsage>(), i)) != null; i++)
+            {
+                String errorMessage;
+                HT_CertInfo? ci = GetCertInfo(cmd.CertType(), iCert, result.getBoundBean<HT_Data_Cert>(), out errorMessage);
+                if (ci != null && ci.Value.isOk) { certInfos.Add(ci.Value); }
+                else { cmd.wrapToLog("证书不可用", errorMessage); }
+            }
+            return certInfos;
         }
 
         /// <summary>
@@ -67,6 +80,10 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 获取证书列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            List<HT_CertInfo> list = Get证书列表(ref cmd, ref result);
+            strUtil.assert(list == null || list.Count == 0, "未发现有效证书", "certInfos:null");
+            result.结果代码 = ResultCode.成功;
+            result.wrapList<HT_CertInfo>(list);
         }
 
         /// <summary>
@@ -77,6 +94,8 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串签名(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            result.wrap(new HT_SignResult(certMgr.SignData(Get选择的证书(cmd, CertUsage.签名证书), cmd.原文.toString(null))));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -87,6 +106,9 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串验签(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            String strCert = certMgr.VerifySignedData(cmd.原文.toString(null), cmd.签名字符串.toString(null));
+            result.wrap(new HT_SignResult(cmd.签名字符串, strCert));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -97,6 +119,8 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            result.wrap(new HT_SignResult(certMgr.EncryptData(cmd.证书Base64, cmd.原文.toString(null))));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -107,6 +131,8 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            result.wrap(new HT_SignResult(certMgr.DecryptData(Get选择的证书(cmd, CertUsage.加密证书), cmd.电子文件密钥协商加密记录Base64)));
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -117,6 +143,12 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 签名结果解释证书内容(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            String errorMessage;
+            ValriNor.Cert iCert = new ValriNor.Cert { CertBase64 = BouncyCastle.GetCertBase64FromSignedString(cmd.签名字符串.toString(null)) };
+            HT_CertInfo? ci = GetCertInfo(cmd.CertType(), iCert, result.getBoundBean<HT_Data_Cert>(), out errorMessage);
+            strUtil.assert(ci == null, "获取证书编码原始数据失败", errorMessage);
+            result.wrap(ci.Value);
+            result.结果代码 = ResultCode.成功;
         }
 
         /// <summary>
@@ -127,16 +159,31 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 解释证书内容(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            String errorMessage;
+            HT_CertInfo? ci = GetCertInfo(cmd.CertType(), new ValriNor.Cert { CertBase64 = cmd.证书Base64 }, cmd.证书用途 == null ? default(HT_Data_Cert) : cmd.证书用途.Value, out errorMessage);
+            strUtil.assert(ci == null, "获取CertInfo失败", errorMessage);
+            result.wrap(ci.Value);
+            result.结果代码 = ResultCode.成功;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            //没有实际的功能处理，只是给出约定好的返回结果
+            HT_文件加密结果 文件加密结果 = new HT_文件加密结果();
+            文件加密结果.filePath = Guid.NewGuid() + ".encrypt";
+            文件加密结果.serialNumber = HT_FileCipherApi.generateSerialNumber(cmd.Path);
+            File.Copy(cmd.Path, 文件加密结果.filePath);
+            result.wrap(文件加密结果);
+            result.结果代码 = ResultCode.成功;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            //没有实际的功能处理，只是给出约定好的返回结果
+            File.Copy(cmd.Path, Guid.NewGuid() + ".decrypt");
+            result.结果代码 = ResultCode.成功;
         }
 
         #endregion
@@ -150,7 +197,22 @@ namespace MideVan.CA.HttpServer.CADriver
         private HT_CertInfo? GetCertInfo(CertType certType, ValriNor.Cert iCert, HT_Data_Cert dataCert, out String errorMessage)
         {
             errorMessage = String.Empty;
-            return null;
+            try
+            {
+                X509Certificate2 cert = new X509Certificate2(iCert.CertBase64.toBytes());
+                String notBefore = cert.NotBefore.ToString("yyyy-MM-dd HH:mm:ss");
+                String notAfter = cert.NotAfter.ToString("yyyy-MM-dd HH:mm:ss");
+                HT_CertInfo certInfo = new HT_CertInfo(iCert.CertBase64, cert.SerialNumber, null,
+                    cert.Subject + "|" + HT_Data_CertExt.Create(certType, notBefore, notAfter, cert.GetNameInfo(X509NameType.SimpleName, false)).toJsonString(),
+                    "河北CA互认", cert.Issuer, notBefore, notAfter);
+                certInfo.EntprsCode = Get统一社会信用代码(iCert, strCSP名称, cert.Subject);
+                return certInfo;
+            }
+            catch (Exception ex)
+            {
+                errorMessage = ex.Message;
+                return null;
+            }
         }
 
         private string Get统一社会信用代码(ValriNor.Cert iCert, string deviceName, string subject)
@@ -168,7 +230,20 @@ namespace MideVan.CA.HttpServer.CADriver
 
         private ValriNor.Cert GetCert(CertUsage usage, int index)
         {
-            return null;
+            return certMgr.GetCert(strCSP名称, usage == CertUsage.加密证书 ? 2 : 1, index);
+        }
+
+        /// <summary>
+        /// 按证书编码（序列号）取所选证书
+        /// </summary>
+        private ValriNor.Cert Get选择的证书(HT_Command cmd, CertUsage usage)
+        {
+            ValriNor.Cert iCert;
+            for (int i = 0; (iCert = GetCert(usage, i)) != null; i++)
+            {
+                if (new X509Certificate2(iCert.CertBase64.toBytes()).SerialNumber == cmd.证书编码) { return iCert; }
+            }
+            throw new BizException("未发现有效证书", "证书编码:" + cmd.证书编码);
         }
 
         #endregion
