@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using MideVan.ConstSetting2;
 using MideVan.Common;
+using Enum登录方式 = MideVan.ConstSetting2.Enum登录方式;
 using System.Threading;
 using MideVan.Windows.Forms;
 using System.Xml;

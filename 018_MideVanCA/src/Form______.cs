@@ -369,7 +369,7 @@ namespace MideVan.服务CA签名工具
             this.view投标文件 = view投标文件;
             this.delegate保存接口文件 = delegate保存接口文件;
 
-            List<MideVan.ConstSetting2.签名工具> list证书信息 = (List<MideVan.ConstSetting2.签名工具>)dict签名参数["签名工具"];
+            List<MideVan.服务CA签名工具.签名工具> list证书信息 = (List<MideVan.服务CA签名工具.签名工具>)dict签名参数["签名工具"];
             str待签名标书文件 = dict签名参数["待签名文件"].ToString();
             str已签名标书文件 = dict签名参数["已签名文件"].ToString();
             str标书接口文件 = FilePathCombine(Path.GetDirectoryName(str待签名标书文件), "BidFileInterface.xml");
@@ -412,7 +412,7 @@ namespace MideVan.服务CA签名工具
         /// 显示签名证书信息
         /// </summary>
         /// <param name="list证书信息">证书信息列表</param>
-        private void InitControls(List<MideVan.ConstSetting2.签名工具> list证书信息)
+        private void InitControls(List<MideVan.服务CA签名工具.签名工具> list证书信息)
         {
             // The key-notice row starts collapsed and the form shrinks by its 130 px. Toggling
             // encryption adds the same amount back.
@@ -437,7 +437,7 @@ namespace MideVan.服务CA签名工具
                                    "\r\n3、因损坏、丢失证书或标书文件解密密钥文件（.Bskey类型）造成标书无法解密由用户自己承担责任！";
             }
             // The "both copies" checkbox only makes sense when some certificate row can encrypt.
-            MideVan.ConstSetting2.签名工具 type加密证书信息 = list证书信息.Find(cert => cert.Is是否加密);
+            MideVan.服务CA签名工具.签名工具 type加密证书信息 = list证书信息.Find(cert => cert.Is是否加密);
             if (type加密证书信息 == null)
             {
                 chk是否生成不加密文件.Visible = false;
@@ -468,7 +468,7 @@ namespace MideVan.服务CA签名工具
             UC加密 uc加密 = null;
             // The Tag holds the position of each row inside flp证书签名, and the workers use it as
             // idx. Rows must therefore be added in list order.
-            foreach (MideVan.ConstSetting2.签名工具 type证书信息 in list证书信息)
+            foreach (MideVan.服务CA签名工具.签名工具 type证书信息 in list证书信息)
             {
                 if (is是否扫码登录 && SettingClass.Entity地区系统设置.Str地区代码.Equals("AnHuiJiaoKong"))
                 {
@@ -516,7 +516,7 @@ namespace MideVan.服务CA签名工具
             lbl重点提示.Visible = true;
         }
 
-        private void uc加密_Delegate扫码加密Event(MideVan.ConstSetting2.签名工具 type加密工具)
+        private void uc加密_Delegate扫码加密Event(MideVan.服务CA签名工具.签名工具 type加密工具)
         {
             bool is是否手机证书 = type加密工具.Is是否手机证书;
             bool is是否电子执照 = type加密工具.Is是否电子执照;
@@ -531,7 +531,7 @@ namespace MideVan.服务CA签名工具
             tableLayoutPanel1.RowStyles[2].Height = is是否选择加密 ? 130 : 0;
         }
 
-        private void uc加密_Delegate是否加密Event(MideVan.ConstSetting2.签名工具 type加密工具)
+        private void uc加密_Delegate是否加密Event(MideVan.服务CA签名工具.签名工具 type加密工具)
         {
             bool isEncrypt = type加密工具.Is是否选择加密;
             lbl重点提示.Visible = isEncrypt;
@@ -544,7 +544,7 @@ namespace MideVan.服务CA签名工具
             btn生成标书.Enabled = !isEncrypt;
         }
 
-        private void uc加密_Delegate证书加密Event(object o, MideVan.ConstSetting2.签名工具 type加密工具)
+        private void uc加密_Delegate证书加密Event(object o, MideVan.服务CA签名工具.签名工具 type加密工具)
         {
             if (type加密工具.Is是否手机证书 && type加密工具.Is是否电子执照)
             {
@@ -567,7 +567,7 @@ namespace MideVan.服务CA签名工具
             return;
         }
 
-        private void uc签名_Delegate扫码签名Event(MideVan.ConstSetting2.签名工具 type签名工具)
+        private void uc签名_Delegate扫码签名Event(MideVan.服务CA签名工具.签名工具 type签名工具)
         {
             lbl温馨提示.Visible = !type签名工具.Is是否手机证书;
             if (!type签名工具.Is是否手机证书)
@@ -576,14 +576,14 @@ namespace MideVan.服务CA签名工具
             }
         }
 
-        private void uc签名_Delegate证书签名Event(object o, MideVan.ConstSetting2.签名工具 type签名工具)
+        private void uc签名_Delegate证书签名Event(object o, MideVan.服务CA签名工具.签名工具 type签名工具)
         {
             idx = Convert.ToInt32(((UC签名)o).Tag);
             new Thread(Do签名) { IsBackground = true }.Start(type签名工具);
             return;
         }
 
-        private bool uc签名_Delegate浏览证书Event(MideVan.ConstSetting2.签名工具 type证书信息)
+        private bool uc签名_Delegate浏览证书Event(MideVan.服务CA签名工具.签名工具 type证书信息)
         {
             if (type证书信息.Is是否加密)
             {
@@ -668,7 +668,7 @@ namespace MideVan.服务CA签名工具
 
         private void Do浏览证书(object ObjectPara)
         {
-            MideVan.ConstSetting2.签名工具 type证书信息 = (MideVan.ConstSetting2.签名工具)ObjectPara;
+            MideVan.服务CA签名工具.签名工具 type证书信息 = (MideVan.服务CA签名工具.签名工具)ObjectPara;
 
             try
             {
@@ -722,7 +722,7 @@ namespace MideVan.服务CA签名工具
 
         private void Do签名(object ObjectPara)
         {
-            MideVan.ConstSetting2.签名工具 type签名工具 = ObjectPara as MideVan.ConstSetting2.签名工具;
+            MideVan.服务CA签名工具.签名工具 type签名工具 = ObjectPara as MideVan.服务CA签名工具.签名工具;
             try
             {
                 string errorMessage = string.Empty;
@@ -848,7 +848,7 @@ namespace MideVan.服务CA签名工具
                 ca签名.Str原文件Md5值 = MideVan.Common.CommonFunction.ComputeMD5(str待加密标书文件);
                 SplashScreen2.EndDisplay();
 
-                MideVan.ConstSetting2.签名工具 _type加密工具 = (MideVan.ConstSetting2.签名工具)ObjectPara;
+                MideVan.服务CA签名工具.签名工具 _type加密工具 = (MideVan.服务CA签名工具.签名工具)ObjectPara;
                 if (_type加密工具.Is是否手机证书)
                 {
                     if (!ca签名.Do扫码加密(str待加密标书文件, is是否签名服务扫码, str扫码通信接口地址, _type加密工具.Is是否电子执照, str二维码主体类型))//安徽交投配置

@@ -43,6 +43,7 @@ namespace MideVan.mivadex
             // pnlContainer
             // 
             this.pnlContainer.Controls.Add(this.pnlFormContainer);
+            this.pnlToolbar.Controls.Add(this.panel2);
             // 
             // panel2
             // 

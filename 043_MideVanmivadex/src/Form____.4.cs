@@ -143,12 +143,12 @@ namespace MideVan.mivadex
 					str检测结果 = "测试Pdf文件丢失！";
 				}
 			}
-			埋点操作.Writelog(Enum埋点操作.初始化签章控件, Enum埋点界面.签章检测, Enum埋点模块.签章检测, "初始化签章控件", str检测结果.Length == 0 ? "成功" : "失败", str检测结果);
+			埋点操作.Writelog(Enum埋点操作.点击检测证书, Enum埋点界面.环境检测, Enum埋点模块.CA签章, "初始化签章控件", str检测结果.Length == 0 ? "成功" : "失败", str检测结果);
 			if (str检测结果.Length == 0)
 			{
 				// Saving is only enabled once the control has loaded the sample.
 				Set按钮操作(true);
-				FormMessageBox.提示信息(Enum证书检测结果.成功, "请在签章界面点击“电子签章”完成操作", this);
+				FormMessageBox.提示信息(Enum证书检测结果.检测成功, "请在签章界面点击“电子签章”完成操作", this);
 			}
 			else
 			{
@@ -162,10 +162,10 @@ namespace MideVan.mivadex
 		{
 			string str保存pdf = GetTempPdf();
 			String str检测结果 = check签章.检测签章_保存签章(str保存pdf);
-			埋点操作.Writelog(Enum埋点操作.保存签章文件, Enum埋点界面.签章检测, Enum埋点模块.签章检测, "保存签章文件", str检测结果.Length == 0 ? "成功" : "失败", str检测结果);
+			埋点操作.Writelog(Enum埋点操作.点击保存签章, Enum埋点界面.环境检测, Enum埋点模块.CA签章, "保存签章文件", str检测结果.Length == 0 ? "成功" : "失败", str检测结果);
 			if (str检测结果.Length == 0)
 			{
-				FormMessageBox.提示信息(Enum证书检测结果.成功, "保存成功！", this);
+				FormMessageBox.提示信息(Enum证书检测结果.检测成功, "保存成功！", this);
 			}
 			else
 			{
@@ -364,13 +364,13 @@ namespace MideVan.mivadex
 							(new SendProcessMeg.COPYDATASTRUCT { }).GetType());
 						String str = cds.lpData.ToString();
 						// dwData carries the message type; unknown types are dropped.
-						SendProcessMeg.EMessageType MessageType = (SendProcessMeg.EMessageType)(int)cds.dwData;
+						Enum签章界面检测 MessageType = (Enum签章界面检测)(int)cds.dwData;
 						switch (MessageType)
 						{
-							case SendProcessMeg.EMessageType.检测证书:
+							case Enum签章界面检测.检测证书:
 								btn检测证书_Click(str);
 								break;
-							case SendProcessMeg.EMessageType.保存签章:
+							case Enum签章界面检测.保存签章:
 								btn保存签章_Click(str);
 								break;
 							default:
@@ -386,7 +386,7 @@ namespace MideVan.mivadex
 		}
 		private void btn检测证书_Click(string strMeg)
 		{
-			埋点操作.Writelog(Enum埋点操作.初始化签章控件, Enum埋点界面.签章检测, Enum埋点模块.签章检测, "初始化签章控件", strMeg.Length == 0 ? "成功" : "失败", strMeg);
+			埋点操作.Writelog(Enum埋点操作.点击检测证书, Enum埋点界面.环境检测, Enum埋点模块.CA签章, "初始化签章控件", strMeg.Length == 0 ? "成功" : "失败", strMeg);
 			if (strMeg.Length > 0)
 			{
 				Common.Writelog($"环境检测_签章检测【{"检测签章_检测证书"}】", "检测证书：" + strMeg);
@@ -395,7 +395,7 @@ namespace MideVan.mivadex
 
 		private void btn保存签章_Click(string strMeg)
 		{
-			埋点操作.Writelog(Enum埋点操作.保存签章文件, Enum埋点界面.签章检测, Enum埋点模块.签章检测, "保存签章文件", strMeg.Length == 0 ? "成功" : "失败", strMeg);
+			埋点操作.Writelog(Enum埋点操作.点击保存签章, Enum埋点界面.环境检测, Enum埋点模块.CA签章, "保存签章文件", strMeg.Length == 0 ? "成功" : "失败", strMeg);
 			if (strMeg.Length > 0)
 			{
 				Common.Writelog($"环境检测_签章检测【{"检测签章_保存签章"}】", "保存签章pdf失败：" + strMeg);

@@ -79,7 +79,7 @@ namespace MideVan.mivadex
             {
                 if (Funcs.formMain.pnlContainer.Controls.Contains(this) && Funcs.formMain.pnlContainer.Controls[0] == this)
                 {
-                    bool bTrue = check扫码签名.Get扫码结果(ref enum证书检测结果, ref strTitle, ref strTip);
+                    bool bTrue = check扫码签名.Get扫码结果(out enum证书检测结果, out strTitle, out strTip);
                     if (bTrue)
                     {
                         this.timer1.Stop();
@@ -134,7 +134,7 @@ namespace MideVan.mivadex
             string strTip;
             if (enum操作 == Enum界面操作.机构证书)
             {
-                var img = check扫码签名.Get二维码(Enum扫码操作类型.App签名, Enum扫码证书类型.Web机构证书, out strTip);
+                var img = check扫码签名.Get二维码(Enum扫码操作类型.签名, Enum扫码证书类型.机构证书, out strTip);
                 if (strTip.Length > 0)
                 {
                     uc扫码签名.Set检测结果(Enum证书检测结果.检测失败, "获取二维码失败", strTip);
@@ -151,7 +151,7 @@ namespace MideVan.mivadex
             }
             else if (enum操作 == Enum界面操作.个人证书)
             {
-                var img = check扫码签名.Get二维码(Enum扫码操作类型.App签名, Enum扫码证书类型.Web个人证书, out strTip);
+                var img = check扫码签名.Get二维码(Enum扫码操作类型.签名, Enum扫码证书类型.个人证书, out strTip);
                 if (strTip.Length > 0)
                 {
                     uc扫码签名.Set检测结果(Enum证书检测结果.检测失败, "获取二维码失败", strTip);
@@ -167,7 +167,7 @@ namespace MideVan.mivadex
             }
             else if (enum操作 == Enum界面操作.加密)
             {
-                var img = check扫码签名.Get二维码(Enum扫码操作类型.App加密, Enum扫码证书类型.默认, out strTip);
+                var img = check扫码签名.Get二维码(Enum扫码操作类型.加密, Enum扫码证书类型.任何证书, out strTip);
                 if (strTip.Length > 0)
                 {
                     uc扫码签名.Set检测结果(Enum证书检测结果.检测失败, "获取二维码失败", strTip);
@@ -186,7 +186,7 @@ namespace MideVan.mivadex
             }
             else if (enum操作 == Enum界面操作.解密)
             {
-                var img = check扫码签名.Get二维码(Enum扫码操作类型.App解密, Enum扫码证书类型.默认, out strTip);
+                var img = check扫码签名.Get二维码(Enum扫码操作类型.解密, Enum扫码证书类型.任何证书, out strTip);
                 if (strTip.Length > 0)
                 {
                     uc扫码解密.Set检测结果(Enum证书检测结果.检测失败, "获取二维码失败", strTip);
@@ -201,27 +201,27 @@ namespace MideVan.mivadex
         {
             if (enum操作 == Enum界面操作.机构证书)
             {
-                埋点操作.Writelog(Enum埋点操作.点击, Enum埋点界面.插件首页, Enum埋点模块.环境检测, "签名", "机构证书", strTitle + strTip);
+                埋点操作.Writelog(Enum埋点操作.扫码, Enum埋点界面.环境检测, Enum埋点模块.扫码检测, "签名", "机构证书", strTitle + strTip);
                 uc扫码签名.Set检测结果(enum证书检测结果, strTitle, strTip);
             }
             else if (enum操作 == Enum界面操作.个人证书)
             {
-                埋点操作.Writelog(Enum埋点操作.点击, Enum埋点界面.插件首页, Enum埋点模块.环境检测, "签名", "个人证书", strTitle + strTip);
+                埋点操作.Writelog(Enum埋点操作.扫码, Enum埋点界面.环境检测, Enum埋点模块.扫码检测, "签名", "个人证书", strTitle + strTip);
                 uc扫码签名.Set检测结果(enum证书检测结果, strTitle, strTip);
 
             }
             else if (enum操作 == Enum界面操作.加密)
             {
-                埋点操作.Writelog(Enum埋点操作.点击, Enum埋点界面.插件首页, Enum埋点模块.环境检测, "加密", "加密证书", strTitle + strTip);
+                埋点操作.Writelog(Enum埋点操作.扫码, Enum埋点界面.环境检测, Enum埋点模块.扫码检测, "加密", "加密证书", strTitle + strTip);
                 uc扫码签名.Set检测结果(enum证书检测结果, strTitle, strTip);
-                if (enum证书检测结果 == Enum证书检测结果.检测通过)
+                if (enum证书检测结果 == Enum证书检测结果.检测成功)
                 {
                     show界面操作(Enum界面操作.解密);
                 }
             }
             else if (enum操作 == Enum界面操作.解密)
             {
-                埋点操作.Writelog(Enum埋点操作.点击, Enum埋点界面.插件首页, Enum埋点模块.环境检测, "解密", "加密证书", strTitle + strTip);
+                埋点操作.Writelog(Enum埋点操作.扫码, Enum埋点界面.环境检测, Enum埋点模块.扫码检测, "解密", "加密证书", strTitle + strTip);
                 uc扫码解密.Set检测结果(enum证书检测结果, strTitle, strTip);
             }
         }

@@ -165,7 +165,7 @@ namespace MideVan.mivadex
             this.uC签名_扫码.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.uC签名_扫码.BackColor = System.Drawing.Color.White;
             this.uC签名_扫码.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.uC签名_扫码.Enum检测类型 = MideVan.驱动检查.Common.Enum检测类型.扫码;
+            this.uC签名_扫码.Enum检测类型 = MideVan.驱动检查.Common.Enum检测类型.扫码签名;
             this.uC签名_扫码.ICheck接口 = null;
             this.uC签名_扫码.Location = new System.Drawing.Point(405, 9);
             this.uC签名_扫码.Name = "uC签名_扫码";
@@ -178,7 +178,7 @@ namespace MideVan.mivadex
             this.uC签名_CA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.uC签名_CA.BackColor = System.Drawing.Color.White;
             this.uC签名_CA.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.uC签名_CA.Enum检测类型 = MideVan.驱动检查.Common.Enum检测类型.CA;
+            this.uC签名_CA.Enum检测类型 = MideVan.驱动检查.Common.Enum检测类型.CA签名;
             this.uC签名_CA.ICheck接口 = null;
             this.uC签名_CA.Location = new System.Drawing.Point(32, 9);
             this.uC签名_CA.Name = "uC签名_CA";

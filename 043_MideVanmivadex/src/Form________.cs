@@ -29,7 +29,7 @@ namespace MideVan.mivadex
         /// 创建实例
         /// </summary>
         /// <returns></returns>
-        public static Form环境检测_结果页 GetFrom(Check环境 check环境,bool isNew=false)
+        public static Form环境检测_结果页 GetFrom(Check环境 check环境 = null,bool isNew=false)
         {
             // With isNew, an open instance is detached from its parent and disposed, so the new
             // form reads the current static lists and check result.
@@ -88,7 +88,7 @@ namespace MideVan.mivadex
                     strCheckItem += string.Format("【{0}】", bari.Name);
                 }
             }
-            埋点操作.Writelog(Enum埋点操作.一键诊断, Enum埋点界面.系统诊断, Enum埋点模块.诊断系统, base检测异常List.Count > 0 ? "检查存在异常" : "检查正常", strCheckItem, "");
+            埋点操作.Writelog(Enum埋点操作.点击一键检测, Enum埋点界面.环境检测, Enum埋点模块.一键检测, base检测异常List.Count > 0 ? "检查存在异常" : "检查正常", strCheckItem, "");
         }
 
         private void Init初始化()

@@ -24,12 +24,12 @@ namespace MideVan.mivadex
                 _enum检测类型 = value;
                 switch (_enum检测类型)
                 {
-                    case Enum检测类型.扫码签名检测:
+                    case Enum检测类型.扫码签名:
                         pic图标.Image = Properties.Resources.签名1;
                         label1.Text = "扫码签名检测";
                         _toolTip.SetToolTip(pictureBox1, "检测标书扫码签名是否正常，请准备对应地区/企业的数字证书");
                         break;
-                    case Enum检测类型.标书签章检测:
+                    case Enum检测类型.签章:
                         pic图标.Image = Properties.Resources.签章1;
                         label1.Text = "签章检测";
                         _toolTip.SetToolTip(pictureBox1, "检测标书签章是否正常，请准备对应地区/企业的数字证书");
@@ -64,7 +64,7 @@ namespace MideVan.mivadex
         {
             switch (Enum检测类型)
             {
-                case Enum检测类型.扫码签名检测:
+                case Enum检测类型.扫码签名:
                     ICheck接口 = check环境.GetCheck扫码签名();
                     if (ICheck接口 != null)
                     {
@@ -73,7 +73,7 @@ namespace MideVan.mivadex
                         UC环境检测_扫码.StrAPP名称 = ((ICheck扫码签名)ICheck接口).GetAPP名称();
                     }
                     break;
-                case Enum检测类型.标书签章检测:
+                case Enum检测类型.签章:
                     ICheck接口 = check环境.GetCheck签章();
                     break;
                 default:
@@ -98,15 +98,15 @@ namespace MideVan.mivadex
             // no check form opens.
             if (!string.IsNullOrEmpty(strMeg))
             {
-                FormMessageBox.提示信息(Enum证书检测结果.证书验证失败, strMeg, this);
+                FormMessageBox.提示信息(Enum证书检测结果.检测失败, strMeg, this);
                 return;
             }
             switch (Enum检测类型)
             {
-                case Enum检测类型.扫码签名检测:
+                case Enum检测类型.扫码签名:
                     Funcs.MainFormShowForm(null, new Form扫码签名检测((ICheck扫码签名)iCheck));
                     break;
-                case Enum检测类型.标书签章检测:
+                case Enum检测类型.签章:
                     // The subprocess checker has its own form. Every other 签章 checker uses
                     // Form签章检测.
                     if (iCheck is Check签章_子进程) //子进程签章检测

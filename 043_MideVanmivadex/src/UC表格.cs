@@ -139,11 +139,12 @@ namespace MideVan.mivadex
             {
                 try
                 {
-                    base检测.CheckResult = base检测.Check(this) == 检查结果.通过 ? "通过" : base检测.CheckResult;
+                    base检测.Check(this);
                 }
                 catch (Exception ex)
                 {
                     Common.Writelog($"环境检测【修复】【{base检测.Name}】出现异常", Common.GetExMessage(ex));
+                    base检测.CheckResult = "检测出现异常：" + ex.Message;
                 }
             }
             埋点操作.Writelog(Enum埋点操作.点击一键修复, Enum埋点界面.环境检测, Enum埋点模块.一键修复, "一键修复", "", "");

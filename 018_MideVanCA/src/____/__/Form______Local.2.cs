@@ -37,7 +37,7 @@ namespace MideVan.服务CA签名工具.地区界面.宜宾
         private System.Windows.Forms.Label label1;
         private System.ComponentModel.IContainer components = null;
 
-        public Form扫码二维码_Local(string strGuid, string str二维码类型, Dictionary<string, string> dict操作类型参数, CA.HttpServer.CommonTypes.CACertCommon ca签名, Enum证书类型 enum证书类型, string str服务CA所属地区)
+        public Form扫码二维码_Local(string strGuid, string str二维码类型, Dictionary<string, string> dict操作类型参数, CACertCommon ca签名, Enum证书类型 enum证书类型, string str服务CA所属地区)
             : base(strGuid, str二维码类型, dict操作类型参数, ca签名, enum证书类型, str服务CA所属地区, "")
         {
             InitializeComponent();
