@@ -5,7 +5,6 @@ using System.Threading;
 using MideVan.Windows.Forms;
 using MideVan.ConstSetting2;
 using MideVan.Common;
-using Enum登录方式 = MideVan.Common.Enum登录方式;
 
 namespace MideVan.服务CA签名工具
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using MideVan.Common;
-using Enum登录方式 = MideVan.Common.Enum登录方式;
 using MideVan.ConstSetting2;
 using MideVan.Windows.Forms;
 using System.IO;

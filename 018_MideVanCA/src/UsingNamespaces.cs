@@ -1,13 +1,11 @@
 // SCRATCH
 namespace MideVan.WinForm { }
-namespace MideVan.Common.Security { }
 namespace MideVan.服务CA签名工具.DataManager { }
 namespace MideVan.CA.ClientCommon { }
 namespace MideVan.BaseDataForCommon.Common { }
 namespace MideVan.API证书Common { }
 namespace Services_DLL_API { }
 namespace MideVan.FormCAInterfaces登录插件 { }
-namespace MideVan.服务CA签名工具.BZXTWebService { }
 namespace MideVan.CA.HTTPSERVER.COMMONTYPE { }
 namespace MideVan.WebService.电子执照服务 { }
 namespace OpenTest.安全证书核查.证书核查 { }

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using System.Xml;
 
 using MideVan.Common;
-using Enum登录方式 = MideVan.Common.Enum登录方式;
 using MideVan.ConstSetting2;
 using MideVan.Windows.Forms;
 using MideVan.招投标Common;

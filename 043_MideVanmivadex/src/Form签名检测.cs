@@ -22,8 +22,8 @@ namespace MideVan.mivadex.环境检测
             this.ClientSize = new Size(944, 461);
             Label lb返回 = new Label { Text = "<返回", AutoSize = true, Location = new Point(12, 9), Cursor = Cursors.Hand };
             lb返回.Click += (sender, e) => this.Close();
-            ButtonEx2 btn浏览证书 = new ButtonEx2 { Text = "浏览证书", Location = new Point(260, 45), Size = new Size(120, 32) };
-            ButtonEx2 btn签名加密 = new ButtonEx2 { Text = "签名加密", Location = new Point(400, 45), Size = new Size(120, 32) };
+            ButtonEx2 btn浏览证书 = new ButtonEx2 { Text = "浏览证书", Location = new Point(260, 45), Size = new Size(120, 32), Radius = 8 };
+            ButtonEx2 btn签名加密 = new ButtonEx2 { Text = "签名加密", Location = new Point(400, 45), Size = new Size(120, 32), Radius = 8 };
             btn浏览证书.Click += btn浏览证书_Click;
             btn签名加密.Click += btn签名加密_Click;
             this.Controls.AddRange(new Control[] { lb返回, cmb证书类型, btn浏览证书, btn签名加密, uc检测结果 });

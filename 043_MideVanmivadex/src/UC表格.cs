@@ -125,7 +125,7 @@ namespace MideVan.mivadex
 
         public UC显示表格()
         {
-            ButtonEx2 btn一键修复 = new ButtonEx2 { Text = "一键修复", Dock = DockStyle.Bottom, Height = 40 };
+            ButtonEx2 btn一键修复 = new ButtonEx2 { Text = "一键修复", Dock = DockStyle.Bottom, Height = 40, Radius = 8 };
             btn一键修复.Click += btn一键修复_Click;
             this.Controls.Add(uc表格);
             this.Controls.Add(btn一键修复);

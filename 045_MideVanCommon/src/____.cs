@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using Newtonsoft.Json;
 using xjType = System.Xml.XmlDocument;
 using System.Runtime.CompilerServices;
@@ -238,7 +240,24 @@ namespace MideVan.驱动检查.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Check签章检测()
         {
-           
+            try
+            {
+                // 签章控件在 MideVan.CA检查.Base 中，它引用本程序集，只能按名称加载（同 Form1：类型为 Enum签章控件 的名称）
+                Assembly asm = Assembly.Load("MideVan.CA检查.Base");
+                Type enum签章控件 = asm.GetType("MideVan.CA检查.Base.Enum签章控件");
+                IDictionary dic = (IDictionary)Activator.CreateInstance(typeof(Dictionary<,>).MakeGenericType(enum签章控件, typeof(string)));
+                dic[Enum.Parse(enum签章控件, Str签章检测类型)] = string.IsNullOrEmpty(Str签章检测名称) ? Str签章检测类型 : Str签章检测名称;
+                using (ICheck签章 check = (ICheck签章)Activator.CreateInstance(asm.GetType("MideVan.CA检查.Base.Check签章"), dic))
+                {
+                    string str结果 = check.检测驱动();
+                    if (str结果 == "" && check.检测签章_选择驱动(null)) { str结果 = check.检测签章_检测证书(); }
+                    Set检测结果(str结果 == "" ? Enum签章检测结果.检测通过 : Enum签章检测结果.检测不通过, str结果);
+                }
+            }
+            catch (Exception ex)
+            {
+                Set检测结果(Enum签章检测结果.检测不通过, ex.Message, ex.ToString());
+            }
         }
 
 

@@ -15,7 +15,7 @@ namespace MideVan.服务CA签名工具.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://license.example:8087/BidLicenseWebservice.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8087/BidLicenseWebservice.asmx")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         public string MideVan_服务CA签名工具_BidLicenseWebservice_BidLicenseWebService {
             get {
@@ -25,7 +25,7 @@ namespace MideVan.服务CA签名工具.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://caws.example:8105/SZZSWebService.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8105/SZZSWebService.asmx")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         public string MideVan_服务CA签名工具_SZZSWebService_SZZSWebService {
             get {
@@ -35,7 +35,7 @@ namespace MideVan.服务CA签名工具.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10:8093/gt-jy-webservice/services/BZXTWebService")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8093/gt-jy-webservice/services/BZXTWebService")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         public string MideVan_服务CA签名工具_BZXTWebService_bzxtWebService {
             get {
