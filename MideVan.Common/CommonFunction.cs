@@ -18,7 +18,7 @@ namespace MideVan.Common
     /// <summary>
     /// 公共方法：文件与文件夹、压缩解压、加密与摘要、注册表与配置、网络
     /// </summary>
-    public static class CommonFunction
+    public static partial class CommonFunction
     {
         /// <summary>Word版本号（"2003"、"2007"…），由系统初始化时设置</summary>
         public static string WordVersion = string.Empty;

@@ -27,5 +27,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
         /// </summary>
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public int QRIntervalTime { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string QRCodeJumpUrl { get; set; }
     }
 }

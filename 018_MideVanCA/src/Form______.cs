@@ -378,10 +378,10 @@ namespace MideVan.服务CA签名工具
             ca签名.Str签名字符串 = str原文件Hash值;
             object objAppID = string.Empty;
             this.dict签名参数.TryGetValue("AppID", out objAppID);
-            ca签名.AppID = ObjectToString(objAppID);//APPID统一对外
+            ca签名.AppID = objAppID.ObjectToString();//APPID统一对外
             object objStr扫码通信接口地址 = string.Empty;
             this.dict签名参数.TryGetValue("扫码通信接口地址", out objStr扫码通信接口地址);
-            str扫码通信接口地址 = ObjectToString(objStr扫码通信接口地址);//扫码接口地址对外
+            str扫码通信接口地址 = objStr扫码通信接口地址.ObjectToString();//扫码接口地址对外
             if (dict签名参数.ContainsKey("是否大文件"))
             {
                 is是否大文件 = this.dict签名参数["是否大文件"].ToString().ToLower() == "true";

@@ -1834,10 +1834,10 @@ namespace MideVan.服务CA签名工具
                     return false;
                 }
                 //更新上传机构信息
-                XmlElement xe = xn as XmlElement;
+                XmlElement xeOInfo = xn as XmlElement;
                 // The timestamp is refreshed on every successful check. This is what lets the next
                 // run detect a clock moved backwards.
-                xe.SetAttribute("LastSTKey", CommonHelper.Encrypt软证书(dtNow.ToString("yyyy-MM-dd HH:mm:ss"), strEncrypt_BC));
+                xeOInfo.SetAttribute("LastSTKey", CommonHelper.Encrypt软证书(dtNow.ToString("yyyy-MM-dd HH:mm:ss"), strEncrypt_BC));
                 xmlDoc.Save(strOtherInfoPath);
                 // This assignment is never read after it.
                 dtLatTime = dtTime;

@@ -117,6 +117,18 @@ namespace MideVan.招投标Common
             linkLabel1.LinkArea = new LinkArea(4,SettingClass.Entity地区系统设置.StrLic验证网站.Length);
            
         }
+        /// <summary>
+        /// strType为升级的对象："服务2"签名服务未安装，"服务"签名服务版本过低，"驱动"驱动版本过低，其余为程序
+        /// </summary>
+        public Form升级提示(string strType, string sysAppVersionGuid) : this()
+        {
+            switch (strType)
+            {
+                case "服务2": label1.Text = "系统检测到未安装签名服务！"; break;
+                case "服务": label1.Text = "系统检测到签名服务有新版本！"; break;
+                case "驱动": label1.Text = "系统检测到驱动程序有新版本！"; break;
+            }
+        }
         //下载升级工具连接
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {

@@ -6,6 +6,7 @@ namespace MideVan.ConstSetting2
     /// </summary>
     public enum Enum二维码主体类型
     {
+        无 = 0,
         ///筑龙手机证书 = 1
        筑龙手机证书 = 1,
         ///电子营业执照

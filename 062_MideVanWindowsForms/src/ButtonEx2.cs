@@ -185,7 +185,7 @@ namespace MideVan.Windows.Forms
             Graphics g = e.Graphics;
             g.SmoothingMode = SmoothingMode.AntiAlias;
             Rectangle rect = new Rectangle(0, 0, this.Width - 1, this.Height - 1);
-            using (GraphicsPath path = GraphicsPathHelper.CreatePath(rect, _radius, _roundStyle, false))
+            using (GraphicsPath path = GraphicsPathHelper.CreatePath(rect, _radius, _radius > 0 ? _roundStyle : RoundStyle.None, false))
             using (SolidBrush brush = new SolidBrush(backColor))
             using (Pen pen = new Pen(borderColor))
             {

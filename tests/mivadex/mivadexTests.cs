@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using MideVan.mivadex;
 using MideVan.驱动检查.Common;
+using 驱动Common = MideVan.驱动检查.Common.Common;
 using Xunit;
 
 namespace MideVan.Tests
@@ -35,8 +36,8 @@ namespace MideVan.Tests
         public void 一键检测_地区有配置_加载该地区的环境检测()
         {
             Write配置("甲市", typeof(测试地区环境).Assembly.Location, typeof(测试地区环境).FullName);
-            Common.Set地区("测试省", "甲市");
-            Check环境 ck = Common.GetICheck环境();
+            驱动Common.Set地区("测试省", "甲市");
+            Check环境 ck = 驱动Common.GetICheck环境();
             Assert.IsType<测试地区环境>(ck);
             Assert.Equal("操作系统", ck.listBase检查()[0].Name);
         }
@@ -44,8 +45,8 @@ namespace MideVan.Tests
         [Fact]
         public void 一键检测_地区无配置_不支持()
         {
-            Common.Set地区("测试省", "无配置市");
-            Assert.Null(Common.GetICheck环境());
+            驱动Common.Set地区("测试省", "无配置市");
+            Assert.Null(驱动Common.GetICheck环境());
             Assert.Null(HJJCPZ.Get对应地址检测配置("测试省", "无配置市"));
         }
 
@@ -55,8 +56,8 @@ namespace MideVan.Tests
             Write配置("乙市", "MideVan.检测.不存在.dll", "MideVan.检测.不存在");
             HJJCPZ hj = HJJCPZ.Get对应地址检测配置("测试省", "乙市");
             Assert.Equal("环境检测组件不存在：MideVan.检测.不存在.dll", hj.Update引用文件结果());
-            Common.Set地区("测试省", "乙市");
-            Assert.Null(Common.GetICheck环境());
+            驱动Common.Set地区("测试省", "乙市");
+            Assert.Null(驱动Common.GetICheck环境());
         }
 
         // The advert opens its link only for an absolute http or https address.

@@ -29,5 +29,6 @@ namespace MideVan.服务CA签名工具.Properties
         internal static Bitmap close_normal { get { return Blank(); } }
         internal static Bitmap shuzizhengshu { get { return Blank(); } }
         internal static Bitmap 二维码 { get { return Blank(); } }
+        internal static Bitmap 刷新 { get { return Blank(); } }
     }
 }

@@ -466,7 +466,7 @@ namespace MideVan.服务CA签名工具.地区界面.太原
 
                 this.btnCA登录.Location = new System.Drawing.Point(115, this.btnCA登录.Location.Y);
             }
-            this.f = this.picbox二维码手机证书_New;
+            this.pic二维码 = this.picbox二维码手机证书_New;
 
         }
         #endregion
@@ -552,7 +552,7 @@ namespace MideVan.服务CA签名工具.地区界面.太原
                 this.pnl二维码.Visible = true;
                 this.pnl二维码.BringToFront();
                 this.Str扫码登录类型 = "本地扫码";
-                if (f.Image == null)
+                if (pic二维码.Image == null)
                 {
                     this.Show二维码(false);
                 }
