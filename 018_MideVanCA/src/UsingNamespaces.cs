@@ -1,4 +1,5 @@
-// SCRATCH
+// Namespaces named by using directives in 018's files that use no type from them (the URI alias in
+// 签名工具's file included); declared empty so that those directives resolve.
 namespace MideVan.WinForm { }
 namespace MideVan.服务CA签名工具.DataManager { }
 namespace MideVan.CA.ClientCommon { }

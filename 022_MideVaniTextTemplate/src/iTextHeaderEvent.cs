@@ -104,12 +104,12 @@ namespace MideVan.iTextTemplate
         public override void OnOpenDocument(PdfWriter writer, Document document)
         {
             //总页数写在模板里，文档关闭时才填写
-            totalHeaderLeft = fontHeaderLeft == null ? null : writer.DirectContent.CreateTemplate(fontHeaderLeft.Size * 3, fontHeaderLeft.Size);
-            totalHeaderMiddle = fontHeaderMiddle == null ? null : writer.DirectContent.CreateTemplate(fontHeaderMiddle.Size * 3, fontHeaderMiddle.Size);
-            totalHeaderRight = fontHeaderRight == null ? null : writer.DirectContent.CreateTemplate(fontHeaderRight.Size * 3, fontHeaderRight.Size);
-            totalFooterLeft = fontFooterLeft == null ? null : writer.DirectContent.CreateTemplate(fontFooterLeft.Size * 3, fontFooterLeft.Size);
-            totalFooterMiddle = fontFooterMiddle == null ? null : writer.DirectContent.CreateTemplate(fontFooterMiddle.Size * 3, fontFooterMiddle.Size);
-            totalFooterRight = fontFooterRight == null ? null : writer.DirectContent.CreateTemplate(fontFooterRight.Size * 3, fontFooterRight.Size);
+            totalHeaderLeft = fontHeaderLeft == null ? null : writer.DirectContent.CreateTemplate(fontHeaderLeft.Size * 1.5f, fontHeaderLeft.Size);
+            totalHeaderMiddle = fontHeaderMiddle == null ? null : writer.DirectContent.CreateTemplate(fontHeaderMiddle.Size * 1.5f, fontHeaderMiddle.Size);
+            totalHeaderRight = fontHeaderRight == null ? null : writer.DirectContent.CreateTemplate(fontHeaderRight.Size * 1.5f, fontHeaderRight.Size);
+            totalFooterLeft = fontFooterLeft == null ? null : writer.DirectContent.CreateTemplate(fontFooterLeft.Size * 1.5f, fontFooterLeft.Size);
+            totalFooterMiddle = fontFooterMiddle == null ? null : writer.DirectContent.CreateTemplate(fontFooterMiddle.Size * 1.5f, fontFooterMiddle.Size);
+            totalFooterRight = fontFooterRight == null ? null : writer.DirectContent.CreateTemplate(fontFooterRight.Size * 1.5f, fontFooterRight.Size);
         }
 
         /// <summary>

@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using MideVan.服务CA签名工具;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    public class CASignToolUtilityTests
+    {
+        [Fact]
+        public void 手机证书厂商_按ID或名称识别_未知时为天威CA()
+        {
+            Assert.Equal(Enum证书厂商.云南CA, Utility.Get手机证书厂商("7"));
+            Assert.Equal(Enum证书厂商.E线签, Utility.Get手机证书厂商("E线签"));
+            Assert.Equal(Enum证书厂商.天威CA, Utility.Get手机证书厂商("不存在的厂商"));
+            Assert.Equal(Enum证书厂商.天威CA, Utility.Get手机证书厂商(null));
+        }
+
+        [Fact]
+        public void 手机证书厂商ID_与APP厂商ID一致()
+        {
+            Assert.Equal(24, Utility.Get手机CA证书厂商ID("E线签"));
+            Assert.Equal(10, Utility.Get手机CA证书厂商ID("CFCA"));
+            Assert.Equal(Utility.Get手机证书厂商("22"), (Enum证书厂商)Utility.Get手机CA证书厂商ID("移动数字证书互认"));
+            Assert.Equal(1, Utility.Get手机CA证书厂商ID("粤企签"));
+        }
+
+        [Fact]
+        public void 山西省CA互认_按颁发者改写厂商与类型ID()
+        {
+            string str厂商 = "原厂商", strTypeId = "原ID";
+            string str验证 = Utility.Get手机CA证书平台厂商验证字符串(Enum证书厂商.山西省CA互认, "CN=x", "CN=Beijing SM2 CA,OU=BJCA,O=BJCA,C=CN", ref str厂商, ref strTypeId);
+            Assert.Equal("北京CA", str厂商);
+            Assert.Equal("16", strTypeId);
+            Assert.Equal("4A9F749D-0CA7-4AC3-9E29-A7FD80C23C1B", str验证);
+
+            str厂商 = "原厂商"; strTypeId = "原ID";
+            Utility.Get手机CA证书平台厂商验证字符串(Enum证书厂商.山西省CA互认, "CN=x", "其他颁发者", ref str厂商, ref strTypeId);
+            Assert.Equal("原厂商", str厂商);
+            Assert.Equal("原ID", strTypeId);
+        }
+    }
+
+    public class CASignToolCertTests
+    {
+        [Fact]
+        public void 软证书字段_加密后可用同一密钥解开_密钥不符时为空()
+        {
+            string str密文 = CommonHelper.Encrypt软证书("91110000MA00000000", "1TB91110000MA00000000");
+            Assert.Equal("91110000MA00000000", CommonHelper.Decrypt软证书(str密文, "1TB91110000MA00000000"));
+            Assert.NotEqual("91110000MA00000000", CommonHelper.Decrypt软证书(str密文, "2TB91110000MA00000000"));
+            Assert.Equal(string.Empty, CommonHelper.Decrypt软证书("不是密文", "1TB"));
+        }
+
+        [Fact]
+        public void 证书主题内容_按项名取值()
+        {
+            string subject = "CN=张三, OU=91110000MA00000000, O=某某建设有限公司, C=CN";
+            Assert.Equal("91110000MA00000000", CACertCommon.Get证书主题内容(subject, "OU"));
+            Assert.Equal("某某建设有限公司", CACertCommon.Get证书主题内容(subject, "o"));
+            Assert.Equal(string.Empty, CACertCommon.Get证书主题内容(subject, "L"));
+        }
+
+        [Fact]
+        public void Json转Xml_取子节点_不是Json时为null()
+        {
+            var doc = CACertCommon.Json2XmlDocument("{\"status\":\"2\",\"value\":\"abc\"}");
+            Assert.Equal("2", doc.DocumentElement["status"].InnerText);
+            Assert.Null(CACertCommon.Json2XmlDocument("<html/>"));
+        }
+
+        [Fact]
+        public void 没有CA服务时_选证书失败_扫码签章给出错误()
+        {
+            CACertCommon ca = new CACertCommon();
+            Assert.False(ca.Choose证书(Enum证书类型.无限制, Enum证书用途.签名, false));
+            Assert.Equal(Enum证书类型.无, ca.Get已插入锁的证书类型(Enum证书用途.签名));
+
+            string str错误信息;
+            new HRScanSignature().Do全国互认扫码签章("a.pdf", "标题", out str错误信息, true);
+            Assert.False(string.IsNullOrEmpty(str错误信息));
+        }
+    }
+}
