@@ -44,14 +44,11 @@ namespace MideVan.Common
             return Path.Combine(path1 ?? string.Empty, (path2 ?? string.Empty).TrimStart('\\', '/'));
         }
 
-        /// <summary>当前用户的临时目录（以目录分隔符结尾）</summary>
+        /// <summary>当前用户临时目录下本程序的工作目录 MideVan（以目录分隔符结尾，同 API.Utility.GetUserTempPath）</summary>
         public static string GetUserTempPath()
         {
-            string path = Path.GetTempPath();
-            if (!path.EndsWith(Path.DirectorySeparatorChar.ToString()))
-            {
-                path += Path.DirectorySeparatorChar;
-            }
+            string path = Path.Combine(Path.GetTempPath(), "MideVan") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(path);
             return path;
         }
 

@@ -6,7 +6,7 @@ namespace MideVan.ConstSetting
     /// <summary>
     /// 常量
     /// </summary>
-    public class ConstSetting
+    public partial class ConstSetting
     {
         /// <summary>
         /// 服务器地址（不带端口、不带结尾斜杠）：指向本机

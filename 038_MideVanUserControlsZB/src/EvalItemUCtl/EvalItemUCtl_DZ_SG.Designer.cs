@@ -565,10 +565,10 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 
         private System.Windows.Forms.TabControl tabItem;
         private System.Windows.Forms.TabPage tpTechBid;
-        private Common.TreeGridView tgvTechEvalItem;
+        private MideVan.Common.TreeGridView tgvTechEvalItem;
         private System.Windows.Forms.TabPage tpPMBid;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private Common.TreeGridView tgvPMEvalItem;
+        private MideVan.Common.TreeGridView tgvPMEvalItem;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.Label lblSynTotalScore;
         private System.Windows.Forms.Label lblSynTotalScoreView;
@@ -588,20 +588,20 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
-        private Common.TreeGridView tgvOtherEvalItem;
-        private Common.TreeGridColumn colProj_Sequence;
+        private MideVan.Common.TreeGridView tgvOtherEvalItem;
+        private MideVan.Common.TreeGridColumn colProj_Sequence;
         private System.Windows.Forms.DataGridViewTextBoxColumn colProj_Item;
         private System.Windows.Forms.DataGridViewTextBoxColumn colProj_Content;
         private System.Windows.Forms.DataGridViewTextBoxColumn colProj_Score;
         private System.Windows.Forms.DataGridViewTextBoxColumn colSynt_PageCount;
         private System.Windows.Forms.DataGridViewTextBoxColumn colSynt_Ord;
-        private Common.TreeGridColumn colTech_Sequence;
+        private MideVan.Common.TreeGridColumn colTech_Sequence;
         private System.Windows.Forms.DataGridViewTextBoxColumn colTech_Item;
         private System.Windows.Forms.DataGridViewTextBoxColumn colTech_Content;
         private System.Windows.Forms.DataGridViewTextBoxColumn colTech_Score;
         private System.Windows.Forms.DataGridViewTextBoxColumn colTech_PageCount;
         private System.Windows.Forms.DataGridViewTextBoxColumn colTech_Ord;
-        private Common.TreeGridColumn colOther_Sequence;
+        private MideVan.Common.TreeGridColumn colOther_Sequence;
         private System.Windows.Forms.DataGridViewTextBoxColumn colOther_Item;
         private System.Windows.Forms.DataGridViewTextBoxColumn colOther_Content;
         private System.Windows.Forms.DataGridViewTextBoxColumn colOther_Score;

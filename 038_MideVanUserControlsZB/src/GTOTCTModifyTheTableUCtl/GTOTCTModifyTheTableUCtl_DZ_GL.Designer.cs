@@ -201,7 +201,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private Common.TreeGridView tgvGTOTCTModifyTheTable;
+        private MideVan.Common.TreeGridView tgvGTOTCTModifyTheTable;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ContextMenuStrip cmsGTOTCTModifyTheTable;
         private System.Windows.Forms.ToolStripMenuItem menuItemAdd;

@@ -20,7 +20,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
         /// </summary>
         public void BindXml2GTOTCTModifyTheTable()
         {
-            Common.XmlFile xmlFile = new Common.XmlFile();
+            MideVan.Common.XmlFile xmlFile = new MideVan.Common.XmlFile();
             xmlFile.BindXml2TreeGridView(tgvGTOTCTModifyTheTable, userTempFilePath + Common.AbsolutePath.GTOTCTModifyTheTableXML, true);
         }
         #endregion
@@ -245,7 +245,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
         /// <summary>
         /// 对应XML的TreeGridTable
         /// </summary>
-        public Common.TreeGridView GTOTCTModifyTheTableTreeGridView
+        public MideVan.Common.TreeGridView GTOTCTModifyTheTableTreeGridView
         {
             get { return tgvGTOTCTModifyTheTable; }
         }

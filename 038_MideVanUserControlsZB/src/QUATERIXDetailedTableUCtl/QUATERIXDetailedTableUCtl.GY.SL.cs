@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ConstSetting = MideVan.ConstSetting.Const;
+using ConstSetting = MideVan.ConstSetting.ConstSetting;
 
 namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
 {

@@ -201,12 +201,12 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         #endregion
 
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
-        private Common.TreeGridView tgvQUATERIXDetailedTable;
+        private MideVan.Common.TreeGridView tgvQUATERIXDetailedTable;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ContextMenuStrip cmstableQUATERIXDetailedTable;
         private System.Windows.Forms.ToolStripMenuItem menuItemAdd;
         private System.Windows.Forms.ToolStripMenuItem menuItemDelete;
-        private Common.TreeGridColumn colDT_ItemNumber;
+        private MideVan.Common.TreeGridColumn colDT_ItemNumber;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDT_OldItem;
         private System.Windows.Forms.DataGridViewTextBoxColumn colDT_AfterRefiningItem;
         private System.Windows.Forms.DataGridViewButtonColumn colModify;

@@ -156,7 +156,7 @@ namespace MideVan.UserControls.TB.TechBidUCtl
         #endregion
 
         private System.Windows.Forms.SplitContainer scPrecept;
-        private Common.TabControlEx tabPrecept;
+        private MideVan.Common.TabControlEx tabPrecept;
         private System.Windows.Forms.TabPage tpPrecept;
         private System.Windows.Forms.ContextMenuStrip cmsPrecept;
         private System.Windows.Forms.ToolStripMenuItem tsmiImportImageFile;
