@@ -7,7 +7,7 @@ namespace MideVan.PDF
     /// <summary>
     /// 用PDFXCview控件打开、关闭PDF文件
     /// </summary>
-    public class PDFXCviewer
+    public partial class PDFXCviewer
     {
         /// <summary>
         /// 在控件中打开PDF文件，打开失败时提示

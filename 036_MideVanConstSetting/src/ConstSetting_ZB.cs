@@ -44,6 +44,16 @@ namespace MideVan.ConstSetting
         public const string th_bid_prjName_1 = "th_bid_prjName_1";
         public const string th_bid_bidPrice_1 = "th_bid_bidPrice_1";
         #endregion
+
+        /// <summary>
+        /// 评分项数据文件
+        /// </summary>
+        public static class File
+        {
+            public const string XML_EvalItem_ZJ_WY = "EvalItem_ZJ_WY.xml";
+            public const string XML_EvalItem_SW_WY = "EvalItem_SW_WY.xml";
+            public const string XML_EvalItem_SH_WY = "EvalItem_SH_WY.xml";
+        }
     }
 
     /// <summary>
@@ -76,16 +86,6 @@ namespace MideVan.ConstSetting
         /// 商务标评审指标：1=全部通过
         /// </summary>
         public const string ZHSWPSZB_Item1 = "1";
-    }
-
-    /// <summary>
-    /// 评分项数据文件
-    /// </summary>
-    public static class File
-    {
-        public const string XML_EvalItem_ZJ_WY = "EvalItem_ZJ_WY.xml";
-        public const string XML_EvalItem_SW_WY = "EvalItem_SW_WY.xml";
-        public const string XML_EvalItem_SH_WY = "EvalItem_SH_WY.xml";
     }
 
     /// <summary>

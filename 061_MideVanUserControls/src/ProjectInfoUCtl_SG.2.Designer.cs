@@ -1164,7 +1164,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
         private System.Windows.Forms.Label label120;
         private System.Windows.Forms.Label label122;
         private System.Windows.Forms.Label label121;
-        private CrownSoft.ControlsEx.TabControlEx tabControlEx3;
+        private MideVan.Common.TabControlEx tabControlEx3;
         private System.Windows.Forms.TabPage tp低价技术标评审表格;
         private System.Windows.Forms.TabPage tp低价定标方法;
         private System.Windows.Forms.Label label127;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MideVan.Windows.Forms;
 using MideVan.Common;
-using AxPDFXCVIEWLib;
 
 namespace MideVan.UserControls标书编制工具.深圳.建设工程
 {

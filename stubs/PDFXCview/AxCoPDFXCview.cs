@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace AxPDFXCviewAxLib
 {
-    public class AxCoPDFXCview : Control, ISupportInitialize
+    public partial class AxCoPDFXCview : Control, ISupportInitialize
     {
         private string documentName = string.Empty;
 

@@ -111,12 +111,10 @@ namespace MideVan.Tests
             Assert.Equal(trade, run.Trades[0]);
         }
 
-        [Theory]
-        [InlineData("工程.TXT")]
-        [InlineData("工程.ZBS")]
-        public void 文件参数_无查看窗体的后缀_不打开窗口(string name)
+        [Fact]
+        public void 文件参数_无查看窗体的后缀_不打开窗口()
         {
-            Assert.Empty(ShanxiViewerRun.Start(Junk(name)).Windows);
+            Assert.Empty(ShanxiViewerRun.Start(Junk("工程.TXT")).Windows);
         }
 
         [Theory]

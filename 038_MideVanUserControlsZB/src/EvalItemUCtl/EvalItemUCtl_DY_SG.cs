@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 
 using MideVan.Common;
-using MideVan.Cache;
 using MideVan.PDF;
 
 namespace MideVan.UserControls.ZB.EvalItemUCtl

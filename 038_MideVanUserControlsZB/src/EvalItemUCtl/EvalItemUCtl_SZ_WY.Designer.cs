@@ -5,6 +5,8 @@ using MideVan.Common;
 
 namespace MideVan.UserControls.ZB.EvalItemUCtl
 {
+	using ConstSetting = MideVan.ConstSetting.ConstSetting;
+
 	public class EvalItemUCtl_SZ_WY : UserControl
 	{
 		/// <summary> 

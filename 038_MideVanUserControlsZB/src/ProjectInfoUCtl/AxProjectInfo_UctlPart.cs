@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using MideVan.AxC;
 using MideVan.Common;
 using MideVan.ConstSetting;
 using System.ComponentModel;

@@ -1,8 +1,6 @@
-using MideVan.UserControls.Resources;
 using System.Windows.Forms;
 using MideVan.Common;
 using MideVan;
-using MideVan.Controls;
 
 
 namespace MideVan.UserControls.ZB.ProjectInfoUCtl

@@ -3,7 +3,6 @@ using System.Drawing.Design;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using MideVan.Common;
-using MideVan.PDF.PageSizeSetting;
 using System.Drawing.Printing;
 
 namespace MideVan.UserControls.ZB.ProjectInfoUCtl

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Design;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using MideVan.PDF.PageSizeSetting;
 using System.Drawing.Printing;
 using MideVan.Common;
 

@@ -11,7 +11,6 @@ using iTextSharp.text.pdf;
 using iTextSharp.text;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using AxPDFXCVIEWLib;
 using MideVan.Common;
 
 namespace MideVan.UserControls.ZB.ProjectInfoUCtl

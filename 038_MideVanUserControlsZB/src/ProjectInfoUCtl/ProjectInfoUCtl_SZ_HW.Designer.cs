@@ -227,6 +227,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                this.zbBidMethod = value;
             }
         }
         

@@ -10,7 +10,6 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
     using System.Windows.Forms;
     using System.Xml;
     using MideVan.Common;
-    using MideVan.PDF.ZB_ConstSetting;
 
     public class ProjectInfoUCtl_TY_HW : UserControl
     {

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MideVan.Common;
 using MideVan.UserControls.ZB;
-using MideVan.UserControls.ZB.BidEvaluationMethodUCtl;
-using MideVan.UserControls.ZB.BidMethodUCtl;
 
 namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 {

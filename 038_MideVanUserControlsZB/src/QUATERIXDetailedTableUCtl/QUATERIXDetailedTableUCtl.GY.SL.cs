@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ConstSetting = MideVan.ConstSetting.ConstSetting;
+using ConstSetting = MideVan.ConstSetting.Const;
 
 namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
 {
+    using ConstSetting = MideVan.ConstSetting.ConstSetting;
+
     public partial class QUATERIXDetailedTableUCtl_GY_SL : UserControl
     {
         public event EventHandler CellContentClickEvent;

@@ -466,8 +466,9 @@ namespace MideVan.UserControls.TB.TechBidUCtl
                             catPanel.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear;
 
                             catPanel.DrawImage(catImageTem, 0, 0, catImageTem1.Width, catImageTem1.Height);
-                            image = iTextSharp.text.Image.GetInstance(catImageTem1,
-                                System.Drawing.Imaging.ImageFormat.Jpeg);
+                            MemoryStream jpegStream = new MemoryStream();
+                            catImageTem1.Save(jpegStream, System.Drawing.Imaging.ImageFormat.Jpeg);
+                            image = iTextSharp.text.Image.GetInstance(jpegStream.ToArray());
                             // iTextSharp places images from the bottom-left corner, so the
                             // top-down bitmap offset is flipped. With h = 3000, offSetY = 0 and a
                             // tile 3000 high scaled to 1800, the tile's bottom edge sits at y =
