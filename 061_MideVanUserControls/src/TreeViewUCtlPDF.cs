@@ -12,6 +12,7 @@ using System.Runtime.InteropServices;
 using iTextSharp.text.pdf;
 
 using MideVan.Common;
+using MideVan.PDF;
 
 namespace MideVan.UserControls标书编制工具.深圳.建设工程
 {

@@ -43,7 +43,9 @@ namespace MideVan.Tests
             foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
             {
                 if (!form.Visible) continue;
-                Windows.Add(form.GetType().Name + ":" + form.Text + ":" + string.Join("|", Texts(form)));
+                // Mono's message box draws its text itself and keeps it in a private field.
+                FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Windows.Add(form.GetType().Name + ":" + form.Text + ":" + (message == null ? string.Join("|", Texts(form)) : (string)message.GetValue(form)));
                 Trades.Add(SettingClass.专业);
                 form.Close();
             }
