@@ -120,13 +120,14 @@ namespace MideVan.Tests
         }
 
         [Theory]
-        [InlineData(".ZBJ", Enum专业.装饰装修)]
-        [InlineData(".mb", Enum专业.装饰装修)]
-        [InlineData(".ZGS", Enum专业.市政道路)]
-        public void 只有后缀_弹出打开文件对话框(string extension, Enum专业 trade)
+        [InlineData(".ZBJ", "电子标书(*.ZBJ)", Enum专业.装饰装修)]
+        [InlineData(".mb", "模版文件(*.mb)", Enum专业.装饰装修)]
+        [InlineData(".ZGS", "电子标书(*.ZGS)", Enum专业.市政道路)]
+        public void 只有后缀_弹出打开文件对话框(string extension, string filter, Enum专业 trade)
         {
             ShanxiViewerRun run = ShanxiViewerRun.Start(extension);
             Assert.Single(run.Windows);
+            Assert.Contains(filter, run.Windows[0]);
             Assert.Equal(trade, run.Trades[0]);
         }
 
