@@ -23,7 +23,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EvalItemUCtl_SG));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EvalItemUCtl_SGOld));
             this.treeGridView1 = new MideVan.Common.TreeGridView();
             this.col_序号 = new MideVan.Common.TreeGridColumn();
             this.col_评审因素 = new System.Windows.Forms.DataGridViewTextBoxColumn();

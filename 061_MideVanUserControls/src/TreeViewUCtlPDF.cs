@@ -372,7 +372,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear;
                             g.DrawImage(tmpBitmap, 0, 0, bitmapZoom.Width, bitmapZoom.Height);
 
-                            image = iTextSharp.text.Image.GetInstance(bitmapZoom, System.Drawing.Imaging.ImageFormat.Jpeg);
+                            using (MemoryStream jpegStream = new MemoryStream()) { bitmapZoom.Save(jpegStream, System.Drawing.Imaging.ImageFormat.Jpeg); image = iTextSharp.text.Image.GetInstance(jpegStream.ToArray()); }
                             // The PDF origin is bottom-left, so the scaled top edge is flipped.
                             // For example, with page height 1800 and the first-row tile scaled to
                             // 1800 high, y is 1800 - 0 - 1800 = 0.

@@ -5,5 +5,20 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
     /// </summary>
     public class ZBBidMethod_SJ
     {
+        public string 中标候选人数量 { get; set; }
+
+        public string 中标候选人的排序方式 { get; set; }
+
+        public string 其他定标票决方式内容 { get; set; }
+
+        public string 定标票决方式 { get; set; }
+
+        public string 定标票决计算规则 { get; set; }
+
+        public string 技术标是否暗标评审 { get; set; }
+
+        public string 评标方法名称 { get; set; }
+
+        public string 进入抽签环节的投标人数量 { get; set; }
     }
 }

@@ -109,7 +109,7 @@ namespace MideVan.ZBTool.View.深圳.建设工程
             this.col_目录编号 = new MideVan.Common.TreeGridColumn();
             this.col_目录名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_对应评审因素 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.evalItemUCtl_SG1 = new MideVan.UserControls标书编制工具.深圳.建设工程.EvalItemUCtl_SG();
+            this.evalItemUCtl_SG1 = new MideVan.UserControls标书编制工具.深圳.建设工程.EvalItemUCtl_SGOld();
             this.tabProject.SuspendLayout();
             this.tp招标文件.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pdfViewer)).BeginInit();
@@ -990,7 +990,7 @@ namespace MideVan.ZBTool.View.深圳.建设工程
         private System.Windows.Forms.DataGridViewTextBoxColumn col资格审查文件_PageCount;
         private System.Windows.Forms.DataGridViewTextBoxColumn col资格审查文件_Ord;
         private System.Windows.Forms.TabPage tp工程信息摘要;
-        private MideVan.UserControls标书编制工具.深圳.建设工程.EvalItemUCtl_SG evalItemUCtl_SG1;
+        private MideVan.UserControls标书编制工具.深圳.建设工程.EvalItemUCtl_SGOld evalItemUCtl_SG1;
         private System.Windows.Forms.TabPage tp投标文件目录;
         private MideVan.Common.TabControlEx tab投标文件目录;
         private System.Windows.Forms.TabPage tp评标报告格式;
