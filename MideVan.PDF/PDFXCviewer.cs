@@ -15,7 +15,7 @@ namespace MideVan.PDF
         /// <param name="viewer">PDFXCview控件</param>
         /// <param name="fileName">PDF文件全路径</param>
         /// <param name="显示模式">显示模式</param>
-        public void OpenPDF(AxCoPDFXCview viewer, string fileName, int 显示模式)
+        public void OpenPDF(AxCoPDFXCview viewer, string fileName, int 显示模式 = 1)
         {
             try
             {

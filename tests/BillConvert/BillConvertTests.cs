@@ -66,6 +66,7 @@ namespace MideVan.Tests
             Assert.Equal("", f.Result);
             Assert.Equal(6787.98, f.Total, 2);
             Assert.Equal(6787.98, Convert.ToDouble(f.Query("SELECT TotalPrice FROM BidFile").Rows[0][0]), 2);
+            Assert.Equal(6787.98, Convert.ToDouble(f.Query("SELECT TotalPrice FROM BIDUNITPROJ WHERE ItemType = 0").Rows[0][0]), 2);
 
             DataTable units = f.Query("SELECT ID, ProjName, Sum_QDF, Sum_CSF, GF, SJ FROM BIDUNITPROJ WHERE ItemType = 2 ORDER BY ID");
             Assert.Equal(2, units.Rows.Count);

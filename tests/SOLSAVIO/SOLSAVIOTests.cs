@@ -129,6 +129,8 @@ namespace MideVan.Tests
             finally
             {
                 form.Dispose();
+                Form环境检测_过程页.thisFrom?.Dispose();
+                Form环境检测_结果页.thisFrom?.Dispose();
                 SolCommon.WriteFile = true;
             }
         }

@@ -366,15 +366,15 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.浙江数据接口标准 {
             // the file kind, and it is left at 0 for a bill of quantities.
             if (enum工程节点类型 == 工程节点类型.标段工程) {
                 if (m_emun清单文件类型 == Enum大采购文件类型.工程量清单) {
-                    elementTB = elementDWGC.SelectSingleNode("建设项目招标信息表") as XmlElement;
+                    elementTB = elementDWGC.ParentNode.SelectSingleNode("建设项目招标信息表") as XmlElement;
                 }
                 else if (m_emun清单文件类型 == Enum大采购文件类型.清单报价) {
-                    elementTB = elementDWGC.SelectSingleNode("建设项目投标报价信息表") as XmlElement;
+                    elementTB = elementDWGC.ParentNode.SelectSingleNode("建设项目投标报价信息表") as XmlElement;
                 }
                 else if (m_emun清单文件类型 == Enum大采购文件类型.清单控制价) {
-                    elementTB = elementDWGC.SelectSingleNode("建设项目招标控制价信息表") as XmlElement;
+                    elementTB = elementDWGC.ParentNode.SelectSingleNode("建设项目招标控制价信息表") as XmlElement;
                 }else if (m_emun清单文件类型 == Enum大采购文件类型.费率招标控制价) {
-                    elementTB = elementDWGC.SelectSingleNode("建设项目招标控制价信息表") as XmlElement;
+                    elementTB = elementDWGC.ParentNode.SelectSingleNode("建设项目招标控制价信息表") as XmlElement;
                 }
                 if (elementTB != null) {
                     Double varZTGJ = 0;

@@ -17,6 +17,7 @@ using MideVan.Windows.Forms;
 using MideVan.ZTB.Common;
 
 using Word = Microsoft.Office.Interop.Word;
+using TabControlEx = MideVan.Common.TabControlEx;
 
 namespace MideVan.TBTool.UI.SJ
 {
