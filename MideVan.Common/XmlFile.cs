@@ -208,6 +208,12 @@ namespace MideVan.Common
             BindXmlNodes(treeView.Nodes, LoadXml(xmlFileName).DocumentElement.ChildNodes, textIndex, null);
         }
 
+        /// <summary>绑定Xml文件到TreeView，节点文本为“第一个属性.第二个属性”，Tag为XmlNode</summary>
+        public void BindXml2TreeView(TreeView treeView, string xmlFileName, ImageList imageList)
+        {
+            BindXml2TreeView(treeView, LoadXml(xmlFileName).DocumentElement.ChildNodes, imageList);
+        }
+
         /// <summary>绑定节点列表到TreeView，节点文本为“第一个属性.第二个属性”，Tag为XmlNode</summary>
         public void BindXml2TreeView(TreeView treeView, XmlNodeList xmlNodeList, ImageList imageList)
         {

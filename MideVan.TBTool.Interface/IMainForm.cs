@@ -17,7 +17,7 @@ namespace MideVan.TBTool.Interface
         /// <summary>设置进度条的当前值</summary>
         void Interface设置进度条的当前值(int value);
 
-        /// <summary>显示或隐藏工具栏按钮（按钮名为空时指提交资格审查文件的按钮）</summary>
+        /// <summary>显示或隐藏名为 str按钮名称 的工具栏按钮</summary>
         void Interface显示或隐藏工具栏按钮(string str按钮名称, bool isVisible);
 
         /// <summary>获取标书配置文件（SysConfigInfo）</summary>

@@ -49,5 +49,25 @@ namespace MideVan.Tests
             Assert.False(new MergePDF().检查PDF文件是否有效(dir + "坏.pdf"));
             Directory.Delete(dir, true);
         }
+
+        [Fact]
+        public void 设计文本文件按评审因素加书签()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "BookmarksTests_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            WritePdf(dir + "设计文本文件.pdf", 3);
+            File.WriteAllText(dir + "设计文本文件_Temp.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\" ?><TechBid><ZBItem 序号=\"\" 评审因素=\"总平面图\" 评审标准=\"\" Ord=\"1\" PageCount=\"1\" /><ZBItem 序号=\"\" 评审因素=\"立面图\" 评审标准=\"\" Ord=\"3\" PageCount=\"3\" /></TechBid>");
+
+            new Bookmarks().AddBookmarks(dir + "设计文本文件_Temp.xml", dir + "设计文本文件.pdf", dir + "out.pdf");
+
+            PdfReader reader = new PdfReader(dir + "out.pdf");
+            var outlines = SimpleBookmark.GetBookmark(reader);
+            Assert.Equal(3, reader.NumberOfPages);
+            reader.Close();
+            Assert.Equal(2, outlines.Count);
+            Assert.Equal("总平面图", outlines[0]["Title"]);
+            Assert.StartsWith("3 ", (string)outlines[1]["Page"]);
+            Directory.Delete(dir, true);
+        }
     }
 }

@@ -17,5 +17,7 @@ namespace MideVan.TBTool.UI.Properties
         internal static Bitmap 打印_1 { get { return Blank(); } }
         internal static Bitmap 添加 { get { return Blank(); } }
         internal static Bitmap 删除 { get { return Blank(); } }
+        internal static Bitmap 导入 { get { return Blank(); } }
+        internal static Bitmap 关闭 { get { return Blank(); } }
     }
 }

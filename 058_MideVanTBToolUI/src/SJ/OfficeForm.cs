@@ -8,7 +8,6 @@ using MideVan.Common;
 using MideVan.TBTool.Interface;
 using Microsoft.Office.Interop.Word;
 using MideVan.PDF;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Text.RegularExpressions;
 
 namespace MideVan.TBTool.UI.SJ

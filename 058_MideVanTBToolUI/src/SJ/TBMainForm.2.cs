@@ -17,10 +17,7 @@ using MideVan.TBTool.Interface;
 using MideVan.TBTool.BaseUI;
 using MideVan.TBTool.UI;
 using MideVan.ZTB.Common;
-using Excel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
-using MideVan.PDF.SJ;
-using MideVan.TBTool.TBUI.SJ;
 
 namespace MideVan.TBTool.UI.SJ
 {

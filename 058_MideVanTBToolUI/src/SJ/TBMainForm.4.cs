@@ -10,14 +10,10 @@ using MideVan.Common;
 using MideVan.TBTool.BaseUI;
 using MideVan.ZTB.Common;
 using MideVan.PDF;
-using MideVan.TBTool.BaseModel.SJ;
-using MideVan.TBTool.BaseModel;
 
-using MideVan.TBTool.UI.ZJBiding;
 using MideVan.TBTool.Interface;
 using MideVan.ConstSetting2;
 using Word = Microsoft.Office.Interop.Word;
-using Excel = Microsoft.Office.Interop.Excel;
 using MideVan.标书签名.深圳;
 
 namespace MideVan.TBTool.UI.SJ

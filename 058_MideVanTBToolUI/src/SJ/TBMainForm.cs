@@ -18,6 +18,7 @@ using MideVan.ZTB.Common;
 
 using Word = Microsoft.Office.Interop.Word;
 using TabControlEx = MideVan.Common.TabControlEx;
+using Form快速导入 = MideVan.TBTool.UI.YS.Form快速导入;
 
 namespace MideVan.TBTool.UI.SJ
 {

@@ -205,7 +205,7 @@ namespace MideVan.TBTool.UI.YS
                     if (Path.GetExtension(strSourceFileName).ToLower() == ".pdf")
                     {
                         MergePDF merge = new MergePDF();
-                        if (!merge.CheckPdfFileIsValidate(strSourceFileName))
+                        if (!merge.检查PDF文件是否有效(strSourceFileName))
                         {
                             MideVanMessageBox.ShowError("你导入的PDF文件无效或格式不正确！");
                             return;
