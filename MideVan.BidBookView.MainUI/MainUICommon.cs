@@ -34,36 +34,7 @@ namespace MideVan.BidBookView.MainUI
         /// </summary>
         public static void VaildateFileVersion3(string strModuleCode)
         {
-            string HttpUrl = ConfigInfo.软证书下载地址 + "FileVersion.lic";
-            string SaveFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\FileVersion.lic";
-
-            if (!ZTB.Common.TechBidCommon.DownloadLicFile(HttpUrl, SaveFile))
-            {
-                ZTB.Common.UpgradePromptForm upgraderForm = new ZTB.Common.UpgradePromptForm(1, ConfigInfo.软证书验证网站, ConfigInfo.软证书验证地址);
-                upgraderForm.ShowDialog();
-                return;
-            }
-            try
-            {
-                System.Xml.XmlDocument xmlDocumentLocal = new System.Xml.XmlDocument();
-                xmlDocumentLocal.Load(SaveFile);
-                File.Delete(SaveFile);
-                System.Xml.XmlNode node = xmlDocumentLocal.SelectSingleNode("FileVersion/" + strModuleCode);
-                if (node == null)
-                    return;
-
-                Version newClient = new Version(node.Attributes["CurrVerion"].Value);
-                Version currClient = new Version(ConfigInfo.查看工具版本号);
-                if (newClient.CompareTo(currClient) > 0)
-                {
-                    ZTB.Common.UpgradePromptForm upgraderForm = new ZTB.Common.UpgradePromptForm(0, ConfigInfo.软证书验证网站, ConfigInfo.软证书验证地址);
-                    upgraderForm.ShowDialog();
-                }
-            }
-            catch (Exception ex)
-            {
-                MideVanMessageBox.ShowError(ex.Message);
-            }
+            ZTB.Common.TechBidCommon.ValidateFileVersion(ConfigInfo.软证书下载地址, ConfigInfo.软证书验证网站, ConfigInfo.软证书验证地址, Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), strModuleCode, ConfigInfo.查看工具版本号);
         }
     }
 }

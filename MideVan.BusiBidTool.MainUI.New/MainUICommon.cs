@@ -61,36 +61,7 @@ namespace MideVan.BusiBidTool.MainUI.New
         /// </summary>
         public static void VaildateFileVersion3(string strModuleCode)
         {
-            string HttpUrl = ConfigInfo.软证书下载地址 + "FileVersion.lic";
-            string SaveFile = GetExecutingAssemblyDirectoryName() + "\\FileVersion.lic";
-
-            if (!ZTB.Common.TechBidCommon.DownloadLicFile(HttpUrl, SaveFile))
-            {
-                ZTB.Common.UpgradePromptForm upgraderForm = new ZTB.Common.UpgradePromptForm(1, ConfigInfo.软证书验证网站, ConfigInfo.软证书验证地址);
-                upgraderForm.ShowDialog();
-                return;
-            }
-            try
-            {
-                System.Xml.XmlDocument xmlDocumentLocal = new System.Xml.XmlDocument();
-                xmlDocumentLocal.Load(SaveFile);
-                File.Delete(SaveFile);
-                System.Xml.XmlNode node = xmlDocumentLocal.SelectSingleNode("FileVersion/" + strModuleCode);
-                if (node == null)
-                    return;
-
-                Version newClient = new Version(node.Attributes["CurrVerion"].Value);
-                Version currClient = new Version(Application.ProductVersion);
-                if (newClient.CompareTo(currClient) > 0)
-                {
-                    ZTB.Common.UpgradePromptForm upgraderForm = new ZTB.Common.UpgradePromptForm(0, ConfigInfo.软证书验证网站, ConfigInfo.软证书验证地址);
-                    upgraderForm.ShowDialog();
-                }
-            }
-            catch (Exception ex)
-            {
-                MideVanMessageBox.ShowError(ex.Message);
-            }
+            ZTB.Common.TechBidCommon.ValidateFileVersion(ConfigInfo.软证书下载地址, ConfigInfo.软证书验证网站, ConfigInfo.软证书验证地址, GetExecutingAssemblyDirectoryName(), strModuleCode, Application.ProductVersion);
         }
     }
 }

@@ -73,6 +73,38 @@ namespace MideVan.ZTB.Common
         }
 
         /// <summary>
+        /// 验证最新版：从 strDownloadUrl 下载版本文件到 strSaveFolder，strModuleCode 节点的 CurrVerion 比 strCurrVersion 新时提示升级；
+        /// 下载不到时提示版本信息获取失败
+        /// </summary>
+        public static void ValidateFileVersion(string strDownloadUrl, string str验证网站, string str验证地址, string strSaveFolder, string strModuleCode, string strCurrVersion)
+        {
+            string SaveFile = strSaveFolder + "\\FileVersion.lic";
+            if (!DownloadLicFile(strDownloadUrl + "FileVersion.lic", SaveFile))
+            {
+                new UpgradePromptForm(1, str验证网站, str验证地址).ShowDialog();
+                return;
+            }
+            try
+            {
+                System.Xml.XmlDocument xmlDocumentLocal = new System.Xml.XmlDocument();
+                xmlDocumentLocal.Load(SaveFile);
+                File.Delete(SaveFile);
+                System.Xml.XmlNode node = xmlDocumentLocal.SelectSingleNode("FileVersion/" + strModuleCode);
+                if (node == null)
+                    return;
+
+                if (new Version(node.Attributes["CurrVerion"].Value).CompareTo(new Version(strCurrVersion)) > 0)
+                {
+                    new UpgradePromptForm(0, str验证网站, str验证地址).ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                MideVanMessageBox.ShowError(ex.Message);
+            }
+        }
+
+        /// <summary>
         /// 下载版本文件，成功返回true
         /// </summary>
         public static bool DownloadLicFile(string httpUrl, string saveFile)
