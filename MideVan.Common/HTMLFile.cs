@@ -13,7 +13,7 @@ namespace MideVan.Common
         public void WebBrowserNavigate(WebBrowser webBrowser, string htmlFileName)
         {
             webBrowser.Navigate(htmlFileName);
-            while (webBrowser.IsBusy || (webBrowser.ReadyState != WebBrowserReadyState.Complete && webBrowser.ReadyState != WebBrowserReadyState.Uninitialized))
+            while ((webBrowser.IsBusy || webBrowser.ReadyState != WebBrowserReadyState.Complete) && webBrowser.ReadyState != WebBrowserReadyState.Uninitialized)
             {
                 Application.DoEvents();
             }

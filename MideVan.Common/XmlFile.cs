@@ -173,7 +173,7 @@ namespace MideVan.Common
         #region HTML
 
         /// <summary>
-        /// 保存HTML页面中Id为input1…inputN的输入框到Xml：&lt;input id type value/&gt;
+        /// 保存HTML页面中Id为input1…inputN的输入框到Xml：&lt;input id type value/&gt;（页面未加载时只写根节点）
         /// </summary>
         public void SaveHtml2Xml(string xmlFileName, HtmlDocument htmlDocument, int inputCount)
         {
@@ -181,7 +181,7 @@ namespace MideVan.Common
             doc.AppendChild(doc.CreateXmlDeclaration("1.0", "utf-8", null));
             XmlElement root = doc.CreateElement("root");
             doc.AppendChild(root);
-            for (int i = 1; i <= inputCount; i++)
+            for (int i = 1; htmlDocument != null && i <= inputCount; i++)
             {
                 HtmlElement element = htmlDocument.GetElementById("input" + i);
                 if (element == null)

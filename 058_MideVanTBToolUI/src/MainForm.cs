@@ -253,6 +253,10 @@ namespace MideVan.TBTool.UI
 
         public void Interface显示或隐藏工具栏按钮(string str按钮名称, bool isVisible)
         {
+            if (string.IsNullOrEmpty(str按钮名称))
+            {
+                return;
+            }
             foreach (ToolStripItem item in toolMain.Items.Find(str按钮名称, false))
             {
                 item.Visible = isVisible;
