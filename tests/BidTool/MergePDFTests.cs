@@ -10,7 +10,7 @@ namespace MideVan.Tests
 {
     public class MergePDFTests
     {
-        private static void WritePdf(string fileName, int pages)
+        internal static void WritePdf(string fileName, int pages)
         {
             Document document = new Document();
             PdfWriter.GetInstance(document, new FileStream(fileName, FileMode.Create));

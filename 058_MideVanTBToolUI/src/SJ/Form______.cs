@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -229,7 +229,7 @@ namespace MideVan.TBTool.UI.SJ
         {
             ServicePointManager.ServerCertificateValidationCallback += CheckValidationResult;
             JYZHAOBIAOWebServiceImplService service = new JYZHAOBIAOWebServiceImplService();
-            service.Url = "https://www.szjsjy.com.cn:8001/jy-zhaobiao/services/JYZHAOBIAOWebService?wsdl";
+            service.Url = CommonFunction.GetAppConfig("设计人员查询服务地址");
             return service;
         }
 
