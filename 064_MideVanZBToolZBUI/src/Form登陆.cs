@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Specialized;
 using System.Drawing;
-using System.Net;
-using System.Text;
 using System.Windows.Forms;
-using System.Xml;
 using MideVan.Common;
 using MideVan.ConstSetting2;
 using MideVan.ZTB.Common;
@@ -32,50 +28,10 @@ namespace MideVan.ZBTool.ZBUI
         /// </summary>
         private void btn登陆_Click(object sender, EventArgs e)
         {
-            string str用户名 = txt用户名.Text.Trim();
-            string str密码 = txt密码.Text.Trim();
-            if (string.IsNullOrEmpty(str用户名))
+            if (!Form登录.登录服务验证(txt用户名, txt密码, SettingClass.Entity地区系统设置.Str招标系统Guid, "登陆", sysConfig))
             {
-                MideVanMessageBox.ShowMessage("请输入用户名！");
-                txt用户名.Focus();
                 return;
             }
-            if (string.IsNullOrEmpty(str密码))
-            {
-                MideVanMessageBox.ShowMessage("请输入密码！");
-                txt密码.Focus();
-                return;
-            }
-
-            XmlDocument xmlDoc = new XmlDocument();
-            try
-            {
-                NameValueCollection values = new NameValueCollection();
-                values.Add("账号", str用户名);
-                values.Add("密码", str密码);
-                values.Add("系统Guid", SettingClass.Entity地区系统设置.Str招标系统Guid);
-                using (WebClient client = new WebClient())
-                {
-                    byte[] result = client.UploadValues(CommonFunction.GetAppConfig("登录服务地址"), values);
-                    xmlDoc.XmlResolver = null;
-                    xmlDoc.LoadXml(Encoding.UTF8.GetString(result));
-                }
-            }
-            catch (Exception ex)
-            {
-                MideVanMessageBox.ShowMessage("连接登录服务失败！" + Environment.NewLine + ex.Message);
-                return;
-            }
-
-            XmlElement resultElement = xmlDoc.DocumentElement;
-            if (resultElement.GetAttribute("成功") != "true")
-            {
-                MideVanMessageBox.ShowMessage("登陆失败！" + resultElement.GetAttribute("信息"));
-                return;
-            }
-            sysConfig.AgenciesCode = resultElement.GetAttribute("机构代码");
-            sysConfig.AgenciesName = resultElement.GetAttribute("机构名称");
-            sysConfig.LegalName = resultElement.GetAttribute("法人名称");
             is已登陆 = true;
             Close();
         }

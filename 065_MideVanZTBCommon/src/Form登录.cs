@@ -33,19 +33,38 @@ namespace MideVan.ZTB.Common
         /// </summary>
         private void btn登录_Click(object sender, EventArgs e)
         {
+            if (!登录服务验证(txt用户名, txt密码, SettingClass.Entity地区系统设置.Str投标系统Guid, "登录", sysConfig))
+            {
+                return;
+            }
+
+            // 主窗体在编制界面程序集中，按专业创建子窗体
+            Assembly uiAssembly = Assembly.LoadFrom(Path.Combine(CommonConsts.MideVan_ApplicationPath, "MideVan.TBTool.UI.dll"));
+            mainForm = (Form)uiAssembly.CreateInstance("MideVan.TBTool.UI.MainForm", false, BindingFlags.Public | BindingFlags.Instance, null, new object[] { sysConfig }, null, null);
+            mainForm.FormClosed += new FormClosedEventHandler(mainForm_FormClosed);
+            Hide();
+            mainForm.Show();
+        }
+
+        /// <summary>
+        /// 账号和密码交登录服务（地址为配置项"登录服务地址"）验证，通过后把机构信息写入标书配置；
+        /// str登录为提示里的说法（"登录"或"登陆"）
+        /// </summary>
+        public static bool 登录服务验证(TextBox txt用户名, TextBox txt密码, string str系统Guid, string str登录, SysConfigInfo sysConfig)
+        {
             string str用户名 = txt用户名.Text.Trim();
             string str密码 = txt密码.Text.Trim();
             if (string.IsNullOrEmpty(str用户名))
             {
                 MideVanMessageBox.ShowMessage("请输入用户名！");
                 txt用户名.Focus();
-                return;
+                return false;
             }
             if (string.IsNullOrEmpty(str密码))
             {
                 MideVanMessageBox.ShowMessage("请输入密码！");
                 txt密码.Focus();
-                return;
+                return false;
             }
 
             XmlDocument xmlDoc = new XmlDocument();
@@ -54,7 +73,7 @@ namespace MideVan.ZTB.Common
                 NameValueCollection values = new NameValueCollection();
                 values.Add("账号", str用户名);
                 values.Add("密码", str密码);
-                values.Add("系统Guid", SettingClass.Entity地区系统设置.Str投标系统Guid);
+                values.Add("系统Guid", str系统Guid);
                 using (WebClient client = new WebClient())
                 {
                     byte[] result = client.UploadValues(CommonFunction.GetAppConfig("登录服务地址"), values);
@@ -65,25 +84,19 @@ namespace MideVan.ZTB.Common
             catch (Exception ex)
             {
                 MideVanMessageBox.ShowMessage("连接登录服务失败！" + Environment.NewLine + ex.Message);
-                return;
+                return false;
             }
 
             XmlElement resultElement = xmlDoc.DocumentElement;
             if (resultElement.GetAttribute("成功") != "true")
             {
-                MideVanMessageBox.ShowMessage("登录失败！" + resultElement.GetAttribute("信息"));
-                return;
+                MideVanMessageBox.ShowMessage(str登录 + "失败！" + resultElement.GetAttribute("信息"));
+                return false;
             }
             sysConfig.AgenciesCode = resultElement.GetAttribute("机构代码");
             sysConfig.AgenciesName = resultElement.GetAttribute("机构名称");
             sysConfig.LegalName = resultElement.GetAttribute("法人名称");
-
-            // 主窗体在编制界面程序集中，按专业创建子窗体
-            Assembly uiAssembly = Assembly.LoadFrom(Path.Combine(CommonConsts.MideVan_ApplicationPath, "MideVan.TBTool.UI.dll"));
-            mainForm = (Form)uiAssembly.CreateInstance("MideVan.TBTool.UI.MainForm", false, BindingFlags.Public | BindingFlags.Instance, null, new object[] { sysConfig }, null, null);
-            mainForm.FormClosed += new FormClosedEventHandler(mainForm_FormClosed);
-            Hide();
-            mainForm.Show();
+            return true;
         }
 
         private void mainForm_FormClosed(object sender, FormClosedEventArgs e)
