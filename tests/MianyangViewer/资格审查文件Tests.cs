@@ -5,13 +5,8 @@ using MideVan.Common;
 using MideVan.ConstSetting;
 using MideVan.TechBidTool.Sign.RenvaVio;
 using MideVan.ZTB.Common;
-using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Cms;
 using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Generators;
-using Org.BouncyCastle.Crypto.Operators;
-using Org.BouncyCastle.Math;
-using Org.BouncyCastle.Security;
 using Org.BouncyCastle.Utilities.Collections;
 using Org.BouncyCastle.X509;
 using Xunit;
@@ -39,17 +34,8 @@ namespace MideVan.Tests
         /// <summary>Wraps the archive as CACertCommon_MY.CreateSingFile does, signed by a certificate of the given subject.</summary>
         private static void 签名(string archive, string signedFile, string subject)
         {
-            RsaKeyPairGenerator keyGen = new RsaKeyPairGenerator();
-            keyGen.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
-            AsymmetricCipherKeyPair keys = keyGen.GenerateKeyPair();
-            X509V3CertificateGenerator certGen = new X509V3CertificateGenerator();
-            certGen.SetSerialNumber(BigInteger.One);
-            certGen.SetIssuerDN(new X509Name(subject));
-            certGen.SetSubjectDN(new X509Name(subject));
-            certGen.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            certGen.SetNotAfter(DateTime.UtcNow.AddDays(1));
-            certGen.SetPublicKey(keys.Public);
-            X509Certificate cert = certGen.Generate(new Asn1SignatureFactory("SHA1WITHRSA", keys.Private));
+            AsymmetricCipherKeyPair keys;
+            X509Certificate cert = 自签证书.生成(subject, "SHA1WITHRSA", out keys);
 
             byte[] data = File.ReadAllBytes(archive);
             string fileHash = new SECURETOOLLib.CCertificateClass().GetFileHash(archive, string.Empty);

@@ -2,13 +2,8 @@ using System;
 using System.IO;
 using MideVan.CA.深圳;
 using MideVan.Common;
-using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Cms;
 using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Generators;
-using Org.BouncyCastle.Crypto.Operators;
-using Org.BouncyCastle.Math;
-using Org.BouncyCastle.Security;
 using Org.BouncyCastle.Utilities.Collections;
 using Org.BouncyCastle.X509;
 using Xunit;
@@ -57,17 +52,8 @@ namespace MideVan.Tests
 
         private static byte[] 签名(byte[] data, string subject)
         {
-            RsaKeyPairGenerator keyGen = new RsaKeyPairGenerator();
-            keyGen.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
-            AsymmetricCipherKeyPair keys = keyGen.GenerateKeyPair();
-            X509V3CertificateGenerator certGen = new X509V3CertificateGenerator();
-            certGen.SetSerialNumber(BigInteger.One);
-            certGen.SetIssuerDN(new X509Name(subject));
-            certGen.SetSubjectDN(new X509Name(subject));
-            certGen.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            certGen.SetNotAfter(DateTime.UtcNow.AddDays(1));
-            certGen.SetPublicKey(keys.Public);
-            X509Certificate cert = certGen.Generate(new Asn1SignatureFactory("SHA256WITHRSA", keys.Private));
+            AsymmetricCipherKeyPair keys;
+            X509Certificate cert = 自签证书.生成(subject, "SHA256WITHRSA", out keys);
             CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
             cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
             cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
