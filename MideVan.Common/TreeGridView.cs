@@ -10,10 +10,9 @@ namespace MideVan.Common
     /// <summary>
     /// 树形表格：DataGridView中的一棵树。每个节点是一行，节点展开时其子节点的行插在它的下面，收起时移出表格
     /// </summary>
-    public class TreeGridView : DataGridView
+    public class TreeGridView : MideVanDataGridView
     {
         private readonly TreeGridNode root;
-        private Color selectedRowBackColor = SystemColors.Highlight;
 
         public TreeGridView()
         {
@@ -21,7 +20,6 @@ namespace MideVan.Common
             this.RowTemplate = new TreeGridNode();
             this.AllowUserToAddRows = false;
             this.AllowUserToDeleteRows = false;
-            this.EnableHeadersVisualStyles = false;
         }
 
         /// <summary>顶级节点集合</summary>
@@ -39,38 +37,6 @@ namespace MideVan.Common
         {
             get { return this.SelectionMode == DataGridViewSelectionMode.FullRowSelect; }
             set { this.SelectionMode = value ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect; }
-        }
-
-        /// <summary>交替行背景色</summary>
-        public Color AlternatingRowBackColor
-        {
-            get { return this.AlternatingRowsDefaultCellStyle.BackColor; }
-            set { this.AlternatingRowsDefaultCellStyle.BackColor = value; }
-        }
-
-        /// <summary>列头背景色</summary>
-        public Color HeaderBackColor
-        {
-            get { return this.ColumnHeadersDefaultCellStyle.BackColor; }
-            set { this.ColumnHeadersDefaultCellStyle.BackColor = value; }
-        }
-
-        /// <summary>列头前景色</summary>
-        public Color HeaderForeColor
-        {
-            get { return this.ColumnHeadersDefaultCellStyle.ForeColor; }
-            set { this.ColumnHeadersDefaultCellStyle.ForeColor = value; }
-        }
-
-        /// <summary>选中行背景色</summary>
-        public Color SelectedRowBackColor
-        {
-            get { return this.selectedRowBackColor; }
-            set
-            {
-                this.selectedRowBackColor = value;
-                this.DefaultCellStyle.SelectionBackColor = value;
-            }
         }
 
         /// <summary>展开集合中的全部节点（含子孙节点）</summary>
