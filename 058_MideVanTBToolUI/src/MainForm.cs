@@ -132,13 +132,7 @@ namespace MideVan.TBTool.UI
         /// </summary>
         private void toolNew_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Filter = "招标文件(*" + SettingClass.Entity地区系统设置.ZBJ后缀 + ")|*" + SettingClass.Entity地区系统设置.ZBJ后缀;
-            if (ofd.ShowDialog() != DialogResult.OK)
-            {
-                return;
-            }
-            if (!PrivateFunc解压(ofd.FileName, "招标文件"))
+            if (PrivateFunc选择并解压("招标文件", SettingClass.Entity地区系统设置.ZBJ后缀) == null)
             {
                 return;
             }
@@ -151,43 +145,46 @@ namespace MideVan.TBTool.UI
         /// </summary>
         private void toolOpen_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Filter = "投标工程文件(*" + SettingClass.Entity地区系统设置.QTB后缀 + ")|*" + SettingClass.Entity地区系统设置.QTB后缀;
-            if (ofd.ShowDialog() != DialogResult.OK)
-            {
-                return;
-            }
-            if (!PrivateFunc解压(ofd.FileName, "投标工程文件"))
+            string fileName = PrivateFunc选择并解压("投标工程文件", SettingClass.Entity地区系统设置.QTB后缀);
+            if (fileName == null)
             {
                 return;
             }
             is新建工程 = false;
-            PrivateFunc显示投标编辑窗体("编辑投标文件", ofd.FileName);
+            PrivateFunc显示投标编辑窗体("编辑投标文件", fileName);
         }
 
         /// <summary>
-        /// 解压到新的临时目录，读出其中的 SysConfig.xml（机构信息仍用登录时的）
+        /// 选择一个该类型的文件，解压到新的临时目录，读出其中的 SysConfig.xml（机构信息仍用登录时的）；
+        /// 返回所选文件，取消或失败时为 null
         /// </summary>
-        private bool PrivateFunc解压(string fileName, string str文件类型)
+        private string PrivateFunc选择并解压(string str文件类型, string str后缀)
         {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = str文件类型 + "(*" + str后缀 + ")|*" + str后缀;
+            if (ofd.ShowDialog() != DialogResult.OK)
+            {
+                return null;
+            }
+            string fileName = ofd.FileName;
             string toRarPath = CommonFunction.GetUserTempPath() + Guid.NewGuid().ToString() + Path.DirectorySeparatorChar;
             string errMsg = CommonFunction.unCompressRAR(rarRunPath, Path.GetDirectoryName(fileName), toRarPath, Path.GetFileName(fileName));
             if (!string.IsNullOrEmpty(errMsg))
             {
                 MideVanMessageBox.ShowError(errMsg);
-                return false;
+                return null;
             }
             if (!File.Exists(toRarPath + "SysConfig.xml"))
             {
                 MideVanMessageBox.ShowError("文件" + Path.GetFileName(fileName) + "不是" + str文件类型 + "！");
-                return false;
+                return null;
             }
             new XmlFile().BindXml2Object(toRarPath + "SysConfig.xml", sysConfig);
             sysConfig.AgenciesCode = str机构代码;
             sysConfig.AgenciesName = str机构名称;
             sysConfig.LegalName = str法人名称;
             str标书解压路径 = toRarPath;
-            return true;
+            return fileName;
         }
 
         /// <summary>
