@@ -491,11 +491,19 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
         /// </summary>
         private void rdo综合定性评审表_CheckedChanged(object sender, EventArgs e)
         {
+            Set技术标定性评审表(this.tp综合定性技术标评审表格);
+        }
+
+        /// <summary>
+        /// 按页面上选中的单选按钮设置技术标定性评审表（综合评估法与低价法共用）
+        /// </summary>
+        private void Set技术标定性评审表(System.Windows.Forms.TabPage tabPage)
+        {
             zbBidMethod.技术标定性评审表JDX1 = "false";
             zbBidMethod.技术标定性评审表JDX2 = "false";
             zbBidMethod.技术标定性评审表JDX3 = "false";
             zbBidMethod.技术标定性评审表JDX4 = "false";
-            foreach (System.Windows.Forms.Control ctrl in this.tp综合定性技术标评审表格.Controls)
+            foreach (System.Windows.Forms.Control ctrl in tabPage.Controls)
             {
                 if (ctrl is RadioButtonEx)
                 {

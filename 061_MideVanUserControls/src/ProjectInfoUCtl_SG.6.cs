@@ -24,34 +24,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
 
         private void rdo低价法评审标_CheckedChanged(object sender, EventArgs e)
         {
-            zbBidMethod.技术标定性评审表JDX1 = "false";
-            zbBidMethod.技术标定性评审表JDX2 = "false";
-            zbBidMethod.技术标定性评审表JDX3 = "false";
-            zbBidMethod.技术标定性评审表JDX4 = "false";
-            foreach (Control ctrl in this.tp低价技术标评审表格.Controls)
-            {
-                RadioButton rdo = ctrl as RadioButton;
-                if (rdo != null && rdo.Checked)
-                {
-                    switch (rdo.Text)
-                    {
-                        case "表J-DX-1":
-                            zbBidMethod.技术标定性评审表JDX1 = "true";
-                            break;
-                        case "表J-DX-2":
-                            zbBidMethod.技术标定性评审表JDX2 = "true";
-                            break;
-                        case "表J-DX-3":
-                            zbBidMethod.技术标定性评审表JDX3 = "true";
-                            break;
-                        case "表J-DX-4":
-                            zbBidMethod.技术标定性评审表JDX4 = "true";
-                            break;
-                    }
-                    定性评审表Changed?.Invoke(rdo, new EventArgs());
-                    break;
-                }
-            }
+            Set技术标定性评审表(this.tp低价技术标评审表格);
         }
 
         private void rdo信用商务定标_CheckedChanged(object sender, EventArgs e)
