@@ -49,8 +49,16 @@ namespace MideVan.evvinia
         {
             this.panelPDF.Controls.Clear();
             Set按钮操作(false);
-            // Embeds this window in the parent checker's control.
-            SendProcessMeg.SetParent(this.Handle, classZXQZJC.ParentCon);
+            // Embeds this window in the parent checker's control. Where that fails (no parent
+            // window, or no User32 as under Mono) the failure is logged and the window shows on its own.
+            try
+            {
+                SendProcessMeg.SetParent(this.Handle, classZXQZJC.ParentCon);
+            }
+            catch (Exception ex)
+            {
+                Common.Writelog(string.Format("环境检测_签章检测【{0}】", "嵌入父窗口出现异常"), Common.GetExMessage(ex));
+            }
 
         }
         private void Set按钮操作(bool is操作)
@@ -103,6 +111,19 @@ namespace MideVan.evvinia
             }
             return str;
         }
+        private void SendMeg(Enum签章界面检测 _enum, string strMeg)
+        {
+            // Where the parent can't be told (a job with no parent window) the failure is logged
+            // and the result is still shown here.
+            try
+            {
+                SendProcessMeg.SendMeg(classZXQZJC.ParentCon.GetIntMainPtr(), _enum, strMeg);
+            }
+            catch (Exception ex)
+            {
+                Common.Writelog(string.Format("环境检测_签章检测【{0}】", "发送检测结果出现异常"), Common.GetExMessage(ex));
+            }
+        }
         private string str检测证书是否存在()
         {
             string strMeg = check签章.检测签章_检测证书();
@@ -138,7 +159,7 @@ namespace MideVan.evvinia
 
             // An empty message means success, and the parent gets the result before the message
             // box is shown.
-            SendProcessMeg.SendMeg(classZXQZJC.ParentCon.GetIntMainPtr(), Enum签章界面检测.检测证书, strMeg);
+            SendMeg(Enum签章界面检测.检测证书, strMeg);
             if (strMeg.Length == 0)
             {
                 // Saving is enabled only after the certificate check and the control load both
@@ -157,7 +178,7 @@ namespace MideVan.evvinia
         {
             string strDesPath = GetTempPdf();
             string strMeg = check签章.检测签章_保存签章(strDesPath);
-            SendProcessMeg.SendMeg(classZXQZJC.ParentCon.GetIntMainPtr(), Enum签章界面检测.保存签章, strMeg);
+            SendMeg(Enum签章界面检测.保存签章, strMeg);
             if (strMeg.Length == 0)
             {
                 FormMessageBox.提示信息(Enum证书检测结果.检测成功, "保存成功！", this);

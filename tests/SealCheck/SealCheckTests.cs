@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using MideVan.CA检查.Base;
+using MideVan.驱动检查.Common;
 using Xunit;
 
 namespace MideVan.Tests
@@ -18,6 +19,20 @@ namespace MideVan.Tests
                 Assert.Contains("没有签章", check.检测签章_保存签章(file));
                 Assert.False(File.Exists(file));
             }
+        }
+
+        [Fact]
+        public void TheJobFailsASealControlThatIsNotInstalledAndChecksTheOthers()
+        {
+            Class签章检测 job = new Class签章检测(new List<Class签章检测结果> { new Class签章检测结果("千禧签章"), new Class签章检测结果("北京签章") });
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".json");
+            job.Check签章检测();
+            job.SaveJson(file);
+            List<Class签章检测结果> results = Class签章检测.ReadJsonDate(file).listClass检测结果;
+            File.Delete(file);
+            Assert.Equal(Enum签章检测结果.检测通过, results[0].enum签章检测结果);
+            Assert.Equal(Enum签章检测结果.检测不通过, results[1].enum签章检测结果);
+            Assert.Equal("未安装北京签章控件", results[1].Str检测结果说明);
         }
     }
 }
