@@ -5,13 +5,15 @@ using System.Windows.Forms;
 namespace MideVan.驱动检查.Common
 {
     /// <summary>
-    /// 主窗体框架：顶部登录栏与工具栏，下方为页面容器pnlContainer
+    /// 主窗体框架：顶部登录、注册、设置栏与工具栏，下方为页面容器pnlContainer
     /// </summary>
     public class FormBase : Form
     {
         public Panel pnlContainer;
         protected Panel pnlToolbar;
         protected LinkLabel llLogin;
+        protected Label lblRegister;
+        protected Label lblSetting;
         private Panel pnlTop;
 
         /// <summary>
@@ -25,7 +27,11 @@ namespace MideVan.驱动检查.Common
             this.pnlToolbar = new Panel { Dock = DockStyle.Top, Height = 76, BackColor = Color.FromArgb(15, 99, 235), Name = "pnlToolbar" };
             this.pnlTop = new Panel { Dock = DockStyle.Top, Height = 45, BackColor = Color.FromArgb(15, 99, 235), Name = "pnlTop" };
             this.llLogin = new LinkLabel { Dock = DockStyle.Right, Width = 120, TextAlign = ContentAlignment.MiddleCenter, LinkColor = Color.White, Text = "登录", Name = "llLogin" };
+            this.lblRegister = new Label { Dock = DockStyle.Right, Width = 60, TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.White, Cursor = Cursors.Hand, Text = "注册", Name = "lblRegister" };
+            this.lblSetting = new Label { Dock = DockStyle.Right, Width = 60, TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.White, Cursor = Cursors.Hand, Text = "设置", Name = "lblSetting" };
             this.pnlTop.Controls.Add(this.llLogin);
+            this.pnlTop.Controls.Add(this.lblRegister);
+            this.pnlTop.Controls.Add(this.lblSetting);
             this.Controls.Add(this.pnlContainer);
             this.Controls.Add(this.pnlToolbar);
             this.Controls.Add(this.pnlTop);

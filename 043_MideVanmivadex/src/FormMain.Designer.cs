@@ -30,6 +30,7 @@ namespace MideVan.mivadex
         {
             this.panel2 = new System.Windows.Forms.Panel();
             this.btn投标精灵 = new MideVan.mivadex.ZLUserControl.ZL工具栏按钮();
+            this.btn软件管家 = new MideVan.mivadex.ZLUserControl.ZL工具栏按钮();
             this.btn环境检查 = new MideVan.mivadex.ZLUserControl.ZL工具栏按钮();
             this.pnlFormContainer = new System.Windows.Forms.Panel();
             this.pnl下载进度 = new MideVan.Windows.Forms.PanelEx();
@@ -47,6 +48,7 @@ namespace MideVan.mivadex
             // 
             // panel2
             // 
+            this.panel2.Controls.Add(this.btn软件管家);
             this.panel2.Controls.Add(this.btn投标精灵);
             this.panel2.Controls.Add(this.btn环境检查);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Left;
@@ -65,6 +67,17 @@ namespace MideVan.mivadex
             this.btn投标精灵.TabIndex = 2;
             this.btn投标精灵.Title = "投标精灵";
             this.btn投标精灵.Click += new System.EventHandler(this.btn投标精灵_Click);
+            // 
+            // btn软件管家
+            // 
+            this.btn软件管家.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btn软件管家.Image = global::MideVan.mivadex.Properties.Resources.投标;
+            this.btn软件管家.Location = new System.Drawing.Point(280, 0);
+            this.btn软件管家.Name = "btn软件管家";
+            this.btn软件管家.Size = new System.Drawing.Size(140, 76);
+            this.btn软件管家.TabIndex = 3;
+            this.btn软件管家.Title = "软件管家";
+            this.btn软件管家.Click += new System.EventHandler(this.btn软件管家_Click);
             // 
             // btn环境检查
             // 
@@ -141,6 +154,7 @@ namespace MideVan.mivadex
 
         #endregion
         private ZLUserControl.ZL工具栏按钮 btn投标精灵;
+        private ZLUserControl.ZL工具栏按钮 btn软件管家;
         private ZLUserControl.ZL工具栏按钮 btn环境检查;
         private System.Windows.Forms.Panel pnlFormContainer;
         private MideVan.Windows.Forms.PanelEx pnl下载进度;

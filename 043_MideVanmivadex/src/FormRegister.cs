@@ -147,16 +147,17 @@ namespace MideVan.mivadex
                                        out msg))
             {
                 BaseForm.FormMessageBoxEx.ShowMessage("注册成功");
-                驱动检查.Common.埋点操作.Writelog(驱动检查.Common.Enum埋点操作.注册, 驱动检查.Common.Enum埋点界面.注册, 驱动检查.Common.Enum埋点模块.注册, "注册", "注册成功！", "");
+                驱动检查.Common.埋点操作.Writelog(驱动检查.Common.Enum埋点操作.注册采购助手, 驱动检查.Common.Enum埋点界面.注册, 驱动检查.Common.Enum埋点模块.注册, "注册", "注册成功！", "");
 
 
-                // The window is disposed only on success. On failure it stays open with its input
-                // kept.
-                this.Dispose();
+                // The window is closed only on success (the opener disposes it; under Mono disposing
+                // a dialog inside its own ShowDialog leaves the owner disabled). On failure it stays
+                // open with its input kept.
+                this.Close();
             }
             else
             {
-                驱动检查.Common.埋点操作.Writelog(驱动检查.Common.Enum埋点操作.注册, 驱动检查.Common.Enum埋点界面.注册, 驱动检查.Common.Enum埋点模块.注册, "注册", "注册失败！", msg);
+                驱动检查.Common.埋点操作.Writelog(驱动检查.Common.Enum埋点操作.注册采购助手, 驱动检查.Common.Enum埋点界面.注册, 驱动检查.Common.Enum埋点模块.注册, "注册", "注册失败！", msg);
 
                 BaseForm.FormMessageBoxEx.ShowMessage(msg);
             }

@@ -130,7 +130,7 @@ namespace MideVan.mivadex
             // 
             // cbo省
             // 
-            this.cbo省.BackColor = System.Drawing.Color.Transparent;
+            this.cbo省.BackColor = System.Drawing.Color.White;
             this.cbo省.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbo省.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.cbo省.IsMaskedMode = false;

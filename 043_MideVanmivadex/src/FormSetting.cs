@@ -64,24 +64,31 @@ namespace MideVan.mivadex
             long curCompare = 0;
             long maxNum = 0;
             String PathStr = string.Empty; // 可用空间最大分区默认路径
-            ManagementObjectSearcher objSearcher = new ManagementObjectSearcher("SELECT * From  Win32_LogicalDisk");
-            ManagementObjectCollection objCollection = objSearcher.Get();
-            foreach (ManagementObject obj in objCollection)
+            // Mono has no WMI (Get throws NotImplementedException): then no disk is chosen and PathStr stays empty.
+            try
             {
-                // DriveType 3 is a local fixed disk in WMI; USB disks that report as fixed are
-                // filtered out separately.
-                if (int.Parse(obj["DriveType"].ToString()) == 3 &&
-                    !USB.IsUsbDriver(obj["DeviceID"].ToString()))
+                ManagementObjectSearcher objSearcher = new ManagementObjectSearcher("SELECT * From  Win32_LogicalDisk");
+                ManagementObjectCollection objCollection = objSearcher.Get();
+                foreach (ManagementObject obj in objCollection)
                 {
-                    curCompare = Funcs.GetHardDiskFreeSpace(obj["DeviceID"].ToString());
-                    // Strictly greater, so on a tie the first disk listed wins and a disk with
-                    // zero free space is never picked. If no disk qualifies, PathStr stays empty.
-                    if (curCompare > maxNum)
+                    // DriveType 3 is a local fixed disk in WMI; USB disks that report as fixed are
+                    // filtered out separately.
+                    if (int.Parse(obj["DriveType"].ToString()) == 3 &&
+                        !USB.IsUsbDriver(obj["DeviceID"].ToString()))
                     {
-                        maxNum = curCompare;
-                        PathStr = obj["DeviceID"].ToString();
+                        curCompare = Funcs.GetHardDiskFreeSpace(obj["DeviceID"].ToString());
+                        // Strictly greater, so on a tie the first disk listed wins and a disk with
+                        // zero free space is never picked. If no disk qualifies, PathStr stays empty.
+                        if (curCompare > maxNum)
+                        {
+                            maxNum = curCompare;
+                            PathStr = obj["DeviceID"].ToString();
+                        }
                     }
                 }
+            }
+            catch (NotImplementedException)
+            {
             }
             // DeviceID has no trailing backslash, so "D:" gives "D:\筑龙软件\筑龙招标采购助手".
             txt安装路径.Text = string.Format(@"{0}\筑龙软件\{1}", PathStr, "筑龙招标采购助手");

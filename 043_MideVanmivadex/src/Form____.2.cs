@@ -179,7 +179,7 @@ namespace MideVan.mivadex
 
             if (cbo文件年份.Items.Count > 0)
             {
-                cbo文件年份.SelectedItem = 0;
+                cbo文件年份.SelectedIndex = 0;
             }
             txt文件过滤.Text = "";
         }

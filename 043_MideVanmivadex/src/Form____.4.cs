@@ -62,10 +62,10 @@ namespace MideVan.mivadex
 		{
 			if (strTempPath.Length == 0)
 			{
-				strTempPath = Common.GetTempPath() + "\\签名测试";
+				strTempPath = 驱动检查.Common.Common.GetTempPath() + "\\签名测试";
 				// Only the first call in the process empties the folder, so copies from earlier
 				// runs go but this run's files stay.
-				Common.deleteDir(strTempPath);
+				驱动检查.Common.Common.deleteDir(strTempPath);
 			}
 			// Recreates the folder if it was removed after the first call.
 			if (!System.IO.Directory.Exists(strTempPath))
@@ -97,7 +97,7 @@ namespace MideVan.mivadex
 				catch (Exception ex)
 				{
 					// A failed copy is only logged; the caller sees it as the file not existing.
-					Common.Writelog($"环境检测_签章检测【{"复制PDF出现异常"}】【{str源文件}】", Common.GetExMessage(ex));
+					驱动检查.Common.Common.Writelog($"环境检测_签章检测【{"复制PDF出现异常"}】【{str源文件}】", 驱动检查.Common.Common.GetExMessage(ex));
 				}
 			}
 			return path;
@@ -124,7 +124,7 @@ namespace MideVan.mivadex
 			if (string.IsNullOrEmpty(str检测结果))
 			{
 				MethodInvoker methodInvoker = null;
-				string path = GetTempPdf(Common.GetPdfDemo());
+				string path = GetTempPdf(驱动检查.Common.Common.GetPdfDemo());
 				if (System.IO.File.Exists(path))
 				{
 					if (methodInvoker == null)
@@ -152,7 +152,7 @@ namespace MideVan.mivadex
 			}
 			else
 			{
-				Common.Writelog($"环境检测_签章检测【{"检测签章_检测证书"}】", "检测证书：" + str检测结果);
+				驱动检查.Common.Common.Writelog($"环境检测_签章检测【{"检测签章_检测证书"}】", "检测证书：" + str检测结果);
 				Set按钮操作(false);
 				FormMessageBox.提示信息(Enum证书检测结果.检测失败, str检测结果, this);
 			}
@@ -169,7 +169,7 @@ namespace MideVan.mivadex
 			}
 			else
 			{
-                Common.Writelog($"环境检测_签章检测【{"检测签章_保存签章"}】", "保存签章pdf失败："+ str检测结果);
+                驱动检查.Common.Common.Writelog($"环境检测_签章检测【{"检测签章_保存签章"}】", "保存签章pdf失败："+ str检测结果);
 				FormMessageBox.提示信息(Enum证书检测结果.检测失败, 	str检测结果, this);
 			}
 		}
@@ -389,7 +389,7 @@ namespace MideVan.mivadex
 			埋点操作.Writelog(Enum埋点操作.点击检测证书, Enum埋点界面.环境检测, Enum埋点模块.CA签章, "初始化签章控件", strMeg.Length == 0 ? "成功" : "失败", strMeg);
 			if (strMeg.Length > 0)
 			{
-				Common.Writelog($"环境检测_签章检测【{"检测签章_检测证书"}】", "检测证书：" + strMeg);
+				驱动检查.Common.Common.Writelog($"环境检测_签章检测【{"检测签章_检测证书"}】", "检测证书：" + strMeg);
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace MideVan.mivadex
 			埋点操作.Writelog(Enum埋点操作.点击保存签章, Enum埋点界面.环境检测, Enum埋点模块.CA签章, "保存签章文件", strMeg.Length == 0 ? "成功" : "失败", strMeg);
 			if (strMeg.Length > 0)
 			{
-				Common.Writelog($"环境检测_签章检测【{"检测签章_保存签章"}】", "保存签章pdf失败：" + strMeg);
+				驱动检查.Common.Common.Writelog($"环境检测_签章检测【{"检测签章_保存签章"}】", "保存签章pdf失败：" + strMeg);
 			}
 		}
 

@@ -139,11 +139,13 @@ namespace MideVan.mivadex
             {
                 try
                 {
+                    // 执行该项的修复命令（如安装），再检查一次得出修复后的结果
+                    base检测.Action(base检测.Command);
                     base检测.Check(this);
                 }
                 catch (Exception ex)
                 {
-                    Common.Writelog($"环境检测【修复】【{base检测.Name}】出现异常", Common.GetExMessage(ex));
+                    驱动检查.Common.Common.Writelog($"环境检测【修复】【{base检测.Name}】出现异常", 驱动检查.Common.Common.GetExMessage(ex));
                     base检测.CheckResult = "检测出现异常：" + ex.Message;
                 }
             }
@@ -178,7 +180,7 @@ namespace MideVan.mivadex
     {
         public static void Writelog(string str模块, string str说明, string str异常)
         {
-            Common.Writelog("错误日志" + str模块 + str说明, str异常);
+            驱动检查.Common.Common.Writelog("错误日志" + str模块 + str说明, str异常);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace MideVan.驱动检查.Common
     {
         public override 检查结果 Check(Control control)
         {
-            if (!RunItem.IsAdministrator())
+            if (RunItem.IsAdministrator())
             {
                 try
                 {
@@ -63,7 +63,7 @@ namespace MideVan.驱动检查.Common
 
         public override bool Action(string command, object param = null)
         {
-            if (!RunItem.IsAdministrator())
+            if (RunItem.IsAdministrator())
             {
                 this.地区信任站点注册表设置();
                 if (Check_数字签名服务.检测安装() != null)

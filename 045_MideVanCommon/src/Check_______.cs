@@ -163,7 +163,7 @@ namespace MideVan.驱动检查.Common
         private bool Action_修复()
         {
             if (!Action_修复端口()||!Action_安装nginx()) return false;
-            if (RunItem.IsAdministrator())
+            if (!RunItem.IsAdministrator())
             {
                 TaskExecutor.ShowState("通知", "当前权限过低，无法修改注册表");
                 return false;

@@ -151,15 +151,6 @@ namespace MideVan.驱动检查.Common
         public String Role; // 扩展字段
     }
 
-    public struct 安装程序Info
-    {
-        public string Path,
-            Displayname,
-            DisplayVersion,
-            UninstallString,
-            QuietUninstallString;
-    }
-
     public enum 检查种类
     {
         iWebOffice编辑Word控件,
@@ -183,7 +174,11 @@ namespace MideVan.驱动检查.Common
     {
         通过,
         不通过,
-        疑问
+        疑问,
+        不涉及,
+        检查成功 = 通过,
+        检查失败 = 不通过,
+        非预期结果 = 疑问
     }
     
     internal interface Interface上传日志

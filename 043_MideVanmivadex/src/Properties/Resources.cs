@@ -32,5 +32,17 @@ namespace MideVan.mivadex.Properties
         internal static Bitmap 说明 { get { return Blank(); } }
         internal static Bitmap 透明图片占位 { get { return Blank(); } }
         internal static Bitmap 问题咨询 { get { return Blank(); } }
+        internal static Bitmap close_min { get { return Blank(); } }
+        internal static Bitmap 下拉1 { get { return Blank(); } }
+        internal static Bitmap 关闭2 { get { return Blank(); } }
+        internal static Bitmap 关闭2_Hover { get { return Blank(); } }
+        internal static Bitmap 关闭3 { get { return Blank(); } }
+        internal static Bitmap 卸载失败 { get { return Blank(); } }
+        internal static Bitmap 打开失败 { get { return Blank(); } }
+        internal static Bitmap 提示拷贝 { get { return Blank(); } }
+        internal static Bitmap 更新驱动 { get { return Blank(); } }
+        internal static Bitmap 查询 { get { return Blank(); } }
+        internal static Bitmap 选择地区 { get { return Blank(); } }
+        internal static Bitmap 错误_2_ { get { return Blank(); } }
     }
 }

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Win32;
+using MideVan.驱动检查.Common;
+using 驱动Common = MideVan.驱动检查.Common.Common;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    public class 环境检查Tests
+    {
+        // 一键检测 with no region chosen: the shipped HJJCPZ/@.json gives 045's Check环境_通用, whose list holds
+        // every 检查种类; the OS check passes only where the system's OS value is Windows_NT, so it fails here.
+        [Fact]
+        public void 一键检测_列出各检查项_操作系统在此不通过()
+        {
+            驱动Common.Set地区("", "");
+            Check环境 ck = 驱动Common.GetICheck环境();
+            Assert.IsType<Check环境_通用>(ck);
+            List<Base检查> list = ck.listBase检查();
+            Assert.Equal(Enum.GetNames(typeof(检查种类)), list.Select(x => x.Name).ToArray());
+
+            Base检查 os = list.First(x => x.Name == "操作系统");
+            Assert.Equal(检查结果.检查失败, os.Check(null));
+            Assert.Equal("不通过", os.CheckResult);
+            Assert.Equal("安装", os.Command);
+        }
+
+        // 一键修复 on 信任站点: the region's site (localhost in the shipped 驱动检查设置.json) missing from the trusted
+        // sites fails the check; the repair writes it into the trusted-sites zone (Mono's registry) and the check
+        // then passes.
+        [Fact]
+        public void 一键修复_信任站点缺少地区站点_修复后通过()
+        {
+            const string strKey = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings\ZoneMap\Domains\localhost";
+            Registry.CurrentUser.DeleteSubKeyTree(strKey, false);
+            try
+            {
+                Check环境 ck = new Check环境_通用();
+                Assert.Contains("localhost", ck.list地区信任站点());
+                Base检查 item = ck.listBase检查().First(x => x.Name == "信任站点");
+                item.Check(null);
+                Assert.Equal("不通过", item.CheckResult);
+
+                Assert.True(item.Action(item.Command));
+                Assert.Equal(检查结果.检查成功, item.Check(null));
+                Assert.Equal("通过", item.CheckResult);
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(strKey, false);
+            }
+        }
+    }
+}
