@@ -181,19 +181,26 @@ namespace MideVan.ZBCGZS.Common
             string str = string.Empty;
             ManagementObjectSearcher logicalDisk = new ManagementObjectSearcher("SELECT * From  Win32_LogicalDisk");
 
-            foreach (ManagementObject disk in logicalDisk.Get())
+            // Mono has no WMI (Get throws NotImplementedException): then no disk is chosen and str stays empty.
+            try
             {
-                if (int.Parse(disk["DriveType"].ToString()) == 3 && !USB.IsUsbDriver(disk["DeviceID"].ToString()))// 排除USB盘(U盘肯定不是移动硬盘啦)
+                foreach (ManagementObject disk in logicalDisk.Get())
                 {
-                    //计算得到该硬盘的可用空间
-                    frees = GetHardDiskFreeSpace(disk["DeviceID"].ToString());
-                    //选取最大空间的驱动盘进行存储
-                    if (frees > ma)
+                    if (int.Parse(disk["DriveType"].ToString()) == 3 && !USB.IsUsbDriver(disk["DeviceID"].ToString()))// 排除USB盘(U盘肯定不是移动硬盘啦)
                     {
-                        ma = frees;
-                        str = disk["DeviceID"].ToString();
+                        //计算得到该硬盘的可用空间
+                        frees = GetHardDiskFreeSpace(disk["DeviceID"].ToString());
+                        //选取最大空间的驱动盘进行存储
+                        if (frees > ma)
+                        {
+                            ma = frees;
+                            str = disk["DeviceID"].ToString();
+                        }
                     }
                 }
+            }
+            catch (NotImplementedException)
+            {
             }
             txt安装路径.Text = string.Format(@"{0}\示例软件\{1}", str, "示例招标采购助手");
 

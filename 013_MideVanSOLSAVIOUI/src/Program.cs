@@ -8,7 +8,7 @@ namespace MideVan.SOLSAVIO.UI
     static class Program
     {
         /// <summary>
-        /// 驱动环境检测。参数appId appSecret：检测项取本地租户数据（AllData.json）中该租户的驱动；
+        /// 驱动环境检测。参数appId appSecret：检测项取租户数据（自服务拉取并存于AllData.json）中该租户的驱动；
         /// 服务地址取配置“驱动服务地址”
         /// </summary>
         [STAThread]
@@ -19,7 +19,7 @@ namespace MideVan.SOLSAVIO.UI
             string strUrl = ConfigurationManager.AppSettings["驱动服务地址"];
             if (!string.IsNullOrEmpty(strUrl))
             {
-                httpQDFW静态获取.strUrl = strUrl;
+                httpQDFW静态获取.SetUrlPath(strUrl);
             }
             if (args.Length >= 2)
             {

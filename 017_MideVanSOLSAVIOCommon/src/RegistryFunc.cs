@@ -372,7 +372,8 @@ namespace MideVan.SOLSAVIO.Common
             }
             catch
             {
-                return null;
+                // As for a missing key: the callers read the value's Length.
+                return string.Empty;
             }
         }
         /// <summary>

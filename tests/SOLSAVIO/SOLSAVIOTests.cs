@@ -2,7 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using MideVan.SOLSAVIO.Common;
 using MideVan.SOLSAVIO.UI;
@@ -33,6 +38,34 @@ namespace MideVan.Tests
         public override bool CheckIs安装()
         {
             return is通过;
+        }
+    }
+
+    /// <summary>A check that is not installed until its repair installs it (when it can).</summary>
+    public class 可修复检查 : Base检查
+    {
+        private readonly bool is可修复;
+        private bool is已安装;
+        public readonly List<string> list命令 = new List<string>();
+
+        public 可修复检查(bool _is可修复, string name)
+        {
+            is可修复 = _is可修复;
+            Name = name;
+        }
+
+        public override 检查结果 Check()
+        {
+            CheckResult = is已安装 ? "通过" : "不通过";
+            Command = is已安装 ? "卸载" : "安装";
+            return is已安装 ? 检查结果.通过 : 检查结果.不通过;
+        }
+
+        public override bool Action(string command, object param = null)
+        {
+            list命令.Add(command);
+            is已安装 = is可修复;
+            return is已安装;
         }
     }
 
@@ -101,36 +134,138 @@ namespace MideVan.Tests
         }
 
         [Fact]
-        public void OneClickCheckEndsOnResultPageWithFailuresToRepair()
+        public void TenantDriversComeFromTheDriverServiceForTheRightSecretOnly()
         {
             SolCommon.WriteFile = false;
-            Check环境 check环境 = new Check环境_初始化(new List<Base检查> { new 固定结果检查(true, "通过项"), new 固定结果检查(false, "失败项") });
-            FormMain form = FormMain.Instance(true);
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string prefix = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/api/driver-manager/out/";
+            probe.Stop();
+            // A version no local AllData.json holds, so the tenants are fetched.
+            long version = DateTime.Now.Ticks;
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            Thread server = new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try { context = listener.GetContext(); } catch { return; }
+                    string key = string.Concat(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes("casigntenant" + DateTime.Now.ToString("yyyy-MM-dd"))).Select(b => b.ToString("x2")));
+                    string data = context.Request.Url.AbsolutePath.EndsWith("interfaceVersion") ? version.ToString()
+                        : context.Request.Headers["key"] != key ? "null"
+                        : "{\"interfaceVersion\":" + version + ",\"tenantList\":[{\"id\":\"T1\",\"appId\":\"app1\",\"appSecret\":\"sec1\"}],"
+                        + "\"drivers\":[{\"pluginName\":\"插件A\",\"tenantId\":\"T1\"},{\"pluginName\":\"插件B\",\"tenantId\":\"T2\"}]}";
+                    byte[] body = Encoding.UTF8.GetBytes("{\"success\":true,\"data\":" + data + "}");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            });
+            server.IsBackground = true;
+            server.Start();
             try
             {
-                // The form is never shown; its handles are made so the check thread can report back.
-                IntPtr handle = form.Handle;
-                Form环境检测_过程页.Dict = FormMain.Dict;
-                Form环境检测_过程页.Show(check环境);
-                handle = Form环境检测_过程页.thisFrom.Handle;
-                Form环境检测_过程页.thisFrom.Set一键检测(false);
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while (!Form环境检测_结果页.FromIsExist && DateTime.Now < end)
-                {
-                    Application.DoEvents();
-                    System.Threading.Thread.Sleep(20);
-                }
-                Assert.True(Form环境检测_结果页.FromIsExist);
-                UC表格 table = (UC表格)typeof(Form环境检测_结果页).GetField("uc表格", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form环境检测_结果页.thisFrom);
-                DataGridViewRow[] rows = table.dgv检查结果.Rows.Cast<DataGridViewRow>().ToArray();
-                Assert.Equal(new[] { "通过", "不通过" }, rows.Select(r => r.Cells[table.ColResult.Index].Value.ToString()));
-                Assert.Equal(new[] { "", "修复" }, rows.Select(r => r.Cells[table.Col操作.Index].Value.ToString()));
+                // As Program does with the setting 驱动服务地址.
+                httpQDFW静态获取.SetUrlPath(prefix);
+                string strError;
+                List<Driver> drivers = httpQDFW静态获取.Get检测项("app1", "sec1", out strError);
+                Assert.Equal("", strError);
+                Assert.Equal(new[] { "插件A" }, drivers.Select(d => d.pluginName));
+                Assert.Null(httpQDFW静态获取.Get检测项("app1", "sec2", out strError));
+                Assert.StartsWith("无法查询到该租户", strError);
             }
             finally
             {
-                form.Dispose();
-                Form环境检测_过程页.thisFrom?.Dispose();
-                Form环境检测_结果页.thisFrom?.Dispose();
+                listener.Stop();
+                SolCommon.WriteFile = true;
+            }
+        }
+
+        [Fact]
+        public void ADriverWithNoUninstallEntryIsNotInstalled()
+        {
+            Assert.False(new 安装程序Info("SOLSAVIO测试_未安装的驱动").Is安装());
+        }
+
+        private static void Wait(Func<bool> isDone)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!isDone() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Runs the one-click check in FormMain's pages and returns the result page's table.</summary>
+        private static UC表格 Run一键检测(Check环境 check环境)
+        {
+            // The forms are never shown; their handles are made so the worker threads can report back.
+            IntPtr handle = FormMain.Instance(true).Handle;
+            Form环境检测_过程页.Dict = FormMain.Dict;
+            Form环境检测_过程页.Show(check环境);
+            handle = Form环境检测_过程页.thisFrom.Handle;
+            Form环境检测_过程页.thisFrom.Set一键检测(false);
+            Wait(() => Form环境检测_结果页.FromIsExist);
+            Assert.True(Form环境检测_结果页.FromIsExist);
+            return (UC表格)typeof(Form环境检测_结果页).GetField("uc表格", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form环境检测_结果页.thisFrom);
+        }
+
+        private static void Close页面()
+        {
+            Funcs.formMain.Dispose();
+            Form环境检测_过程页.thisFrom?.Dispose();
+            Form环境检测_过程页.thisFrom = null;
+            Form环境检测_结果页.thisFrom?.Dispose();
+            Form环境检测_结果页.thisFrom = null;
+        }
+
+        private static string[] GetColumn(UC表格 table, DataGridViewColumn column)
+        {
+            return table.dgv检查结果.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column.Index].Value.ToString()).ToArray();
+        }
+
+        [Fact]
+        public void OneClickCheckEndsOnResultPageWithFailuresToRepair()
+        {
+            SolCommon.WriteFile = false;
+            try
+            {
+                UC表格 table = Run一键检测(new Check环境_初始化(new List<Base检查> { new 固定结果检查(true, "通过项"), new 固定结果检查(false, "失败项") }));
+                Assert.Equal(new[] { "通过", "不通过" }, GetColumn(table, table.ColResult));
+                Assert.Equal(new[] { "", "修复" }, GetColumn(table, table.Col操作));
+            }
+            finally
+            {
+                Close页面();
+                SolCommon.WriteFile = true;
+            }
+        }
+
+        [Fact]
+        public void OneClickRepairRunsEachFailedCheckAndChecksItAgain()
+        {
+            SolCommon.WriteFile = false;
+            可修复检查 repairable = new 可修复检查(true, "可修复项");
+            可修复检查 broken = new 可修复检查(false, "修复失败项");
+            try
+            {
+                UC表格 table = Run一键检测(new Check环境_初始化(new List<Base检查> { repairable, broken }));
+                Assert.Equal(new[] { "不通过", "不通过" }, GetColumn(table, table.ColResult));
+                // One failure stays, so no "修复完成" dialog blocks the test.
+                typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form环境检测_结果页.thisFrom, new object[] { null, EventArgs.Empty });
+                Wait(() => !Form环境检测_结果页.is修复 && broken.list命令.Count > 0);
+                Wait(() => GetColumn(table, table.ColResult)[0] == "通过");
+                Assert.Equal(new[] { "安装" }, repairable.list命令);
+                Assert.Equal(new[] { "安装" }, broken.list命令);
+                Assert.Equal(new[] { "通过", "不通过" }, GetColumn(table, table.ColResult));
+                Assert.Equal(new[] { "", "修复" }, GetColumn(table, table.Col操作));
+            }
+            finally
+            {
+                Form环境检测_结果页.is修复 = false;
+                Close页面();
                 SolCommon.WriteFile = true;
             }
         }
