@@ -109,10 +109,10 @@ namespace MideVan.服务CA签名工具
             // 
             // cbo地区
             // 
+            this.cbo地区.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbo地区.BackColor = Color.Transparent;
             this.cbo地区.BorderColor = Color.Silver;
             this.cbo地区.DisplayMember = "Value";
-            this.cbo地区.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbo地区.FlatStyle = FlatStyle.Flat;
             this.cbo地区.Font = new Font("微软雅黑", 9.75F);
             this.cbo地区.ForeColor = Color.Black;

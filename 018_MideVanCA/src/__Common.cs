@@ -942,7 +942,7 @@ namespace MideVan.服务CA签名工具
                 string strResult = string.Empty;
                 // An address ending in BZXTWebService?wsdl uses SOAP. Any other address is treated
                 // as an HTTP base URL, and its reply must have a root element named "user".
-                if (ConstSetting2.SettingClass.Entity地区系统设置.Str交易系统编制工具WebService.EndsWith("BZXTWebService?wsdl"))
+                if (GetWebService().Url.EndsWith("BZXTWebService?wsdl"))
                 {
                     strResult =  GetWebService().bzxtLogin(str用户名, str密码, str工具类型);
                 }
@@ -2202,7 +2202,8 @@ namespace MideVan.服务CA签名工具
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             }
             BidLicenseWebservice.BidLicenseWebService licenseWebservice = new BidLicenseWebservice.BidLicenseWebService();
-            licenseWebservice.Url = str验证地址;
+            // app.config的BidLicenseWebServiceUrl优先于地区设置的地址
+            licenseWebservice.Url = string.IsNullOrEmpty(CommonFunction.GetAppConfig("BidLicenseWebServiceUrl")) ? str验证地址 : CommonFunction.GetAppConfig("BidLicenseWebServiceUrl");
             BidLicenseWebservice.MideVanSoapHeader Header = new BidLicenseWebservice.MideVanSoapHeader();
             // UserPwd is the encryption of UserName, and UserName is the encryption of a new GUID,
             // so the header differs on every call.
@@ -2460,12 +2461,20 @@ namespace MideVan.服务CA签名工具
         {
             if (form.Handle != IntPtr.Zero)
             {
-                ShowWindow(form.Handle, SW_RESTORE);
-                Thread.Sleep(500);
-                var foreWindow = GetForegroundWindow();
-                if (foreWindow != form.Handle)
+                try
                 {
-                    SetForegroundWindow(form.Handle);
+                    ShowWindow(form.Handle, SW_RESTORE);
+                    Thread.Sleep(500);
+                    var foreWindow = GetForegroundWindow();
+                    if (foreWindow != form.Handle)
+                    {
+                        SetForegroundWindow(form.Handle);
+                    }
+                }
+                catch (EntryPointNotFoundException)
+                {
+                    // Without user32 (Mono) the form restores itself.
+                    form.WindowState = FormWindowState.Normal;
                 }
             }
         }

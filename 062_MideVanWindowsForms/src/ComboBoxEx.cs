@@ -49,6 +49,11 @@ namespace MideVan.Windows.Forms
         }
         #endregion
 
+        public ComboBoxEx()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         #region 过程
         protected override void OnMouseEnter(System.EventArgs e)
         {

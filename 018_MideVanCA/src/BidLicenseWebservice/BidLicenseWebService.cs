@@ -42,10 +42,10 @@ namespace MideVan.服务CA签名工具.BidLicenseWebservice
     }
 
     /// <summary>
-    /// 软证书下载服务的SOAP头（与SZZSWebService的同名头相同）
+    /// 软证书下载服务的SOAP头（与SZZSWebService的同名头相同；XML类型另起名，两者同在一个命名空间）
     /// </summary>
-    [XmlType(Namespace = "http://tempuri.org/")]
-    [XmlRoot(Namespace = "http://tempuri.org/", IsNullable = false)]
+    [XmlType(TypeName = "BidLicenseMideVanSoapHeader", Namespace = "http://tempuri.org/")]
+    [XmlRoot("MideVanSoapHeader", Namespace = "http://tempuri.org/", IsNullable = false)]
     public class MideVanSoapHeader : SZZSWebService.MideVanSoapHeader
     {
     }
