@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,6 +6,9 @@ using System.Xml;
 using MideVan.Common;
 using MideVan.ZBTool.Interface;
 using MideVan.ZTB.Common;
+using MideVan.ConstSetting2;
+using MideVan.CA.深圳;
+using MideVan.ZBTool.View.深圳.建设工程;
 
 namespace MideVan.ZBTool.UI
 {
@@ -43,21 +45,29 @@ namespace MideVan.ZBTool.UI
         }
 
         /// <summary>
-        /// 软证书验证：本机没有软证书，验证不通过
+        /// 软证书验证：选取本机的机构数字证书，取到时把证书的机构代码和名称写入标书配置，通过
         /// </summary>
         public bool Interface软证书验证(SysConfigInfo sysConfig)
         {
-            MideVanMessageBox.ShowMessage("未检测到软证书，无法使用本系统！");
-            return false;
+            CACertCommon ca = new CACertCommon();
+            if (!ca.浏览数字证书(Enum证书类型.机构证书, Enum证书用途.SC, "#", false))
+            {
+                MideVanMessageBox.ShowMessage("未检测到软证书，无法使用本系统！");
+                return false;
+            }
+            sysConfig.AgenciesCode = ca.机构代码;
+            sysConfig.AgenciesName = ca.机构名称;
+            return true;
         }
 
         /// <summary>
-        /// 新建招标工程：把专业的标书范本复制到新的临时目录，该目录即工程的解压路径
+        /// 新建招标工程：把专业的招标文件范本（程序目录下 Resources\{专业}\ZBTemplate\；投标工具与本工具同在一个目录，
+        /// 投标工具的范本在 Template 下）复制到新的临时目录，该目录即工程的解压路径
         /// </summary>
         public bool Interface新建招标工程(SysConfigInfo sysConfig, out string toRarPath)
         {
             toRarPath = string.Empty;
-            string templatePath = TechBidCommon.GetTemplatePath(sysConfig.BidType);
+            string templatePath = string.Format(@"{0}\Resources\{1}\ZBTemplate\", CommonConsts.MideVan_ApplicationPath, sysConfig.BidType);
             if (!Directory.Exists(templatePath))
             {
                 MideVanMessageBox.ShowMessage("招标文件范本不存在！" + Environment.NewLine + templatePath);
@@ -91,11 +101,34 @@ namespace MideVan.ZBTool.UI
         }
 
         /// <summary>
-        /// 查看招标文件：交标书查看程序（按后缀打开对应的查看工具）
+        /// 查看招标文件
         /// </summary>
         public void Interface查看招标文件(string fileName)
         {
-            Process.Start(Path.Combine(CommonConsts.MideVan_ApplicationPath, "MideVan.BidBookView.exe"), "\"" + fileName + "\"");
+            PublicFunc查看招标文件(fileName);
+        }
+
+        /// <summary>
+        /// 在查看招标文件窗口（MideVan.ZBTool.View）中查看招标文件，能打开时返回true
+        /// </summary>
+        public bool PublicFunc查看招标文件(string str招标文件)
+        {
+            try
+            {
+                using (Form查看招标文件 frm = new Form查看招标文件(CommonFunction.GetUserTempPath() + Guid.NewGuid().ToString() + "\\",
+                    Path.GetDirectoryName(str招标文件), Path.GetFileName(str招标文件), CommonConsts.MideVan_ApplicationPath + "\\Rar.exe",
+                    SettingClass.Entity地区系统设置.Str地区代码))
+                {
+                    if (!frm.BidBookViewForm_Init()) { return false; }
+                    frm.ShowDialog();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MideVanMessageBox.ShowError("查看招标文件失败！" + Environment.NewLine + ex.Message);
+                return false;
+            }
         }
     }
 }

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using MideVan.Common;
 using MideVan.UserControls.ZB.EvalItemUCtl;
 using Xunit;
@@ -36,6 +39,71 @@ namespace MideVan.Tests
             finally
             {
                 Directory.Delete(dir, true);
+            }
+        }
+
+        // An evaluation item's score is checked when the user leaves the cell: an empty score, one that is
+        // no number with at most one decimal, or one above 100 is refused with its message, and the cell
+        // keeps the focus.
+        [Theory]
+        [InlineData("", GlobalConstVars.ProjectTopScoreIsNull)]
+        [InlineData("5.25", GlobalConstVars.EvalItemNumberError)]
+        [InlineData("101", GlobalConstVars.ScoreMustLess100)]
+        public void RefusedScoreIsReportedAndKeepsTheCell(string score, string message)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "evalitem_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            List<string> messages = new List<string>();
+            // Mono's message box is a form that keeps its text in a private field: note it and close it.
+            EventHandler idle = (s, e) =>
+            {
+                foreach (Form form in new List<Form>(EnumerateForms()))
+                {
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (form.Visible && text != null)
+                    {
+                        messages.Add((string)text.GetValue(form));
+                        form.Close();
+                    }
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                File.WriteAllText(dir + GlobalConstVars.tb_ZBTechBidTemplate,
+                    "<root><Item Sequence=\"1\" Item=\"施工方案\" Score=\"5\"/><Item Sequence=\"2\" Item=\"质量\" Score=\"3\"/></root>");
+                File.WriteAllText(dir + GlobalConstVars.tb_ZBPMEvalItemTemplate, "<root/>");
+
+                using (Form host = new Form())
+                using (EvalItemUCtl_DZ_GL uctl = new EvalItemUCtl_DZ_GL())
+                {
+                    host.Controls.Add(uctl);
+                    uctl.UserTempFilePath = dir;
+                    uctl.BindXml2EvalItem(false);
+                    TreeGridView grid = uctl.TechTreeGridView;
+
+                    grid.CurrentCell = grid.Rows[1].Cells[3];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = score;
+                    grid.CurrentCell = grid.Rows[0].Cells[1];
+
+                    Assert.Equal(new[] { message }, messages);
+                    Assert.Equal(1, grid.CurrentCell.RowIndex);
+                    Assert.Equal(3, grid.CurrentCell.ColumnIndex);
+                }
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                Directory.Delete(dir, true);
+            }
+        }
+
+        private static IEnumerable<Form> EnumerateForms()
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                yield return form;
             }
         }
     }

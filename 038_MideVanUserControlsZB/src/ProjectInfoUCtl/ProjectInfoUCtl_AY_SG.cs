@@ -65,11 +65,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             BindProjectSettings();
             // Reflection reaches into the grid's child control to find its edit text box, because
             // PropertyGrid raises no event when an inline edit loses focus. If the grid's inner
-            // layout changes, Controls[2] or the "gridView" field can be missing, and this throws
-            // during construction.
+            // layout changes, Controls[2] or the "gridView" field can be missing; a missing field
+            // (as in Mono's grid) leaves the edit box unhooked.
             Control parentCtl = (Control)this.pgProjectInfo.Controls[2];
             Type controlType = parentCtl.GetType();
             FieldInfo fieldInfo = controlType.GetField("gridView", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+            if (fieldInfo == null) { return; }
             TextBox value = fieldInfo.GetValue(parentCtl) as TextBox;
             // Each committed text edit is copied into the tender document through
             // PropertyGrid_Validated, even before PropertyValueChanged fires for the property.

@@ -32,12 +32,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             // PropertyGrid exposes no public hook for its in-place editor, so this reaches the
             // grid's child control by index and reads its private "edit" field by reflection. If
-            // the control order or the field name differs, the lookup returns null and
-            // construction throws.
+            // the control order or the field name differs, the lookup returns null and the
+            // edit box is left unhooked.
             Control ctlPGEdit = pgProjectInfo.Controls[1];
             Type typePGEdit = ctlPGEdit.GetType();
             System.Reflection.FieldInfo fieldInfoTxtBox = typePGEdit.GetField("edit", 
                 System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.Instance| System.Reflection.BindingFlags.NonPublic);
+            if (fieldInfoTxtBox == null) { return; }
             TextBox textBox = fieldInfoTxtBox.GetValue(ctlPGEdit) as TextBox;
             // Validated fires on the editor's text box when it loses focus, so edits are seen per
             // committed text rather than per keystroke.

@@ -158,10 +158,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 			Control PropGridView = pgProjectInfo.Controls[2];
 			Type type = PropGridView.GetType();
 			FieldInfo info = type.GetField("edit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.FlattenHierarchy);
-			TextBox textBox = info.GetValue(PropGridView) as TextBox;
-			// Edits are written to the document when the in-place editor loses focus and
-			// validates, not on every keystroke.
-			textBox.Validated += new EventHandler(PropertyGrid_Validated);
+			if (info != null)
+			{
+				TextBox textBox = info.GetValue(PropGridView) as TextBox;
+				// Edits are written to the document when the in-place editor loses focus and
+				// validates, not on every keystroke.
+				textBox.Validated += new EventHandler(PropertyGrid_Validated);
+			}
 
 			// The Checked = true set in InitializeComponent comes before the handler is attached,
 			// so no CheckedChanged fires for it. This line brings the model in line with the

@@ -61,10 +61,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             this.BindProjectSettings();
             // Reaches into the grid's third child control and its private "m_textBox" field by
             // reflection, so this depends on the grid's internal layout; a different child order
-            // or field name throws here during construction.
+            // or field name leaves the edit box unhooked.
             Control control = this.pgProjectInfo.Controls[2];
             Type type = control.GetType();
             System.Reflection.FieldInfo fieldInfo = type.GetField("m_textBox", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            if (fieldInfo == null) { return; }
             TextBox textBox = fieldInfo.GetValue(control) as TextBox;
             // Hooks Validated rather than PropertyValueChanged, whose handler is empty, so the
             // page is updated when the inline editor loses focus.

@@ -48,6 +48,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             Type propertyGridType = propertyGUI.GetType();
             System.Reflection.FieldInfo field = propertyGridType.GetField("edit", System.Reflection.BindingFlags.NonPublic
                 | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+            if (field == null) { return; }
             TextBox textBox = field.GetValue(propertyGUI) as TextBox;
             // The grid raises no public event when its inline text box loses focus, so validation
             // is hooked on that private TextBox. PropertyGrid_Validated then runs for every

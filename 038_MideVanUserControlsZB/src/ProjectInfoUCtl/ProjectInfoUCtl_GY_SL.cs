@@ -64,6 +64,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             Type t = c.GetType();
             System.Reflection.FieldInfo p = t.GetField("gridView", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Static);
 
+            if (p == null) { return; }
             TextBox tb = p.GetValue(c) as TextBox;
             // Validated fires after the user leaves the edit box, so the page is updated once per
             // finished edit, not per keystroke.

@@ -37,6 +37,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance
                 | BindingFlags.DeclaredOnly);
 
+            if (viewFieldInfo == null) { return; }
             TextBox editTextBox = viewFieldInfo.GetValue(propertyGridView) as TextBox;
 
             editTextBox.Validated += new EventHandler(PropertyGrid_Validated);

@@ -298,9 +298,10 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl {
             Control control1 = this.pgProjectInfo.Controls[2];
             // The project-name editor is reached by reflection: the grid's child control at index
             // 2 and its non-public "valueBox" field. If the grid's child order or that field name
-            // differs, fieldinfo or the cast result is null and the constructor throws here.
+            // differs, fieldinfo is null and the edit box is left unhooked.
             Type type = control1.GetType();
             FieldInfo fieldinfo = type.GetField("valueBox", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            if (fieldinfo == null) { return; }
             TextBox txtProjectName = fieldinfo.GetValue(control1) as TextBox;
             // Validated fires when the edit box loses focus after validation, so document writes
             // happen once per finished edit rather than per keystroke.

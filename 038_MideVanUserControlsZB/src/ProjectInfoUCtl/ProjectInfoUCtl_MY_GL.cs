@@ -55,10 +55,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             // PropertyGrid has no public event for editing text, so the constructor takes its
             // child control at index 2 and reads the private "selectedGridEntry" field by
             // reflection to reach the edit TextBox. If the framework's control order or field name
-            // differs, GetField returns null and the constructor throws.
+            // differs, GetField returns null and the edit box is left unhooked.
             Type cType = control.GetType();
             FieldInfo filed = cType.GetField("selectedGridEntry", BindingFlags.Instance 
                 | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public | BindingFlags.DeclaredOnly);
+            if (filed == null) { return; }
             TextBox text = filed.GetValue(control) as TextBox;
             // The TextBox is the grid's single edit box, reused for each row, so this one handler
             // fires for every property edit.

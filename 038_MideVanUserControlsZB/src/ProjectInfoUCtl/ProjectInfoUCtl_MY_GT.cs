@@ -20,12 +20,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             #region TextBox.Leave的方法
             // Reaches the property grid's inner edit box by reflection. It expects child control 2
             // to declare a field named "gridView" holding a TextBox. If that field is absent,
-            // GetField returns null and the constructor throws.
+            // GetField returns null and the edit box is left unhooked.
             Control mycontrol = pgProjectInfo.Controls[2];
             Type type = mycontrol.GetType();
             FieldInfo field = type.GetField("gridView", BindingFlags.DeclaredOnly |
             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance |
             BindingFlags.Static);
+            if (field == null) { return; }
             TextBox tb = field.GetValue(mycontrol) as TextBox;
             tb.Validated += new EventHandler(PropertyGrid_Validated);
             #endregion

@@ -82,9 +82,10 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl {
             System.Windows.Forms.Control target = this.pgProjectInfo.Controls[2];
             System.Type type = target.GetType();
             // Reflection reads a non-public field from the grid's third child control and expects
-            // a TextBox back. If the control order or the field name differs, fieldInfo or textBox
-            // is null and the constructor throws.
+            // a TextBox back. If the control order or the field name differs, fieldInfo is null
+            // and the edit box is left unhooked.
             System.Reflection.FieldInfo fieldInfo = type.GetField(zNiI4E5BCtDIeX2ZOu.JvcPLNnlO0s99rHu6y.HoWxXgoKb(1174), System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+            if (fieldInfo == null) { return; }
             System.Windows.Forms.TextBox textBox = fieldInfo.GetValue(target) as System.Windows.Forms.TextBox;
             textBox.Validated += new System.EventHandler(PropertyGrid_Validated);
         }

@@ -22,11 +22,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             // The grid's edit box is reached through its private field "edit" on the third child
             // control, because PropertyGrid exposes no event for when that box loses focus; if the
-            // child order or field name differs, the cast or GetValue call throws here in the
-            // constructor.
+            // child order or field name differs, the edit box is left unhooked.
             Control control = pgProjectInfo.Controls[2];//获取PropertyGrid控件里面的所有子控件，获取显示的TextBox控件
             Type type = control.GetType();
             System.Reflection.FieldInfo tb = type.GetField("edit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (tb == null) { return; }
             TextBox text = tb.GetValue(control) as TextBox;
             text.Validated += PropertyGrid_Validated;
         }

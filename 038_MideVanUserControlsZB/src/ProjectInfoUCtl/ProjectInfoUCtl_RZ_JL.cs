@@ -33,10 +33,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             // Reaches into the grid's third child control and reads its non-public "edit" field by
             // reflection to get the in-place text box; this depends on the grid's internal layout,
-            // and a changed index or field name leaves objValue null and throws here.
+            // and a changed index or field name leaves the edit box unhooked.
             Control ctl = pgProjectInfo.Controls[2];
             Type type = ctl.GetType();
             FieldInfo m_filedCtl = type.GetField("edit", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            if (m_filedCtl == null) { return; }
             TextBox objValue = m_filedCtl.GetValue(ctl) as TextBox;
             // Validated fires when focus leaves the editor, so document fields are filled per
             // committed edit rather than per keystroke.

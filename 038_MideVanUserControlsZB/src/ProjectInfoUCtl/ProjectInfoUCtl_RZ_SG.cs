@@ -86,11 +86,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             BindProjectSettings();
 
             // Reaches into the grid's inner view control by index and reads its private "edit"
-            // field by reflection; if the layout or field name differs, this cast yields null and
-            // the next line throws during construction.
+            // field by reflection; if the layout or field name differs, the edit box is left
+            // unhooked.
             Control propGrid = this.pgProjectInfo.Controls[2];
             Type pg = propGrid.GetType();
             FieldInfo textBox = pg.GetField("edit", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (textBox == null) { return; }
             TextBox propTextBox = (textBox.GetValue(propGrid)) as TextBox;
 
             // Validated fires when the inline text box loses focus after edit, so typed values

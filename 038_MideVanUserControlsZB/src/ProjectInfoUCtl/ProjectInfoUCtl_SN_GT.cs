@@ -47,7 +47,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             // The control at index 2 of the property grid's children is its inner grid view. Its
             // non-public "edit" field holds the in-place TextBox, so this depends on that layout;
-            // a different index or field name leaves fi or txt null and the constructor throws.
+            // a different index or field name leaves fi null and the edit box unhooked.
             Control c = pgProjectInfo.Controls[2]; //2--gridview 
             Type gridType = c.GetType();
             System.Reflection.FieldInfo fi =
@@ -56,6 +56,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                                          | System.Reflection.BindingFlags.Static
                                          | System.Reflection.BindingFlags.Public
                                          | System.Reflection.BindingFlags.DeclaredOnly);
+            if (fi == null) { return; }
             TextBox txt = fi.GetValue(c) as TextBox;
             // Hooking Validated on the in-place editor means a value is pushed to the HTML form
             // only when the edit box loses focus, not on every keystroke.

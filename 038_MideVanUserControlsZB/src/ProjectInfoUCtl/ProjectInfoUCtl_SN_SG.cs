@@ -110,6 +110,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic
                 | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static
                 | System.Reflection.BindingFlags.DeclaredOnly);
+            if (fi == null) { return; }
             TextBox txtView = fi.GetValue(pgView) as TextBox;
 
             txtView.Validated += new EventHandler(PropertyGrid_Validated);

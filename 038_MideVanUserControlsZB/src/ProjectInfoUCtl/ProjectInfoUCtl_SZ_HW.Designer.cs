@@ -107,6 +107,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             Control editControl = this.pgProjectInfo.Controls[2];
             Type editControlType = editControl.GetType();
             FieldInfo editField = editControlType.GetField(HoWxXgoKb(1174), BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            if (editField == null) { return; }
             TextBox editTextBox = editField.GetValue(editControl) as TextBox;
             editTextBox.Validated += new EventHandler(this.PropertyGrid_Validated);
         }

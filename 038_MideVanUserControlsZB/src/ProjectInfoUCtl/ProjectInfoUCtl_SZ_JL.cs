@@ -51,11 +51,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             // The grid's text editor is not public. This reaches it through the grid's third child
             // control and that control's non-public "gridView" field. If the grid's child order or
-            // that field name differs, GetValue or the Validated hook throws here, during
-            // construction.
+            // that field name differs, the edit box is left unhooked.
             var control = pgProjectInfo.Controls[2];
             Type type = control.GetType();
             FieldInfo field = type.GetField("gridView", BindingFlags.Static | BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            if (field == null) { return; }
             var grid = field.GetValue(control);
             var gridView = grid as TextBox;
             // Validated fires when the editor loses focus after an edit, so ProjectNameEvent is

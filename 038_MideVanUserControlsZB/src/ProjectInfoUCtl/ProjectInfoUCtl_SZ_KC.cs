@@ -41,9 +41,10 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             //订阅PropertyGrid
             Control view = pgProjectInfo.Controls[2];
             // Controls[2] is taken to be the grid view, and "inPlaceControl" is a private field of
-            // that view. If the field is not found, GetValue throws here in the constructor.
+            // that view. If the field is not found, the edit box is left unhooked.
             Type pgvType = view.GetType();
             FieldInfo tbFieldInfo = pgvType.GetField("inPlaceControl", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Static);
+            if (tbFieldInfo == null) { return; }
             TextBox tbInline = tbFieldInfo.GetValue(view) as TextBox;
             tbInline.Validated += new EventHandler(PropertyGrid_Validated);
 

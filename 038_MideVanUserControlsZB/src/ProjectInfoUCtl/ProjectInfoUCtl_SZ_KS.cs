@@ -31,10 +31,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             // This reaches into the grid's third child control and reads its private "headerText"
             // field to get the TextBox used for inline editing, so the new name can be seen when
             // that edit box is validated. It relies on the child order and on that field name. If
-            // either differs, the field lookup or the cast yields null and the next line throws.
+            // either differs, the field lookup yields null and the edit box is left unhooked.
             var c = this.pgProjectInfo.Controls[2];
             var type = c.GetType();
             var field = type.GetField("headerText", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+            if (field == null) { return; }
             TextBox tb = field.GetValue(c) as TextBox;
             tb.Validated += PropertyGrid_Validated;
         }

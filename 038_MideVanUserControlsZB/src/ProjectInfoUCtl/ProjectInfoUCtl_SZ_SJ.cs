@@ -389,6 +389,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             Control control = this.pgProjectInfo.Controls[2];
 			Type type = control.GetType();
 			FieldInfo field = type.GetField(zNiI4E5BCtDIeX2ZOu.JvcPLNnlO0s99rHu6y.HoWxXgoKb(1174), BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+			if (field == null) { return; }
 			TextBox textBox = field.GetValue(control) as TextBox;
 			// Validated on the edit box fires after an edited value is committed, so this is how
 			// typed edits in the grid get recorded as changes.

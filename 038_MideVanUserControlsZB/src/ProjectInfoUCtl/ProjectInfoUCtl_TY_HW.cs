@@ -349,13 +349,15 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             this.InitializeComponent();
             this.BindProjectSettings();
             // Reaches into the grid's third child control through its non-public "gridView" field
-            // and expects a TextBox there. If that field is absent or holds another type, box is
-            // null and the next line throws, so the constructor depends on the grid's internal
-            // layout.
-            TextBox box = this.pgProjectInfo.Controls[2].GetType().GetField("gridView", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).GetValue(this.pgProjectInfo.Controls[2]) as TextBox;
-            // Grid edits are only reported through this Validated hook, so PropertyGrid_Validated
-            // runs when the in-place editor loses focus after an edit.
-            box.Validated += new EventHandler(this.PropertyGrid_Validated);
+            // and expects a TextBox there. If that field is absent, the edit box is left unhooked.
+            FieldInfo field = this.pgProjectInfo.Controls[2].GetType().GetField("gridView", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            if (field != null)
+            {
+                TextBox box = field.GetValue(this.pgProjectInfo.Controls[2]) as TextBox;
+                // Grid edits are only reported through this Validated hook, so PropertyGrid_Validated
+                // runs when the in-place editor loses focus after an edit.
+                box.Validated += new EventHandler(this.PropertyGrid_Validated);
+            }
             this.rdo综合评估法.Visible = false;
             // Checking this button raises RadioButton_CheckedChanged, so zbBidMethod.BidMethod
             // holds this button's text from construction onward. The other method is hidden, so

@@ -36,11 +36,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             BindProjectSettings();
             // Controls[2] of the PropertyGrid is taken to be its grid view. Its private "gridView"
             // field is read by reflection to reach the inner edit TextBox. If the grid's child
-            // order or that field name is different, GetField returns null and the constructor
-            // throws.
+            // order or that field name is different, GetField returns null and the edit box is
+            // left unhooked.
             Control ctrl = pgProjectInfo.Controls[2];
             Type type = ctrl.GetType();
             FieldInfo fieldInfo = type.GetField("gridView", BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            if (fieldInfo == null) { return; }
             TextBox tBox = fieldInfo.GetValue(ctrl) as TextBox;
             // Validated fires only when the inline editor loses focus after an edit. It pushes
             // typed text into the HTML preview, which PropertyValueChanged does not do for these

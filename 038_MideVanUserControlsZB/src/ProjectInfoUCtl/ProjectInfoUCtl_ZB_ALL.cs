@@ -182,10 +182,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             Type t = tempC.GetType();
             System.Reflection.FieldInfo f = t.GetField("gridView", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static |
                 System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
-            TextBox tempTxt = f.GetValue(tempC) as TextBox;
-            // The edit box's Validated event runs once the user leaves a cell. That lets typed
-            // text be handled when focus moves away, not only when the value is committed.
-            tempTxt.Validated += new EventHandler(PropertyGrid_Validated);
+            if (f != null)
+            {
+                TextBox tempTxt = f.GetValue(tempC) as TextBox;
+                // The edit box's Validated event runs once the user leaves a cell. That lets typed
+                // text be handled when focus moves away, not only when the value is committed.
+                tempTxt.Validated += new EventHandler(PropertyGrid_Validated);
+            }
 
             // The check box starts unchecked, and its handler does not run until it changes. This
             // gives PricedBOD a value that matches the box.

@@ -83,8 +83,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             // 对多行文本框文本内容改变事件进行特别处理
             Control ctlPgProjectInfo = pgProjectInfo.Controls[2];
             // The grid's child at index 2 and its non-public field "edit" are looked up by
-            // position and name. If either is absent, GetField or the cast yields null and the
-            // next lines throw during construction.
+            // position and name. If either is absent, GetField yields null and the edit box is
+            // left unhooked.
             Type type = ctlPgProjectInfo.GetType();
             System.Reflection.FieldInfo fieldTextBoxCtl = type.GetField(
                 "edit",
@@ -93,6 +93,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 System.Reflection.BindingFlags.NonPublic |
                 System.Reflection.BindingFlags.Instance |
                 System.Reflection.BindingFlags.Static);
+            if (fieldTextBoxCtl == null) { return; }
             TextBox txtPropertyCtl = fieldTextBoxCtl.GetValue(ctlPgProjectInfo) as TextBox;
             // Multi-line text edits are pushed to the document when the grid's inner text box
             // loses validation focus, not through PropertyValueChanged.

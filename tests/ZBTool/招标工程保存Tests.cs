@@ -1,0 +1,146 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using MideVan.Common;
+using MideVan.ConstSetting2;
+using MideVan.UserControls.ZB.EvalItemUCtl;
+using MideVan.UserControls.ZB.ProjectInfoUCtl;
+using MideVan.ZBTool.Interface;
+using MideVan.ZBTool.UI;
+using MideVan.ZTB.Common;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    // The tender tool's project child (MideVan.ZBTool.UI.SJ.ZBMainForm, which 064's MainForm makes through FormFactory for 专业 SJ):
+    // a new project from the SJ template (shipped with MideVan.ZBTool.UI) is filled, saved as a project file and reopened through UICommon. No form is shown:
+    // the child's start-up (run by Load) and its save step are called directly, with a stand-in MDI parent.
+    public class 招标工程保存Tests : IDisposable
+    {
+        private class 主窗体 : Form, IMainForm
+        {
+            public SysConfigInfo SysConfig;
+            public string Path;
+            public bool IsNew;
+            public 主窗体() { IsMdiContainer = true; }
+            public bool Interface是否新建或打开工程() { return IsNew; }
+            public void Interface设置进度条的当前值(int barValue) { }
+            public void Interface显示或隐藏进度条(bool isShow) { }
+            public void Interface设置状态栏工程信息(object projectName) { }
+            public object Interface获取标书配置文件() { return SysConfig; }
+            public string Interface获取标书解压路径() { return Path; }
+        }
+
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "ZBSave_" + Guid.NewGuid().ToString("N"));
+
+        public 招标工程保存Tests()
+        {
+            Directory.CreateDirectory(dir);
+            SettingClass.地区 = Enum地区.深圳;
+            SettingClass.行业 = Enum行业.建设工程;
+            SettingClass.专业 = Enum专业.SJ;
+        }
+
+        public void Dispose()
+        {
+            CommonFunction.TryDeleteFolder(dir);
+        }
+
+        private static Form 打开子窗体(主窗体 parent)
+        {
+            Form child = new MideVan.ZBTool.UI.SJ.ZBMainForm();
+            child.MdiParent = parent;
+            child.GetType().GetMethod("窗体初始化", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, null);
+            return child;
+        }
+
+        private static T 控件<T>(Form child, string name) where T : Control
+        {
+            return (T)child.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void 新建工程_填写后保存_再打开时工程信息和评审项目都在()
+        {
+            SysConfigInfo sysConfig = new SysConfigInfo { BidType = "SJ", FileType = "招标文件", ProjectSavedSerialNumber = "0", TemplateType = string.Empty };
+            // 新建 copies the SJ template beside the program into a new folder (here: the template beside the UI assembly).
+            string newPath = Path.Combine(dir, "new") + Path.DirectorySeparatorChar;
+            CommonFunction.CopyFolder(Path.Combine(Path.GetDirectoryName(new Uri(typeof(UICommon).Assembly.CodeBase).LocalPath), "Resources", "SJ", "ZBTemplate"), newPath);
+            string saveFileName = Path.Combine(dir, "设计招标" + SettingClass.Entity地区系统设置.QZB后缀);
+
+            using (主窗体 parent = new 主窗体 { SysConfig = sysConfig, Path = newPath, IsNew = true })
+            {
+                Form child = 打开子窗体(parent);
+                ProjectInfoSetting_SZ_SJ settings = (ProjectInfoSetting_SZ_SJ)控件<ProjectInfoUCtl_SZ_SJ>(child, "projectInfoUCtl").PropertyGridEx.SelectedObject;
+                settings.ProjectName = "深圳某设计项目";
+                settings.ZBRName = "某招标人";
+                EvalItemUCtl_SZ_SJ evalItem = 控件<EvalItemUCtl_SZ_SJ>(child, "evalItemUCtl");
+                Assert.True(evalItem.TreeGridViewPrecept.Nodes.Count >= 2);
+                evalItem.TreeGridViewPrecept.Nodes[0].Cells[3].Value = "45";
+
+                ((IZBMainForm)child).Interface设置保存文件名(saveFileName);
+                ((IZBMainForm)child).Interface设置是否为保存(true);
+                child.GetType().GetMethod("保存工程文件", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, null);
+            }
+            CommonFunction.TryDeleteFolder(newPath);
+            Assert.True(File.Exists(saveFileName));
+
+            SysConfigInfo reopened = new SysConfigInfo();
+            string openPath;
+            Assert.True(new UICommon().Interface打开招标工程(reopened, saveFileName, "Rar.exe", out openPath));
+            try
+            {
+                // Each save counts up the project's saved serial number.
+                Assert.Equal("1", reopened.ProjectSavedSerialNumber);
+                using (主窗体 parent = new 主窗体 { SysConfig = reopened, Path = openPath, IsNew = false })
+                {
+                    Form child = 打开子窗体(parent);
+                    ProjectInfoSetting_SZ_SJ settings = (ProjectInfoSetting_SZ_SJ)控件<ProjectInfoUCtl_SZ_SJ>(child, "projectInfoUCtl").PropertyGridEx.SelectedObject;
+                    Assert.Equal("深圳某设计项目", settings.ProjectName);
+                    Assert.Equal("某招标人", settings.ZBRName);
+                    EvalItemUCtl_SZ_SJ evalItem = 控件<EvalItemUCtl_SZ_SJ>(child, "evalItemUCtl");
+                    Assert.Equal(3, evalItem.TreeGridViewPrecept.Nodes.Count);
+                    Assert.Equal("45", evalItem.TreeGridViewPrecept.Nodes[0].Cells[3].Value);
+                    Assert.Equal("设计构思与创意", evalItem.TreeGridViewPrecept.Nodes[0].Cells[1].Value);
+                    // The bound total is recomputed from the saved scores (45 + 30 + 30).
+                    Assert.Equal("105", evalItem.PreceptScore);
+                }
+            }
+            finally
+            {
+                CommonFunction.TryDeleteFolder(openPath);
+            }
+        }
+
+        [Fact]
+        public void 生成招标文件的接口文件_合乎查看工具的检查()
+        {
+            SysConfigInfo sysConfig = new SysConfigInfo { BidType = "SJ", FileType = "招标文件", ProjectSavedSerialNumber = "0", TemplateType = string.Empty, AgenciesCode = "X1" };
+            string newPath = Path.Combine(dir, "new") + Path.DirectorySeparatorChar;
+            CommonFunction.CopyFolder(Path.Combine(Path.GetDirectoryName(new Uri(typeof(UICommon).Assembly.CodeBase).LocalPath), "Resources", "SJ", "ZBTemplate"), newPath);
+            using (主窗体 parent = new 主窗体 { SysConfig = sysConfig, Path = newPath, IsNew = true })
+            {
+                Form child = 打开子窗体(parent);
+                ((ProjectInfoSetting_SZ_SJ)控件<ProjectInfoUCtl_SZ_SJ>(child, "projectInfoUCtl").PropertyGridEx.SelectedObject).ProjectName = "深圳某设计项目";
+                child.GetType().GetMethod("保存接口数据", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, null);
+            }
+
+            System.Xml.XmlDocument bidFileInterface = new System.Xml.XmlDocument();
+            bidFileInterface.Load(newPath + "BidFileInterface.xml");
+            // 063 refuses a package whose fileExtension is not the region's tender suffix without its dot.
+            Assert.Equal(SettingClass.Entity地区系统设置.ZBJ后缀.Replace(".", ""), bidFileInterface.SelectSingleNode("root/fileExtension").InnerText);
+            // The signing form fills these two nodes.
+            Assert.NotNull(bidFileInterface.SelectSingleNode("root/projectInfo/signInfos"));
+            Assert.NotNull(bidFileInterface.SelectSingleNode("root/fileHash"));
+            System.Xml.XmlDocument interfaceData = new System.Xml.XmlDocument();
+            interfaceData.Load(newPath + "接口数据.xml");
+            // 063 reads the evaluation method's name without a check; the bid tool (058) reads the evaluation items by these tag names.
+            Assert.NotNull(interfaceData.SelectSingleNode("/接口文件/评标方法/@评标方法名称"));
+            Assert.Equal(3, interfaceData.SelectNodes("/接口文件/评审项目/tag[@name='技术标评审']/ZBItem").Count);
+            Assert.Equal("设计构思与创意", interfaceData.SelectSingleNode("/接口文件/评审项目/tag[@name='技术标评审']/ZBItem[1]/@评审因素").Value);
+            Assert.Equal(2, interfaceData.SelectNodes("/接口文件/评审项目/tag[@name='资信标评审']/ZBItem").Count);
+            Assert.Equal("深圳某设计项目", interfaceData.SelectSingleNode("/接口文件/项目信息/@项目名称").Value);
+        }
+    }
+}
