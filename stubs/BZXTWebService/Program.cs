@@ -5,59 +5,36 @@
 //   <Users><User 用户名="" 密码="" 机构代码="" 机构名称="" 集团类型=""/></Users>
 // A known user gets <user><userBH/><userName/><jiTuanType/></user>; anyone else a fault "用户名或密码错误".
 // Start: mono BZXTWebService.exe http://127.0.0.1:8093/gt-jy-webservice/services/BZXTWebService/ users.xml
-using System;
-using System.Net;
-using System.Text;
 using System.Xml;
+using StandIn;
 
 namespace BZXTWebService
 {
     internal static class Program
     {
-        private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
-
         private static void Main(string[] args)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(args[0]);
-            listener.Start();
-            while (true)
+            StandInServer.Serve(args[0], context =>
             {
-                HttpListenerContext context = listener.GetContext();
-                XmlDocument request = new XmlDocument();
-                request.Load(context.Request.InputStream);
-                XmlElement call = (XmlElement)request.GetElementsByTagName("Body", SoapNamespace)[0].FirstChild;
-                XmlDocument response = new XmlDocument();
-                XmlElement envelope = response.CreateElement("soap", "Envelope", SoapNamespace);
-                response.AppendChild(envelope);
-                XmlElement body = response.CreateElement("soap", "Body", SoapNamespace);
-                envelope.AppendChild(body);
+                XmlElement call = StandInServer.SoapCall(context.Request);
                 string user = Login(args[1], Text(call, "userName"), Text(call, "password"));
-                if (user == null)
+                if (user != null)
                 {
-                    XmlElement fault = response.CreateElement("soap", "Fault", SoapNamespace);
-                    body.AppendChild(fault);
-                    XmlElement faultcode = response.CreateElement("faultcode");
-                    faultcode.InnerText = "soap:Server";
-                    fault.AppendChild(faultcode);
-                    XmlElement faultstring = response.CreateElement("faultstring");
-                    faultstring.InnerText = "用户名或密码错误";
-                    fault.AppendChild(faultstring);
-                    context.Response.StatusCode = 500;
+                    return StandInServer.SoapResponse(call, "ns", "return", string.Empty, user);
                 }
-                else
-                {
-                    XmlElement answer = response.CreateElement("ns", call.LocalName + "Response", call.NamespaceURI);
-                    body.AppendChild(answer);
-                    XmlElement result = response.CreateElement("return");
-                    result.InnerText = user;
-                    answer.AppendChild(result);
-                }
-                byte[] bytes = Encoding.UTF8.GetBytes(response.OuterXml);
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
-            }
+                XmlElement body = StandInServer.SoapBody();
+                XmlDocument response = body.OwnerDocument;
+                XmlElement fault = response.CreateElement("soap", "Fault", StandInServer.SoapNamespace);
+                body.AppendChild(fault);
+                XmlElement faultcode = response.CreateElement("faultcode");
+                faultcode.InnerText = "soap:Server";
+                fault.AppendChild(faultcode);
+                XmlElement faultstring = response.CreateElement("faultstring");
+                faultstring.InnerText = "用户名或密码错误";
+                fault.AppendChild(faultstring);
+                context.Response.StatusCode = 500;
+                return response.OuterXml;
+            });
         }
 
         private static string Text(XmlElement call, string name)

@@ -7,11 +7,9 @@
 //     <BanBen/><SP_Download_Url/></ShiPin_Record></ShiPin_Records>
 // Start: mono ClientFeedbackWebService.exe http://127.0.0.1:8769/ClientFeedbackWebService/ records.xml
 using System;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Text;
 using System.Xml;
+using StandIn;
 
 namespace ClientFeedbackWebService
 {
@@ -19,31 +17,19 @@ namespace ClientFeedbackWebService
     {
         private static void Main(string[] args)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(args[0]);
-            listener.Start();
-            while (true)
+            StandInServer.Serve(args[0], context =>
             {
-                HttpListenerContext context = listener.GetContext();
-                string body;
-                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                {
-                    body = reader.ReadToEnd();
-                }
-                byte[] answer;
+                string body = StandInServer.ReadBody(context.Request);
                 try
                 {
-                    answer = Encoding.UTF8.GetBytes(Query(args[1], body));
+                    return Query(args[1], body);
                 }
                 catch (Exception ex)
                 {
                     context.Response.StatusCode = 400;
-                    answer = Encoding.UTF8.GetBytes(ex.Message);
+                    return ex.Message;
                 }
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(answer, 0, answer.Length);
-                context.Response.Close();
-            }
+            });
         }
 
         private static string Query(string recordsFile, string packet)

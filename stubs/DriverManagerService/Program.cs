@@ -14,6 +14,7 @@ using System.Security.Cryptography;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using StandIn;
 
 namespace DriverManagerService
 {
@@ -21,12 +22,8 @@ namespace DriverManagerService
     {
         private static void Main(string[] args)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(args[0]);
-            listener.Start();
-            while (true)
+            StandInServer.Serve(args[0], context =>
             {
-                HttpListenerContext context = listener.GetContext();
                 try
                 {
                     Answer(context, args[0], args[1]);
@@ -35,7 +32,7 @@ namespace DriverManagerService
                 {
                     Write(context, Result(false, null, ex.Message));
                 }
-            }
+            });
         }
 
         private static void Answer(HttpListenerContext context, string prefix, string dataDir)
@@ -59,10 +56,7 @@ namespace DriverManagerService
             }
             else if (name.StartsWith("file/"))
             {
-                byte[] file = File.ReadAllBytes(Path.Combine(dataDir, Path.GetFileName(Uri.UnescapeDataString(name.Substring(5)))));
-                context.Response.ContentLength64 = file.Length;
-                context.Response.OutputStream.Write(file, 0, file.Length);
-                context.Response.Close();
+                StandInServer.Write(context, File.ReadAllBytes(Path.Combine(dataDir, Path.GetFileName(Uri.UnescapeDataString(name.Substring(5))))));
             }
             else
             {
@@ -78,10 +72,7 @@ namespace DriverManagerService
 
         private static void Write(HttpListenerContext context, string text)
         {
-            byte[] answer = Encoding.UTF8.GetBytes(text);
-            context.Response.ContentType = "application/json; charset=utf-8";
-            context.Response.OutputStream.Write(answer, 0, answer.Length);
-            context.Response.Close();
+            StandInServer.Write(context, "application/json; charset=utf-8", text);
         }
 
         private static string MD5(string text)

@@ -4,43 +4,20 @@
 // makes, queryKCSJRenYuanByQiYeBh(企业编号), from the staff file it is given:
 //   <Firms><Firm 企业编号=""><person><ID_NUMBER/><NAME/><SEX/><EDUCATION/><SPECIALTY/></person></Firm></Firms>
 // Start: mono JYZHAOBIAOWebService.exe http://127.0.0.1:8766/JYZHAOBIAOWebService/ staff.xml
-using System;
-using System.Net;
-using System.Text;
 using System.Xml;
+using StandIn;
 
 namespace JYZHAOBIAOWebService
 {
     internal static class Program
     {
-        private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
-
         private static void Main(string[] args)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(args[0]);
-            listener.Start();
-            while (true)
+            StandInServer.Serve(args[0], context =>
             {
-                HttpListenerContext context = listener.GetContext();
-                XmlDocument request = new XmlDocument();
-                request.Load(context.Request.InputStream);
-                XmlElement call = (XmlElement)request.GetElementsByTagName("Body", SoapNamespace)[0].FirstChild;
-                XmlDocument response = new XmlDocument();
-                XmlElement envelope = response.CreateElement("soap", "Envelope", SoapNamespace);
-                response.AppendChild(envelope);
-                XmlElement body = response.CreateElement("soap", "Body", SoapNamespace);
-                envelope.AppendChild(body);
-                XmlElement answer = response.CreateElement(call.LocalName + "Response", call.NamespaceURI);
-                body.AppendChild(answer);
-                XmlElement result = response.CreateElement("return", string.Empty);
-                result.InnerText = QueryStaff(args[1], call["arg0"] == null ? string.Empty : call["arg0"].InnerText);
-                answer.AppendChild(result);
-                byte[] bytes = Encoding.UTF8.GetBytes(response.OuterXml);
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
-            }
+                XmlElement call = StandInServer.SoapCall(context.Request);
+                return StandInServer.SoapResponse(call, string.Empty, "return", string.Empty, QueryStaff(args[1], call["arg0"] == null ? string.Empty : call["arg0"].InnerText));
+            });
         }
 
         /// <summary>

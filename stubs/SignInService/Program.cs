@@ -3,12 +3,10 @@
 // machine and checks the posted 账号/密码 against the users file it is given:
 //   <Users><User 账号="" 密码="" 机构代码="" 机构名称="" 法人名称=""/></Users>
 // Start: mono SignInService.exe http://127.0.0.1:8765/login/ users.xml
-using System;
-using System.IO;
-using System.Net;
 using System.Text;
 using System.Web;
 using System.Xml;
+using StandIn;
 
 namespace SignInService
 {
@@ -16,23 +14,11 @@ namespace SignInService
     {
         private static void Main(string[] args)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(args[0]);
-            listener.Start();
-            while (true)
+            StandInServer.Serve(args[0], context =>
             {
-                HttpListenerContext context = listener.GetContext();
-                string body;
-                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                {
-                    body = reader.ReadToEnd();
-                }
-                var form = HttpUtility.ParseQueryString(body, Encoding.UTF8);
-                byte[] answer = Encoding.UTF8.GetBytes(Check(args[1], form["账号"], form["密码"]));
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(answer, 0, answer.Length);
-                context.Response.Close();
-            }
+                var form = HttpUtility.ParseQueryString(StandInServer.ReadBody(context.Request), Encoding.UTF8);
+                return Check(args[1], form["账号"], form["密码"]);
+            });
         }
 
         private static string Check(string usersFile, string account, string password)

@@ -13,6 +13,7 @@ using System.Net;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using StandIn;
 
 namespace SoftwareDetailService
 {
@@ -20,23 +21,16 @@ namespace SoftwareDetailService
     {
         private static void Main(string[] args)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(args[0]);
-            listener.Start();
             string dataDir = Path.GetDirectoryName(Path.GetFullPath(args[1]));
-            while (true)
+            StandInServer.Serve(args[0], context =>
             {
-                HttpListenerContext context = listener.GetContext();
                 try
                 {
                     string name = context.Request.Url.AbsolutePath.Substring(new Uri(args[0]).AbsolutePath.Length);
                     if (name.StartsWith("file/"))
                     {
-                        byte[] file = File.ReadAllBytes(Path.Combine(dataDir, Path.GetFileName(Uri.UnescapeDataString(name.Substring(5)))));
-                        context.Response.ContentLength64 = file.Length;
-                        context.Response.OutputStream.Write(file, 0, file.Length);
-                        context.Response.Close();
-                        continue;
+                        StandInServer.Write(context, File.ReadAllBytes(Path.Combine(dataDir, Path.GetFileName(Uri.UnescapeDataString(name.Substring(5))))));
+                        return;
                     }
                     string id = context.Request.QueryString["id"];
                     JToken tool = null;
@@ -53,7 +47,7 @@ namespace SoftwareDetailService
                 {
                     Write(context, Result(false, null, ex.Message));
                 }
-            }
+            });
         }
 
         private static string Result(bool success, JToken data, string errMessage)
@@ -63,10 +57,7 @@ namespace SoftwareDetailService
 
         private static void Write(HttpListenerContext context, string text)
         {
-            byte[] answer = Encoding.UTF8.GetBytes(text);
-            context.Response.ContentType = "application/json; charset=utf-8";
-            context.Response.OutputStream.Write(answer, 0, answer.Length);
-            context.Response.Close();
+            StandInServer.Write(context, "application/json; charset=utf-8", text);
         }
     }
 }

@@ -7,8 +7,8 @@
 // Start: mono SoftwareListService.exe http://127.0.0.1:8767/SoftwareListService/ tools.xml [files folder]
 using System;
 using System.IO;
-using System.Net;
 using System.Xml;
+using StandIn;
 
 namespace SoftwareListService
 {
@@ -16,13 +16,9 @@ namespace SoftwareListService
     {
         private static void Main(string[] args)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(args[0]);
-            listener.Start();
             string prefixPath = new Uri(args[0]).AbsolutePath;
-            while (true)
+            StandInServer.Serve(args[0], context =>
             {
-                HttpListenerContext context = listener.GetContext();
                 string path = Uri.UnescapeDataString(context.Request.Url.AbsolutePath).Substring(prefixPath.Length);
                 byte[] answer;
                 if (path.StartsWith("files/") && args.Length > 2 && File.Exists(Path.Combine(args[2], Path.GetFileName(path))))
@@ -42,10 +38,8 @@ namespace SoftwareListService
                     context.Response.StatusCode = 404;
                     answer = new byte[0];
                 }
-                context.Response.ContentLength64 = answer.Length;
-                context.Response.OutputStream.Write(answer, 0, answer.Length);
-                context.Response.Close();
-            }
+                StandInServer.Write(context, answer);
+            });
         }
     }
 }

@@ -8,10 +8,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Text;
 using System.Web;
 using System.Xml;
+using StandIn;
 
 namespace UserRegisterService
 {
@@ -22,24 +22,11 @@ namespace UserRegisterService
 
         private static void Main(string[] args)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(args[0]);
-            listener.Start();
-            while (true)
+            StandInServer.Serve(args[0], context =>
             {
-                HttpListenerContext context = listener.GetContext();
-                string body;
-                using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                {
-                    body = reader.ReadToEnd();
-                }
-                var form = HttpUtility.ParseQueryString(body, Encoding.UTF8);
-                string result = form["操作"] == "验证码" ? SendCode(form["手机号"]) : Register(args[1], form);
-                byte[] answer = Encoding.UTF8.GetBytes(result);
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(answer, 0, answer.Length);
-                context.Response.Close();
-            }
+                var form = HttpUtility.ParseQueryString(StandInServer.ReadBody(context.Request), Encoding.UTF8);
+                return form["操作"] == "验证码" ? SendCode(form["手机号"]) : Register(args[1], form);
+            });
         }
 
         private static string Answer(bool success, string message)

@@ -78,6 +78,30 @@ namespace MideVan.Tests
             return check;
         }
 
+        /// <summary>
+        /// A service for a test: answers each request at the prefix on a background thread until the listener is stopped
+        /// </summary>
+        internal static HttpListener Serve(string prefix, Func<HttpListenerContext, byte[]> answer)
+        {
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            Thread server = new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try { context = listener.GetContext(); } catch { return; }
+                    byte[] body = answer(context);
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+            });
+            server.IsBackground = true;
+            server.Start();
+            return listener;
+        }
+
         [Fact]
         public void VersionRuleAsksForReinstallOnlyWhenItIsBroken()
         {
@@ -143,27 +167,15 @@ namespace MideVan.Tests
             probe.Stop();
             // A version no local AllData.json holds, so the tenants are fetched.
             long version = DateTime.Now.Ticks;
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(prefix);
-            listener.Start();
-            Thread server = new Thread(() =>
+            HttpListener listener = Serve(prefix, context =>
             {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try { context = listener.GetContext(); } catch { return; }
-                    string key = string.Concat(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes("casigntenant" + DateTime.Now.ToString("yyyy-MM-dd"))).Select(b => b.ToString("x2")));
-                    string data = context.Request.Url.AbsolutePath.EndsWith("interfaceVersion") ? version.ToString()
-                        : context.Request.Headers["key"] != key ? "null"
-                        : "{\"interfaceVersion\":" + version + ",\"tenantList\":[{\"id\":\"T1\",\"appId\":\"app1\",\"appSecret\":\"sec1\"}],"
-                        + "\"drivers\":[{\"pluginName\":\"插件A\",\"tenantId\":\"T1\"},{\"pluginName\":\"插件B\",\"tenantId\":\"T2\"}]}";
-                    byte[] body = Encoding.UTF8.GetBytes("{\"success\":true,\"data\":" + data + "}");
-                    context.Response.OutputStream.Write(body, 0, body.Length);
-                    context.Response.Close();
-                }
+                string key = string.Concat(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes("casigntenant" + DateTime.Now.ToString("yyyy-MM-dd"))).Select(b => b.ToString("x2")));
+                string data = context.Request.Url.AbsolutePath.EndsWith("interfaceVersion") ? version.ToString()
+                    : context.Request.Headers["key"] != key ? "null"
+                    : "{\"interfaceVersion\":" + version + ",\"tenantList\":[{\"id\":\"T1\",\"appId\":\"app1\",\"appSecret\":\"sec1\"}],"
+                    + "\"drivers\":[{\"pluginName\":\"插件A\",\"tenantId\":\"T1\"},{\"pluginName\":\"插件B\",\"tenantId\":\"T2\"}]}";
+                return Encoding.UTF8.GetBytes("{\"success\":true,\"data\":" + data + "}");
             });
-            server.IsBackground = true;
-            server.Start();
             try
             {
                 // As Program does with the setting 驱动服务地址.

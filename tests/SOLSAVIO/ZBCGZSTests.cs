@@ -47,23 +47,8 @@ namespace MideVan.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             string prefix = "http://127.0.0.1:" + port + "/";
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(prefix);
-            listener.Start();
-            Thread server = new Thread(() =>
-            {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try { context = listener.GetContext(); } catch { return; }
-                    byte[] body = context.Request.Url.AbsolutePath == "/tool.zip" ? File.ReadAllBytes(zip)
-                        : Encoding.UTF8.GetBytes("{\"success\":true,\"data\":{\"id\":\"" + context.Request.QueryString["id"] + "\",\"provinceName\":\"四川\",\"area\":\"绵阳,德阳\",\"softwareFull\":\"示例工具\",\"invokingName\":\"tool.txt\",\"softwareVersion\":\"2.0\",\"allFileDownLoadUrl\":\"" + prefix + "tool.zip\"}}");
-                    context.Response.OutputStream.Write(body, 0, body.Length);
-                    context.Response.Close();
-                }
-            });
-            server.IsBackground = true;
-            server.Start();
+            HttpListener listener = SOLSAVIOTests.Serve(prefix, context => context.Request.Url.AbsolutePath == "/tool.zip" ? File.ReadAllBytes(zip)
+                : Encoding.UTF8.GetBytes("{\"success\":true,\"data\":{\"id\":\"" + context.Request.QueryString["id"] + "\",\"provinceName\":\"四川\",\"area\":\"绵阳,德阳\",\"softwareFull\":\"示例工具\",\"invokingName\":\"tool.txt\",\"softwareVersion\":\"2.0\",\"allFileDownLoadUrl\":\"" + prefix + "tool.zip\"}}"));
             try
             {
                 Config配置_ZS.SetComToolPath(dir);
