@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using MideVan.Common;
 using MideVan.ConstSetting2;
 using MideVan.UserControls.ZB.EvalItemUCtl;
@@ -9,12 +12,20 @@ using MideVan.UserControls.ZB.ProjectInfoUCtl;
 using MideVan.ZBTool.Interface;
 using MideVan.ZBTool.UI;
 using MideVan.ZTB.Common;
+using MideVan.UserControls标书编制工具.深圳.建设工程;
+using MideVan.ZBTool.View.深圳.建设工程;
+using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Utilities.Collections;
+using Org.BouncyCastle.X509;
+using PKICOMLib;
 using Xunit;
 
 namespace MideVan.Tests
 {
     // The tender tool's project child (MideVan.ZBTool.UI.SJ.ZBMainForm, which 064's MainForm makes through FormFactory for 专业 SJ):
-    // a new project from the SJ template (shipped with MideVan.ZBTool.UI) is filled, saved as a project file and reopened through UICommon. No form is shown:
+    // a new project from the SJ template (shipped with MideVan.ZBTool.UI) is filled, saved as a project file and reopened through UICommon, and its tender file,
+    // signed, opens in 063's viewer. No form is shown:
     // the child's start-up (run by Load) and its save step are called directly, with a stand-in MDI parent.
     public class 招标工程保存Tests : IDisposable
     {
@@ -141,6 +152,98 @@ namespace MideVan.Tests
             Assert.Equal("设计构思与创意", interfaceData.SelectSingleNode("/接口文件/评审项目/tag[@name='技术标评审']/ZBItem[1]/@评审因素").Value);
             Assert.Equal(2, interfaceData.SelectNodes("/接口文件/评审项目/tag[@name='资信标评审']/ZBItem").Count);
             Assert.Equal("深圳某设计项目", interfaceData.SelectSingleNode("/接口文件/项目信息/@项目名称").Value);
+        }
+
+        [Fact]
+        public void 生成并签名的招标文件_查看工具验签后读出工程信息()
+        {
+            SysConfigInfo sysConfig = new SysConfigInfo { BidType = "SJ", FileType = "招标文件", ProjectSavedSerialNumber = "0", TemplateType = string.Empty, AgenciesCode = "X1",
+                FileVersion = SettingClass.Entity地区系统设置.Str招标编制系统版本号, AreaSerialNumber = SettingClass.Entity地区系统设置.Int地区序号.ToString() };
+            string newPath = Path.Combine(dir, "new") + Path.DirectorySeparatorChar;
+            CommonFunction.CopyFolder(Path.Combine(Path.GetDirectoryName(new Uri(typeof(UICommon).Assembly.CodeBase).LocalPath), "Resources", "SJ", "ZBTemplate"), newPath);
+            // LibreOffice is not installed in CI: a stand-in soffice on PATH gives a small PDF for the converted ZBWJ.docx.
+            File.WriteAllText(Path.Combine(dir, "ZBWJ.pdf"), "%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n"
+                + "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 99 99]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n");
+            string soffice = Path.Combine(dir, "soffice");
+            File.WriteAllText(soffice, "#!/bin/sh\nwhile [ \"$1\" != --outdir ]; do shift; done\ncp \"" + Path.Combine(dir, "ZBWJ.pdf") + "\" \"$2\"\n");
+            Process.Start("chmod", "+x " + soffice).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + path);
+            string str待签名招标文件;
+            try
+            {
+                using (主窗体 parent = new 主窗体 { SysConfig = sysConfig, Path = newPath, IsNew = true })
+                {
+                    Form child = 打开子窗体(parent);
+                    ProjectInfoSetting_SZ_SJ settings = (ProjectInfoSetting_SZ_SJ)控件<ProjectInfoUCtl_SZ_SJ>(child, "projectInfoUCtl").PropertyGridEx.SelectedObject;
+                    settings.ProjectName = "深圳某设计项目";
+                    settings.ZBRName = "某招标人";
+                    // As Interface生成招标文件: the project is saved first, then the file to sign is made.
+                    ((IZBMainForm)child).Interface设置保存文件名(Path.Combine(dir, "设计招标" + SettingClass.Entity地区系统设置.QZB后缀));
+                    child.GetType().GetMethod("保存工程文件", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, null);
+                    str待签名招标文件 = (string)child.GetType().GetMethod("生成待签名招标文件", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, new object[] { "设计招标" });
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+
+            // As 042's Form招标文件签名 signs (the CA control needs a key): the packed file signed with its content as SignedBidFile.p7s,
+            // the signer and the packed file's hash written into the BidFileInterface.xml beside it, and both packed as the tender file.
+            AsymmetricCipherKeyPair keys;
+            X509Certificate cert = 自签证书.生成("C=CN,O=示例CA,OU=X1,CN=某招标人", "SHA256WITHRSA", out keys);
+            CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
+            cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
+            cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
+            string signedPath = Path.Combine(dir, "signed") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(signedPath);
+            File.WriteAllBytes(signedPath + "SignedBidFile.p7s", cmsGen.Generate(new CmsProcessableByteArray(File.ReadAllBytes(str待签名招标文件)), true).GetEncoded());
+            XmlDocument bidFileInterface = new XmlDocument();
+            bidFileInterface.Load(Path.Combine(Path.GetDirectoryName(str待签名招标文件), "BidFileInterface.xml"));
+            XmlElement signInfo = bidFileInterface.CreateElement("signInfo");
+            signInfo.SetAttribute("subject", cert.SubjectDN.ToString());
+            signInfo.SetAttribute("serialNumber", cert.SerialNumber.ToString(16));
+            signInfo.SetAttribute("CAType", "BELVOVIA");
+            bidFileInterface.SelectSingleNode("root/projectInfo/signInfos").AppendChild(signInfo);
+            string fileHash = string.Empty;
+            new szcapkicomClass().Adv_GetHashEx(str待签名招标文件, ref fileHash);
+            bidFileInterface.SelectSingleNode("root/fileHash").InnerText = fileHash;
+            bidFileInterface.Save(signedPath + "BidFileInterface.xml");
+            CommonFunction.CompressRAR("Rar.exe", signedPath, dir, "设计招标", true);
+            CommonFunction.TryDeleteFolder(Path.GetDirectoryName(str待签名招标文件));
+
+            // The viewer as UICommon.PublicFunc查看招标文件 makes it; its message boxes are noted and closed.
+            List<string> messages = new List<string>();
+            EventHandler idle = (s, e) =>
+            {
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (form.Visible && text != null)
+                    {
+                        messages.Add((string)text.GetValue(form));
+                        form.Close();
+                    }
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                using (Form查看招标文件 frm = new Form查看招标文件(Path.Combine(dir, "view") + "\\", dir, "设计招标.rar", "Rar.exe", SettingClass.Entity地区系统设置.Str地区代码))
+                {
+                    Assert.True(frm.BidBookViewForm_Init(), string.Join(" | ", messages));
+                    ProjectInfoSetting_SJ projectInfo = (ProjectInfoSetting_SJ)((ProjectInfoUCtl_SJ)frm.Controls.Find("projectInfoUCtl", true)[0]).PropertyGridEx.SelectedObject;
+                    Assert.Equal("深圳某设计项目", projectInfo.工程名称);
+                    Assert.Equal("某招标人", projectInfo.招标人);
+                }
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+            // The signature check passed and named the signer.
+            Assert.Contains("机构名称：某招标人", Assert.Single(messages));
         }
     }
 }
