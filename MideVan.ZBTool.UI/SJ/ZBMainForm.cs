@@ -262,12 +262,21 @@ namespace MideVan.ZBTool.UI.SJ
             mainForm.Interface设置进度条的当前值(50);
 
             string filename = Path.GetFileNameWithoutExtension(saveFileName);
-            string tempPath = CommonFunction.GetUserTempPath() + Guid.NewGuid().ToString() + "\\";
-            string error = CommonFunction.复制文件夹(userTempPathFullName, tempPath + filename + "\\");
-            if (!string.IsNullOrEmpty(error)) { throw new Exception(error); }
+            string tempPath = 复制到临时目录(filename);
             CommonFunction.CompressRAR(rarRunPath, tempPath + filename + "\\", tempPath, filename);
             File.Copy(tempPath + filename + ".rar", saveFileName, true);
             CommonFunction.TryDeleteFolder(tempPath);
+        }
+
+        /// <summary>
+        /// 把解压目录复制为新临时目录下的 folderName 文件夹，返回该临时目录
+        /// </summary>
+        private string 复制到临时目录(string folderName)
+        {
+            string tempPath = CommonFunction.GetUserTempPath() + Guid.NewGuid().ToString() + "\\";
+            string error = CommonFunction.复制文件夹(userTempPathFullName, tempPath + folderName + "\\");
+            if (!string.IsNullOrEmpty(error)) { throw new Exception(error); }
+            return tempPath;
         }
 
         /// <summary>
@@ -278,25 +287,13 @@ namespace MideVan.ZBTool.UI.SJ
             XmlDocument doc = new XmlDocument();
             doc.AppendChild(doc.CreateXmlDeclaration("1.0", "utf-8", null));
             doc.AppendChild(doc.CreateElement("TechBid"));
-            保存TreeGridNodes(treeGridView, treeGridView.Nodes, doc.DocumentElement);
-            doc.Save(xmlFileName);
-        }
-
-        private static void 保存TreeGridNodes(TreeGridView treeGridView, TreeGridNodeCollection nodes, XmlNode parent)
-        {
-            foreach (TreeGridNode node in nodes)
+            string[] names = new string[treeGridView.Columns.Count];
+            foreach (DataGridViewColumn column in treeGridView.Columns)
             {
-                XmlNode source = node.Tag as XmlNode;
-                XmlElement xe = parent.OwnerDocument.CreateElement(source == null ? "ZBItem" : source.Name);
-                foreach (DataGridViewColumn column in treeGridView.Columns)
-                {
-                    int index = column.Name.IndexOf('_');
-                    object value = node.Cells[column.Index].Value;
-                    xe.SetAttribute(index < 0 ? column.Name : column.Name.Substring(index + 1), value == null ? string.Empty : value.ToString());
-                }
-                parent.AppendChild(xe);
-                保存TreeGridNodes(treeGridView, node.Nodes, xe);
+                names[column.Index] = column.Name.Substring(column.Name.IndexOf('_') + 1);
             }
+            写入行(doc.DocumentElement, treeGridView.Nodes, names, true);
+            doc.Save(xmlFileName);
         }
 
         /// <summary>
@@ -310,9 +307,7 @@ namespace MideVan.ZBTool.UI.SJ
             TechBidCommon.Word转PDF(userTempPathFullName + "ZBWJ.docx", userTempPathFullName + "ZBWJ.pdf");
             mainForm.Interface设置进度条的当前值(60);
 
-            string tempPath = CommonFunction.GetUserTempPath() + Guid.NewGuid().ToString() + "\\";
-            string error = CommonFunction.复制文件夹(userTempPathFullName, tempPath + fileName + "\\");
-            if (!string.IsNullOrEmpty(error)) { throw new Exception(error); }
+            string tempPath = 复制到临时目录(fileName);
             // 查看工具的工程信息控件按中文属性名读工程信息
             new XmlFile().SaveXml(tempPath + fileName + "\\" + str工程信息文件, new ProjectInfoSetting_SJ
             {
@@ -380,22 +375,25 @@ namespace MideVan.ZBTool.UI.SJ
             XmlElement tag = parent.OwnerDocument.CreateElement("tag");
             tag.SetAttribute("name", tagName);
             parent.AppendChild(tag);
-            写入评审项目(tag, nodes);
+            写入行(tag, nodes, new[] { "序号", "评审因素", "评审标准", "分值", "VoteValue", "PageCount", "Ord", "IsOpen" }, false);
         }
 
-        private static void 写入评审项目(XmlNode parent, TreeGridNodeCollection nodes)
+        /// <summary>
+        /// 表格行写入Xml：每行一个元素（保留节点名时用读入时的节点名，否则ZBItem），names[i]为第i列的属性名，子行为子元素
+        /// </summary>
+        private static void 写入行(XmlNode parent, TreeGridNodeCollection nodes, string[] names, bool is保留节点名)
         {
-            string[] names = { "序号", "评审因素", "评审标准", "分值", "VoteValue", "PageCount", "Ord", "IsOpen" };
             foreach (TreeGridNode node in nodes)
             {
-                XmlElement xe = parent.OwnerDocument.CreateElement("ZBItem");
+                XmlNode source = is保留节点名 ? node.Tag as XmlNode : null;
+                XmlElement xe = parent.OwnerDocument.CreateElement(source == null ? "ZBItem" : source.Name);
                 for (int i = 0; i < names.Length; i++)
                 {
                     object value = node.Cells[i].Value;
                     xe.SetAttribute(names[i], value == null ? string.Empty : value.ToString());
                 }
                 parent.AppendChild(xe);
-                写入评审项目(xe, node.Nodes);
+                写入行(xe, node.Nodes, names, is保留节点名);
             }
         }
         #endregion
