@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 
+[assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
 
 namespace FoxitReaderSDKProLib {
     /// <summary>

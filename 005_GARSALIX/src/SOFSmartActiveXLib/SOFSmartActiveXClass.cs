@@ -11,6 +11,14 @@ namespace SOFSmartActiveXLib
 	[ComSourceInterfaces("SOFSmartActiveXLib._DSOFSmartActiveXEvents\0")]
 	public class SOFSmartActiveXClass : _DSOFSmartActiveX, SOFSmartActiveX, _DSOFSmartActiveXEvents_Event
 	{
+		[DispId(6)]
+		public virtual extern short retryCount { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(15)]
+		public virtual extern int signAlgId { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(18)]
+		public virtual extern int lastErrorCode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+		[DispId(23)]
+		public virtual extern int encAlgId { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 		/// <summary>
 		/// 显示控件的关于对话框。
 		/// </summary>

@@ -17,6 +17,14 @@ namespace SOFSmartActiveXLib
     [ComImport, Guid("BBB1FD47-F451-475E-B339-A54B5F02D0CA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DSOFSmartActiveX
     {
+        [DispId(6)]
+        short retryCount { get; set; }
+        [DispId(15)]
+        int signAlgId { get; set; }
+        [DispId(18)]
+        int lastErrorCode { get; set; }
+        [DispId(23)]
+        int encAlgId { get; set; }
         /// <summary>
         /// DispId -552 is the standard DISPID_ABOUTBOX, so containers can call this as the
         /// control's About box without knowing the other members.

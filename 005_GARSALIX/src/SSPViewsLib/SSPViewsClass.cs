@@ -14,6 +14,14 @@ namespace SSPViewsLib
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("CBF3C31F-4AAC-41A8-A68F-CC10C3A89C01"), ComSourceInterfaces("SSPViewsLib._DSSPViewsEvents\0")]
     public class SSPViewsClass : _DSSPViews, SSPViews, _DSSPViewsEvents_Event
     {
+        [DispId(55)]
+        public virtual extern string remoteServer { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(56)]
+        public virtual extern int remotePort { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(57)]
+        public virtual extern string backServer { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(58)]
+        public virtual extern int backPort { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
         /// <summary>
         /// Every member is bound by DispId, not by name or order, so renaming a method here is
         /// harmless but changing a DispId sends the call to a different native function.

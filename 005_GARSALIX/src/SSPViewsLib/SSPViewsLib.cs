@@ -12,6 +12,14 @@ namespace SSPViewsLib
     [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("4E56DC43-DC41-4A7F-9660-624F2268CF41")]
     public interface _DSSPViews
     {
+        [DispId(55)]
+        string remoteServer { get; set; }
+        [DispId(56)]
+        int remotePort { get; set; }
+        [DispId(57)]
+        string backServer { get; set; }
+        [DispId(58)]
+        int backPort { get; set; }
         /// <summary>
         /// PreserveSig means the runtime does not turn a failure HRESULT into an exception here;
         /// the declared return value is handed back as the result, so callers must check it

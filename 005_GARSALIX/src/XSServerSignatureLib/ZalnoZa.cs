@@ -686,5 +686,79 @@ namespace MelveRo
         }
     }
 }
+namespace zSignSealAPILib
+{
+    /// <summary>
+    /// A sink for this event interface. It holds no delegates and keeps only the Advise cookie.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class _DzSignSealAPIEvents_SinkHelper : zSignSealAPILib._DzSignSealAPIEvents
+    {
+        public int m_dwCookie;
+        
+        internal _DzSignSealAPIEvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    internal sealed partial class _DzSignSealAPIEvents_EventProvider : zSignSealAPILib._DzSignSealAPIEvents_Event, System.IDisposable
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// Finds the connection point for the interface named by the GUID and starts an empty list
+        /// of sinks.
+        /// </summary>
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
+            System.Guid guid = new System.Guid(new byte[] {
+                        207,
+                        21,
+                        211,
+                        173,
+                        254,
+                        81,
+                        140,
+                        77,
+                        131,
+                        93,
+                        31,
+                        176,
+                        236,
+                        107,
+                        144,
+                        211});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        /// <summary>
+        /// Only stores the container. If the object does not implement IConnectionPointContainer,
+        /// the cast throws InvalidCastException.
+        /// </summary>
+        public _DzSignSealAPIEvents_EventProvider(object container)
+        {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Calls Finalize directly and then suppresses finalization, so the cleanup it performs
+        /// runs only once.
+        /// </summary>
+        public void Dispose()
+        {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}
 
 #pragma warning restore 1591

@@ -21,6 +21,8 @@ namespace evnoBex
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(1)]
         string GetDigest(int dtHash, [MarshalAs(UnmanagedType.BStr)] string lpszPlainData, [MarshalAs(UnmanagedType.BStr)] string CertData);
+        [DispId(2)]
+        string UserID { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
         /// Streaming digest: the returned handle feeds DigestUpdate calls and is closed by
         /// DigestFinal; the same handle must be used throughout one sequence.

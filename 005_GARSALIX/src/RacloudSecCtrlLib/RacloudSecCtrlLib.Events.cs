@@ -1,0 +1,43 @@
+// Declarations that the RacloudSecCtrlLib interop files name but do not hold: the event interfaces of the controls
+// (their handlers are not called from .NET, so they declare no members) and the Finalize that each event provider's
+// Dispose calls.
+namespace RacloudSecCtrlLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Event dispinterface of the control. The sink helper and the event multicaster implement it; the control
+    /// calls its methods through IDispatch, so nothing here calls them.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DRacloudSecCtrlEvents
+    {
+    }
+
+    /// <summary>
+    /// The .NET side of _DRacloudSecCtrlEvents: a handler added on the control goes through
+    /// _DRacloudSecCtrlEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_DRacloudSecCtrlEvents), typeof(_DRacloudSecCtrlEvents_EventProvider))]
+    public interface _DRacloudSecCtrlEvents_Event
+    {
+    }
+
+    internal sealed partial class _DRacloudSecCtrlEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink still attached and releases the connection point; Dispose runs it.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (_DRacloudSecCtrlEvents_SinkHelper sink in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
+        }
+    }
+}
