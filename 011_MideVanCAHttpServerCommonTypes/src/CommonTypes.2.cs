@@ -369,7 +369,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
         public string EmergencyData;
     }
 
-    public struct HT_Data_AddSeal
+    public partial struct HT_Data_AddSeal
     {
         /// <summary>
         /// bool can never be null, so this attribute has no effect and IsOverride is always
@@ -584,7 +584,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
         public HT_CertInfo CertInfo;
     }
 
-    public struct HT_Data_WriteLicensed
+    public partial struct HT_Data_WriteLicensed
     {
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string LicInfo;

@@ -66,6 +66,8 @@ namespace MideVan.服务CA签名工具
 
         private readonly Dictionary<string, string> dict扩展信息 = new Dictionary<string, string>();
         private string str证书厂商 = string.Empty;
+        /// <summary>所选证书所在的本地CA（本机CA服务命令的CA厂商）</summary>
+        private string strCA厂商 = string.Empty;
         private Enum证书类型 enum已选证书类型 = Enum证书类型.无;
 
         private static DataTable New签名表(string name)
@@ -111,18 +113,22 @@ namespace MideVan.服务CA签名工具
             }
         }
 
-        /// <summary>发送命令，成功时返回应答，失败时给出错误信息</summary>
         private HT_CommandResult Send(string command, object data, out string str错误信息)
         {
-            HT_Command cmd = new HT_Command
-            {
-                ProjName = ScanCommon.Str服务CA所属地区,
-                CaName = string.IsNullOrEmpty(str证书厂商) ? ScanCommon.Str服务CA所属地区 : str证书厂商,
-                Command = command,
-                AppId = AppID,
-                Data = data,
-                uuid = Guid.NewGuid().ToString()
-            };
+            return Send(new HT_Command { Command = command, Data = data }, out str错误信息);
+        }
+
+        /// <summary>
+        /// 向本地区的CA接口（CaName）发送命令，CA厂商（按行应答的接口为name1）为所选证书的本地CA；成功时返回应答，失败时给出错误信息
+        /// </summary>
+        private HT_CommandResult Send(HT_Command cmd, out string str错误信息)
+        {
+            cmd.ProjName = ScanCommon.Str服务CA所属地区;
+            cmd.CaName = ScanCommon.Str服务CA所属地区;
+            cmd.CA厂商 = strCA厂商;
+            cmd.name1 = strCA厂商;
+            cmd.AppId = AppID;
+            cmd.uuid = Guid.NewGuid().ToString();
             string json = PostOrGet(JsonConvert.SerializeObject(cmd));
             if (string.IsNullOrEmpty(json))
             {
@@ -155,13 +161,8 @@ namespace MideVan.服务CA签名工具
         {
             this.str证书厂商 = str证书厂商 ?? string.Empty;
             string str错误信息;
-            HT_CommandResult result = Send("获取证书列表", null, out str错误信息);
-            List<HT_CertInfo> list = new List<HT_CertInfo>();
-            if (result != null && result.result != null)
-            {
-                list = JToken.FromObject(result.result).ToObject<List<HT_CertInfo>>();
-            }
-            list = list.FindAll(cert => enum证书类型 == Enum证书类型.无限制 || enum证书类型 == Enum证书类型.无 || Get证书类型(cert) == enum证书类型);
+            List<KeyValuePair<string, HT_CertInfo>> list = Get证书列表(out str错误信息)
+                .FindAll(cert => enum证书类型 == Enum证书类型.无限制 || enum证书类型 == Enum证书类型.无 || Get证书类型(cert.Value) == enum证书类型);
             if (list.Count == 0)
             {
                 if (is显示提示)
@@ -171,22 +172,99 @@ namespace MideVan.服务CA签名工具
                 }
                 return false;
             }
-            Set证书(list[0]);
+            strCA厂商 = list[0].Key;
+            Set证书(list[0].Value);
             return true;
+        }
+
+        /// <summary>
+        /// 本地区各本地CA中的证书及其所在的CA：CA为指定的证书厂商，没有指定时为本地区CA接口的获取CA列表
+        /// </summary>
+        private List<KeyValuePair<string, HT_CertInfo>> Get证书列表(out string str错误信息)
+        {
+            List<KeyValuePair<string, HT_CertInfo>> list = new List<KeyValuePair<string, HT_CertInfo>>();
+            str错误信息 = string.Empty;
+            foreach (string ca in GetCA列表())
+            {
+                strCA厂商 = ca;
+                string str错误;
+                HT_CommandResult result = Send("获取证书列表", null, out str错误);
+                if (result == null)
+                {
+                    str错误信息 = str错误;
+                    continue;
+                }
+                list.AddRange(Get证书(result).ConvertAll(cert => new KeyValuePair<string, HT_CertInfo>(ca, cert)));
+            }
+            return list;
+        }
+
+        private List<string> GetCA列表()
+        {
+            if (!string.IsNullOrEmpty(str证书厂商))
+            {
+                return new List<string> { str证书厂商 };
+            }
+            strCA厂商 = string.Empty;
+            string str错误信息;
+            HT_CommandResult result = Send("获取CA列表", null, out str错误信息);
+            object list = result == null ? null : result.Data ?? (object)result.result;
+            return list == null ? new List<string> { string.Empty } : JToken.FromObject(list).ToObject<List<string>>();
+        }
+
+        /// <summary>应答中的证书：Data为证书列表；按行应答时每行为一张证书（Base64）</summary>
+        private List<HT_CertInfo> Get证书(HT_CommandResult result)
+        {
+            if (result.Data != null)
+            {
+                return JToken.FromObject(result.Data).ToObject<List<HT_CertInfo>>();
+            }
+            return JToken.FromObject(result.result).ToObject<List<string>>().ConvertAll(new Converter<string, HT_CertInfo>(cert => 证书信息(cert, strCA厂商)));
+        }
+
+        /// <summary>应答的结果值：Data中的Result（签名、验签、加解密的结果），按行应答时为第一行</summary>
+        private static string Get结果(HT_CommandResult result)
+        {
+            if (result.Data != null)
+            {
+                return (string)JToken.FromObject(result.Data)["Result"];
+            }
+            List<string> lines = JToken.FromObject(result.result).ToObject<List<string>>();
+            return lines.Count == 0 ? null : lines[0];
+        }
+
+        /// <summary>证书（Base64）中的主题、机构、有效期等</summary>
+        private static HT_CertInfo 证书信息(string strBase64证书, string str厂商)
+        {
+            System.Security.Cryptography.X509Certificates.X509Certificate2 cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(strBase64证书));
+            string subject = cert.Subject;
+            return new HT_CertInfo { ID = cert.SerialNumber, Subject = subject, EntprsCode = Get证书主题内容(subject, "OU"), EntprsName = Get证书主题内容(subject, "O"), PersonName = Get证书主题内容(subject, "CN"),
+                Issuer = cert.Issuer, CA厂商 = str厂商, CertBase64 = strBase64证书, ValidityDayStart = cert.NotBefore, ValidityDayEnd = cert.NotAfter };
+        }
+
+        /// <summary>证书主题：本机CA服务在主题后以“|”附带其他信息</summary>
+        private static string Get主题(HT_CertInfo cert)
+        {
+            return (cert.Subject ?? string.Empty).Split('|')[0];
+        }
+
+        private static string Get机构代码(HT_CertInfo cert)
+        {
+            return string.IsNullOrEmpty(cert.EntprsCode) ? Get证书主题内容(Get主题(cert), "OU") : cert.EntprsCode;
         }
 
         private static Enum证书类型 Get证书类型(HT_CertInfo cert)
         {
-            return string.IsNullOrEmpty(cert.EntprsCode) ? Enum证书类型.个人证书 : Enum证书类型.机构证书;
+            return string.IsNullOrEmpty(Get机构代码(cert)) ? Enum证书类型.个人证书 : Enum证书类型.机构证书;
         }
 
         private void Set证书(HT_CertInfo cert)
         {
             CertInfo = new List<HT_CertInfo> { cert };
             enum已选证书类型 = Get证书类型(cert);
-            str证书主题 = cert.Subject ?? string.Empty;
+            str证书主题 = Get主题(cert);
             Str证书序列号 = cert.ID ?? string.Empty;
-            Str机构代码 = cert.EntprsCode ?? Get证书主题内容(str证书主题, "OU");
+            Str机构代码 = Get机构代码(cert);
             Str机构名称 = cert.EntprsName ?? Get证书主题内容(str证书主题, "O");
             Str企业唯一编码 = Str机构代码;
             Str厂商 = cert.CA厂商 ?? string.Empty;
@@ -208,7 +286,8 @@ namespace MideVan.服务CA签名工具
         }
 
         /// <summary>
-        /// 证书口令由CA服务在使用证书时校验；已选到符合类型的证书即为通过
+        /// 证书口令属于证书介质：经列出证书的同一驱动路径（本机CA服务中所选证书的本地CA）重新读取介质，
+        /// 介质校验口令后所选证书仍在其中才通过
         /// </summary>
         public bool Validated密码(Enum证书类型 enum证书类型)
         {
@@ -220,6 +299,13 @@ namespace MideVan.服务CA签名工具
             if (enum证书类型 != Enum证书类型.无限制 && enum证书类型 != Enum证书类型.无 && enum已选证书类型 != enum证书类型)
             {
                 MideVanMessageBoxEx.ShowMessage("请使用" + enum证书类型 + "！");
+                return false;
+            }
+            string str错误信息;
+            HT_CommandResult result = Send("获取证书列表", null, out str错误信息);
+            if (result == null || !Get证书(result).Exists(cert => cert.ID == Str证书序列号))
+            {
+                MideVanMessageBoxEx.ShowMessage("证书口令验证未通过！" + (string.IsNullOrEmpty(str错误信息) ? string.Empty : Environment.NewLine + str错误信息));
                 return false;
             }
             return true;
@@ -265,13 +351,14 @@ namespace MideVan.服务CA签名工具
                 return false;
             }
             string str错误信息;
-            HT_CommandResult result = Send("字符串签名", new HT_DataString { Usage = Enum证书用途.签名.ToString(), CertType = enum证书类型.ToString(), SourceString = Str签名字符串 }, out str错误信息);
-            if (result == null || result.Data == null)
+            HT_CommandResult result = Send(new HT_Command { Command = "字符串签名", 证书类型 = CertUsage.签名证书.ToString(), 证书编码 = Str证书序列号, 证书证件编码 = Str证书序列号,
+                原文 = Str签名字符串, args = new[] { Str证书序列号, Str签名字符串 } }, out str错误信息);
+            Str签名结果 = result == null ? null : Get结果(result);
+            if (string.IsNullOrEmpty(Str签名结果))
             {
                 MideVanMessageBoxEx.ShowMessage("签名失败！" + Environment.NewLine + str错误信息);
                 return false;
             }
-            Str签名结果 = result.Data.ToString();
             DT签名结果.Rows.Add(Str证书序列号, str证书主题, Str签名结果);
             DT签名证书信息.Rows.Add(Str证书序列号, str证书主题, CertInfo[0].CertBase64);
             return true;
@@ -281,7 +368,7 @@ namespace MideVan.服务CA签名工具
         public string Do验签(string str证书类别)
         {
             string str错误信息;
-            Send("字符串验签", new HT_DataString { Usage = Enum证书用途.签名.ToString(), SourceString = Str签名字符串, SignedString = Str签名结果 }, out str错误信息);
+            Send(new HT_Command { Command = "字符串验签", 证书类型 = CertUsage.签名证书.ToString(), 原文 = Str签名字符串, 签名字符串 = Str签名结果, args = new[] { Str签名字符串, Str签名结果 } }, out str错误信息);
             return str错误信息;
         }
 
@@ -293,13 +380,18 @@ namespace MideVan.服务CA签名工具
                 return false;
             }
             string str错误信息;
-            HT_CommandResult result = Send("文件加密", new HT_DataString { Usage = Enum证书用途.加密.ToString(), SourceString = str待加密文件 }, out str错误信息);
-            if (result == null || result.Data == null)
+            HT_CommandResult result = Send(new HT_Command { Command = "文件加密", 证书类型 = CertUsage.加密证书.ToString(), Path = str待加密文件, 证书Base64 = CertInfo[0].CertBase64,
+                args = new[] { str待加密文件, CertInfo[0].CertBase64 } }, out str错误信息);
+            if (result == null)
             {
                 MideVanMessageBoxEx.ShowMessage("加密失败！" + Environment.NewLine + str错误信息);
                 return false;
             }
-            Str加密后文件头 = result.Data.ToString();
+            // 应答为加密后的文件与文件序列号（按行应答时为两行）
+            List<string> 加密结果 = result.Data != null ? new List<string> { (string)JToken.FromObject(result.Data)["filePath"], (string)JToken.FromObject(result.Data)["serialNumber"] }
+                : JToken.FromObject(result.result).ToObject<List<string>>();
+            Str文件体 = 加密结果[0];
+            Str加密后文件头 = 加密结果.Count > 1 ? 加密结果[1] : string.Empty;
             Str文件头 = Str加密后文件头;
             return true;
         }
@@ -463,12 +555,9 @@ namespace MideVan.服务CA签名工具
             {
                 return;
             }
-            System.Security.Cryptography.X509Certificates.X509Certificate2 cert = new System.Security.Cryptography.X509Certificates.X509Certificate2(Convert.FromBase64String(strBase64证书));
-            string subject = cert.Subject;
-            string code = Get证书主题内容(subject, "OU");
-            Is自然人证书签 = string.IsNullOrEmpty(code);
-            Set证书(new HT_CertInfo { ID = cert.SerialNumber, Subject = subject, EntprsCode = code, EntprsName = Get证书主题内容(subject, "O"), PersonName = Get证书主题内容(subject, "CN"),
-                Issuer = cert.Issuer, CA厂商 = Str厂商, CertBase64 = strBase64证书, ValidityDayStart = cert.NotBefore, ValidityDayEnd = cert.NotAfter });
+            HT_CertInfo cert = 证书信息(strBase64证书, Str厂商);
+            Is自然人证书签 = string.IsNullOrEmpty(cert.EntprsCode);
+            Set证书(cert);
         }
 
         #endregion

@@ -112,9 +112,9 @@ namespace MideVan.招投标Common
             InitializeComponent();
             linkLabel1.Text = linkLabel1.Text.Replace("{0}",SettingClass.Entity地区系统设置.StrLic验证网站);
             // The link starts at index 4, just after the opening quote, and spans exactly the
-            // inserted text: a three-character site covers characters 4 to 6. StrLic验证网站 must not
-            // be null, since its Length is read.
-            linkLabel1.LinkArea = new LinkArea(4,SettingClass.Entity地区系统设置.StrLic验证网站.Length);
+            // inserted text: a three-character site covers characters 4 to 6; a region with no site
+            // set gives an empty link.
+            linkLabel1.LinkArea = new LinkArea(4,(SettingClass.Entity地区系统设置.StrLic验证网站 ?? "").Length);
            
         }
         /// <summary>

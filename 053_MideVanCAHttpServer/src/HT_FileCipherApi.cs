@@ -26,5 +26,29 @@ namespace MideVan.CA.HttpServer
                 return BitConverter.ToString(sha1.ComputeHash(stream)).Replace("-", "");
             }
         }
+
+        /// <summary>
+        /// 文件加密：文件内容（Base64）经驱动的字符串加密写入新文件
+        /// </summary>
+        public static HT_文件加密结果 加密文件(string path, Func<string, string> 字符串加密)
+        {
+            HT_文件加密结果 文件加密结果 = new HT_文件加密结果();
+            文件加密结果.filePath = Guid.NewGuid() + ".encrypt";
+            文件加密结果.serialNumber = generateSerialNumber(path);
+            File.WriteAllText(文件加密结果.filePath, 字符串加密(Convert.ToBase64String(File.ReadAllBytes(path))));
+            return 文件加密结果;
+        }
+
+        /// <summary>
+        /// 文件解密：加密文件经驱动的字符串解密，还原为原文件内容写入新文件
+        /// </summary>
+        public static HT_文件加密结果 解密文件(string path, Func<string, string> 字符串解密)
+        {
+            byte[] content = Convert.FromBase64String(字符串解密(File.ReadAllText(path)));
+            HT_文件加密结果 文件解密结果 = new HT_文件加密结果();
+            文件解密结果.filePath = Guid.NewGuid() + ".decrypt";
+            File.WriteAllBytes(文件解密结果.filePath, content);
+            return 文件解密结果;
+        }
     }
 }

@@ -12,6 +12,25 @@ namespace MideVan.CA.HttpServer
 {
     internal static class Program
     {
+        /// <summary>
+        /// 系统设置值：CAConfig.xml中Config节点的同名属性，没有时为空字符串
+        /// </summary>
+        internal static string GetSysValue(string key)
+        {
+            XmlDocument document = new XmlDocument();
+            document.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CAConfig.xml"));
+            XmlAttribute attribute = document.DocumentElement["Config"].Attributes[key];
+            return attribute == null ? "" : attribute.Value;
+        }
+
+        /// <summary>
+        /// 交给签章控件的设置：命令数据（JSON）
+        /// </summary>
+        internal static string toSettingFolder(object data)
+        {
+            return MideVan.CA.HttpServer.CommonTypes.CommonTypesExtensions.toJsonString(data);
+        }
+
         [STAThread]
         private static void Main(string[] args)
         {

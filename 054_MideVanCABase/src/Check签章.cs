@@ -52,6 +52,8 @@ namespace MideVan.CA检查.Base
                 switch (enum签章控件)
                 {
                     case Enum签章控件.千禧签章: i签章控件 = new UC签章_千禧签章(); break;
+                    case Enum签章控件.点聚签章: i签章控件 = new UC签章_点聚签章(); break;
+                    case Enum签章控件.北京签章: i签章控件 = new UC签章_北京签章(); break;
                     case Enum签章控件.金格V8: i签章控件 = new UC签章_金格V8(); break;
                     case Enum签章控件.金格V9: i签章控件 = new UC签章_金格V9(); break;
                     case Enum签章控件.金格扫码V9: i签章控件 = new UC签章_金格扫码V9(); break;

@@ -1,5 +1,6 @@
 // Stand-in for the JIT (吉大正元) VCTK COM class JITVCTKExClass (JITComVCTKExLib): no USB key is present here,
-// so no certificate loads and every key operation reports that no key was found. Base64 coding is done for real.
+// so no certificate loads and signing, encryption to the loaded certificate and decryption report that no key was
+// found. Base64 coding and signature checks (stubs/Common/Pkcs7.cs) are done for real.
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -50,9 +51,14 @@ namespace JITComVCTKExLib
             throw new COMException(NoKeyMessage);
         }
 
+        /// <summary>
+        /// Checks the signature over the base64 data (needs no key) and returns the signed content in base64
+        /// </summary>
         public virtual string VerifySignedData(string base64Data, string signedData)
         {
-            throw new COMException(NoKeyMessage);
+            byte[] content = Convert.FromBase64String(base64Data ?? "");
+            StandIn.Pkcs7.Verify(content, signedData);
+            return Convert.ToBase64String(content);
         }
 
         public virtual string EncipherData(string base64Data)

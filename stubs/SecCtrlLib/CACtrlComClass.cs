@@ -1,10 +1,12 @@
 // Stand-in for the 河南CA互认 COM class CACtrlComClass (SecCtrlLib): no USB key is present here, so no certificate
-// is found and every key operation fails with "no key". Fields of a given base64 certificate are read for real
+// is found and signing and decryption fail with "no key". Fields of a given base64 certificate are read, signatures
+// checked and data enveloped to a given certificate for real (stubs/Common/Pkcs7.cs)
 // (info types in the order of 053's CertInfo: 0 organisation code, 1 personal ID, 2 serial number, 3 common name,
 // 4 issuer, 5 valid from, 6 valid to, 7 algorithm; the codes come from the subject's OU and SERIALNUMBER).
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
+using System.Text;
 
 namespace SecCtrlLib
 {
@@ -42,14 +44,20 @@ namespace SecCtrlLib
             throw new COMException(NoKeyMessage);
         }
 
+        /// <summary>
+        /// Checks the signature over the data's UTF-8 text and returns the signer's base64 certificate (needs no key)
+        /// </summary>
         public virtual string VerifySignedData(string data, string signedData)
         {
-            throw new COMException(NoKeyMessage);
+            return Convert.ToBase64String(StandIn.Pkcs7.Verify(Encoding.UTF8.GetBytes(data ?? ""), signedData).RawData);
         }
 
+        /// <summary>
+        /// The data's UTF-8 text enveloped to the given certificate, base64 (needs no key)
+        /// </summary>
         public virtual string EncryptData(string certBase64, string data)
         {
-            throw new COMException(NoKeyMessage);
+            return StandIn.Pkcs7.Envelope(certBase64, Encoding.UTF8.GetBytes(data ?? ""));
         }
 
         public virtual string DecryptData(string certSN, string encryptedData)

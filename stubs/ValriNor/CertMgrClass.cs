@@ -1,9 +1,11 @@
 // Stand-in for the ValriNor certificate manager COM classes CertMgrClass and Cert (河北CA互认): no USB key is
-// present here, so no certificate is found in any CSP and every key operation fails with "no key".
-// An extension of a given base64 certificate is read for real.
+// present here, so no certificate is found in any CSP and signing and decryption fail with "no key".
+// An extension of a given base64 certificate is read, signatures checked and data enveloped to a given
+// certificate for real (stubs/Common/Pkcs7.cs).
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
+using System.Text;
 
 namespace ValriNor
 {
@@ -44,14 +46,20 @@ namespace ValriNor
             throw new COMException(NoKeyMessage);
         }
 
+        /// <summary>
+        /// Checks the signature over the data's UTF-8 text and returns the signer's base64 certificate (needs no key)
+        /// </summary>
         public virtual string VerifySignedData(string data, string signedData)
         {
-            throw new COMException(NoKeyMessage);
+            return Convert.ToBase64String(StandIn.Pkcs7.Verify(Encoding.UTF8.GetBytes(data ?? ""), signedData).RawData);
         }
 
+        /// <summary>
+        /// The data's UTF-8 text enveloped to the given certificate, base64 (needs no key)
+        /// </summary>
         public virtual string EncryptData(string certBase64, string data)
         {
-            throw new COMException(NoKeyMessage);
+            return StandIn.Pkcs7.Envelope(certBase64, Encoding.UTF8.GetBytes(data ?? ""));
         }
 
         public virtual string DecryptData(Cert cert, string encryptedData)

@@ -1,9 +1,14 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using MideVan.CA.HttpServer;
 using Newtonsoft.Json.Linq;
+using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Utilities.Collections;
+using Org.BouncyCastle.X509;
 using Xunit;
 
 namespace MideVan.Tests
@@ -64,12 +69,49 @@ namespace MideVan.Tests
             Assert.Equal("1", (string)list["Result"]);
             Assert.Contains("未发现有效证书", (string)list["结果附带描述"]);
 
-            foreach (string command in new[] { "字符串签名", "字符串验签", "字符串加密", "字符串解密" })
+            foreach (string command in new[] { "字符串签名", "字符串加密", "字符串解密" })
             {
                 JObject result = Post("{\"CaName\":\"四川省互联互通\",\"Command\":\"" + command + "\",\"CA厂商\":\"吉大正元\",\"证书编码\":\"1\",\"原文\":\"abc\",\"签名字符串\":\"x\",\"报文要素名称\":\"a\",\"电子文件密钥协商加密记录Base64\":\"YWJj\"}");
                 Assert.Equal("1", (string)result["Result"]);
                 Assert.Contains("USBKey", (string)result["结果附带描述"]);
             }
+        }
+
+        [Fact]
+        public void JitDriverReadsAGivenCertificateAndTheOneInASignature()
+        {
+            AsymmetricCipherKeyPair keys;
+            X509Certificate cert = 自签证书.生成("CN=某投标人,OU=91110000123456789X,O=某投标人", "SHA256WITHRSA", out keys);
+            string certBase64 = Convert.ToBase64String(cert.GetEncoded());
+            JObject info = Post("{\"CaName\":\"四川省互联互通\",\"Command\":\"解释证书内容\",\"CA厂商\":\"吉大正元\",\"证书Base64\":\"" + certBase64 + "\"}");
+            Assert.Equal("0", (string)info["Result"]);
+            Assert.Equal("01", (string)info["Data"]["ID"]);
+            Assert.StartsWith("O=某投标人, OU=91110000123456789X, CN=某投标人|", (string)info["Data"]["Subject"]);
+
+            CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
+            cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
+            cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
+            string signed = Convert.ToBase64String(cmsGen.Generate(new CmsProcessableByteArray(Encoding.UTF8.GetBytes("摘要")), true).GetEncoded());
+            JObject fromSignature = Post("{\"CaName\":\"深圳\",\"Command\":\"签名结果解释证书内容\",\"CA厂商\":\"UFIDACA\",\"签名字符串\":\"" + signed + "\"}");
+            Assert.Equal("0", (string)fromSignature["Result"]);
+            Assert.Equal(certBase64, (string)fromSignature["Data"]["CertBase64"]);
+        }
+
+        [Fact]
+        public void ShandongDriverEnvelopesToTheGivenCertificateAndNeedsTheKeyToOpen()
+        {
+            AsymmetricCipherKeyPair keys;
+            X509Certificate cert = 自签证书.生成("CN=某投标人,OU=91110000123456789X,O=某投标人", "SHA256WITHRSA", out keys);
+            JObject encrypted = Post("{\"CaName\":\"攀枝花\",\"Command\":\"字符串加密\",\"CA厂商\":\"山东CA互认\",\"原文\":\"投标报价\",\"证书Base64\":\"" + Convert.ToBase64String(cert.GetEncoded()) + "\"}");
+            Assert.Equal("0", (string)encrypted["Result"]);
+            CmsEnvelopedData envelope = new CmsEnvelopedData(Convert.FromBase64String((string)encrypted["Data"]["Result"]));
+            // The framework's EnvelopedCms wraps the content in an OCTET STRING.
+            byte[] content = envelope.GetRecipientInfos().GetRecipients().First().GetContent(keys.Private);
+            Assert.Equal("投标报价", Encoding.UTF8.GetString(Org.BouncyCastle.Asn1.Asn1OctetString.GetInstance(content).GetOctets()));
+
+            JObject decrypted = Post("{\"CaName\":\"攀枝花\",\"Command\":\"字符串解密\",\"CA厂商\":\"山东CA互认\",\"电子文件密钥协商加密记录Base64\":\"" + (string)encrypted["Data"]["Result"] + "\"}");
+            Assert.Equal("1", (string)decrypted["Result"]);
+            Assert.Contains("解密失败", (string)decrypted["结果附带描述"]);
         }
 
         [Fact]

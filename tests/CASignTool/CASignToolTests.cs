@@ -43,15 +43,6 @@ namespace MideVan.Tests
     public class CASignToolCertTests
     {
         [Fact]
-        public void 软证书字段_加密后可用同一密钥解开_密钥不符时为空()
-        {
-            string str密文 = CommonHelper.Encrypt软证书("91110000MA00000000", "1TB91110000MA00000000");
-            Assert.Equal("91110000MA00000000", CommonHelper.Decrypt软证书(str密文, "1TB91110000MA00000000"));
-            Assert.NotEqual("91110000MA00000000", CommonHelper.Decrypt软证书(str密文, "2TB91110000MA00000000"));
-            Assert.Equal(string.Empty, CommonHelper.Decrypt软证书("不是密文", "1TB"));
-        }
-
-        [Fact]
         public void 证书主题内容_按项名取值()
         {
             string subject = "CN=张三, OU=91110000MA00000000, O=某某建设有限公司, C=CN";

@@ -2941,6 +2941,35 @@ namespace AxHWPOSTILLib {
         /// null, so every later member access throws InvalidActiveXStateException and no property
         /// or method call reaches the control.
         /// </summary>
+        // The document members of the control that 054's 点聚签章 control calls. They are not in
+        // _DHWPostil, so they are called by name through the control's dispatch interface.
+        public virtual int OpenFile(string pcFileName) {
+            return System.Convert.ToInt32(this.InvokeByName("OpenFile", pcFileName));
+        }
+        
+        public virtual int SaveFileAs(string pcFileName) {
+            return System.Convert.ToInt32(this.InvokeByName("SaveFileAs", pcFileName));
+        }
+        
+        public virtual void CloseFile() {
+            this.InvokeByName("CloseFile");
+        }
+        
+        public virtual int DocumentOutlineCount() {
+            return System.Convert.ToInt32(this.InvokeByName("DocumentOutlineCount"));
+        }
+        
+        public virtual int InsertSignatureKeywordType(int lType, string pcPages, string pcKeyword) {
+            return System.Convert.ToInt32(this.InvokeByName("InsertSignatureKeywordType", lType, pcPages, pcKeyword));
+        }
+        
+        private object InvokeByName(string name, params object[] args) {
+            if ((this.ocx == null)) {
+                throw new AxHost.InvalidActiveXStateException(name, AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            return this.ocx.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, this.ocx, args);
+        }
+        
         protected override void AttachInterfaces() {
             try {
                 this.ocx = ((_DHWPostil)(this.GetOcx()));

@@ -1627,5 +1627,46 @@ namespace AxNorvaRix
         private _DBJCAPdfSealEvents_PdfVerifyEventEventHandler EventPdfVerifyEvent;
         private EventHandler EventPdfGetOrgSignPdfHashEvent;
         private _DBJCAPdfSealEvents_PdfParallelSignedEventEventHandler EventPdfParallelSignedEvent;
+
+        // The document members of the seal control that 054's 北京签章 control calls. They are not in
+        // _DBJCAPdfSeal, so they are called by name through the control's dispatch interface.
+        public virtual void OpenDocument(string pdfFile)
+        {
+            this.InvokeByName("OpenDocument", pdfFile);
+        }
+
+        public virtual void SaveAsDocument(string pdfFile)
+        {
+            this.InvokeByName("SaveAsDocument", pdfFile);
+        }
+
+        public virtual void CloseDocument()
+        {
+            this.InvokeByName("CloseDocument");
+        }
+
+        public virtual int GetSignatureCount()
+        {
+            return Convert.ToInt32(this.InvokeByName("GetSignatureCount"));
+        }
+
+        public virtual int IsSupCert()
+        {
+            return Convert.ToInt32(this.InvokeByName("IsSupCert"));
+        }
+
+        public virtual int AddSignature()
+        {
+            return Convert.ToInt32(this.InvokeByName("AddSignature"));
+        }
+
+        private object InvokeByName(string name, params object[] args)
+        {
+            if (this.ocx == null)
+            {
+                throw new InvalidActiveXStateException(name, ActiveXInvokeKind.MethodInvoke);
+            }
+            return this.ocx.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, this.ocx, args);
+        }
     }
 }

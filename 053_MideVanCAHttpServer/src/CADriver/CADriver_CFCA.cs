@@ -31,7 +31,7 @@ namespace MideVan.CA.HttpServer.CADriver
         {
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
-            certs = store.Certificates;
+            certs = new X509Certificate2Collection(store.Certificates);
             store.Close();
             bCreateCaSuccess = true;
         }
@@ -186,11 +186,14 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            //没有实际的功能处理，只是给出约定好的返回结果
+            // 与字符串加密相同：以数字信封加密给证书
+            X509Certificate2 cert = cmd.证书Base64.isEmpty() ? Get证书(cmd.证书编码) : new X509Certificate2(cmd.证书Base64.toBytes());
+            EnvelopedCms envelopedCms = new EnvelopedCms(new ContentInfo(File.ReadAllBytes(cmd.Path)));
+            envelopedCms.Encrypt(new CmsRecipient(cert));
             HT_文件加密结果 文件加密结果 = new HT_文件加密结果();
             文件加密结果.filePath = Guid.NewGuid() + ".encrypt";
             文件加密结果.serialNumber = HT_FileCipherApi.generateSerialNumber(cmd.Path);
-            File.Copy(cmd.Path, 文件加密结果.filePath);
+            File.WriteAllBytes(文件加密结果.filePath, envelopedCms.Encode());
             result.wrap(文件加密结果);
             result.结果代码 = ResultCode.成功;
         }
@@ -203,8 +206,13 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            //没有实际的功能处理，只是给出约定好的返回结果
-            File.Copy(cmd.Path, Guid.NewGuid() + ".decrypt");
+            EnvelopedCms envelopedCms = new EnvelopedCms();
+            envelopedCms.Decode(File.ReadAllBytes(cmd.Path));
+            envelopedCms.Decrypt(new X509Certificate2Collection(Get证书(cmd.证书编码)));
+            HT_文件加密结果 文件解密结果 = new HT_文件加密结果();
+            文件解密结果.filePath = Guid.NewGuid() + ".decrypt";
+            File.WriteAllBytes(文件解密结果.filePath, envelopedCms.ContentInfo.Content);
+            result.wrap(文件解密结果);
             result.结果代码 = ResultCode.成功;
         }
 

@@ -107,19 +107,15 @@ namespace MideVan.CA.HttpServer.CADriver
 
         public void 文件加密(ref MideVan.CA.HttpServer.CommonTypes.HT_Command cmd, ref MideVan.CA.HttpServer.CommonTypes.HT_CommandResult result)
         {
-            //没有实际的功能处理，只是给出约定好的返回结果
-            HT_文件加密结果 文件加密结果 = new HT_文件加密结果();
-            文件加密结果.filePath = Guid.NewGuid() + ".encrypt";
-            文件加密结果.serialNumber = HT_FileCipherApi.generateSerialNumber(cmd.Path);
-            File.Copy(cmd.Path, 文件加密结果.filePath);
-            result.wrap(文件加密结果);
+            string cert = cmd.证书Base64;
+            result.wrap(HT_FileCipherApi.加密文件(cmd.Path, s => hncahr.EncryptData(cert, s)));
             result.结果代码 = ResultCode.成功;
         }
 
         public void 文件解密(ref MideVan.CA.HttpServer.CommonTypes.HT_Command cmd, ref MideVan.CA.HttpServer.CommonTypes.HT_CommandResult result)
         {
-            //没有实际的功能处理，只是给出约定好的返回结果
-            File.Copy(cmd.Path, Guid.NewGuid() + ".decrypt");
+            string sn = cmd.证书编码;
+            result.wrap(HT_FileCipherApi.解密文件(cmd.Path, s => hncahr.DecryptData(sn, s)));
             result.结果代码 = ResultCode.成功;
         }
 

@@ -169,20 +169,16 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            //没有实际的功能处理，只是给出约定好的返回结果
-            HT_文件加密结果 文件加密结果 = new HT_文件加密结果();
-            文件加密结果.filePath = Guid.NewGuid() + ".encrypt";
-            文件加密结果.serialNumber = HT_FileCipherApi.generateSerialNumber(cmd.Path);
-            File.Copy(cmd.Path, 文件加密结果.filePath);
-            result.wrap(文件加密结果);
+            string cert = cmd.证书Base64;
+            result.wrap(HT_FileCipherApi.加密文件(cmd.Path, s => certMgr.EncryptData(cert, s)));
             result.结果代码 = ResultCode.成功;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            //没有实际的功能处理，只是给出约定好的返回结果
-            File.Copy(cmd.Path, Guid.NewGuid() + ".decrypt");
+            ValriNor.Cert iCert = Get选择的证书(cmd, CertUsage.加密证书);
+            result.wrap(HT_FileCipherApi.解密文件(cmd.Path, s => certMgr.DecryptData(iCert, s)));
             result.结果代码 = ResultCode.成功;
         }
 

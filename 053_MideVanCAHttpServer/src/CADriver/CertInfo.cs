@@ -12,6 +12,26 @@ namespace MideVan.CA.HttpServer.CADriver
         Issure,
         ValidBegin,
         ValidEnd,// 有效期截至日
-        Algorithm
+        Algorithm,
+        // 福莱易通API读取的证书项
+        AlertTime,
+        BeginTime,
+        BindType,
+        Company,
+        EncryptableType,
+        ExtraInfo,
+        GroupName,
+        IDCode,
+        IDNumber,
+        LinkMan,
+        OrganisationCode,
+        PurchaserCertificateType,
+        QuyuCode,
+        SCACode,
+        SignableType,
+        SignAlgorithm,
+        SN,
+        TbrTel,
+        ValidTime
     }
 }

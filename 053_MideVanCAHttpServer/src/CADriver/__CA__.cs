@@ -191,11 +191,17 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            cmd.wrapToLog("字符串加密", cmd.toJsonString());
+            result.wrap(new HT_SignResult(数字信封(cmd.原文.toString(""), cmd.证书Base64.toString(""))));
+            result.结果代码 = ResultCode.成功;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 字符串解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            cmd.wrapToLog("字符串解密", cmd.toJsonString());
+            result.wrap(new HT_SignResult(打开数字信封(cmd.电子文件密钥协商加密记录Base64.toString(""))));
+            result.结果代码 = ResultCode.成功;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -253,11 +259,44 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            cmd.wrapToLog("文件加密", cmd.toJsonString());
+            string cert = cmd.证书Base64.toString("");
+            result.wrap(HT_FileCipherApi.加密文件(cmd.Path, s => 数字信封(s, cert)));
+            result.结果代码 = ResultCode.成功;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void 文件解密(ref HT_Command cmd, ref HT_CommandResult result)
         {
+            cmd.wrapToLog("文件解密", cmd.toJsonString());
+            result.wrap(HT_FileCipherApi.解密文件(cmd.Path, 打开数字信封));
+            result.结果代码 = ResultCode.成功;
+        }
+
+        /// <summary>
+        /// 以加密证书制作数字信封
+        /// </summary>
+        private String 数字信封(String data, String encCert)
+        {
+            String envelope = sdcahr.GGZY_MakeDigitalEnvelope(0, data, encCert, 0);
+            if (envelope.isEmpty())
+            {
+                throw new BizException("加密失败: 错误代码-" + sdcahr.GGZY_GetErrorCode());
+            }
+            return envelope;
+        }
+
+        /// <summary>
+        /// 以电子钥匙中的私钥打开数字信封
+        /// </summary>
+        private String 打开数字信封(String envelope)
+        {
+            String data = sdcahr.GGZY_GetDigitalEnvelopeInfo(0, envelope, 0);
+            if (data.isEmpty())
+            {
+                throw new BizException("解密失败: 错误代码-" + sdcahr.GGZY_GetErrorCode());
+            }
+            return data;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -270,7 +309,7 @@ namespace MideVan.CA.HttpServer.CADriver
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private String Get证书内容(String str证书信息, short int信息类型)
         {
-            ClientHelper oClientHelper = (ClientHelper)System.Activator.CreateInstance(Type.GetTypeFromProgID("TELNOVO.ClientHelper"));
+            ClientHelper oClientHelper = System.Activator.CreateInstance<ClientHelper>();
             String str证书内容 = null;
             if (int信息类型 == 0x0035L)
             {//发布者

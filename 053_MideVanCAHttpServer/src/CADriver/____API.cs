@@ -187,12 +187,13 @@ namespace MideVan.CA.HttpServer.CADriver
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string GetError(int errorNum)
         {
-            return null;
+            // 接口说明中的两种错误
+            return errorNum == 80 ? "iFLYCA_E_BUF_TOO_SMALL" : "iFLYCA_E_UNKNOWN";
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string GetStringByByteArray(byte[] b, int b_len)
         {
-            return null;
+            return DefaultEncoding.GetString(b, 0, Math.Min(b_len, b.Length)).TrimEnd('\0');
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void GetByteArrayByString(string s, out byte[] b, out int b_len)

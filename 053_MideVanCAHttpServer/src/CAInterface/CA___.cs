@@ -8,7 +8,7 @@ using MideVan.CA.HttpServer.CommonTypes;
 
 namespace MideVan.CA.HttpServer.CAInterface
 {
-    public class CA_黄岛 : CaBase
+    public partial class CA_黄岛 : CaBase
     {
         /// <summary>
         /// Returned as is by 获取CA列表. Each name must match a case in 动态调用.

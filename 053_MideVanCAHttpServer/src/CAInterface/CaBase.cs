@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using MideVan.CA.HttpServer.CommonTypes;
 
 namespace MideVan.CA.HttpServer.CAInterface
@@ -47,7 +48,16 @@ namespace MideVan.CA.HttpServer.CAInterface
             if (method == null)
                 throw new BizException("不支持的本地CA接口：" + functionName);
             ConverResult re = new ConverResult();
-            object lines = method.Invoke(method.IsStatic ? null : this, new object[] { args ?? new string[0] });
+            object lines = null;
+            try
+            {
+                lines = method.Invoke(method.IsStatic ? null : this, new object[] { args ?? new string[0] });
+            }
+            catch (TargetInvocationException ex)
+            {
+                // 本地CA方法的错误原样交给调用方
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+            }
             if (lines is IEnumerable<string>)
                 re.result.AddRange((IEnumerable<string>)lines);
             else if (lines != null)
