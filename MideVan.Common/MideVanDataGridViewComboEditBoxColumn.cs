@@ -37,7 +37,11 @@ namespace MideVan.Common
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono 的 DataGridViewTextBoxCell 在此换上它自己的文本框编辑控件；Mono 的 DataGridView 已建好本列的编辑控件，之后自行摆放
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            }
             ComboBox comboBox = (ComboBox)this.DataGridView.EditingControl;
             comboBox.Items.Clear();
             MideVanDataGridViewComboEditBoxColumn column = this.OwningColumn as MideVanDataGridViewComboEditBoxColumn;

@@ -7,7 +7,6 @@ using MideVan.Common;
 using MideVan.ZBTool.Interface;
 using MideVan.ZTB.Common;
 using MideVan.ConstSetting2;
-using MideVan.CA.深圳;
 using MideVan.ZBTool.View.深圳.建设工程;
 
 namespace MideVan.ZBTool.UI
@@ -45,19 +44,11 @@ namespace MideVan.ZBTool.UI
         }
 
         /// <summary>
-        /// 软证书验证：选取本机的机构数字证书，取到时把证书的机构代码和名称写入标书配置，通过
+        /// 软证书验证（与投标工具的登录同一验证）
         /// </summary>
         public bool Interface软证书验证(SysConfigInfo sysConfig)
         {
-            CACertCommon ca = new CACertCommon();
-            if (!ca.浏览数字证书(Enum证书类型.机构证书, Enum证书用途.SC, "#", false))
-            {
-                MideVanMessageBox.ShowMessage("未检测到软证书，无法使用本系统！");
-                return false;
-            }
-            sysConfig.AgenciesCode = ca.机构代码;
-            sysConfig.AgenciesName = ca.机构名称;
-            return true;
+            return TechBidCommon.软证书验证(sysConfig);
         }
 
         /// <summary>

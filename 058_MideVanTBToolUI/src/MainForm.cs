@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using MideVan.CA.深圳;
 using MideVan.Common;
 using MideVan.ConstSetting2;
 using MideVan.TBTool.BaseUI;
@@ -155,7 +156,7 @@ namespace MideVan.TBTool.UI
         }
 
         /// <summary>
-        /// 选择一个该类型的文件，解压到新的临时目录，读出其中的 SysConfig.xml（机构信息仍用登录时的）；
+        /// 选择一个该类型的文件，解压到新的临时目录（已签名的文件验签后再解开签名文件），读出其中的 SysConfig.xml（机构信息仍用登录时的）；
         /// 返回所选文件，取消或失败时为 null
         /// </summary>
         private string PrivateFunc选择并解压(string str文件类型, string str后缀)
@@ -173,6 +174,22 @@ namespace MideVan.TBTool.UI
             {
                 MideVanMessageBox.ShowError(errMsg);
                 return null;
+            }
+            // 已签名的招标文件：外层为签名文件 SignedBidFile.p7s 和 BidFileInterface.xml，如查看工具一样验签后解开签名文件
+            if (!File.Exists(toRarPath + "SysConfig.xml") && File.Exists(toRarPath + "SignedBidFile.p7s"))
+            {
+                if (SettingClass.Entity地区系统设置.Is电子签名 && string.IsNullOrEmpty(CACertCommon.验签(toRarPath + "SignedBidFile.p7s", toRarPath + Guid.NewGuid().ToString() + Path.DirectorySeparatorChar, true)))
+                {
+                    return null;
+                }
+                string signedPath = toRarPath;
+                toRarPath = signedPath + Guid.NewGuid().ToString() + Path.DirectorySeparatorChar;
+                errMsg = CommonFunction.unCompressRAR(rarRunPath, signedPath, toRarPath, "SignedBidFile.p7s");
+                if (!string.IsNullOrEmpty(errMsg))
+                {
+                    MideVanMessageBox.ShowError(errMsg);
+                    return null;
+                }
             }
             if (!File.Exists(toRarPath + "SysConfig.xml"))
             {

@@ -13,7 +13,7 @@ using MideVan.ConstSetting2;
 namespace MideVan.ZTB.Common
 {
     /// <summary>
-    /// 编制系统登录：账号和密码交登录服务（地址为配置项"登录服务地址"）验证，通过后打开编制系统主窗体
+    /// 编制系统的账号登录（登录方式0）：账号和密码交登录服务（地址为配置项"登录服务地址"）验证，通过后打开编制系统主窗体
     /// </summary>
     public class Form登录 : Form
     {
@@ -38,12 +38,19 @@ namespace MideVan.ZTB.Common
                 return;
             }
 
-            // 主窗体在编制界面程序集中，按专业创建子窗体
-            Assembly uiAssembly = Assembly.LoadFrom(Path.Combine(CommonConsts.MideVan_ApplicationPath, "MideVan.TBTool.UI.dll"));
-            mainForm = (Form)uiAssembly.CreateInstance("MideVan.TBTool.UI.MainForm", false, BindingFlags.Public | BindingFlags.Instance, null, new object[] { sysConfig }, null, null);
+            mainForm = 创建主窗体(sysConfig);
             mainForm.FormClosed += new FormClosedEventHandler(mainForm_FormClosed);
             Hide();
             mainForm.Show();
+        }
+
+        /// <summary>
+        /// 登录后的主窗体：在编制界面程序集中，按专业创建子窗体
+        /// </summary>
+        public static Form 创建主窗体(SysConfigInfo sysConfig)
+        {
+            Assembly uiAssembly = Assembly.LoadFrom(Path.Combine(CommonConsts.MideVan_ApplicationPath, "MideVan.TBTool.UI.dll"));
+            return (Form)uiAssembly.CreateInstance("MideVan.TBTool.UI.MainForm", false, BindingFlags.Public | BindingFlags.Instance, null, new object[] { sysConfig }, null, null);
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
+using MideVan.CA.深圳;
 using MideVan.Common;
 using MideVan.ConstSetting2;
 
@@ -11,21 +12,17 @@ namespace MideVan.ZTB.Common
     /// <summary>
     /// 招投标编制系统的公共方法
     /// </summary>
-    public static class TechBidCommon
+    public static partial class TechBidCommon
     {
         /// <summary>
-        /// 初始化招投标编制系统参数，返回系统的登录窗体
+        /// 初始化招投标编制系统参数，返回系统的登录窗体（软证书登录时为通过验证后的主窗体，不通过时为null）
         /// </summary>
         /// <param name="str招投标">"招标"或"投标"</param>
         /// <param name="strWord版本">Word版本，如"2007"</param>
         /// <param name="str专业代码">专业代码，如"SJ"</param>
         public static Form 初始化招投标编制系统参数(string str招投标, string strWord版本, string str专业代码)
         {
-            // 本编制系统为深圳市建设工程的编制系统，专业由启动程序指定
-            SettingClass.地区 = Enum地区.深圳;
-            SettingClass.行业 = Enum行业.建设工程;
-            SettingClass.专业 = (Enum专业)Enum.Parse(typeof(Enum专业), str专业代码);
-            CommonFunction.WordVersion = strWord版本;
+            设定编制系统参数(strWord版本, str专业代码);
 
             SysConfigInfo sysConfig = new SysConfigInfo();
             sysConfig.BidArea = SettingClass.Entity地区系统设置.Str地区代码;
@@ -47,7 +44,39 @@ namespace MideVan.ZTB.Common
             sysConfig.FileMakeType = string.Empty;
             sysConfig.FileVersionType = string.Empty;
 
+            // 登录方式按地区设置：1 为软证书登录，验证不通过时不返回窗体（启动程序随即结束），通过时直接打开主窗体；其余为账号登录
+            if (SettingClass.Entity地区系统设置.Int登陆方式 == 1)
+            {
+                return 软证书验证(sysConfig) ? Form登录.创建主窗体(sysConfig) : null;
+            }
             return new Form登录(str招投标, sysConfig);
+        }
+
+        /// <summary>
+        /// 设定编制系统参数：本编制系统为深圳市建设工程的编制系统，专业由启动程序指定
+        /// </summary>
+        public static void 设定编制系统参数(string strWord版本, string str专业代码)
+        {
+            SettingClass.地区 = Enum地区.深圳;
+            SettingClass.行业 = Enum行业.建设工程;
+            SettingClass.专业 = (Enum专业)Enum.Parse(typeof(Enum专业), str专业代码);
+            CommonFunction.WordVersion = strWord版本;
+        }
+
+        /// <summary>
+        /// 软证书验证：选取本机的机构数字证书，取到时把证书的机构代码和名称写入标书配置，通过
+        /// </summary>
+        public static bool 软证书验证(SysConfigInfo sysConfig)
+        {
+            CACertCommon ca = new CACertCommon();
+            if (!ca.浏览数字证书(Enum证书类型.机构证书, Enum证书用途.SC, "#", false))
+            {
+                MideVanMessageBox.ShowMessage("未检测到软证书，无法使用本系统！");
+                return false;
+            }
+            sysConfig.AgenciesCode = ca.机构代码;
+            sysConfig.AgenciesName = ca.机构名称;
+            return true;
         }
 
         /// <summary>

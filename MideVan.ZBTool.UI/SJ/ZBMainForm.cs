@@ -25,6 +25,8 @@ namespace MideVan.ZBTool.UI.SJ
         private const string str资信评审文件 = "EvalItem_SZ_SJ_Qualify.xml";
         private const string str接口数据文件 = "接口数据.xml";
         private const string str标书接口文件 = "BidFileInterface.xml";
+        /// <summary>新建工程所用范本（Resources\SJ\ZBTemplate）的类型；投标工具按它取投标函和页面脚本</summary>
+        private const string str范本类型 = "建筑设计";
 
         private SysConfigInfo sysConfig;
         private string userTempPathFullName;
@@ -85,6 +87,10 @@ namespace MideVan.ZBTool.UI.SJ
             projectInfoUCtl.ZBBidMethod = zbBidMethod;
 
             evalItemUCtl.UserTempFilePath = userTempPathFullName;
+            if (isNewFile)
+            {
+                sysConfig.TemplateType = str范本类型;
+            }
             evalItemUCtl.TemplateType = sysConfig.TemplateType;
             evalItemUCtl.BindXml2EvalItem(isNewFile);
 
@@ -345,6 +351,14 @@ namespace MideVan.ZBTool.UI.SJ
             xe项目信息.SetAttribute("项目名称", projectSettings.ProjectName ?? string.Empty);
             xe项目信息.SetAttribute("招标人", projectSettings.ZBRName ?? string.Empty);
             xe项目信息.SetAttribute("招标代理机构", projectSettings.ZBDLName ?? string.Empty);
+            // 投标工具新建时读的招标要求：本窗口不收集这些项，按不要求（不接受联合体，不交资格审查文件、方案演示文件、建筑模型和展示图板），设计费及其类别为空
+            xe项目信息.SetAttribute("是否接受联合体投标", "0");
+            xe项目信息.SetAttribute("资格审查文件", "false");
+            xe项目信息.SetAttribute("方案演示文件", "false");
+            xe项目信息.SetAttribute("建筑模型", "false");
+            xe项目信息.SetAttribute("展示图板", "false");
+            xe项目信息.SetAttribute("设计费", string.Empty);
+            xe项目信息.SetAttribute("设计费类别", string.Empty);
             root.AppendChild(xe项目信息);
             XmlElement xe评标方法 = doc.CreateElement("评标方法");
             xe评标方法.SetAttribute("评标方法名称", projectInfoUCtl.ZBBidMethod.BidMethod ?? string.Empty);
@@ -357,7 +371,7 @@ namespace MideVan.ZBTool.UI.SJ
             doc.Save(userTempPathFullName + str接口数据文件);
 
             XmlDocument docInterface = new XmlDocument();
-            docInterface.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><root><fileExtension/><fileType/><projectInfo><projectCode/><projectName/><fileMakerCode/><fileMakerName/><signInfos/></projectInfo><fileHash/></root>");
+            docInterface.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><root><fileExtension/><fileType/><fileCatalog/><projectInfo><projectCode/><projectName/><fileMakerCode/><fileMakerName/><signInfos/></projectInfo><fileHash/></root>");
             docInterface.SelectSingleNode("root/fileExtension").InnerText = SettingClass.Entity地区系统设置.ZBJ后缀.Replace(".", "");
             docInterface.SelectSingleNode("root/fileType").InnerText = sysConfig.FileType;
             docInterface.SelectSingleNode("root/projectInfo/projectCode").InnerText = sysConfig.GUID;

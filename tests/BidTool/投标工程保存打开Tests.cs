@@ -1,60 +1,120 @@
 using System;
 using System.IO;
-using System.Xml;
+using System.Reflection;
+using System.Windows.Forms;
 using MideVan.Common;
+using MideVan.ConstSetting2;
+using MideVan.TBTool.UI;
 using MideVan.ZTB.Common;
 using Xunit;
 
 namespace MideVan.Tests
 {
-    public class 投标工程保存打开Tests
+    // The bid tool (057 → 058) behind its login: 057's 软证书 check cannot pass on this machine, so each test starts with 058's
+    // MainForm as the login leaves it (the bid config of TechBidCommon.初始化招投标编制系统参数 with the certificate's organisation),
+    // and drives its buttons; the dialogs they open are answered by 对话框应答.
+    public class 投标工程保存打开Tests : IDisposable
     {
-        /// <summary>
-        /// 按 SJ TBMainForm.Interface保存投标文件 与 MainForm 打开工程的步骤：工作目录写 SysConfig.xml，
-        /// 复制到以工程名命名的文件夹后压缩为 .QTB；打开时解压到新目录并读回 SysConfig.xml
-        /// </summary>
-        [Fact]
-        public void 保存的投标工程能重新打开并读回配置和人员()
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "TBTool_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+
+        public 投标工程保存打开Tests()
         {
-            char sep = Path.DirectorySeparatorChar;
-            string root = Path.Combine(Path.GetTempPath(), "QTBTests_" + Guid.NewGuid().ToString("N")) + sep;
-            string userTempPathFullName = root + "work" + sep;
-            Directory.CreateDirectory(userTempPathFullName);
-            string rarRunPath = CommonConsts.MideVan_ApplicationPath + "\\Rar.exe";
-            try
-            {
-                SysConfigInfo sysConfig = new SysConfigInfo();
-                sysConfig.BidType = "SJ";
-                sysConfig.TemplateType = "建筑设计";
-                sysConfig.ProjectSavedSerialNumber = "8";
-                sysConfig.PackNum = 2;
-                XmlFile xmlFile = new XmlFile();
-                xmlFile.SaveXml(userTempPathFullName + "SysConfig.xml", sysConfig);
-                File.WriteAllText(userTempPathFullName + "SJRYHZ.xml", "<?xml version=\"1.0\" encoding=\"UTF-8\"?><RYHZ><RYJL XM=\"张三\" RYLX=\"设计人员\" /></RYHZ>");
+            Directory.CreateDirectory(dir);
+            安装投标工具范本();
+        }
 
-                string saveFileName = root + "工程一.QTB";
-                string filename = Path.GetFileNameWithoutExtension(saveFileName);
-                string tempPath = root + Guid.NewGuid().ToString() + sep;
-                string tempFloderPath = tempPath + filename + sep;
-                Assert.Equal(string.Empty, CommonFunction.复制文件夹(userTempPathFullName, tempFloderPath));
-                CommonFunction.CompressRAR(rarRunPath, tempFloderPath, tempPath, filename);
-                File.Copy(tempPath + filename + ".rar", saveFileName, true);
+        /// <summary>The project template that the bid tool reads beside the program (here: the test runner), as its install puts it there.</summary>
+        internal static void 安装投标工具范本()
+        {
+            CommonFunction.CopyFolder(Path.Combine(Path.GetDirectoryName(new Uri(typeof(MainForm).Assembly.CodeBase).LocalPath), "Resources", "SJ", "Template"),
+                Path.Combine(CommonConsts.MideVan_ApplicationPath, "Resources", "SJ", "Template"));
+        }
 
-                string toRarPath = root + Guid.NewGuid().ToString() + sep;
-                Assert.Equal(string.Empty, CommonFunction.unCompressRAR(rarRunPath, Path.GetDirectoryName(saveFileName), toRarPath, Path.GetFileName(saveFileName)));
-                Assert.True(File.Exists(toRarPath + "SysConfig.xml"));
-                SysConfigInfo opened = new SysConfigInfo();
-                xmlFile.BindXml2Object(toRarPath + "SysConfig.xml", opened);
-                Assert.Equal("8", opened.ProjectSavedSerialNumber);
-                Assert.Equal("建筑设计", opened.TemplateType);
-                Assert.Equal(2, opened.PackNum);
-                XmlDocument staff = new XmlDocument();
-                staff.Load(toRarPath + "SJRYHZ.xml");
-                Assert.Equal("张三", staff.SelectSingleNode("/RYHZ/RYJL").Attributes["XM"].Value);
-            }
-            finally
+        public void Dispose()
+        {
+            CommonFunction.TryDeleteFolder(dir);
+        }
+
+        /// <summary>The bid config as 057's start makes it for SJ, with the organisation that the login wrote into it.</summary>
+        internal static SysConfigInfo 登录后的标书配置()
+        {
+            TechBidCommon.设定编制系统参数("2007", "SJ");
+            return new SysConfigInfo
             {
-                CommonFunction.TryDeleteFolder(root);
+                BidArea = SettingClass.Entity地区系统设置.Str地区代码, BidTrade = SettingClass.Entity地区系统设置.Str行业代码, BidType = "SJ", FileType = "投标文件",
+                FileVersion = SettingClass.Entity地区系统设置.Str招标编制系统版本号, TBFileVersion = SettingClass.Entity地区系统设置.Str投标编制系统版本号,
+                AreaSerialNumber = SettingClass.Entity地区系统设置.Int地区序号.ToString(), ProjectSavedSerialNumber = "0", TemplateType = string.Empty,
+                AgenciesCode = "X2", AgenciesName = "某设计院", LegalName = "某法人"
+            };
+        }
+
+        internal static void 点击(MainForm main, string handler)
+        {
+            typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+        }
+
+        internal static T 字段<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void 招标工具生成并签名的招标文件_新建投标工程_导入授权书并选定拟任岗位_保存后再打开都在()
+        {
+            string tender = dir + "设计招标.SZBJ";
+            File.Move(招标工程保存Tests.生成并签名的招标文件(dir + "zb"), tender);
+            string saveFileName = dir + "投标一.SQTB";
+
+            using (对话框应答 answers = new 对话框应答())
+            {
+                using (MainForm main = new MainForm(登录后的标书配置()))
+                {
+                    main.Show();
+                    answers.文件.Enqueue(tender);
+                    点击(main, "toolNew_Click");
+                    MideVan.TBTool.UI.SJ.TBMainForm form = Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
+                    // The tender's project info reached the bid: the letter's tree and the tender PDF are there.
+                    字段<TabControl>(form, "tabTB").SelectedTab = 字段<TabPage>(form, "tp编辑投标文件");
+                    TabControl tabs = 字段<TabControl>(form, "tab投标文件");
+                    // A PDF imported into the letter's 法定代表人授权书 node is kept under the node's Ord.
+                    tabs.SelectedTab = 字段<TabPage>(form, "tp投标函");
+                    TreeView letter = 字段<MideVan.UserControls.Common.TreeViewUCtl>(form, "tv投标函").TreeViewControl;
+                    Assert.Equal(2, letter.Nodes.Count);
+                    letter.SelectedNode = letter.Nodes[1];
+                    MergePDFTests.WritePdf(dir + "授权书.pdf", 1);
+                    answers.文件.Enqueue(dir + "授权书.pdf");
+                    form.GetType().GetMethod("tsmiAssignImport_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                    tabs.SelectedTab = 字段<TabPage>(form, "tp设计人员");
+                    DataGridView staff = 字段<DataGridView>(form, "dgv设计人员汇总表");
+                    staff.Rows.Add("E1", "G1", "1", "张三", "男", "440300199001010000", "本科", "建筑学", "建筑", "Z1", "高级", "2012", "S1", "", "设计人员");
+                    staff.CurrentCell = staff.Rows[0].Cells["col在本项目中拟任的岗位_设计人员汇总1"];
+                    Assert.True(staff.BeginEdit(true));
+                    ComboBox role = Assert.IsAssignableFrom<ComboBox>(staff.EditingControl);
+                    role.SelectedItem = "项目负责人";
+                    Assert.True(staff.EndEdit());
+
+                    answers.文件.Enqueue(saveFileName);
+                    Assert.True(form.Interface保存投标文件(false), string.Join(" | ", answers.消息));
+                    Assert.Contains(answers.消息, m => m.StartsWith("投标文件保存成功！"));
+                    form.is是否保存 = false;
+                }
+
+                using (MainForm main = new MainForm(登录后的标书配置()))
+                {
+                    main.Show();
+                    answers.文件.Enqueue(saveFileName);
+                    点击(main, "toolOpen_Click");
+                    MideVan.TBTool.UI.SJ.TBMainForm form = Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
+                    SysConfigInfo sysConfig = (SysConfigInfo)((MideVan.TBTool.Interface.IMainForm)main).Interface获取标书配置文件();
+                    // The tender's template type (set by the tender tool) came through; the organisation stays the login's.
+                    Assert.Equal("建筑设计", sysConfig.TemplateType);
+                    Assert.Equal("某设计院", sysConfig.AgenciesName);
+                    DataGridView staff = 字段<DataGridView>(form, "dgv设计人员汇总表");
+                    Assert.Equal("张三", staff.Rows[0].Cells["col姓名_设计人员汇总1"].Value);
+                    Assert.Equal("项目负责人", staff.Rows[0].Cells["col在本项目中拟任的岗位_设计人员汇总1"].Value);
+                    Assert.True(File.Exists(((MideVan.TBTool.Interface.IMainForm)main).Interface获取标书解压路径() + "投标函_2.pdf"));
+                }
             }
         }
     }

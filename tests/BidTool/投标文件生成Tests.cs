@@ -1,76 +1,70 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml;
-using iTextSharp.text.pdf;
 using MideVan.Common;
-using MideVan.PDF;
-using MideVan.ZTB.Common;
+using MideVan.TBTool.UI;
 using Xunit;
 
 namespace MideVan.Tests
 {
-    public class 投标文件生成Tests
+    // 058's 生成技术标文件 behind 057's login (see 投标工程保存打开Tests): the project is saved, the fixed files are packed,
+    // and the packed file goes to 042's signing form, which needs a key and is closed here.
+    public class 投标文件生成Tests : IDisposable
     {
-        /// <summary>
-        /// 按 SJ TBMainForm.Interface生成技术标文件（非市政设计模板）的步骤：合并接口数据中商务标节点的 PDF，
-        /// 只把四个固定的配置文件放进标书文件夹，压缩后检查大小；解开后商务标和配置都在，其他工作文件不在
-        /// </summary>
-        [Fact]
-        public void 生成的技术标文件含合并后的商务标和固定的配置文件()
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "TBJ_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+
+        public 投标文件生成Tests()
         {
-            char sep = Path.DirectorySeparatorChar;
-            string root = Path.Combine(Path.GetTempPath(), "TBJTests_" + Guid.NewGuid().ToString("N")) + sep;
-            string userTempPathFullName = root + "work" + sep;
-            Directory.CreateDirectory(userTempPathFullName);
-            string rarRunPath = CommonConsts.MideVan_ApplicationPath + "\\Rar.exe";
-            try
-            {
-                File.WriteAllText(userTempPathFullName + "接口数据.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><接口文件><项目信息 项目编号=\"P001\"/><评审项目><tag name=\"商务标\"><ZBItem 评审因素=\"资信\" Ord=\"1\" PageCount=\"\"/></tag><tag name=\"技术标\"><ZBItem 评审因素=\"方案\" Ord=\"1\" PageCount=\"\"/></tag></评审项目></接口文件>");
-                MergePDFTests.WritePdf(userTempPathFullName + "商务标_1.pdf", 2);
-                MergePDFTests.WritePdf(userTempPathFullName + "ZBWJ.pdf", 1);
-                File.WriteAllText(userTempPathFullName + "SysConfig.xml", "<TechBid><BidType>SJ</BidType></TechBid>");
-                File.WriteAllText(userTempPathFullName + "BidFileInterface.xml", "<BidFileInterface/>");
-                File.WriteAllText(userTempPathFullName + "SJRYHZ.xml", "<RYHZ/>");
+            Directory.CreateDirectory(dir);
+            投标工程保存打开Tests.安装投标工具范本();
+        }
 
-                string tempPath = root + Guid.NewGuid().ToString() + sep;
-                string tempFloderPath = tempPath + "投标一" + sep;
-                string rarName = Guid.NewGuid().ToString();
-                Directory.CreateDirectory(tempFloderPath);
-                MergePDF mp = new MergePDF(userTempPathFullName);
-                XmlDocument xdDoc = new XmlDocument();
-                xdDoc.Load(userTempPathFullName + "接口数据.xml");
-                foreach (XmlNode xn in xdDoc.SelectNodes("/接口文件/评审项目/tag[@name='商务标']"))
-                {
-                    Assert.True(mp.合并PDF文件(tempFloderPath + xn.Attributes["name"].Value + ".pdf", xn, xn.Attributes["name"].Value, true, true));
-                }
-                xdDoc.Save(userTempPathFullName + "接口数据.xml");
-                foreach (string filepath in Directory.GetFiles(userTempPathFullName))
-                {
-                    string name = Path.GetFileName(filepath);
-                    if (name.Equals("SysConfig.xml") || name.Equals("接口数据.xml") || name.Equals("BidFileInterface.xml") || name.Equals("ZBWJ.pdf"))
-                    {
-                        File.Copy(filepath, tempFloderPath + name, true);
-                    }
-                }
-                CommonFunction.CompressRAR(rarRunPath, tempFloderPath, tempPath, rarName);
-                Assert.True(TechBidCommon.CheckBidFileSize(tempPath + rarName + ".rar", 1));
+        public void Dispose()
+        {
+            CommonFunction.TryDeleteFolder(dir);
+        }
 
-                string opened = root + "opened" + sep;
-                Assert.Equal(string.Empty, CommonFunction.unCompressRAR(rarRunPath, tempPath.TrimEnd(sep), opened, rarName + ".rar"));
-                PdfReader reader = new PdfReader(opened + "商务标.pdf");
-                Assert.Equal(2, reader.NumberOfPages);
-                reader.Close();
-                Assert.False(File.Exists(opened + "技术标.pdf"));
-                Assert.False(File.Exists(opened + "SJRYHZ.xml"));
-                Assert.True(File.Exists(opened + "ZBWJ.pdf") && File.Exists(opened + "BidFileInterface.xml"));
-                XmlDocument packed = new XmlDocument();
-                packed.Load(opened + "接口数据.xml");
-                Assert.Equal("2", packed.SelectSingleNode("//tag[@name='商务标']/ZBItem").Attributes["PageCount"].Value);
-            }
-            finally
+        [Fact]
+        public void 生成技术标文件_未导入设计文本时确认后继续_交签名的压缩包只含配置和招标文件()
+        {
+            string tender = dir + "设计招标.SZBJ";
+            File.Move(招标工程保存Tests.生成并签名的招标文件(dir + "zb"), tender);
+            string packed;
+            using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "Form投标文件签名" })
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
             {
-                CommonFunction.TryDeleteFolder(root);
+                main.Show();
+                answers.文件.Enqueue(tender);
+                投标工程保存打开Tests.点击(main, "toolNew_Click");
+                MideVan.TBTool.UI.SJ.TBMainForm form = Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
+
+                // The project is saved first (its own dialog), then the bid file's name is asked.
+                answers.文件.Enqueue(dir + "投标一.SQTB");
+                answers.文件.Enqueue(dir + "投标一.STBJ");
+                string bidFile = form.Interface生成技术标文件();
+                form.is是否保存 = false;
+
+                Assert.True(bidFile.EndsWith("(投标)投标一.STBJ"), string.Join(" | ", answers.消息));
+                Assert.Contains("设计文本文件没有导入，是否继续？", answers.消息);
+                Assert.True(File.Exists(dir + "投标一.SQTB"));
+                packed = 投标工程保存打开Tests.字段<string>(Assert.Single(answers.关闭的窗体), "str待签名投标文件");
             }
+
+            // The bid interface file lies beside the packed file, for the signing form.
+            XmlDocument bidFileInterface = new XmlDocument();
+            bidFileInterface.Load(Path.Combine(Path.GetDirectoryName(packed), "BidFileInterface.xml"));
+            Assert.Equal("投标文件", bidFileInterface.SelectSingleNode("root/fileType").InnerText);
+            Assert.Equal(string.Empty, bidFileInterface.SelectSingleNode("root/projectInfo/fileMakerCode").InnerText);
+
+            string opened = dir + "opened" + Path.DirectorySeparatorChar;
+            Assert.Equal(string.Empty, CommonFunction.unCompressRAR("Rar.exe", Path.GetDirectoryName(packed), opened, Path.GetFileName(packed)));
+            Assert.Equal(new[] { "BidFileInterface.xml", "SysConfig.xml", "ZBWJ.pdf", "接口数据.xml" },
+                Directory.GetFiles(opened).Select(Path.GetFileName).OrderBy(name => name, StringComparer.Ordinal));
+            XmlDocument interfaceData = new XmlDocument();
+            interfaceData.Load(opened + "接口数据.xml");
+            Assert.Equal("深圳某设计项目", interfaceData.SelectSingleNode("/接口文件/项目信息/@项目名称").Value);
+            Assert.NotNull(interfaceData.SelectSingleNode("/接口文件/投标人硬件信息/硬件信息/@信息获取时间"));
         }
     }
 }

@@ -89,6 +89,9 @@ namespace MideVan.Tests
                 EvalItemUCtl_SZ_SJ evalItem = 控件<EvalItemUCtl_SZ_SJ>(child, "evalItemUCtl");
                 Assert.True(evalItem.TreeGridViewPrecept.Nodes.Count >= 2);
                 evalItem.TreeGridViewPrecept.Nodes[0].Cells[3].Value = "45";
+                // An added item gets the next Ord (the bid tool names its imported files by Ord).
+                evalItem.GetType().GetMethod("menuItemAdd_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(evalItem, new object[] { null, EventArgs.Empty });
+                evalItem.TreeGridViewPrecept.Nodes[3].Cells[1].Value = "绿色建筑";
 
                 ((IZBMainForm)child).Interface设置保存文件名(saveFileName);
                 ((IZBMainForm)child).Interface设置是否为保存(true);
@@ -111,8 +114,9 @@ namespace MideVan.Tests
                     Assert.Equal("深圳某设计项目", settings.ProjectName);
                     Assert.Equal("某招标人", settings.ZBRName);
                     EvalItemUCtl_SZ_SJ evalItem = 控件<EvalItemUCtl_SZ_SJ>(child, "evalItemUCtl");
-                    Assert.Equal(3, evalItem.TreeGridViewPrecept.Nodes.Count);
+                    Assert.Equal(4, evalItem.TreeGridViewPrecept.Nodes.Count);
                     Assert.Equal("45", evalItem.TreeGridViewPrecept.Nodes[0].Cells[3].Value);
+                    Assert.Equal(new object[] { "绿色建筑", "", "4" }, new[] { evalItem.TreeGridViewPrecept.Nodes[3].Cells[1].Value, evalItem.TreeGridViewPrecept.Nodes[3].Cells[5].Value, evalItem.TreeGridViewPrecept.Nodes[3].Cells[6].Value });
                     Assert.Equal("设计构思与创意", evalItem.TreeGridViewPrecept.Nodes[0].Cells[1].Value);
                     // The bound total is recomputed from the saved scores (45 + 30 + 30).
                     Assert.Equal("105", evalItem.PreceptScore);
@@ -154,9 +158,15 @@ namespace MideVan.Tests
             Assert.Equal("深圳某设计项目", interfaceData.SelectSingleNode("/接口文件/项目信息/@项目名称").Value);
         }
 
-        [Fact]
-        public void 生成并签名的招标文件_查看工具验签后读出工程信息()
+        /// <summary>
+        /// A tender package (dir\设计招标.rar) made by the project window's own save and generation steps (for 工程名称 深圳某设计项目,
+        /// 招标人 某招标人) and signed as 042's Form招标文件签名 lays it out, with a self-signed certificate for 机构名称 某招标人.
+        /// </summary>
+        internal static string 生成并签名的招标文件(string dir)
         {
+            SettingClass.地区 = Enum地区.深圳;
+            SettingClass.行业 = Enum行业.建设工程;
+            SettingClass.专业 = Enum专业.SJ;
             SysConfigInfo sysConfig = new SysConfigInfo { BidType = "SJ", FileType = "招标文件", ProjectSavedSerialNumber = "0", TemplateType = string.Empty, AgenciesCode = "X1",
                 FileVersion = SettingClass.Entity地区系统设置.Str招标编制系统版本号, AreaSerialNumber = SettingClass.Entity地区系统设置.Int地区序号.ToString() };
             string newPath = Path.Combine(dir, "new") + Path.DirectorySeparatorChar;
@@ -212,6 +222,13 @@ namespace MideVan.Tests
             bidFileInterface.Save(signedPath + "BidFileInterface.xml");
             CommonFunction.CompressRAR("Rar.exe", signedPath, dir, "设计招标", true);
             CommonFunction.TryDeleteFolder(Path.GetDirectoryName(str待签名招标文件));
+            return Path.Combine(dir, "设计招标.rar");
+        }
+
+        [Fact]
+        public void 生成并签名的招标文件_查看工具验签后读出工程信息()
+        {
+            生成并签名的招标文件(dir);
 
             // The viewer as UICommon.PublicFunc查看招标文件 makes it; its message boxes are noted and closed.
             List<string> messages = new List<string>();

@@ -211,6 +211,24 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             return scoreTotal.ToString();
         }
 
+        /// <summary>
+        /// 表格中（含子项）最大的Ord（第6列）；新增的评审项目取其加1，投标工具按Ord命名导入的文件
+        /// </summary>
+        private static int GetMaxOrd(TreeGridNodeCollection tgnCollection)
+        {
+            int maxOrd = 0;
+            foreach (TreeGridNode node in tgnCollection)
+            {
+                int ord;
+                if (int.TryParse(Convert.ToString(node.Cells[6].Value), out ord) && ord > maxOrd)
+                {
+                    maxOrd = ord;
+                }
+                maxOrd = Math.Max(maxOrd, GetMaxOrd(node.Nodes));
+            }
+            return maxOrd;
+        }
+
         private void CellMouseDown(int rowIndex, int colIndex)
         {
             if (rowIndex >= 0 && colIndex > -1)
@@ -252,7 +270,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 // With nothing selected, the new item goes at the top level. The last value
                 // differs between the two grids.
-                treeGridView.Nodes.Add("", "", "", "", "", treeGridView.Name == "tgvPrecept" ? "TRUE" : "FALSE");
+                treeGridView.Nodes.Add("", "", "", "", "", "", (GetMaxOrd(treeGridView.Nodes) + 1).ToString(), treeGridView.Name == "tgvPrecept" ? "TRUE" : "FALSE");
                 return;
             }
 
@@ -271,7 +289,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             TreeGridNodeCollection tgnCollection = tgn.Parent.Nodes;
 
             int intIndex = tgn.Index + 1;
-            tgnCollection.Insert(intIndex, "", "", "", "", "", treeGridView.Name == "tgvPrecept" ? "TRUE" : "FALSE");
+            tgnCollection.Insert(intIndex, "", "", "", "", "", "", (GetMaxOrd(treeGridView.Nodes) + 1).ToString(), treeGridView.Name == "tgvPrecept" ? "TRUE" : "FALSE");
 
             // Collapsing and re-expanding forces the grid to redraw the node's rows after the
             // insert.

@@ -296,9 +296,12 @@ namespace MideVan.TBTool.UI.SJ
             cmsTB.Items.Add(tsmiQuickImport);
             cmsTB.Items.Add(tsmiPrint);
 
-            //绑定数据
-            xmlFile.BindXml2TreeView(tv投标函.TreeViewControl, userTempPathFullName + "投标函.xml", imageList1);
+            //绑定数据（根节点的 name 为导入文件的前缀，是否暗标评审定导入的文件类型）
+            XmlDocument xmlDoc投标函 = new XmlDocument();
+            xmlDoc投标函.Load(userTempPathFullName + "投标函.xml");
+            xmlFile.BindXml2TreeView(tv投标函.TreeViewControl, xmlDoc投标函.DocumentElement.ChildNodes, imageList1);
             tv投标函.TreeViewControl.ExpandAll();
+            tv投标函.Tag = xmlDoc投标函.DocumentElement;
             //显示HTML文件
 
             tv投标函.WebBrowserControl.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(WebBrowserControl_DocumentCompleted);
