@@ -343,7 +343,7 @@ namespace MideVan.Common
 
         private static string GetColumnFieldName(DataGridViewColumn column)
         {
-            return string.IsNullOrEmpty(column.DataPropertyName) ? column.Name : column.DataPropertyName;
+            return string.IsNullOrEmpty(column.DataPropertyName) ? column.Name.Replace("col_", "") : column.DataPropertyName;
         }
 
         /// <summary>绑定Xml文件到DataGridView：根节点下每个元素一行，列的DataPropertyName为属性名</summary>

@@ -5,7 +5,7 @@ namespace Microsoft.Office.Interop.Word
 
     public enum WdProtectionType { wdNoProtection = -1, wdAllowOnlyRevisions = 0, wdAllowOnlyComments = 1, wdAllowOnlyFormFields = 2, wdAllowOnlyReading = 3 }
 
-    public enum WdFieldType { wdFieldEmpty = -1, wdFieldAutoText = 79 }
+    public enum WdFieldType { wdFieldEmpty = -1, wdFieldRef = 3, wdFieldAutoText = 79 }
 
     public enum WdExportFormat { wdExportFormatPDF = 17, wdExportFormatXPS = 18 }
 

@@ -243,7 +243,8 @@ namespace Microsoft.Office.Interop.Word
             get
             {
                 string[] words = Instr.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                return words.Length > 0 && words[0].ToUpperInvariant() == "AUTOTEXT" ? WdFieldType.wdFieldAutoText : WdFieldType.wdFieldEmpty;
+                string code = words.Length > 0 ? words[0].ToUpperInvariant() : string.Empty;
+                return code == "AUTOTEXT" ? WdFieldType.wdFieldAutoText : code == "REF" ? WdFieldType.wdFieldRef : WdFieldType.wdFieldEmpty;
             }
         }
 
@@ -270,6 +271,42 @@ namespace Microsoft.Office.Interop.Word
                         }
                     },
                     () => Range.SetRunsText(document, ResultRuns, null, null, string.Empty));
+            }
+        }
+
+        public void Select()
+        {
+            document.Application.Selection.SetField(document, this);
+        }
+
+        /// <summary>域所在的段落</summary>
+        internal XmlNode Paragraph
+        {
+            get
+            {
+                XmlNode node = Simple ?? CodeRuns[0];
+                while (node != null && node.LocalName != "p")
+                {
+                    node = node.ParentNode;
+                }
+                return node;
+            }
+        }
+
+        /// <summary>删去整个域（代码与结果）</summary>
+        internal void Remove()
+        {
+            List<XmlElement> runs = Simple != null ? new List<XmlElement> { Simple } : new List<XmlElement>(CodeRuns);
+            if (Simple == null)
+            {
+                runs.AddRange(ResultRuns);
+            }
+            foreach (XmlElement run in runs)
+            {
+                if (run.ParentNode != null)
+                {
+                    run.ParentNode.RemoveChild(run);
+                }
             }
         }
 

@@ -1,4 +1,7 @@
-// Stand-in for Microsoft.Office.Interop.Word.Tables/Table/Cell/Selection over the document's WordprocessingML.
+// Stand-in for Microsoft.Office.Interop.Word.Tables/Table/Columns/Column/Cell/Selection over the document's WordprocessingML.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 
@@ -42,6 +45,105 @@ namespace Microsoft.Office.Interop.Word
             XmlElement row = (XmlElement)table.SelectNodes("w:tr", document.Ns)[Row - 1];
             return new Cell(document, (XmlElement)row.SelectNodes("w:tc", document.Ns)[Column - 1]);
         }
+
+        public Columns Columns
+        {
+            get { return new Columns(document, table); }
+        }
+    }
+
+    public class Columns
+    {
+        private readonly Document document;
+        private readonly XmlElement table;
+
+        internal Columns(Document document, XmlElement table)
+        {
+            this.document = document;
+            this.table = table;
+        }
+
+        /// <summary>第 index 列（从 1 起）</summary>
+        public Column this[int index]
+        {
+            get { return new Column(document, table, index); }
+        }
+    }
+
+    /// <summary>表格的一列：表格网格（w:gridCol）中的一格和各行的第 index 个单元格；宽度以磅计（网格以 1/20 磅计）</summary>
+    public class Column
+    {
+        private readonly Document document;
+        private readonly XmlElement table;
+        private readonly int index;
+
+        internal Column(Document document, XmlElement table, int index)
+        {
+            this.document = document;
+            this.table = table;
+            this.index = index;
+        }
+
+        private XmlElement GridCol
+        {
+            get { return (XmlElement)table.SelectNodes("w:tblGrid/w:gridCol", document.Ns)[index - 1]; }
+        }
+
+        private List<XmlElement> Cells
+        {
+            get
+            {
+                List<XmlElement> cells = new List<XmlElement>();
+                foreach (XmlNode row in table.SelectNodes("w:tr", document.Ns))
+                {
+                    XmlNodeList rowCells = row.SelectNodes("w:tc", document.Ns);
+                    if (rowCells.Count >= index)
+                    {
+                        cells.Add((XmlElement)rowCells[index - 1]);
+                    }
+                }
+                return cells;
+            }
+        }
+
+        public float Width
+        {
+            get
+            {
+                XmlElement gridCol = GridCol;
+                string width = gridCol == null ? string.Empty : gridCol.GetAttribute("w", Document.W);
+                return width.Length == 0 ? 0 : float.Parse(width, CultureInfo.InvariantCulture) / 20;
+            }
+            set
+            {
+                string width = ((int)Math.Round(value * 20)).ToString(CultureInfo.InvariantCulture);
+                if (GridCol != null)
+                {
+                    GridCol.SetAttribute("w", Document.W, width);
+                }
+                foreach (XmlElement cell in Cells)
+                {
+                    XmlElement tcW = (XmlElement)cell.SelectSingleNode("w:tcPr/w:tcW", document.Ns);
+                    if (tcW != null)
+                    {
+                        tcW.SetAttribute("w", Document.W, width);
+                        tcW.SetAttribute("type", Document.W, "dxa");
+                    }
+                }
+            }
+        }
+
+        public void Delete()
+        {
+            foreach (XmlElement cell in Cells)
+            {
+                cell.ParentNode.RemoveChild(cell);
+            }
+            if (GridCol != null)
+            {
+                GridCol.ParentNode.RemoveChild(GridCol);
+            }
+        }
     }
 
     public class Cell
@@ -72,6 +174,7 @@ namespace Microsoft.Office.Interop.Word
         private Document document;
         private Cell cell;
         private Range range;
+        private Field field;
 
         internal Selection(Application application)
         {
@@ -83,6 +186,7 @@ namespace Microsoft.Office.Interop.Word
             document = target;
             cell = null;
             range = null;
+            field = null;
         }
 
         internal void SetCell(Document target, Cell targetCell)
@@ -90,6 +194,7 @@ namespace Microsoft.Office.Interop.Word
             document = target;
             cell = targetCell;
             range = null;
+            field = null;
         }
 
         internal void SetRange(Document target, Range targetRange)
@@ -97,6 +202,15 @@ namespace Microsoft.Office.Interop.Word
             document = target;
             cell = null;
             range = targetRange;
+            field = null;
+        }
+
+        internal void SetField(Document target, Field targetField)
+        {
+            document = target;
+            cell = null;
+            range = null;
+            field = targetField;
         }
 
         /// <summary>移到文档末尾</summary>
@@ -117,16 +231,30 @@ namespace Microsoft.Office.Interop.Word
             document.AppendToBody(p);
         }
 
-        /// <summary>在文档末尾插入另一文件的正文</summary>
+        /// <summary>插入另一文件的正文：选中域时换掉该域（正文接在域所在段落之后），否则在文档末尾</summary>
         public void InsertFile(string FileName, ref object Range, ref object ConfirmConversions, ref object Link, ref object Attachment)
         {
             Document inserted = new Document(application, FileName);
+            XmlNode previous = field == null ? null : field.Paragraph;
             foreach (XmlNode node in inserted.Body.ChildNodes)
             {
                 if (node is XmlElement && node.LocalName != "sectPr")
                 {
-                    document.AppendToBody(document.Xml.ImportNode(node, true));
+                    XmlNode imported = document.Xml.ImportNode(node, true);
+                    if (previous != null)
+                    {
+                        previous = previous.ParentNode.InsertAfter(imported, previous);
+                    }
+                    else
+                    {
+                        document.AppendToBody(imported);
+                    }
                 }
+            }
+            if (field != null)
+            {
+                field.Remove();
+                field = null;
             }
         }
 

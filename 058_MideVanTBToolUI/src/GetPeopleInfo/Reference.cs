@@ -5,7 +5,7 @@ using System.Web.Services.Protocols;
 namespace MideVan.TBTool.UI.GetPeopleInfo
 {
     /// <summary>
-    /// 交易中心招标 Web 服务的代理：按企业编号查询勘察设计人员（返回人员列表 Xml）
+    /// 交易中心招标 Web 服务的代理：按企业编号查询勘察设计人员、按类别查询企业列表（返回 Xml）
     /// </summary>
     [WebServiceBinding(Name = "JYZHAOBIAOWebServiceImplServiceSoapBinding")]
     public class JYZHAOBIAOWebServiceImplService : SoapHttpClientProtocol
@@ -15,6 +15,14 @@ namespace MideVan.TBTool.UI.GetPeopleInfo
         public string queryKCSJRenYuanByQiYeBh([System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0)
         {
             object[] results = this.Invoke("queryKCSJRenYuanByQiYeBh", new object[] { arg0 });
+            return (string)results[0];
+        }
+
+        [SoapDocumentMethod("", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElement("return", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string queryQiYeListByCategoryId([System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0)
+        {
+            object[] results = this.Invoke("queryQiYeListByCategoryId", new object[] { arg0 });
             return (string)results[0];
         }
     }

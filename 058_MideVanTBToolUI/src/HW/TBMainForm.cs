@@ -19,6 +19,7 @@ using MideVan.ConstSetting2;
 using MideVan.TBTool.BaseUI;
 using MideVan.TBTool.UI.HW;
 using MideVan.UserControls标书编制工具.深圳.建设工程;
+using Form快速导入 = MideVan.TBTool.UI.YS.Form快速导入;
 
 namespace MideVan.TBTool.UI.HW
 {
@@ -1077,7 +1078,7 @@ namespace MideVan.TBTool.UI.HW
             {
                 this.AxPdfDispose();
                 XmlNode xn标签 = this.treeViewUCtl.Tag as XmlNode;
-                MideVan.TBTool.TBUI.Form编辑Word form编辑Word = new MideVan.TBTool.TBUI.Form编辑Word(wdFileName);
+                MideVan.TBTool.UI.SJ.OfficeForm form编辑Word = new MideVan.TBTool.UI.SJ.OfficeForm(wdFileName);
                 DialogResult dialogResult = form编辑Word.ShowDialog(this.MdiParent);
                 this.MdiParent.Activate();
                 if (dialogResult == DialogResult.OK)
@@ -2122,7 +2123,7 @@ namespace MideVan.TBTool.UI.HW
                     encell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Paragraph(dataDoc.DocumentElement.FirstChild.Attributes[i].Name, titlefont1));
                     encell.HorizontalAlignment = 1;
                     encell.VerticalAlignment = 5;//居中
-                    encell.BorderColor = iTextSharp.text.BaseColor.GRAY;
+                    encell.BorderColor = iTextSharp.text.BaseColor.Gray;
                     encell.MinimumHeight = 25;
                     ptable.AddCell(encell);
                 }
@@ -2140,7 +2141,7 @@ namespace MideVan.TBTool.UI.HW
                         encell.Padding = 3f;
                         encell.MinimumHeight = 20;
                         encell.SetLeading(encell.Leading, 1f);
-                        encell.BorderColor = iTextSharp.text.BaseColor.GRAY;
+                        encell.BorderColor = iTextSharp.text.BaseColor.Gray;
                         ptable.AddCell(encell);
                     }
                     deTotal += Convert.ToDecimal(xnItem.Attributes["合价"].Value);
@@ -2152,7 +2153,7 @@ namespace MideVan.TBTool.UI.HW
                 encell.Padding = 3f;
                 encell.MinimumHeight = 20;
                 encell.SetLeading(encell.Leading, 1f);
-                encell.BorderColor = iTextSharp.text.BaseColor.GRAY;
+                encell.BorderColor = iTextSharp.text.BaseColor.Gray;
                 encell.Colspan = 7;
                 ptable.AddCell(encell);
 
@@ -2162,7 +2163,7 @@ namespace MideVan.TBTool.UI.HW
                 encell.Padding = 3f;
                 encell.MinimumHeight = 20;
                 encell.SetLeading(encell.Leading, 1f);
-                encell.BorderColor = iTextSharp.text.BaseColor.GRAY;
+                encell.BorderColor = iTextSharp.text.BaseColor.Gray;
                 encell.Colspan = 2;
                 ptable.AddCell(encell);
 

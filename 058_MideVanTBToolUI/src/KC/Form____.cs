@@ -508,7 +508,7 @@ namespace MideVan.TBTool.UI.KC
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MideVan.TBTool.UI.KC.Form选择人员));
             this.dgvItem = new System.Windows.Forms.DataGridView();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.cbbSearch = new MideVan.Windows.Forms.ComboxBoxEx();
+            this.cbbSearch = new MideVan.Windows.Forms.ComboBoxEx();
             this.btnSearch = new MideVan.Windows.Forms.ButtonEx();
             this.txtCondition = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
@@ -1241,7 +1241,7 @@ namespace MideVan.TBTool.UI.KC
 
         private ButtonEx btnSearch;
 
-        private ComboxBoxEx cbbSearch;
+        private ComboBoxEx cbbSearch;
         public DataGridView dgvItem;
 
         private ToolStrip toolMain;

@@ -16,6 +16,7 @@ using MideVan.TBTool.TBUI;
 using MideVan.Windows.Forms;
 using MideVan.ZTB.Common;
 using Word = Microsoft.Office.Interop.Word;
+using Form快速导入 = MideVan.TBTool.UI.YS.Form快速导入;
 
 namespace MideVan.TBTool.UI.KC
 {
@@ -399,11 +400,11 @@ namespace MideVan.TBTool.UI.KC
 				String lowerStartupPath = String.Format("{0}{1}_扫描件_其他业绩信息.pdf", this.userTempPathFullName, ryguid);
 				if (File.Exists(lowerStartupPath))
 				{
-					TechBidCommon.打开一个PDF文件(this.pv扫描件_其他业绩信息, lowerStartupPath);
+					this.pdfXCviewer.OpenPDF(this.pv扫描件_其他业绩信息, lowerStartupPath);
 				}
 				else
 				{
-					TechBidCommon.释放PDF控件(this.pv扫描件_其他业绩信息);
+					this.pdfXCviewer.CloseDocument(this.pv扫描件_其他业绩信息);
 				}
 			}
 			#endregion 扫描件_其他业绩信息

@@ -9,9 +9,7 @@ using MideVan.PDF;
 using MideVan.TBTool.BaseUI;
 using MideVan.TBTool.Interface;
 using MideVan.TBTool.View.深圳.建设工程;
-using MideVan.TBTool.View.深圳.建设工程.模型;
 using MideVan.ZTB.Common;
-using MideVan.ZBTool.View.深圳.建设工程;
 using MideVan.标书签名.深圳;
 
 namespace MideVan.TBTool.UI.KC
@@ -400,7 +398,7 @@ namespace MideVan.TBTool.UI.KC
                 // The merged commercial PDF is built from the 商务标文件目录.xml table of contents. A
                 // false return and a missing output file both count as failure and show the same
                 // message.
-                if (!objMergePdf.合并PDF文件(strPdf, userTempPathFullName + "商务标文件目录.xml", tp商务标.Tag.ToString(), true, true))
+                if (!objMergePdf.MergePDFFile(strPdf, userTempPathFullName + "商务标文件目录.xml", tp商务标.Tag.ToString(), true, true))
                 {
                     isCreateBidFile = false;
                     mainForm.Interface显示或隐藏进度条(false);

@@ -14,6 +14,7 @@ using MideVan.TBTool.Interface;
 using MideVan.UserControls标书编制工具.深圳.建设工程;
 using MideVan.Windows.Forms;
 using MideVan.ZTB.Common;
+using TabControlEx = MideVan.Common.TabControlEx;
 
 namespace MideVan.TBTool.UI.KC
 {

@@ -12,6 +12,7 @@ using MideVan.TBTool.Interface;
 using MideVan.TBTool.UI.Properties;
 using MideVan.ZTB.Common;
 using MideVan.标书签名.深圳;
+using Form快速导入 = MideVan.TBTool.UI.YS.Form快速导入;
 
 namespace MideVan.TBTool.UI.QT
 {
@@ -822,7 +823,7 @@ namespace MideVan.TBTool.UI.QT
             try
             {
                 AxPdfDispose();
-                MideVan.TBTool.TBUI.Form编辑Word form = new MideVan.TBTool.TBUI.Form编辑Word(strDoc);
+                MideVan.TBTool.UI.SJ.OfficeForm form = new MideVan.TBTool.UI.SJ.OfficeForm(strDoc);
                 DialogResult result = form.ShowDialog(MdiParent);
                 this.MdiParent.Activate();
                 if (result == DialogResult.OK)
@@ -1147,7 +1148,7 @@ namespace MideVan.TBTool.UI.QT
                 if (this.is是否编制资信标)
                 {
                     string str投标函 = str压缩文件夹 + SettingClass.Str投标函 + ".pdf";
-                    if (!mergePDF.合并PDF文件(str投标函, userTempPathFullName + "投标函.xml", "投标函", true, true))
+                    if (!mergePDF.MergePDFFile(str投标函, userTempPathFullName + "投标函.xml", "投标函", true, true))
                     {
                         iTBMainForm.Interface显示或隐藏进度条(false);
                         this.is是否生成标书 = false;

@@ -16,6 +16,8 @@ using MideVan.PDF;
 using MideVan.UserControls标书编制工具.深圳.建设工程;
 using MideVan.Windows.Forms;
 using MideVan.标书签名.深圳;
+using TabControlEx = MideVan.Common.TabControlEx;
+using Form编辑Word = MideVan.TBTool.UI.SJ.OfficeForm;
 
 namespace MideVan.TBTool.UI.YS
 {
