@@ -13,7 +13,7 @@ namespace MideVan.BillConvert.SqliteToJson
     public static class DatabaseHelper
     {
         /// <summary>
-        /// 取列值并转换成默认值的类型；没有此列或值为空时返回默认值
+        /// 取列值并转换成默认值的类型；没有此列、值为空或值不是这种类型（如河南、广东接口存入ZYLB的专业名称）时返回默认值
         /// </summary>
         public static T GetColumnValueFromTable<T>(DataRow dr, string strColumn, T defaultValue)
         {
@@ -31,7 +31,14 @@ namespace MideVan.BillConvert.SqliteToJson
             }
             if (value is string && ((string)value).Trim().Length == 0)
                 return defaultValue;
-            return (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T), CultureInfo.InvariantCulture);
+            try
+            {
+                return (T)Convert.ChangeType(value, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T), CultureInfo.InvariantCulture);
+            }
+            catch (FormatException)
+            {
+                return defaultValue;
+            }
         }
 
         /// <summary>

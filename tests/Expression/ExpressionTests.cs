@@ -57,6 +57,17 @@ namespace MideVan.Tests
         }
 
         [Theory]
+        [InlineData("-3+2", -1)]
+        [InlineData("2*(-3)", -6)]
+        [InlineData("Floor(-0.5)", -1)]
+        [InlineData("2*-3", -6)]
+        [InlineData("-(1+2)", -3)]
+        public void Sign_IsReadAsASign(string strExpression, double dExpected)
+        {
+            Assert.Equal(dExpected, Eval(strExpression));
+        }
+
+        [Theory]
         [InlineData("(1+2")]
         [InlineData("1+2)")]
         [InlineData("1 > 2")]

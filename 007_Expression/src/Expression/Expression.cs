@@ -255,7 +255,8 @@ namespace Expression
         private bool _BuildSegment_FixLeadingMinus()
         {
             Match m = 造价汇总计算正则.IsFixLeadingMinus1.Match(m_strExpression);
-            if (m.Success && Utility.IsValidExpression(m.Groups["Exp"].Value))
+            // A leading "-" stays: "-(a)" is the sign step's "0-(a)", not "a".
+            if (m.Success && !m_strExpression.StartsWith("-") && Utility.IsValidExpression(m.Groups["Exp"].Value))
             {
                 m_strExpression = m.Groups["Exp"].Value;
                 return false;
@@ -440,66 +441,40 @@ namespace Expression
                         }
                     }
                 }
+            }
 
-                //((++++)-(-)-(((--)))) =>((0++++)-(0-0)-(((0--0))))
-                for (i = 1, j = 2; j < m_listSegment.Count; ++i, ++j)
+            // A "+" or "-" that opens the list or follows '(' or ',' is a sign and gets a 0 before
+            // it: "-3+2" is read as "0-3+2" and "(-3)" as "(0-3)". One that follows another
+            // operator is grouped with its operand as "(0-operand)", so "2*-3" is read as
+            // "2*(0-3)". Right to left, so that an operand that is itself signed is grouped first.
+            for (int i = m_listSegment.Count - 2; i >= 0; --i)
+            {
+                if (!(m_listSegment[i] is SegmentOperator)
+                    || !Regex.IsMatch(((SegmentOperator)(m_listSegment[i])).OperatorString, @"^[\+\-](?!\d.*)$"))
                 {
-                    if (!(m_listSegment[i] is SegmentOperator))
-                    {
-                        continue;
-                    }
-
-                    // Only priority-2 operators whose text is exactly "+" or "-" are treated as
-                    // signs.
-                    if ((((SegmentOperator)(m_listSegment[i])).Priority != 2)
-                        || !(Regex.IsMatch(((SegmentOperator)(m_listSegment[i])).OperatorString, @"^[\+\-](?!\d.*)$"))
-                       )
-                    {
-                        continue;
-                    }
-
-                    // A sign that opens the list or follows an operator or bracket gets a 0 before
-                    // it.
-                    if ((i - 1 == 0) //'*(-1)'not '(-1)'
-                        || (m_listSegment[i - 1] is SegmentOperator)
-                        || (m_listSegment[i - 1] is SegmentLeftBracket)
-                        || (m_listSegment[i - 1] is SegmentRightBracket)
-                        )
-                    {
-                        m_listSegment.Insert(i, new SegmentConstant(0D));
-
-                        //如果+-多一位没清除，判断是否异常
-                        var indexPlus = i + 1;
-                        var indexMinus = i + 2;
-                        // Where two signs follow each other, the one after the inserted 0 is
-                        // dropped so that only one binary sign is left.
-                        if (
-                            (m_listSegment[indexPlus] is SegmentOperator)
-                            && ((((SegmentOperator)(m_listSegment[indexPlus])).Priority == 2)
-                            && Regex.IsMatch(((SegmentOperator)(m_listSegment[indexPlus])).OperatorString, @"^[\+\-](?!\d.*)$"))
-                            && m_listSegment.Count >= indexMinus)
-                        {
-                            
-                            if (
-                            (m_listSegment[indexMinus] is SegmentOperator)
-                            && Regex.IsMatch(((SegmentOperator)(m_listSegment[indexMinus])).OperatorString, @"^[\+\-](?!\d.*)$"))
-                            {
-                                m_listSegment.RemoveAt(indexPlus);
-                            }
-                        }
-                        continue;
-                    }
-
-                    if (
-                        (m_listSegment[i + 1] is SegmentConstant)
-                        || (m_listSegment[i + 1] is SegmentVariable)
-                        || (m_listSegment[i + 1] is SegmentFunction)
-                        || (m_listSegment[i + 1] is SegmentLeftBracket)
-                        )
-                    {
-                        m_listSegment.Insert(i, new SegmentConstant(0D));
-                    }
+                    continue;
                 }
+                if ((i == 0)
+                    || (m_listSegment[i - 1] is SegmentLeftBracket)
+                    || (m_listSegment[i - 1] is SegmentParameterSeprator))
+                {
+                    m_listSegment.Insert(i, new SegmentConstant(0D));
+                    continue;
+                }
+                if (!(m_listSegment[i - 1] is SegmentOperator))
+                {
+                    continue;
+                }
+
+                int nOperandEnd = i + 1;
+                if (m_listSegment[nOperandEnd] is SegmentLeftBracket)
+                {
+                    nOperandEnd = this.FindRightBracket(m_listSegment, nOperandEnd + 1);
+                    if (nOperandEnd == -1) throw new ExpressionException();
+                }
+                m_listSegment.Insert(nOperandEnd + 1, new SegmentRightBracket());
+                m_listSegment.Insert(i, new SegmentConstant(0D));
+                m_listSegment.Insert(i, new SegmentLeftBracket());
             }
         }
 

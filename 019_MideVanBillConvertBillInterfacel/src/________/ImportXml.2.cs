@@ -894,7 +894,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.河南数据接口标准
                 XmlElement tenderInfo = (XmlElement)elementDWGC.SelectSingleNode("TenderInfo");
                 for (int i = 0; i < tenderInfo.ChildNodes.Count; i++)
                 {
-                    System.Xml.XmlElement baseinfoElement = elementDWGC.ChildNodes[i] as System.Xml.XmlElement;
+                    System.Xml.XmlElement baseinfoElement = tenderInfo.ChildNodes[i] as System.Xml.XmlElement;
                     if (baseinfoElement.Name == "TendererInfo")
                         ImportUnitProjectData_工程项目投标信息表(elementDWGC, baseinfoElement);
                     if (baseinfoElement.Name == "TendereeInfo")

@@ -510,8 +510,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广东数据接口标准
             if (bidelement != null)
             {
                 //投标人
-                string BidName = ApiUtility.ImportElement(bidElements, "BidName");
-                string BidAuthorizer = ApiUtility.ImportElement(bidElements, "BidAuthorizer");
+                string BidName = ApiUtility.ImportElement(bidelement, "BidName");
+                string BidAuthorizer = ApiUtility.ImportElement(bidelement, "BidAuthorizer");
                 dic造价文件["EntPrsName"] = Utility.GetSQLStringForNullable(BidName);
                 dic造价文件["TotalPrice"] = Utility.GetSQLStringForNullable(Total);
                 dic造价文件["LegalRepre"] = Utility.GetSQLStringForNullable(BidAuthorizer);

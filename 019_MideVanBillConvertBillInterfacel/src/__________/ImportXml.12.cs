@@ -296,7 +296,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.江苏建设工程接口标
                 }
                 else if (xmlData.Name == "Dwgcxx")
                 {
-                    SaveBidStructure单位工程One(xmlData, intParentID, 工程节点类型.工程项目);
+                    SaveBidStructure单位工程One(xmlData, intParentID, 工程节点类型.单位工程);
                     m_int临时ID++;
                 }
                 else
@@ -348,7 +348,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.江苏建设工程接口标
                 strName = ApiUtility.ImportElement(elementDWGC, "Dxgcmc", "");
                 dTotalPrice = ApiUtility.ImportElement_Double(elementDWGC, "Je");
             }
-            else if (enum工程节点类型 == 工程节点类型.工程项目)
+            else if (enum工程节点类型 == 工程节点类型.单位工程)
             {
                 strCode = ApiUtility.ImportElement(elementDWGC, "Dwgcbh", "");
                 strName = ApiUtility.ImportElement(elementDWGC, "Dwgcmc", "");

@@ -529,6 +529,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
             // profit and equipment.
             dic表值colvalue["QdUnitPriceExpr"] = Utility.GetSQLStringForNullable(str综合单价组成公式);
             dic表值colvalue["TotalPrice"] = Utility.GetSQLStringForNullable(strTotalPrice);
+            double.TryParse(strTotalPrice, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out m_d总造价);
             string strSql = Utility.GetUpdateSql("BidFile", dic表值colvalue, dic表键colwhere);
             m_listSqlite.Add(strSql);
 

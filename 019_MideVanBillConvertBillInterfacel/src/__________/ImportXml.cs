@@ -335,7 +335,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.湖北建设工程接口标
 
         private void SaveBidStructure标段工程One(XmlElement elementDWGC, int intParentID)
         {
-            SaveBidStructure单位工程One(elementDWGC, intParentID, MideVan.BillConvert.API.工程节点类型.工程项目);
+            SaveBidStructure单位工程One(elementDWGC, intParentID, MideVan.BillConvert.API.工程节点类型.标段工程);
         }
 
         private void SaveBidStructure单项工程One(XmlElement elementDWGC, int intParentID)
@@ -347,7 +347,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.湖北建设工程接口标
         {
             string strUnitCode = "";
             string strUnitName = "";
-            if (enum工程节点类型 == MideVan.BillConvert.API.工程节点类型.工程项目)
+            if (enum工程节点类型 == MideVan.BillConvert.API.工程节点类型.标段工程)
             {
                 strUnitCode = ApiUtility.ImportElement(elementDWGC, "工程编号", "");
                 strUnitName = ApiUtility.ImportElement(elementDWGC, "工程名称", "");
@@ -389,7 +389,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.湖北建设工程接口标
             // Only the root takes its total from the header that matches the file type. A
             // bill-of-quantities file has no total and leaves 0. Other nodes, and a root whose
             // header is absent, use the node's own 金额, which may be null.
-            if (enum工程节点类型 == MideVan.BillConvert.API.工程节点类型.工程项目)
+            if (enum工程节点类型 == MideVan.BillConvert.API.工程节点类型.标段工程)
             {
                 if (m_emun清单文件类型 == MideVan.BillConvert.API.Enum大采购文件类型.Enum工程量清单)
                     eleXmlHead = elementDWGC.SelectSingleNode("工程项目招标信息表") as XmlElement;
