@@ -155,7 +155,7 @@ namespace MideVan.ZBCGZS.Common
             System.IO.FileInfo[] fileInfos = currentFolder.GetFiles();
             foreach (System.IO.FileInfo fileinfo in fileInfos)
             {
-                string newfilename = fileinfo.FullName.Replace(oldFolderPath, newFolderPath); //通过替换父级目录，获得复制到新的目录的文件名
+                string newfilename = newFolderPath + fileinfo.FullName.Substring(oldFolderPath.TrimEnd('\\', '/').Length); //截去父级目录、接上新目录，获得复制到新的目录的文件名
                 System.IO.FileInfo newfilenameInfo = new System.IO.FileInfo(newfilename);
 
                 //如果目录不存在则创建

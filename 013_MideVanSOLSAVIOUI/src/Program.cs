@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Windows.Forms;
+using MideVan.Common;
 using MideVan.SOLSAVIO.Common;
 
 namespace MideVan.SOLSAVIO.UI
@@ -25,6 +26,11 @@ namespace MideVan.SOLSAVIO.UI
             {
                 httpQDFW静态获取.GetAllLocalData();
                 MideVan.SOLSAVIO.Common.Common.GetICheck环境(httpQDFW静态获取.Get检测项(args[0], args[1], out string strError));
+                if (!string.IsNullOrEmpty(strError))
+                {
+                    MideVanMessageBox.ShowError(strError);
+                    return;
+                }
             }
             Application.Run(FormMain.Instance(true));
         }

@@ -157,6 +157,17 @@ namespace MideVan.mivadex
             SetRegistryValue("City", FilterManager.City);
         }
 
+        /// <summary>
+        /// 在标签上显示当前地区（未选地区时不变）
+        /// </summary>
+        public static void Set地区(Label lbl)
+        {
+            if (!string.IsNullOrEmpty(FilterManager.Province) && !string.IsNullOrEmpty(FilterManager.City))
+            {
+                lbl.Text = FilterManager.Province + "-" + FilterManager.City;
+            }
+        }
+
         public static Icon GetProgramIcon()
         {
             return Icon.ExtractAssociatedIcon(Application.ExecutablePath);

@@ -194,6 +194,53 @@ namespace MideVan.Tests
             }
         }
 
+        /// <summary>
+        /// Runs a program's Main on an STA thread; each window it shows is noted (a message box by its text) and closed.
+        /// </summary>
+        internal static List<string> RunMain(string assembly, string type, params object[] args)
+        {
+            MethodInfo main = Assembly.Load(assembly).GetType(type).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+            List<string> windows = new List<string>();
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                EventHandler idle = (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.OfType<Form>().Where(f => f.Visible).ToList())
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        windows.Add(text == null ? form.GetType().Name : (string)text.GetValue(form));
+                        form.Close();
+                    }
+                };
+                Application.Idle += idle;
+                try { main.Invoke(null, args); }
+                catch (TargetInvocationException ex) { error = ex.InnerException; }
+                finally { Application.Idle -= idle; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(60000), "Main did not return");
+            Assert.Null(error);
+            return windows;
+        }
+
+        [Fact]
+        public void AWrongSecretIsReportedAndNoCheckOpens()
+        {
+            AllData解析数据 saved = httpQDFW静态获取.ZLDCGData;
+            httpQDFW静态获取.ZLDCGData = new AllData解析数据(new AllData { tenantList = new List<ConfigureData> { new ConfigureData { id = "T1", appId = "app1", appSecret = "sec1" } } });
+            try
+            {
+                List<string> windows = RunMain("MideVan.SOLSAVIO.UI", "MideVan.SOLSAVIO.UI.Program", new object[] { new[] { "app1", "wrongsecret" } });
+                Assert.Equal(new[] { "无法查询到该租户，请确认传入租户[app1]是否正确！" }, windows);
+            }
+            finally
+            {
+                httpQDFW静态获取.ZLDCGData = saved;
+            }
+        }
+
         [Fact]
         public void ADriverWithNoUninstallEntryIsNotInstalled()
         {

@@ -1,10 +1,13 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
 using MideVan.SOLSAVIO.Common;
 using MideVan.ZBCGZS.Common;
 using Xunit;
@@ -29,6 +32,67 @@ namespace MideVan.Tests
             Assert.Equal("四川", area.provinceName);
             Assert.Equal("绵阳", area.area);
             Assert.Equal("无效的请求参数！", Do("nosuchoperate", null, out result));
+        }
+
+        /// <summary>
+        /// As the window's user does: 确定 with a new folder, answered 是. Runs in the test's own domain, where Mono's
+        /// Windows Forms posts the move's end to this thread (its marshaling control belongs to the first thread that
+        /// made a control in the domain).
+        /// </summary>
+        private static void 更改目录()
+        {
+            string dir = (string)AppDomain.CurrentDomain.GetData("dir");
+            SOLSAVIO.Common.Common.WriteFile = false;
+            // The window writes the folder as 更改路径 builds it, with '\'.
+            Config配置_ZS.SetComToolPath(Path.Combine(dir, "old") + @"\示例软件\示例招标采购助手");
+            Thread thread = new Thread(() =>
+            {
+                Form设置目录 form = new Form设置目录();
+                bool is已确定 = false;
+                EventHandler idle = (s, e) =>
+                {
+                    // Mono's message box is a form that keeps its text in a private field: answer it 是.
+                    foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.Visible && f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) != null).ToList())
+                        box.DialogResult = DialogResult.Yes;
+                    if (!is已确定)
+                    {
+                        is已确定 = true;
+                        // As the folder dialog of 更改路径 leaves it.
+                        ((TextBox)typeof(Form设置目录).GetField("txt安装路径", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = Path.Combine(dir, "new") + @"\示例软件\示例招标采购助手";
+                        typeof(Form设置目录).GetMethod("but确定_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    }
+                };
+                Application.Idle += idle;
+                try { Application.Run(form); }
+                catch (Exception ex) { AppDomain.CurrentDomain.SetData("error", ex.ToString()); }
+                finally { Application.Idle -= idle; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            AppDomain.CurrentDomain.SetData("error", thread.Join(60000) ? AppDomain.CurrentDomain.GetData("error") : "the window did not close");
+        }
+
+        [Fact]
+        public void MovingTheToolFolderCarriesTheToolsOver()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ZBCGZS_" + Guid.NewGuid().ToString("N"));
+            string tool = Path.Combine(dir, "old", "示例软件", "示例招标采购助手", "示例工具");
+            Directory.CreateDirectory(tool);
+            File.WriteAllText(Path.Combine(tool, "tool.txt"), "编制工具");
+            AppDomain domain = AppDomain.CreateDomain("ZBCGZS", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+            try
+            {
+                domain.SetData("dir", dir);
+                domain.DoCallBack(更改目录);
+                Assert.Null(domain.GetData("error"));
+                Assert.Equal("编制工具", File.ReadAllText(Path.Combine(dir, "new", "示例软件", "示例招标采购助手", "示例工具", "tool.txt")));
+                Assert.False(Directory.Exists(Path.Combine(dir, "old", "示例软件", "示例招标采购助手")));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]

@@ -44,5 +44,9 @@ namespace MideVan.mivadex.Properties
         internal static Bitmap 查询 { get { return Blank(); } }
         internal static Bitmap 选择地区 { get { return Blank(); } }
         internal static Bitmap 错误_2_ { get { return Blank(); } }
+        internal static Bitmap 龙小招动作自描_小 { get { return Blank(); } }
+        internal static Bitmap 定位位置 { get { return Blank(); } }
+        internal static Bitmap close__min_active { get { return Blank(); } }
+        internal static Bitmap 标事通跳转 { get { return Blank(); } }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MideVan.ZTB.Common;
 using System.Windows.Forms;
 using System.Management;
 using System.Net.NetworkInformation;
@@ -9,8 +8,6 @@ using System.IO.Compression;
 using System.Web;
 using MideVan.CA检查.Base;
 using MideVan.mivadex.ZLUserControl;
-using MideVan.mivadex.ZLUserControl.配置;
-using MideVan.mivadex.Unit;
 using MideVan.Common;
 using MideVan.驱动检查.Common;
 
