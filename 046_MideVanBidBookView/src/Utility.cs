@@ -103,7 +103,7 @@ namespace MideVan.BidBookView
                 case ".JTBJ JSGC":
                 case ".JTBZ":
                 case ".JTBZ JSGC":
-                    exe = CommonConsts.MideVan_ApplicationPath + "\\技术标查看_建设工程\\MideVan.标书查看.Main.exe";
+                    exe = Path.Combine(CommonConsts.MideVan_ApplicationPath, "技术标查看_建设工程", "MideVan.标书查看.Main.exe");
                     break;
                 case ".GTZBJ":
                 case ".GTZBJ GTGC":
@@ -111,13 +111,13 @@ namespace MideVan.BidBookView
                 case ".GTTBZ GTGC":
                 case ".GTTBJ":
                 case ".GTTBJ GTGC":
-                    exe = CommonConsts.MideVan_ApplicationPath + "\\国土\\技术标查看\\MideVan.BidTool.MainUI.exe";
+                    exe = Path.Combine(CommonConsts.MideVan_ApplicationPath, "国土", "技术标查看", "MideVan.BidTool.MainUI.exe");
                     break;
                 case ".GTZBS":
-                    exe = CommonConsts.MideVan_ApplicationPath + "\\国土\\商务标查看\\BrowseGTZBSProj.exe";
+                    exe = Path.Combine(CommonConsts.MideVan_ApplicationPath, "国土", "商务标查看", "BrowseGTZBSProj.exe");
                     break;
                 case ".GTTBS":
-                    exe = CommonConsts.MideVan_ApplicationPath + "\\国土\\商务标查看\\BrowseGTTBSProj.exe";
+                    exe = Path.Combine(CommonConsts.MideVan_ApplicationPath, "国土", "商务标查看", "BrowseGTTBSProj.exe");
                     break;
             }
             return exe;

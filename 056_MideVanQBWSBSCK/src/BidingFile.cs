@@ -52,7 +52,7 @@ namespace Common
         {
             if (FileName.Length == 0)
                 return "";
-            return strComToolPath + "\\" + FileName;
+            return System.IO.Path.Combine(strComToolPath, FileName);
         }
 
         /// <summary>

@@ -26,8 +26,8 @@ namespace MideVan.QBWS.BSCK
                     Win32API.SetRegisterObject(Registry.ClassesRoot, progId + "\\DefaultIcon", "", icoList[type]);
                 }
             }
-            // 用户选过的打开方式优先于注册的类型，删除后双击才由本程序打开
-            string strMeg = Win32API.Del默认打开方式(types);
+            // 用户选过的打开方式（FileExts下带点的后缀）优先于注册的类型，删除后双击才由本程序打开
+            string strMeg = Win32API.Del默认打开方式(System.Array.ConvertAll(types, type => "." + type));
             if (strMeg.Length > 0)
             {
                 MessageBox.Show(strMeg, "提示");

@@ -405,6 +405,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
             switch (SettingClass.专业)
             {
                 case Enum专业.建筑工程:
+                case Enum专业.装饰装修:
                     // Flag "1" (before 2.2.1) keeps the 评审项目 tab only when the project requires a
                     // technical bid. The technical PDF is then named 技术标.pdf.
                     if (str施工版本号标识 == "1")
@@ -477,6 +478,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
                     break;
 
                 case Enum专业.监理工程:
+                case Enum专业.建筑专业:
 
                     if (str监理版本号标识 != "0")
                     {
@@ -531,6 +533,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
                     break;
 
                 case Enum专业.勘察工程:
+                case Enum专业.安装专业:
 
                     // Under 定性评审法, every directory tag except 商务标评审 gets a tab, with "评审" dropped
                     // from the title. Other methods get the fixed 资信标 and 技术标 pair.
@@ -641,6 +644,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
                     break;
 
                 case Enum专业.物业管理:
+                case Enum专业.市政道路:
                     #region 物业没有评审项目页面
                     this.tp评审项目.Parent = null;
                     #endregion
@@ -902,7 +906,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
             // only that path adds the review control.
             if (!System.IO.File.Exists(str文件解压路径 + "评审项目.html"))
             {
-                if (SettingClass.专业 == Enum专业.建筑工程)//施工
+                if (SettingClass.专业 == Enum专业.建筑工程 || SettingClass.专业 == Enum专业.装饰装修)//施工
                 {
                     if (tabTB.SelectedTab.Name == tp评审项目.Name && !is是否有数据)
                     {

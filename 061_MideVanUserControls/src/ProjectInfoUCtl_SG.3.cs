@@ -39,8 +39,8 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
             InitializeComponent();
             BindProjectSettings();
             // PropertyGrid's third child control is taken to be its inner grid view; its private
-            // "edit" field holds the text box used for inline editing. If the control order or
-            // field name differs, field or objTxt is null and construction throws.
+            // "edit" field holds the text box used for inline editing. Mono's PropertyGrid has no
+            // such field: the edit box is then left unhooked.
             var txt = this.pgProjectInfo.Controls[2];
             System.Type type = txt.GetType();
             var field = type.GetField("edit",
@@ -48,10 +48,13 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                                       System.Reflection.BindingFlags.DeclaredOnly |
                                       System.Reflection.BindingFlags.Instance |
                                       System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
-            TextBox objTxt = field.GetValue(txt) as TextBox;
-            // Hooking the inner text box catches values typed directly into the grid, which
-            // PropertyValueChanged reports only after editing ends.
-            objTxt.Validated += new EventHandler(PropertyGrid_Validated);
+            if (field != null)
+            {
+                TextBox objTxt = field.GetValue(txt) as TextBox;
+                // Hooking the inner text box catches values typed directly into the grid, which
+                // PropertyValueChanged reports only after editing ends.
+                objTxt.Validated += new EventHandler(PropertyGrid_Validated);
+            }
             this.pgProjectInfo.SplitterWidth = 230;
             this.is是否工务署 = is是否工务署;
             this.tableLayoutPanel1.Visible = this.is是否工务署;
@@ -73,8 +76,11 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                                       System.Reflection.BindingFlags.DeclaredOnly |
                                       System.Reflection.BindingFlags.Instance |
                                       System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
-            TextBox objTxt = field.GetValue(txt) as TextBox;
-            objTxt.Validated += new EventHandler(PropertyGrid_Validated);
+            if (field != null)
+            {
+                TextBox objTxt = field.GetValue(txt) as TextBox;
+                objTxt.Validated += new EventHandler(PropertyGrid_Validated);
+            }
             this.is是否工务署 = MideVan.ConstSetting2.SettingClass.Entity地区系统设置.Is是否工务署版本;
             this.pgProjectInfo.SplitterWidth = 250;
 

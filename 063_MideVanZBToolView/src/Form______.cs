@@ -277,9 +277,11 @@ namespace MideVan.ZBTool.View.深圳.建设工程
                     switch (SettingClass.专业)
                     {
                         case Enum专业.施工:
+                        case Enum专业.装饰装修:
                             SetPropertyValue("IsNew", control0, str施工版本号标识);
                             break;
                         case Enum专业.监理:
+                        case Enum专业.建筑专业:
                             SetPropertyValue("IsNew", control0, str监理版本号标识);
                             break;
                         default:
@@ -290,7 +292,7 @@ namespace MideVan.ZBTool.View.深圳.建设工程
                     InvokeMethod("BindXml2Project", control0, null);
                     SetPropertyValue("IsReadOnly", control0, true);
 
-                    if (SettingClass.专业 == Enum专业.施工)
+                    if (SettingClass.专业 == Enum专业.施工 || SettingClass.专业 == Enum专业.装饰装修)
                     {
                         // For 施工, the same flag is also given to 是否查看招标文件. The project info
                         // control uses it to decide whether to show the section on content bidders
@@ -311,7 +313,7 @@ namespace MideVan.ZBTool.View.深圳.建设工程
                 // blMethod is only ever set for 施工. For every other speciality, only the 记名投票法
                 // test below can hide the directory tabs.
                 bool blMethod = false;
-                if (SettingClass.专业 == Enum专业.施工)
+                if (SettingClass.专业 == Enum专业.施工 || SettingClass.专业 == Enum专业.装饰装修)
                 {
                     XmlDocument doc评标方法 = new XmlDocument();
                     doc评标方法.Load(userTempPathFullName + "ZBBidMethod.xml");
@@ -835,7 +837,7 @@ namespace MideVan.ZBTool.View.深圳.建设工程
             // Lazy binding applies only to the old SG layout. That is the case where the HTML tab
             // is not used, the selected tab is tp评审项目, and nothing has been bound yet. The flag
             // below ensures the bind happens once.
-            if (this.tp评审项目3.Parent == null && MideVan.ConstSetting2.SettingClass.专业 == Enum专业.施工 && this.tabProject.SelectedTab.Name == this.tp评审项目.Name && !this.is是否有数据)
+            if (this.tp评审项目3.Parent == null && (MideVan.ConstSetting2.SettingClass.专业 == Enum专业.施工 || MideVan.ConstSetting2.SettingClass.专业 == Enum专业.装饰装修) && this.tabProject.SelectedTab.Name == this.tp评审项目.Name && !this.is是否有数据)
             {
                 XmlNode vedForPro = xmlDoc接口数据.SelectSingleNode("/接口文件/评审项目");
                 if (vedForPro != null)

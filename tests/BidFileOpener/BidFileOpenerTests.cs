@@ -11,7 +11,7 @@ namespace MideVan.Tests
 {
     /// <summary>
     /// A tool folder like the one the 招标采购助手 keeps: the shipped Tool.xml and a stand-in viewer that
-    /// records its arguments; CacheFilePath points at it while the tests run.
+    /// records its arguments (查看工具替身); CacheFilePath points at it while the tests run.
     /// </summary>
     public class BidFileOpenerFolder : IDisposable
     {
@@ -24,9 +24,7 @@ namespace MideVan.Tests
         {
             Directory.CreateDirectory(Dir);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tool.xml"), Path.Combine(Dir, "Tool.xml"));
-            string viewer = Path.Combine(Dir, "MideVan.BidBookView.exe");
-            File.WriteAllText(viewer, "#!/bin/sh\necho \"$@\" >> \"" + ViewerLog + "\"\n");
-            Process.Start("chmod", "+x \"" + viewer + "\"").WaitForExit();
+            查看工具替身.生成(Path.Combine(Dir, "MideVan.BidBookView.exe"), ViewerLog);
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegPath))
             {
                 oldValue = key.GetValue("CacheFilePath");
@@ -104,7 +102,7 @@ namespace MideVan.Tests
 
             Assert.Equal(0, InProgramDomain(StartExeByArea, file));
 
-            for (int i = 0; i < 50 && !File.Exists(folder.ViewerLog); i++) Thread.Sleep(100);
+            for (int i = 0; i < 50 && !(File.Exists(folder.ViewerLog) && File.ReadAllText(folder.ViewerLog).EndsWith("\n")); i++) Thread.Sleep(100);
             Assert.Contains(file, File.ReadAllText(folder.ViewerLog));
         }
 
@@ -139,17 +137,24 @@ namespace MideVan.Tests
         [Fact]
         public void GetExePath_OnlyRegionsWithABidBookViewGetAViewer()
         {
-            Assert.Equal(folder.Dir + "\\MideVan.BidBookView.exe", BDFileList.GetExePath("绵阳"));
+            Assert.Equal(Path.Combine(folder.Dir, "MideVan.BidBookView.exe"), BDFileList.GetExePath("绵阳"));
             Assert.Equal("", BDFileList.GetExePath("山西"));   // listed with another program: open it there
             Assert.Equal("", BDFileList.GetExePath("湖北"));   // not listed
         }
 
         [Fact]
-        public void SetRegKey_PointsTheTypeAtThisProgram()
+        public void SetRegKey_PointsTheTypeAtThisProgramAndClearsTheUsersChoice()
         {
+            const string FileExts = @"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts";
             try
             {
+                // Windows keeps the user's open-with choice under the suffix with its dot.
+                Registry.CurrentUser.CreateSubKey(FileExts + @"\.zztestbj\UserChoice").Close();
+
                 RegBDFile.SetRegKey(new[] { "ZZTESTBJ" });
+
+                using (RegistryKey fileExts = Registry.CurrentUser.OpenSubKey(FileExts))
+                    Assert.Null(fileExts.OpenSubKey(".zztestbj"));
 
                 using (RegistryKey ext = Registry.ClassesRoot.OpenSubKey(".ZZTESTBJ"))
                     Assert.Equal("MideVan.ZZTESTBJ", ext.GetValue(""));
@@ -160,6 +165,7 @@ namespace MideVan.Tests
             {
                 Registry.ClassesRoot.DeleteSubKeyTree(".ZZTESTBJ", false);
                 Registry.ClassesRoot.DeleteSubKeyTree("MideVan.ZZTESTBJ", false);
+                Registry.CurrentUser.DeleteSubKeyTree(FileExts + @"\.zztestbj", false);
             }
         }
     }

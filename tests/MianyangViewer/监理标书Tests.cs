@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using MideVan.Common;
+using MideVan.ConstSetting2;
+using MideVan.TBTool.View.深圳.建设工程;
+using MideVan.ZBTool.View.深圳.建设工程;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    // 041 opens its own trade's (JL: .JZBJ tender, .JTBJ bid) signed files in 063's and 059's viewers. Its Main ends
+    // in Environment.Exit, so its steps are run here as it runs them: the region and the trade that Main sets for
+    // these suffixes, then the form it makes for the file.
+    public class 监理标书Tests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "MianyangJL_" + Guid.NewGuid().ToString("N"));
+        private static readonly string 绵阳 = Convert.ToInt32(Enum地区序号.绵阳).ToString();
+
+        public 监理标书Tests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            CommonFunction.TryDeleteFolder(dir);
+        }
+
+        private static void 建筑专业()
+        {
+            SettingClass.地区 = Enum地区.绵阳市建设工程;
+            SettingClass.行业 = Enum行业.同步工程招投标信息集成系统;
+            SettingClass.专业 = Enum专业.建筑专业;
+        }
+
+        [Fact]
+        public void 监理招标文件_验签后打开()
+        {
+            string file = 签名标书.生成(dir, "监理招标.JZBJ", "C=CN,OU=11510700000000001X,CN=示例招标代理有限公司", new Dictionary<string, string>
+            {
+                { "SysConfig.xml", "<TechBid><ProjectSavedSerialNumber>2</ProjectSavedSerialNumber><AreaSerialNumber>" + 绵阳 + "</AreaSerialNumber><BidType>JL</BidType><TemplateType/><FileVersion>1.2.3.191225</FileVersion></TechBid>" },
+                { "接口数据.xml", "<接口文件><项目信息 项目名称=\"示例监理项目\"/><评标方法 评标方法名称=\"综合评估法\"/><评审项目><tag name=\"技术标定性评审\"/></评审项目></接口文件>" },
+                { "ProjectInfo.xml", "<TechBid><工程名称>示例监理项目</工程名称></TechBid>" },
+                { "ZBBidMethod.xml", "<TechBid><评标方法名称>综合评估法</评标方法名称></TechBid>" },
+                { "ZBWJ.pdf", 签名标书.PDF }
+            });
+
+            bool opened = false;
+            ViewerRun run = ViewerRun.Run(() =>
+            {
+                建筑专业();
+                FileInfo fileInfo = new FileInfo(file);
+                using (Form查看招标文件 frm = new Form查看招标文件(CommonFunction.GetUserTempPath() + Guid.NewGuid().ToString(), fileInfo.DirectoryName, fileInfo.Name, "Rar.exe", SettingClass.Entity地区系统设置.Str地区代码))
+                {
+                    opened = frm.BidBookViewForm_Init();
+                    if (opened) frm.ShowDialog();
+                }
+            });
+
+            Assert.True(opened, string.Join(" | ", run.Windows));
+            Assert.Contains(run.Windows, w => w.StartsWith("Form查看招标文件:"));
+        }
+
+        [Fact]
+        public void 监理投标文件_显示各评审部分和投标函页()
+        {
+            string tag = "是否投标文件目录=\"True\" 是否资格审查=\"False\"";
+            string file = 签名标书.生成(dir, "监理投标.JTBJ", "C=CN,OU=91510700MA6200001X,CN=示例监理有限公司", new Dictionary<string, string>
+            {
+                { "SysConfig.xml", "<TechBid><AreaSerialNumber>" + 绵阳 + "</AreaSerialNumber><BidTrade>JianShe</BidTrade><BidType>JL</BidType><TBFileVersion>1.2.3.191231</TBFileVersion></TechBid>" },
+                { "接口数据.xml", "<接口文件><项目信息 项目名称=\"示例监理项目\"/><评审项目><tag name=\"技术标定性评审\" " + tag + "/><tag name=\"资信标定性评审\" " + tag + "/></评审项目></接口文件>" },
+                { "技术标定性评审.pdf", 签名标书.PDF }, { "资信标定性评审.pdf", 签名标书.PDF }, { "投标函.pdf", 签名标书.PDF }
+            });
+
+            ViewerRun run = ViewerRun.Run(() =>
+            {
+                建筑专业();
+                Form查看投标文件 frm = new Form查看投标文件(file, "Rar.exe");
+                if (!frm.IsDisposed) frm.ShowDialog();
+            });
+
+            string form = Assert.Single(run.Windows, w => w.StartsWith("Form查看投标文件:"));
+            Assert.Contains("|技术标定性评审|", form);
+            Assert.Contains("|资信标定性评审|", form);
+            Assert.Contains("|投标函|", form);
+        }
+    }
+}
