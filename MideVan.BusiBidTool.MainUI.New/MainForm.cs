@@ -9,12 +9,14 @@ using MideVan.BillConvert.SqliteToJson;
 using MideVan.BusiBidTool.API;
 using MideVan.BusiBidTool.Interface;
 using MideVan.BusiBidTool.SystemConfig;
+using Newtonsoft.Json.Linq;
 using ConfigInfo = MideVan.BusiBidTool.API.ConfigInfo;
 
 namespace MideVan.BusiBidTool.MainUI.New
 {
     /// <summary>
-    /// 商务标编制系统主窗体：左边是标书的工程树（单位工程），右边是所选工程的信息。
+    /// 商务标编制系统主窗体：左边是标书的工程树（单位工程），右边是所选工程的信息和
+    /// 标书UIConfig为其节点类型列出的页签（只读表格，数据由032的页签类生成）。
     /// 作为查看器（b主窗体为false）时，ShowBidBook以对话框显示标书。
     /// </summary>
     public class MainForm : Form, IMainForm
@@ -37,6 +39,7 @@ namespace MideVan.BusiBidTool.MainUI.New
         private Project m_project = null;
         private string m_str标书文件 = string.Empty;
         private Enum清单文件类型 m_标书类型 = Enum清单文件类型.无效类型;
+        private string m_strJson目录 = string.Empty;
 
         private MenuStrip menuStrip;
         private ToolStripMenuItem menuItem文件;
@@ -44,6 +47,7 @@ namespace MideVan.BusiBidTool.MainUI.New
         private ToolStripMenuItem menuItem退出;
         private TreeView treeView工程;
         private ListView listView工程信息;
+        private TabControlEx tabControl页签;
         private StatusStrip statusStrip;
         private ToolStripStatusLabel statusLabel;
 
@@ -65,7 +69,8 @@ namespace MideVan.BusiBidTool.MainUI.New
             treeView工程.AfterSelect += treeView工程_AfterSelect;
 
             listView工程信息 = new ListView();
-            listView工程信息.Dock = DockStyle.Fill;
+            listView工程信息.Dock = DockStyle.Top;
+            listView工程信息.Height = 200;
             listView工程信息.View = View.Details;
             listView工程信息.FullRowSelect = true;
             listView工程信息.GridLines = true;
@@ -76,7 +81,14 @@ namespace MideVan.BusiBidTool.MainUI.New
             statusStrip = new StatusStrip();
             statusStrip.Items.Add(statusLabel);
 
-            this.Controls.Add(listView工程信息);
+            tabControl页签 = new TabControlEx();
+            tabControl页签.Dock = DockStyle.Fill;
+            Panel panel工程 = new Panel() { Dock = DockStyle.Fill };
+            panel工程.Controls.Add(tabControl页签);
+            panel工程.Controls.Add(new Splitter() { Dock = DockStyle.Top });
+            panel工程.Controls.Add(listView工程信息);
+
+            this.Controls.Add(panel工程);
             this.Controls.Add(new Splitter() { Dock = DockStyle.Left });
             this.Controls.Add(treeView工程);
             this.Controls.Add(menuStrip);
@@ -200,6 +212,8 @@ namespace MideVan.BusiBidTool.MainUI.New
             else
             {
                 treeView工程.Nodes.Clear();
+                m_strJson目录 = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+                Directory.CreateDirectory(m_strJson目录);
                 AddTreeNodes(treeView工程.Nodes, project.UnitProjectTree.Nodes);
                 treeView工程.ExpandAll();
                 if (treeView工程.Nodes.Count > 0)
@@ -222,6 +236,7 @@ namespace MideVan.BusiBidTool.MainUI.New
         private void treeView工程_AfterSelect(object sender, TreeViewEventArgs e)
         {
             listView工程信息.Items.Clear();
+            tabControl页签.TabPages.Clear();
             UnitProjectNode nodeAPI = e.Node.Tag as UnitProjectNode;
             if (nodeAPI == null)
                 return;
@@ -236,6 +251,101 @@ namespace MideVan.BusiBidTool.MainUI.New
                 {
                     AddInfo(item.ToString(), m_project.GetValue(item));
                 }
+            }
+            Show页签(nodeAPI);
+        }
+
+        /// <summary>
+        /// 按UIConfig列出节点的页签：页签类（032）把数据写成json文件，每个页签显示为只读表格
+        /// </summary>
+        private void Show页签(UnitProjectNode nodeAPI)
+        {
+            ProjJsonTree projJsonTree = FindProjJsonTree(m_project.Owner.GetProjTree(), nodeAPI);
+            if (projJsonTree == null)
+                return;
+            foreach (SubTabUI tabUI in m_project.Owner.GetProjectUI().GetProject(projJsonTree.projUIName).listsubtabui)
+            {
+                absTPGetData tp = projJsonTree.Get子页签(tabUI);
+                string strFile = Path.Combine(m_strJson目录, tp.GetSvaeFileName);
+                if (!File.Exists(strFile))
+                    tp.SaveFile(m_strJson目录);
+                TabPage page = new TabPage(tabUI.showname);
+                page.Controls.Add(Create页签表格(tabUI, File.ReadAllText(strFile)));
+                tabControl页签.TabPages.Add(page);
+            }
+        }
+
+        private ProjJsonTree FindProjJsonTree(ProjJsonTree projJsonTree, UnitProjectNode nodeAPI)
+        {
+            if (projJsonTree.GetUnitProject() == nodeAPI)
+                return projJsonTree;
+            foreach (ProjJsonTree child in projJsonTree.listProjTree)
+            {
+                ProjJsonTree found = FindProjJsonTree(child, nodeAPI);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        private Control Create页签表格(SubTabUI tabUI, string strJson)
+        {
+            if (tabUI.treeshow == null && tabUI.objectshow == null)
+            {
+                // 文本类型页签（总说明、报价说明等）
+                return new TextBox() { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Text = strJson };
+            }
+            TreeGridView grid = new TreeGridView();
+            grid.Dock = DockStyle.Fill;
+            grid.ReadOnly = true;
+            grid.RowHeadersVisible = false;
+            grid.IsFullRowSelect = true;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            if (tabUI.treeshow != null)
+            {
+                foreach (TreeColumn col in tabUI.treeshow.treecolshow)
+                {
+                    AddColumn(grid, col.name, col.showname);
+                }
+                AddGridNodes(grid.Nodes, JArray.Parse(strJson), tabUI.treeshow);
+                grid.ExpandAllNode(grid.Nodes);
+            }
+            else
+            {
+                // 对象类型页签：各组的列排成一行
+                JObject jobj = JObject.Parse(strJson);
+                List<object> listValue = new List<object>();
+                foreach (ThemeObject theme in tabUI.objectshow.listThemeObject)
+                {
+                    foreach (NodeObject node in theme.listNodeObject)
+                    {
+                        AddColumn(grid, theme.name + "." + node.name, node.showname);
+                        listValue.Add((string)jobj[theme.name]?[node.name]);
+                    }
+                }
+                grid.Nodes.Add(listValue.ToArray());
+            }
+            return grid;
+        }
+
+        private void AddColumn(TreeGridView grid, string strName, string strTitle)
+        {
+            // 树列留出缩进的宽度
+            DataGridViewColumn column = grid.Columns.Count == 0 ? new TreeGridColumn() { MinimumWidth = 160 } : new DataGridViewTextBoxColumn();
+            column.Name = strName;
+            column.HeaderText = strTitle;
+            column.SortMode = DataGridViewColumnSortMode.NotSortable;
+            grid.Columns.Add(column);
+        }
+
+        private void AddGridNodes(TreeGridNodeCollection nodes, JArray rows, TreeShow treeshow)
+        {
+            foreach (JObject row in rows)
+            {
+                TreeGridNode node = nodes.Add(treeshow.treecolshow.Select(col => (object)(string)row[col.name]).ToArray());
+                JArray children = row[treeshow.childnodename] as JArray;
+                if (children != null)
+                    AddGridNodes(node.Nodes, children, treeshow);
             }
         }
 
