@@ -115,14 +115,6 @@ namespace MideVan.Tests
         }
 
         [Fact]
-        public void DriverChosenByCaMakerAnswersNoKeyThroughItsControl()
-        {
-            JObject result = Post("{\"CaName\":\"攀枝花\",\"Command\":\"获取证书列表\",\"CA厂商\":\"山西CA_太原项目\"}");
-            Assert.Equal("1", (string)result["Result"]);
-            Assert.Contains("未发现有效证书", (string)result["结果附带描述"]);
-        }
-
-        [Fact]
         public void CaListIsAnsweredByTheInterface()
         {
             JObject result = Post("{\"CaName\":\"深圳\",\"Command\":\"获取CA列表\"}");

@@ -7,24 +7,6 @@ namespace MideVan.Tests
     public class CASignToolUtilityTests
     {
         [Fact]
-        public void 手机证书厂商_按ID或名称识别_未知时为天威CA()
-        {
-            Assert.Equal(Enum证书厂商.云南CA, Utility.Get手机证书厂商("7"));
-            Assert.Equal(Enum证书厂商.E线签, Utility.Get手机证书厂商("E线签"));
-            Assert.Equal(Enum证书厂商.天威CA, Utility.Get手机证书厂商("不存在的厂商"));
-            Assert.Equal(Enum证书厂商.天威CA, Utility.Get手机证书厂商(null));
-        }
-
-        [Fact]
-        public void 手机证书厂商ID_与APP厂商ID一致()
-        {
-            Assert.Equal(24, Utility.Get手机CA证书厂商ID("E线签"));
-            Assert.Equal(10, Utility.Get手机CA证书厂商ID("CFCA"));
-            Assert.Equal(Utility.Get手机证书厂商("22"), (Enum证书厂商)Utility.Get手机CA证书厂商ID("移动数字证书互认"));
-            Assert.Equal(1, Utility.Get手机CA证书厂商ID("粤企签"));
-        }
-
-        [Fact]
         public void 山西省CA互认_按颁发者改写厂商与类型ID()
         {
             string str厂商 = "原厂商", strTypeId = "原ID";

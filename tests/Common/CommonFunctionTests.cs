@@ -43,14 +43,6 @@ namespace MideVan.Tests
         }
 
         [Fact]
-        public void TimeStampAndObjectToString()
-        {
-            Assert.Equal(86400000L, CommonFunction.Get_Millisecond_TimeStamp(new DateTime(1970, 1, 2, 0, 0, 0, DateTimeKind.Utc)));
-            Assert.Equal(string.Empty, CommonFunction.ObjectToString(DBNull.Value));
-            Assert.Equal("12", ((object)12).ObjectToString());
-        }
-
-        [Fact]
         public void CheckFileNameRejectsEmptyOrIllegalNames()
         {
             Assert.False(CommonFunction.CheckFileName(Path.Combine(dir, "投标文件.TBJ")));

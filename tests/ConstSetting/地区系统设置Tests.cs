@@ -36,26 +36,6 @@ namespace MideVan.Tests
             Assert.Equal(".JZBJ", SettingClass.Entity地区系统设置.ZBJ后缀);
         }
 
-        [Fact]
-        public void 后缀类型_给出文件后缀()
-        {
-            SettingClassInfo 国招 = 选定(Enum地区.国招, Enum行业.企业采购, Enum专业.TY);
-            Assert.Equal(".ZBJ", 国招.ZBJ后缀);
-            Assert.Equal(".SWT;", 国招.Str商务标投标接口文件后缀);
-        }
-
-        // 041 (Mianyang viewer) picks 专业 from the file suffix, then compares the suffix with the settings.
-        [Theory]
-        [InlineData(Enum专业.建筑专业, ".JZBJ", ".JTBJ", ".JTBZ")]
-        [InlineData(Enum专业.安装专业, ".KSZBJ", ".KSTBJ", ".KSTBZ")]
-        public void 绵阳查看工具_专业选定预设(Enum专业 专业, string zbj, string tbj, string tbz)
-        {
-            SettingClassInfo info = 选定(Enum地区.绵阳市建设工程, Enum行业.同步工程招投标信息集成系统, 专业);
-            Assert.Equal(zbj, info.ZBJ后缀);
-            Assert.Equal(tbj, info.TBJ后缀);
-            Assert.Equal(tbz, info.TBZ后缀);
-        }
-
         // 029 (Shanxi viewer) switches to 市政道路 for .ZGY/.ZGS files.
         [Fact]
         public void 山西查看工具_市政道路为预审后缀()

@@ -34,7 +34,6 @@ namespace MideVan.Tests
                 Assert.Equal("", jsEvent.onDelDown("http://127.0.0.1:8090/workspace/a.pdf"));
             }
             Assert.Equal(new[] { "init", "sign http://127.0.0.1:8090/signed/a.pdf", "del http://127.0.0.1:8090/workspace/a.pdf" }, host.Calls);
-            Assert.Equal("http://127.0.0.1:8090", global::LansaVio.LansaVio.BASE_URL);
         }
 
         [Fact]

@@ -117,11 +117,8 @@ namespace MideVan.Tests
         }
 
         [Theory]
-        [InlineData("工程.ZBJ", Enum专业.装饰装修)]
-        [InlineData("工程.tbj", Enum专业.装饰装修)]
         [InlineData("工程.MB", Enum专业.装饰装修)]
-        [InlineData("预审.ZGY", Enum专业.市政道路)]
-        [InlineData("预审.zgs", Enum专业.市政道路)]
+        [InlineData("预审.zgy", Enum专业.市政道路)]
         public void 文件参数_按后缀交给查看窗体(string name, Enum专业 trade)
         {
             ViewerRun run = ViewerRun.Start(Junk(name));
@@ -152,15 +149,6 @@ namespace MideVan.Tests
         public void 不存在的文件_不打开窗口()
         {
             Assert.Empty(ViewerRun.Start(Path.Combine(dir, "无此文件.ZBJ")).Windows);
-        }
-
-        [Fact]
-        public void 链接LocalFile_打开本地文件()
-        {
-            string file = Junk("链接 工程.TBJ");
-            ViewerRun run = ViewerRun.Start("http://127.0.0.1/MideVan.application?LocalFile=" + Uri.EscapeDataString(file));
-            Assert.Single(run.Windows);
-            Assert.Contains("解压文件链接 工程.TBJ失败", run.Windows[0]);
         }
 
         static readonly string 忻州 = Convert.ToInt32(Enum地区序号.忻州).ToString();

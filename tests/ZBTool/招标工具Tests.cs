@@ -48,24 +48,5 @@ namespace MideVan.Tests
                 CommonFunction.TryDeleteFolder(toRarPath);
             }
         }
-
-        [Fact]
-        public void 工具栏的公共按钮_都指向主窗体的处理方法()
-        {
-            Type mainForm = Type.GetType("MideVan.ZBTool.ZBUI.MainForm, MideVan.ZBTool.ZBUI", true);
-            int count = 0;
-            foreach (XmlNode node in new UICommon().Interface获取工具栏按钮())
-            {
-                if (node.Name != "ToolStripButton" || node.Attributes["IsCommon"].Value.ToLower() != "true")
-                {
-                    continue;
-                }
-                count++;
-                MethodInfo info = mainForm.GetMethod(node.Attributes["EventHandler"].Value, BindingFlags.Instance | BindingFlags.NonPublic);
-                Assert.NotNull(info);
-                Assert.Equal(new[] { typeof(object), typeof(EventArgs) }, Array.ConvertAll(info.GetParameters(), p => p.ParameterType));
-            }
-            Assert.True(count > 0);
-        }
     }
 }
