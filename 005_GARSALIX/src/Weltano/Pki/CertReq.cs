@@ -129,14 +129,14 @@ namespace Weltano.Pki
       // Version and algorithm are cached at construction time; if either read fails, the handle is
       // freed here because the object will never be returned.
       Int32 ret = Interop.WeltanoPKICertReqGetIntegerAttribute(handle, AttributeVersion, out version);
-      if (ret != (Int32)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         Interop.WeltanoPKICertReqFree(this.handle);
         handle = IntPtr.Zero;
         throw new PkiException(ret, "WeltanoPKICertReqGetIntegerAttribute fail");
       }
       ret = Interop.WeltanoPKICertReqGetIntegerAttribute(handle, AttributeSignAlgo, out signAlgo);
-      if (ret != (Int32)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         Interop.WeltanoPKICertReqFree(this.handle);
         handle = IntPtr.Zero;
@@ -202,7 +202,7 @@ namespace Weltano.Pki
         // The cache is updated only after the native set succeeds, so it never drifts from a value
         // the library rejected.
         Int32 ret = Interop.WeltanoPKICertReqSetIntegerAttribute(handle, AttributeVersion, value);
-        if (ret != (Int32)ErrorCode.SUCCESS)
+        if (ret != Interop.ERR_OK)
         {
           throw new PkiException(ret, "WeltanoPKICertReqSetIntegerAttribute fail");
         }
@@ -233,7 +233,7 @@ namespace Weltano.Pki
       set
       {
         Int32 ret = InteropHelper.WeltanoPKICertReqSetStringAttribute(handle, AttributeSubject, value);
-        if (ret != (Int32)ErrorCode.SUCCESS)
+        if (ret != Interop.ERR_OK)
         {
           throw new PkiException(ret, "WeltanoPKICertReqSetStringAttribute fail");
         }
@@ -252,7 +252,7 @@ namespace Weltano.Pki
       set
       {
         Int32 ret = InteropHelper.WeltanoPKICertReqSetStringAttribute(handle, AttributeSubjectC, value);
-        if (ret != (Int32)ErrorCode.SUCCESS)
+        if (ret != Interop.ERR_OK)
         {
           throw new PkiException(ret, "WeltanoPKICertReqSetStringAttribute fail");
         }
@@ -271,7 +271,7 @@ namespace Weltano.Pki
       set
       {
         Int32 ret = InteropHelper.WeltanoPKICertReqSetStringAttribute(handle, AttributeSubjectST, value);
-        if (ret != (Int32)ErrorCode.SUCCESS)
+        if (ret != Interop.ERR_OK)
         {
           throw new PkiException(ret, "WeltanoPKICertReqSetStringAttribute fail");
         }
@@ -290,7 +290,7 @@ namespace Weltano.Pki
       set
       {
         Int32 ret = InteropHelper.WeltanoPKICertReqSetStringAttribute(handle, AttributeSubjectL, value);
-        if (ret != (Int32)ErrorCode.SUCCESS)
+        if (ret != Interop.ERR_OK)
         {
           throw new PkiException(ret, "WeltanoPKICertReqSetStringAttribute fail");
         }
@@ -309,7 +309,7 @@ namespace Weltano.Pki
       set
       {
         Int32 ret = InteropHelper.WeltanoPKICertReqSetStringAttribute(handle, AttributeSubjectO, value);
-        if (ret != (Int32)ErrorCode.SUCCESS)
+        if (ret != Interop.ERR_OK)
         {
           throw new PkiException(ret, "WeltanoPKICertReqSetStringAttribute fail");
         }
@@ -360,7 +360,7 @@ namespace Weltano.Pki
       set
       {
         Int32 ret = InteropHelper.WeltanoPKICertReqSetStringAttribute(handle, AttributeSubjectEmail, value);
-        if (ret != (Int32)ErrorCode.SUCCESS)
+        if (ret != Interop.ERR_OK)
         {
           throw new PkiException(ret, "WeltanoPKICertReqSetStringAttribute fail");
         }
@@ -408,7 +408,7 @@ namespace Weltano.Pki
     {
       Int32 ret = Interop.WeltanoPKICertReqVerify(this.handle);
       // Every nonzero code, including errors unrelated to the signature, is reported as false.
-      return (ret == (Int32)ErrorCode.SUCCESS);
+      return (ret == Interop.ERR_OK);
     }
 
     /// <summary>
@@ -424,7 +424,7 @@ namespace Weltano.Pki
       {
         // A null value throws NullReferenceException on Length.
         Int32 ret = Interop.WeltanoPKICertReqSetSubject(handle, value, value.Length);
-        if (ret != (Int32)ErrorCode.SUCCESS)
+        if (ret != Interop.ERR_OK)
         {
           throw new PkiException(ret, "WeltanoPKICertReqSetSubject fail");
         }
@@ -473,7 +473,7 @@ namespace Weltano.Pki
     public void SetSubjectEncodeParam(String param)
     {
       Int32 ret = InteropHelper.WeltanoPKICertReqSetStringAttribute(handle, AttributeSubjectEncodeParam, param);
-      if (ret != (Int32)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKICertReqSetStringAttribute fail");
       }
@@ -487,7 +487,7 @@ namespace Weltano.Pki
     {
       Int32 count;
       Int32 ret = Interop.WeltanoPKICertReqGetIntegerAttribute(handle, AttributeSubjectAttributeCount, out count);
-      if (ret != (Int32)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKICertReqGetIntegerAttribute fail");
       }
@@ -522,7 +522,7 @@ namespace Weltano.Pki
     public void SetSmimeCapabilities(String capabilities)
     {
       Int32 ret = InteropHelper.WeltanoPKICertReqSetStringAttribute(handle, AttributeSmimeCapabilities, capabilities);
-      if (ret != (Int32)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKICertReqSetStringAttribute fail");
       }

@@ -1180,7 +1180,7 @@ namespace Weltano.Pki
 			return GenerateECCKeyPair(
 				true,
 				curve,
-				KeyPair.KeyPairSign,
+				KeyPair.KeyPairTypeSignature,
 				""
 				);
 		}
@@ -1198,11 +1198,11 @@ namespace Weltano.Pki
 			string label
 			)
 		{
-			// DH pairs are always created as key-exchange (KeyPairUkey) pairs.
+			// DH pairs are always created as key-exchange (KeyPairTypeKeyAgreement) pairs.
 			return GenerateKeyPair(
 				GenerateKeyPairAlgorithmDH,
 				keyBits,
-				KeyPair.KeyPairUkey,
+				KeyPair.KeyPairTypeKeyAgreement,
 				label
 				);
 		}
@@ -1240,7 +1240,7 @@ namespace Weltano.Pki
 				p,
 				q,
 				g,
-				KeyPair.KeyPairUkey,
+				KeyPair.KeyPairTypeKeyAgreement,
 				label
 				);
 		}
@@ -1268,7 +1268,7 @@ namespace Weltano.Pki
 				p,
 				null,
 				g,
-				KeyPair.KeyPairUkey,
+				KeyPair.KeyPairTypeKeyAgreement,
 				label
 				);
 		}
@@ -1290,7 +1290,7 @@ namespace Weltano.Pki
 				null,
 				null,
 				null,
-				KeyPair.KeyPairUkey,
+				KeyPair.KeyPairTypeKeyAgreement,
 				""
 				);
 		}
@@ -1320,7 +1320,7 @@ namespace Weltano.Pki
 				p,
 				q,
 				g,
-				KeyPair.KeyPairUkey,
+				KeyPair.KeyPairTypeKeyAgreement,
 				""
 				);
 		}
@@ -1345,7 +1345,7 @@ namespace Weltano.Pki
 				p,
 				null,
 				g,
-				KeyPair.KeyPairUkey,
+				KeyPair.KeyPairTypeKeyAgreement,
 				""
 				);
 		}

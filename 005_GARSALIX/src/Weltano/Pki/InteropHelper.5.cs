@@ -444,15 +444,15 @@ namespace Weltano.Pki
         {
             switch(algo)
             {
-                case Jose.JWS_HMAC_SHA256: return Interop.JWS_HMAC_SHA256;
-                case Jose.JWS_HMAC_SHA384: return Interop.JWS_HMAC_SHA384;
-                case Jose.JWS_HMAC_SHA512: return Interop.JWS_HMAC_SHA512;
-                case Jose.JWS_RS256: return Interop.JWS_RS256;
-                case Jose.JWS_RS384: return Interop.JWS_RS384;
-                case Jose.JWS_RS512: return Interop.JWS_RS512;
-                case Jose.JWS_ES256: return Interop.JWS_ES256;
-                case Jose.JWS_ES384: return Interop.JWS_ES384;
-                case Jose.JWS_ES512: return Interop.JWS_ES512;
+                case Algorithm.JWSAlgorithmHmacSha256: return Interop.JWS_HMAC_SHA256;
+                case Algorithm.JWSAlgorithmHmacSha384: return Interop.JWS_HMAC_SHA384;
+                case Algorithm.JWSAlgorithmHmacSha512: return Interop.JWS_HMAC_SHA512;
+                case Algorithm.JWSAlgorithmRS256: return Interop.JWS_RS256;
+                case Algorithm.JWSAlgorithmRS384: return Interop.JWS_RS384;
+                case Algorithm.JWSAlgorithmRS512: return Interop.JWS_RS512;
+                case Algorithm.JWSAlgorithmES256: return Interop.JWS_ES256;
+                case Algorithm.JWSAlgorithmES384: return Interop.JWS_ES384;
+                case Algorithm.JWSAlgorithmES512: return Interop.JWS_ES512;
                 // These two literal pairs are mapped here without named constants. ToJwsAlgorithm
                 // holds the reverse mapping for the same numbers, and the two must stay in step.
                 case 14: return 25;
@@ -463,7 +463,7 @@ namespace Weltano.Pki
             // switch returns before param is touched.
             switch(algo)
             {
-                case Jose.JWS_PS256:
+                case Algorithm.JWSAlgorithmPS256:
                 {
                     param.hashalgo = Interop.WeltanoPKI_CRYPTO_HASH_SHA256;
                     param.mgfalgo = Interop.WeltanoPKI_CRYPTO_MGF1_SHA256;
@@ -473,14 +473,14 @@ namespace Weltano.Pki
                     param.saltlen = 32;
                     return Interop.JWS_RSA_PSS;
                 }
-                case Jose.JWS_PS384:
+                case Algorithm.JWSAlgorithmPS384:
                 {
                     param.hashalgo = Interop.WeltanoPKI_CRYPTO_HASH_SHA384;
                     param.mgfalgo = Interop.WeltanoPKI_CRYPTO_MGF1_SHA384;
                     param.saltlen = 48;
                     return Interop.JWS_RSA_PSS;
                 }
-                case Jose.JWS_PS512:
+                case Algorithm.JWSAlgorithmPS512:
                 {
                     param.hashalgo = Interop.WeltanoPKI_CRYPTO_HASH_SHA512;
                     param.mgfalgo = Interop.WeltanoPKI_CRYPTO_MGF1_SHA512;
@@ -584,26 +584,26 @@ namespace Weltano.Pki
             {
                 switch(cAlgo)
                 {
-                    case Interop.JWS_RS256: return Jose.JWS_RS256;
-                    case Interop.JWS_RS384: return Jose.JWS_RS384;
-                    case Interop.JWS_RS512: return Jose.JWS_RS512;
-                    case Interop.JWS_ES256: return Jose.JWS_ES256;
-                    case Interop.JWS_ES384: return Jose.JWS_ES384;
-                    case Interop.JWS_ES512: return Jose.JWS_ES512;
+                    case Interop.JWS_RS256: return Algorithm.JWSAlgorithmRS256;
+                    case Interop.JWS_RS384: return Algorithm.JWSAlgorithmRS384;
+                    case Interop.JWS_RS512: return Algorithm.JWSAlgorithmRS512;
+                    case Interop.JWS_ES256: return Algorithm.JWSAlgorithmES256;
+                    case Interop.JWS_ES384: return Algorithm.JWSAlgorithmES384;
+                    case Interop.JWS_ES512: return Algorithm.JWSAlgorithmES512;
                     case Interop.JWS_RSA_PSS:
                     {
                         if (param.hashalgo == Interop.WeltanoPKI_CRYPTO_HASH_SHA256 &&
                             param.mgfalgo == Interop.WeltanoPKI_CRYPTO_MGF1_SHA256 &&
                             param.saltlen == 32)
-                            return Jose.JWS_PS256;
+                            return Algorithm.JWSAlgorithmPS256;
                         if (param.hashalgo == Interop.WeltanoPKI_CRYPTO_HASH_SHA384 &&
                             param.mgfalgo == Interop.WeltanoPKI_CRYPTO_MGF1_SHA384 &&
                             param.saltlen == 48)
-                            return Jose.JWS_PS384;
+                            return Algorithm.JWSAlgorithmPS384;
                         if (param.hashalgo == Interop.WeltanoPKI_CRYPTO_HASH_SHA512 &&
                             param.mgfalgo == Interop.WeltanoPKI_CRYPTO_MGF1_SHA512 &&
                             param.saltlen == 64)
-                            return Jose.JWS_PS512;
+                            return Algorithm.JWSAlgorithmPS512;
                         return -1;
                     }
                     case 25: return 14;
@@ -612,9 +612,9 @@ namespace Weltano.Pki
             }
             switch (cAlgo)
             {
-                case Interop.JWS_HMAC_SHA256: return Jose.JWS_HMAC_SHA256;
-                case Interop.JWS_HMAC_SHA384: return Jose.JWS_HMAC_SHA384;
-                case Interop.JWS_HMAC_SHA512: return Jose.JWS_HMAC_SHA512;
+                case Interop.JWS_HMAC_SHA256: return Algorithm.JWSAlgorithmHmacSha256;
+                case Interop.JWS_HMAC_SHA384: return Algorithm.JWSAlgorithmHmacSha384;
+                case Interop.JWS_HMAC_SHA512: return Algorithm.JWSAlgorithmHmacSha512;
                 case 1048576: return 15;
                 default: return -1;
             }

@@ -33,7 +33,7 @@ namespace Weltano.Pki
             // IntPtr.Zero means no extra signing parameters are passed, so pssParam is not sent to
             // the native side here.
             retVal = Interop.WeltanoPKIMsgJWTMac(hJWT, signAlgo, IntPtr.Zero, key, key.Length, out entryPtr, out entryLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTMac fail");
             }
@@ -59,7 +59,7 @@ namespace Weltano.Pki
             int resultLen;
             int retVal;
             retVal = Interop.WeltanoPKIMsgJWTEncryptByCert(hJWT, cekAlgo, cert.Handle, kekAlgo, IntPtr.Zero, certIdType, out resultPtr, out resultLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTEncryptByCert fail");
             }
@@ -91,7 +91,7 @@ namespace Weltano.Pki
             // released even when the call fails and throws.
             Interop.WeltanoPKICryptoFreeMemory(param.partyUInfo);
             Interop.WeltanoPKICryptoFreeMemory(param.partyVInfo);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTEncryptByCert fail");
             }
@@ -117,7 +117,7 @@ namespace Weltano.Pki
             int resultLen;
             int retVal;
             retVal = Interop.WeltanoPKIMsgJWTEncryptByKey(hJWT, cekAlgo, kekAlgo, IntPtr.Zero, key, key.Length, out resultPtr, out resultLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTEncryptByKey fail");
             }
@@ -150,7 +150,7 @@ namespace Weltano.Pki
                 ref param,
                 key, key.Length, out resultPtr, out resultLen);
             Interop.WeltanoPKICryptoFreeMemory(param.salt);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTEncryptByKey fail");
             }
@@ -178,11 +178,11 @@ namespace Weltano.Pki
             retVal = Interop.WeltanoPKIMsgJWTGetHeader(hJWT, out HeaderPtr, out HeaderLen);
             // NotFound is checked before the generic failure so it is not turned into an
             // exception.
-            if (retVal == ErrorCode.NotFound)
+            if (retVal == Interop.ERR_NOT_FOUND)
             {
                 return Json.NewObject();
             }
-            else if (retVal != ErrorCode.Success)
+            else if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTGetHeader fail");
             }
@@ -203,7 +203,7 @@ namespace Weltano.Pki
             int claimLen;
             int retVal;
             retVal = Interop.WeltanoPKIMsgJWTGetClaimsEncode(hJWT, out claimPtr, out claimLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTGetClaimsEncode fail");
             }
@@ -228,11 +228,11 @@ namespace Weltano.Pki
             IntPtr claimPtr;
             int retVal;
             retVal = Interop.WeltanoPKIMsgJWTGetClaimValue(hJWT, bName, out claimPtr);
-            if (retVal == ErrorCode.NotFound)
+            if (retVal == Interop.ERR_NOT_FOUND)
             {
                 return null;
             }
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTGetClaimValue fail");
             }
@@ -252,7 +252,7 @@ namespace Weltano.Pki
             int resultLen;
             int retVal;
             retVal = Interop.WeltanoPKIMsgJWTGetEncode(hJWT, out resultPtr, out resultLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgJWTGetEncode fail");
             }
@@ -273,7 +273,7 @@ namespace Weltano.Pki
         {
             byte[] bPolicy = Utf8Encode(policy);
             int retVal = Interop.WeltanoPKIConfigSetSelectCertPolicy(bPolicy);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIConfigSetSelectCertPolicy fail");
             }
@@ -316,7 +316,7 @@ namespace Weltano.Pki
                 byte[] bCondition = Utf8Encode(condition);                
                 retVal = Interop.WeltanoPKIConfigSetFilterCertCondition(bCondition);
             }
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIConfigSetFilterCertCondition fail");
             }
@@ -384,7 +384,7 @@ namespace Weltano.Pki
         {
             byte[] bPublicKeyType = Utf8Encode(publicKeyType);
             int retVal = Interop.WeltanoPKIConfigSetSignAlgo(bPublicKeyType, algo);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIConfigSetSignAlgo fail");
             }
@@ -453,7 +453,7 @@ namespace Weltano.Pki
         {
             byte[] bPublicKeyType = Utf8Encode(publicKeyType);
             int retVal = Interop.WeltanoPKIConfigSetPublicKeyEncryptAlgo(bPublicKeyType, algo);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIConfigSetPublicKeyEncryptAlgo fail");
             }
@@ -463,7 +463,7 @@ namespace Weltano.Pki
         {
             byte[] bconfig = Utf8Encode(config);
             int retVal = Interop.WeltanoPKIConfigSetConfig(bconfig);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIConfigSetConfig fail");
             }
@@ -511,7 +511,7 @@ namespace Weltano.Pki
                 Array.Copy(clearText, offset, clearSmallText, 0, length);
                 retVal = Interop.WeltanoPKIAppCertEncrypt(cert.Handle, clearSmallText, length, out cipherPtr, out cipherLen);
             }          
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppCertEncrypt Fail");
             }
@@ -541,7 +541,7 @@ namespace Weltano.Pki
                 Array.Copy(cipherText, offset, cipherSmallText, 0, length);
                 retVal = Interop.WeltanoPKIAppCertDecrypt(cert.Handle, cipherSmallText, length, out clearPtr, out clearTextLen);
             }            
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppCertDecrypt Fail");
             }
@@ -571,7 +571,7 @@ namespace Weltano.Pki
                 Array.Copy(tbs, offset, tbsSmallText, 0, length);
                 retVal = Interop.WeltanoPKIAppSign(cert.Handle, tbsSmallText, length, out signPtr, out signLen);
             }            
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppSign Fail");
             }
@@ -607,7 +607,7 @@ namespace Weltano.Pki
                 Array.Copy(clearText, offset, clearSmallText, 0, length);
                 retVal = Interop.WeltanoPKIAppEnvelopedDataEncrypt(cert.Handle, clearSmallText, length, out envelopedDataPtr, out envelopedDataLen, out hEnvelopedData);
             }            
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppEnvelopedDataEncrypt Fail");
             }
@@ -644,7 +644,7 @@ namespace Weltano.Pki
                 Array.Copy(cipherText, offset, cipherSmallText, 0, length);
                 retVal = Interop.WeltanoPKIAppEnvelopedDataDecrypt(cipherSmallText, length, out clearPtr, out clearTextLen, out hEnvelopedData);
             } 
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppEnvelopedDataEncrypt Fail");
             }
@@ -685,7 +685,7 @@ namespace Weltano.Pki
             // The signed-data handle is freed before the result is checked, so it is released on
             // both paths. The encoded bytes are freed separately in the finally block.
             Interop.WeltanoPKIMsgFreeSignedData(hSignedData);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIMsgFreeSignedData Fail");
             }
@@ -721,7 +721,7 @@ namespace Weltano.Pki
                 retVal = Interop.WeltanoPKIAppTimeStampGetToken(smallData, length, out timeStampTokenPtr,
                 out timeStampTokenLen, out hTimeStamp);
             }            
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppTimeStampGetToken Fail");
             }
@@ -741,7 +741,7 @@ namespace Weltano.Pki
             IntPtr signDataPtr;
             int signDataLen;
             int retVal = Interop.WeltanoPKIAppSignedDataAttachTimeStamp(hSignedData, out signDataPtr, out signDataLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppSignedDataAttachTimeStamp Fail");
             }
@@ -785,7 +785,7 @@ namespace Weltano.Pki
             byte[] bpwd = Utf8Encode(pwd);
             IntPtr keypairPtr;
             int retVal = Interop.WeltanoPKIAppCertGetKeypair(cert, bpwd, out keypairPtr);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppCertGetKeypair Fail");
             }
@@ -803,7 +803,7 @@ namespace Weltano.Pki
             if (resultPtr == IntPtr.Zero)
             {
                 int errorCode = Util.GetLastError();
-                if (errorCode == ErrorCode.NotFound)
+                if (errorCode == Interop.ERR_NOT_FOUND)
                 {
                     return null;
                 }
@@ -846,7 +846,7 @@ namespace Weltano.Pki
             IntPtr devIdArrayPtr;
             int devNum;
             int retVal = Interop.WeltanoPKIAppDeviceGetDeviceId(out devIdArrayPtr, out devNum);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKIAppDeviceGetDeviceId Fail");
             }
@@ -893,7 +893,7 @@ namespace Weltano.Pki
         {
             byte[] bconfig = Utf8Encode(config);
             int retVal = Interop.WeltanoPKICertSetSelectCertConfig(bconfig);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKICertSetSelectCertConfig Fail");
             }
@@ -925,7 +925,7 @@ namespace Weltano.Pki
             IntPtr certArrayPtr;
             int certNum;
             int retVal = Interop.WeltanoPKICryptoGetTSACerts(out certArrayPtr, out certNum);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKICryptoGetTSACerts Fail");
             }
@@ -976,7 +976,7 @@ namespace Weltano.Pki
             int derLen;
             int retVal = Interop.WeltanoPKIJson2Der(bJosnData, bJosnData.Length,
                 out derPtr, out derLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKICryptoGetTSACerts Fail");
             }
@@ -1009,7 +1009,7 @@ namespace Weltano.Pki
                 Array.Copy(der, offset, smallDer, 0, length);
                 retVal = Interop.WeltanoPKIDer2Json(smallDer, length, out jsonPtr, out jsonLen);
             }            
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "WeltanoPKICryptoGetTSACerts Fail");
             }
@@ -1047,7 +1047,7 @@ namespace Weltano.Pki
             IntPtr resultPtr;
             int resultLen;
             int retVal = Interop.weltano_sm9_masterkey_export_publickey(key, out resultPtr, out resultLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "weltano_sm9_masterkey_export_publickey Fail");
             }
@@ -1067,7 +1067,7 @@ namespace Weltano.Pki
             IntPtr resultPtr;
             int resultLen;
             int retVal = Interop.weltano_sm9_masterkey_export_keypair(key, out resultPtr, out resultLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "weltano_sm9_masterkey_export_keypair Fail");
             }
@@ -1154,7 +1154,7 @@ namespace Weltano.Pki
         {
             IntPtr key;
             int retVal = Interop.weltano_sm9_userkey_generate(sm9MasterKey, hashAlgo, id, id.Length, out key);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "weltano_sm9_userkey_generate Fail");
             }
@@ -1200,7 +1200,7 @@ namespace Weltano.Pki
             IntPtr resultPtr;
             int resultLen;
             int retVal = Interop.weltano_sm9_userkey_export(key, out resultPtr, out resultLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "weltano_sm9_userkey_export Fail");
             }
@@ -1220,7 +1220,7 @@ namespace Weltano.Pki
             IntPtr resultPtr;
             int resultLen;
             int retVal = Interop.weltano_sm9_userkey_getid(key, out resultPtr, out resultLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "weltano_sm9_userkey_getid Fail");
             }
@@ -1285,7 +1285,7 @@ namespace Weltano.Pki
 
                 retVal = Interop.weltano_sm9_sign(userKey, hashAlgo, smallData, length, out resultPtr, out resultLen);
             }          
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "weltano_sm9_sign Fail");
             }
@@ -1305,7 +1305,7 @@ namespace Weltano.Pki
             IntPtr resultPtr;
             int resultLen;
             int retVal = Interop.weltano_sm9_signhash(userKey, hHash, out resultPtr, out resultLen);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {
                 throw new PkiException(retVal, "weltano_sm9_signhash Fail");
             }
@@ -1327,7 +1327,7 @@ namespace Weltano.Pki
         internal static bool weltano_sm9_verifyhash(IntPtr masterKey, byte[] id, IntPtr hHash, byte[] sign)
         {
             int retVal = Interop.weltano_sm9_verifyhash(masterKey, id, id.Length, hHash, sign, sign.Length);
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {                
                 return false;
             }
@@ -1352,7 +1352,7 @@ namespace Weltano.Pki
 
                 retVal = Interop.weltano_sm9_verify(masterKey, id, id.Length, hashAlgo, smallData, length, sign, sign.Length);
             }
-            if (retVal != ErrorCode.Success)
+            if (retVal != Interop.ERR_OK)
             {                
                 return false;
             }

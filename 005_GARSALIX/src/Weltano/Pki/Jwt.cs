@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Runtime.InteropServices;
 using System.Runtime.ConstrainedExecution;
-using Weltano.Pki.Device;
 
 namespace Weltano.Pki
 {
@@ -178,12 +177,12 @@ namespace Weltano.Pki
         {
             if (name.Equals(Audience))
             {
-                if (value.Type == Json.TYPE_ARRAY)
+                if (value.Type == Json.ArrayType)
                 {
                     InteropHelper.WeltanoPKIMsgJWTSetClaim(handle, name, value.Encode());
                     return;
                 }
-                else if (value.Type != Json.TYPE_STRING)
+                else if (value.Type != Json.StringType)
                 {
                     throw new PkiException(Util.NoError, "value must be json string or array");
                 }
@@ -192,7 +191,7 @@ namespace Weltano.Pki
             }
             else if (name.Equals(Issuer) || name.Equals(Subject) || name.Equals(ExpirationTime) || name.Equals(NotBefore) || name.Equals(IssuedAt) || name.Equals(JwtId))
             {
-                if (value.Type != Json.TYPE_STRING)
+                if (value.Type != Json.StringType)
                 {
                     throw new PkiException(Util.NoError, "value must be json string");
                 }
@@ -209,7 +208,7 @@ namespace Weltano.Pki
             // Embeds the sub-JWT's native handle. Whether ownership moves is not decided here, so
             // subJwt still disposes its own handle.
             int ret = Interop.WeltanoPKIMsgJWTSetNestedJWT(handle, subJwt.handle);
-            if (ret != Util.Success)
+            if (ret != Interop.ERR_OK)
             {
                 throw new PkiException(ret, "WeltanoPKIMsgJWTSetNestedJWT fail");
             }
@@ -220,7 +219,7 @@ namespace Weltano.Pki
         /// <param name="header">JSON格式的头信息数据。</param>
         public void SetAdditionalProtectedHeader(Json header)
         {
-            if (header.Type != Json.TYPE_OBJECT)
+            if (header.Type != Json.ObjectType)
             {
                 throw new PkiException(Util.NoError, "header must be object type");
             }
@@ -297,9 +296,9 @@ namespace Weltano.Pki
         /// <returns>如果JWT中包含子JWT，则返回true否则返回false。</returns>
         public bool IsNestedJWT()
         {
-            // Any result other than Util.Fail is treated as nested.
+            // Any result other than Interop.PKI_FALSE is treated as nested.
             int ret = Interop.WeltanoPKIMsgJWTIsNestedJWT(handle);
-            if (ret == Util.Fail)
+            if (ret == Interop.PKI_FALSE)
             {
                 return false;
             }
@@ -346,7 +345,7 @@ namespace Weltano.Pki
             // A null certificate passes a zero handle to the native call, which the summary says
             // verifies with the certificate carried inside the JWS.
             int ret =Interop.WeltanoPKIMsgJWTVerifySignature(handle,cert==null?IntPtr.Zero:cert.Handle);
-            if (ret == Util.Success)
+            if (ret == Interop.ERR_OK)
             {
                 return true;
             }
@@ -365,7 +364,7 @@ namespace Weltano.Pki
         public bool VerifyMac(byte[] key)
         {
             int ret = Interop.WeltanoPKIMsgJWTVerifyMac(handle,key,key.Length);
-             if (ret == Util.Success)
+             if (ret == Interop.ERR_OK)
              {
                  return true;
              }
@@ -374,7 +373,7 @@ namespace Weltano.Pki
         public void DecryptByCert(Certificate cert)
         {
             int ret = Interop.WeltanoPKIMsgJWTDecryptByCert(handle, cert.Handle);
-            if (ret != Util.Success)
+            if (ret != Interop.ERR_OK)
             {
                 throw new PkiException(ret, "WeltanoPKIMsgJWTDecryptByCert fail");
             }
@@ -382,7 +381,7 @@ namespace Weltano.Pki
         public void DecryptByKey(byte[] key)
         {
             int ret = Interop.WeltanoPKIMsgJWTDecryptByKey(handle, key,key.Length);
-             if (ret != Util.Success)
+             if (ret != Interop.ERR_OK)
             {
                 throw new PkiException(ret, "WeltanoPKIMsgJWTDecryptByKey fail");
             }
@@ -431,7 +430,7 @@ namespace Weltano.Pki
             if (name.Equals(Audience))
             {
                 Json a = Json.Parse(value);
-                if (a.Type != Json.TYPE_ARRAY)
+                if (a.Type != Json.ArrayType)
                 {
                     throw new PkiException(Util.NoError, "audience must be json string or array");
                 }
@@ -458,7 +457,7 @@ namespace Weltano.Pki
             if (name.Equals(Audience))
             {
                 Json a = Json.Parse(value);
-                if (a.Type != Json.TYPE_ARRAY)
+                if (a.Type != Json.ArrayType)
                 {
                     throw new PkiException(Util.NoError, "audience must be json string or array");
                 }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Weltano.Pki;
-using Weltano.Pki.Device;
 
 namespace Weltano.Pki
 {

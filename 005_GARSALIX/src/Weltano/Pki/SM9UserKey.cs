@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.ConstrainedExecution;
 using Weltano.Pki;
-using Weltano.Pki.Device;
 
 namespace Weltano.Pki
 {
@@ -197,7 +196,7 @@ namespace Weltano.Pki
         /// <param name="device">设备对象。</param>
         /// <param name="algo">杂凑算法。</param>
         /// <returns>返回Hash对象。</returns>
-        public static Hash CreateHashObjectForSign(Device.Device device, int algo)
+        public static Hash CreateHashObjectForSign(Device device, int algo)
         {
             Hash h = new Hash(device, algo);
             // The prefix byte 0x02 is fed first, so later Update calls hash the message after it.
@@ -210,7 +209,7 @@ namespace Weltano.Pki
         /// </summary>
         /// <param name="device">设备对象。</param>
         /// <returns>返回Hash对象。</returns>
-        public static Hash CreateHashObjectForSign(Device.Device device)
+        public static Hash CreateHashObjectForSign(Device device)
         {
             return CreateHashObjectForSign(device, Sm3Algo);
 

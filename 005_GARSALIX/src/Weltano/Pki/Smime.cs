@@ -266,7 +266,7 @@ namespace Weltano.Pki
       // object is copied or shared, so disposing subMime afterwards must follow the native
       // library's ownership rules.
       Int32 ret = Interop.WeltanoPKIMsgMimeAddSubEntity(handle, subMime.handle);
-      if (ret != (Int32)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKIMsgMimeAddSubEntity Fail");
       }
@@ -362,7 +362,7 @@ namespace Weltano.Pki
     public void DeleteHeader(Int32 index)
     {
       Int32 ret = Interop.WeltanoPKIMsgMimeDeleteHeader(handle, index);
-      if (ret != (Int32)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKIMsgMimeDeleteHeader Fail");
       }

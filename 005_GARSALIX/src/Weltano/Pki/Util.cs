@@ -32,6 +32,11 @@ namespace Weltano.Pki
     /// </summary>
     public const Int32 StoreFlagReplace = 0;
 
+    /// <summary>
+    /// 错误代码：非本地库返回的错误（与其它托管端检查抛出的 0 相同）
+    /// </summary>
+    public const Int32 NoError = 0;
+
     #endregion
 
     #region public method
@@ -118,7 +123,7 @@ namespace Weltano.Pki
       // Unlike the store setters, this call checks the native return code and turns any failure
       // into a PkiException carrying that code.
       Int32 ret = Interop.WeltanoPKICryptoAddTSACert(cert.Handle);
-      if (ret != (int)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKICryptoAddTSACert Fail");
       }
@@ -170,7 +175,7 @@ namespace Weltano.Pki
     {
       // The native side takes an integer flag, so true maps to 1 and false to 0.
       Int32 ret = Interop.WeltanoPKICryptoSetExplicitlyTrustTSACert(value ? 1 : 0);
-      if (ret != (int)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "SetExplicitlyTrustTSACert Fail");
       }
@@ -376,7 +381,7 @@ namespace Weltano.Pki
     {
       // IntPtr.Zero is passed in place of a specific token, the same as in SetCachePwdSecond.
       Int32 ret = Interop.WeltanoPKICryptoClearPwdCache(IntPtr.Zero);
-      if (ret != (int)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKICryptoClearPwdCache fail");
       }
@@ -389,7 +394,7 @@ namespace Weltano.Pki
     public static void SetCachePwdSecond(Int32 second)
     {
       Int32 ret = Interop.WeltanoPKICryptoSetCachePwdSecond(IntPtr.Zero, second);
-      if (ret != (int)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKICryptoSetCachePwdSecond fail");
       }
@@ -454,7 +459,7 @@ namespace Weltano.Pki
     public static void SetLastError(Int32 errorCode)
     {
       Int32 ret = Interop.WeltanoPKISetLastError(errorCode);
-      if (ret != (int)ErrorCode.SUCCESS)
+      if (ret != Interop.ERR_OK)
       {
         throw new PkiException(ret, "WeltanoPKISetLastError fail");
       }

@@ -61,7 +61,7 @@ namespace Weltano.Pki.XmlSecurity
       // not InvalidCastException.
       if (Algorithm != Xpath)
       {
-        throw new PkiException((Int32)ErrorCode.BAD_PARAMETER, "not xpath transform");
+        throw new PkiException(Interop.ERR_BAD_PARAMETER, "not xpath transform");
       }
       return (String)param;
     }
@@ -75,7 +75,7 @@ namespace Weltano.Pki.XmlSecurity
       // 4 is the exclusive C14N with-comments algorithm, matching NewExclusiveC14NWithComments.
       if (Algorithm != 4)
       {
-        throw new PkiException((Int32)ErrorCode.BAD_PARAMETER, "not excc14n with comments transform");
+        throw new PkiException(Interop.ERR_BAD_PARAMETER, "not excc14n with comments transform");
       }
       return (String[])param;
     }
@@ -89,7 +89,7 @@ namespace Weltano.Pki.XmlSecurity
       // 3 is the exclusive C14N algorithm, matching NewExclusiveC14N.
       if (Algorithm != 3)
       {
-        throw new PkiException((Int32)ErrorCode.BAD_PARAMETER, "not excc14n transform");
+        throw new PkiException(Interop.ERR_BAD_PARAMETER, "not excc14n transform");
       }
       return (String[])param;
     }
@@ -156,7 +156,7 @@ namespace Weltano.Pki.XmlSecurity
         default:
           // Any other value, such as a number passed to the public constructor that has no name
           // here, fails at serialization time, not at construction.
-          throw new PkiException((Int32)ErrorCode.BAD_PARAMETER, "unknown algorithm:" + Algorithm);
+          throw new PkiException(Interop.ERR_BAD_PARAMETER, "unknown algorithm:" + Algorithm);
       }
     }
 

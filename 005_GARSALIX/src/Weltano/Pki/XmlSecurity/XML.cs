@@ -15,7 +15,7 @@ namespace Weltano.Pki.XmlSecurity
         public static void Init()
         {
             int ret = Interop.weltano_xml_init();
-            if (ret != Util.Success)
+            if (ret != Interop.ERR_OK)
             {
                 throw new PkiException(Util.NoError, "weltano_xml_init fail");
             }
@@ -23,7 +23,7 @@ namespace Weltano.Pki.XmlSecurity
         public static void End()
         {
             int ret = Interop.weltano_xml_end();
-            if (ret != Util.Success)
+            if (ret != Interop.ERR_OK)
             {
                 throw new PkiException(Util.NoError, "weltano_xml_end fail");
             }

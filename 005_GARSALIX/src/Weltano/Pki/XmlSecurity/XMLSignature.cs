@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Xml;
-using Weltano.Pki.Device;
 namespace Weltano.Pki.XmlSecurity 
 {
 	[ComVisible(false)]
@@ -115,7 +114,7 @@ namespace Weltano.Pki.XmlSecurity
                 // Runs before the search so that ID attributes are registered in the parsed
                 // document. A failure here aborts before any signature is decoded.
                 int ret = Interop.weltano_xml_signature_setid(docHandle);
-                if (ret != Util.Success)
+                if (ret != Interop.ERR_OK)
                 {
                     throw new PkiException(Util.NoError, "weltano_xml_signature_setid fail");
                 }
@@ -127,7 +126,7 @@ namespace Weltano.Pki.XmlSecurity
                 }
 
                 ret = Interop.weltano_xml_node_findsignature(rootHandle, out signListHandle);
-                if (ret != Util.Success)
+                if (ret != Interop.ERR_OK)
                 {
                     // Cleared so the finally block does not free a list the native call did not
                     // fill.
@@ -535,7 +534,7 @@ namespace Weltano.Pki.XmlSecurity
         public void AddSignCert(Certificate cert)
         {
             int ret = Interop.weltano_xml_signature_addcert(verifyCtx, cert.Handle);
-            if (ret != Util.Success)
+            if (ret != Interop.ERR_OK)
             {
                 throw new PkiException(Util.NoError, "weltano_xml_signature_addcert fail");
             }
@@ -550,7 +549,7 @@ namespace Weltano.Pki.XmlSecurity
             IntPtr signCertHandle;
             int reason;
             int ret = Interop.weltano_xml_signature_signaturevalidation(verifyCtx, out signCertHandle, out reason);
-            if (ret != Util.Success)
+            if (ret != Interop.ERR_OK)
             {
                 this.reason = reason;
                 return false;
@@ -560,7 +559,7 @@ namespace Weltano.Pki.XmlSecurity
             IntPtr signKeyCertHandle = Interop.weltano_xml_signature_key_getcert(signCertHandle);
             Interop.weltano_xml_signature_key_free(signCertHandle);
             ret = Interop.weltano_xml_signature_referencevalidation_ex(verifyCtx, flag, IntPtr.Zero, 0, out reason);
-            if (ret != Util.Success)
+            if (ret != Interop.ERR_OK)
             {
                 this.reason = reason;
 				Interop.WeltanoPKICertFreeCert(signKeyCertHandle);
@@ -618,7 +617,7 @@ namespace Weltano.Pki.XmlSecurity
             // Index 0 selects the first signature timestamp. A null tsaCert passes a zero handle
             // to the native call.
             int ret = Interop.weltano_xml_signature_xades_verifysignaturetimestamp(verifyCtx, 0, tsaCert == null ? IntPtr.Zero : tsaCert.Handle, out timestampHandle);
-            if (ret != Util.Success)
+            if (ret != Interop.ERR_OK)
             {
                 timestampObj = null;
                 return false;
