@@ -15,4 +15,4 @@ using System.Security.Permissions;
 [assembly:AssemblyCopyright("Copyright ©  2012")]
 [assembly:AssemblyTrademark("")]
 [assembly:AssemblyCulture("")]		
-[assembly:AssemblyVersion("1.0.0.0")]
+// AssemblyVersion("1.0.0.0") is set once, by FoxitReaderSDKProLib/ZalnoZa.dll.cs (it stood here as well).

@@ -265,7 +265,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_BookmarkExVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.BookmarkExVisible;
+			bool retVal = ocx.get_BookmarkExVisible();
 			return retVal;
 		}
 
@@ -334,7 +334,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_StatusBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.StatusBarVisible;
+			bool retVal = ocx.get_StatusBarVisible();
 			return retVal;
 		}
 
@@ -345,7 +345,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_PrintBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.PrintBarVisible;
+			bool retVal = ocx.get_PrintBarVisible();
 			return retVal;
 		}
 
@@ -356,7 +356,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_FileBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.FileBarVisible;
+			bool retVal = ocx.get_FileBarVisible();
 			return retVal;
 		}
 
@@ -367,7 +367,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_SignSealBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.SignSealBarVisible;
+			bool retVal = ocx.get_SignSealBarVisible();
 			return retVal;
 		}
 
@@ -378,7 +378,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_ZoomBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.ZoomBarVisible;
+			bool retVal = ocx.get_ZoomBarVisible();
 			return retVal;
 		}
 
@@ -389,7 +389,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_BookmarkVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.BookmarkVisible;
+			bool retVal = ocx.get_BookmarkVisible();
 			return retVal;
 		}
 
@@ -400,7 +400,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_ToolBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.ToolBarVisible;
+			bool retVal = ocx.get_ToolBarVisible();
 			return retVal;
 		}
 
@@ -411,7 +411,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_EncodeData",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.EncodeData;
+			string retVal = ocx.get_EncodeData();
 			return retVal;
 		}
 

@@ -172,5 +172,11 @@ namespace BCPdfControlLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809792)]
         void OpenFileEx([In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] string fn);
+        // The properties that AxBCPdfControlLib.AxBCPdfControl reads and sets, with the wrapper's DispIds.
+        [DispId(1073938762)] object pdfFile { get; set; }
+        [DispId(1073938777)] object m_params { get; set; }
+        [DispId(1073938778)] object m_Seal { get; set; }
+        [DispId(1745027405)] string version { get; }
+        [DispId(1745027404)] object PDFWnd { get; }
     }
 }

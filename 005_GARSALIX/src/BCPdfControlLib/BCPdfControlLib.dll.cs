@@ -270,5 +270,11 @@ namespace BCPdfControlLib {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetInterfaceSafetyOptions([System.Runtime.InteropServices.InAttribute()] int riid, [System.Runtime.InteropServices.InAttribute()] int dwOptionsSetMask, [System.Runtime.InteropServices.InAttribute()] int dwEnabledOptions);
+        // The properties of _BCPdfControl that AxBCPdfControlLib.AxBCPdfControl reads and sets.
+        [System.Runtime.InteropServices.DispId(1073938762)] public virtual extern object pdfFile { get; set; }
+        [System.Runtime.InteropServices.DispId(1073938777)] public virtual extern object m_params { get; set; }
+        [System.Runtime.InteropServices.DispId(1073938778)] public virtual extern object m_Seal { get; set; }
+        [System.Runtime.InteropServices.DispId(1745027405)] public virtual extern string version { get; }
+        [System.Runtime.InteropServices.DispId(1745027404)] public virtual extern object PDFWnd { get; }
     }
 }

@@ -1165,5 +1165,19 @@ namespace FoxitReaderSDKProLib{
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void AboutBox();
+        // The properties of _DFoxitReaderSDK that AxFoxitReaderSDKProLib.AxFoxitReaderSDK reads and sets.
+        [System.Runtime.InteropServices.DispId(2)] public virtual extern int PageCount { get; set; }
+        [System.Runtime.InteropServices.DispId(3)] public virtual extern int CurPage { get; set; }
+        [System.Runtime.InteropServices.DispId(4)] public virtual extern short Rotate { get; set; }
+        [System.Runtime.InteropServices.DispId(5)] public virtual extern int ZoomLevel { get; set; }
+        [System.Runtime.InteropServices.DispId(6)] public virtual extern FoxitReaderSDKProLib.PDFPrinter Printer { get; set; }
+        [System.Runtime.InteropServices.DispId(7)] public virtual extern string CurrentTool { get; set; }
+        [System.Runtime.InteropServices.DispId(8)] public virtual extern short FormFieldsHighlightAlpha { get; set; }
+        [System.Runtime.InteropServices.DispId(9)] public virtual extern uint FormFieldsHighlightColor { get; set; }
+        [System.Runtime.InteropServices.DispId(11)] public virtual extern bool bHighlightFormFields { get; set; }
+        [System.Runtime.InteropServices.DispId(12)] public virtual extern bool bHasFormFields { get; set; }
+        [System.Runtime.InteropServices.DispId(1)] public virtual extern string Password { get; set; }
+        [System.Runtime.InteropServices.DispId(13)] public virtual extern string FilePath { get; set; }
+        [System.Runtime.InteropServices.DispId(14)] public virtual extern string ActiveXVersion { get; set; }
     }
 }

@@ -658,5 +658,19 @@ namespace FoxitReaderSDKProLib
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
         void AboutBox();
+        // The properties that AxFoxitReaderSDKProLib.AxFoxitReaderSDK reads and sets, with the wrapper's DispIds.
+        [DispId(2)] int PageCount { get; set; }
+        [DispId(3)] int CurPage { get; set; }
+        [DispId(4)] short Rotate { get; set; }
+        [DispId(5)] int ZoomLevel { get; set; }
+        [DispId(6)] FoxitReaderSDKProLib.PDFPrinter Printer { get; set; }
+        [DispId(7)] string CurrentTool { get; set; }
+        [DispId(8)] short FormFieldsHighlightAlpha { get; set; }
+        [DispId(9)] uint FormFieldsHighlightColor { get; set; }
+        [DispId(11)] bool bHighlightFormFields { get; set; }
+        [DispId(12)] bool bHasFormFields { get; set; }
+        [DispId(1)] string Password { get; set; }
+        [DispId(13)] string FilePath { get; set; }
+        [DispId(14)] string ActiveXVersion { get; set; }
     }
 }

@@ -22,15 +22,15 @@ public class MainWindowClass :
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(60)]
-	public virtual extern global::System.Void setEnabled([global::System.Runtime.InteropServices.In] global::System.Boolean p0);
+	public virtual extern void setEnabled([global::System.Runtime.InteropServices.In] global::System.Boolean p0);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(61)]
-	public virtual extern global::System.Void setDisabled([global::System.Runtime.InteropServices.In] global::System.Boolean p0);
+	public virtual extern void setDisabled([global::System.Runtime.InteropServices.In] global::System.Boolean p0);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(62)]
-	public virtual extern global::System.Void setWindowModified([global::System.Runtime.InteropServices.In] global::System.Boolean p0);
+	public virtual extern void setWindowModified([global::System.Runtime.InteropServices.In] global::System.Boolean p0);
 
 	/// <summary>
 	/// BStr marshalling hands the control a COM string that the marshaller allocates and frees, so
@@ -38,27 +38,27 @@ public class MainWindowClass :
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(63)]
-	public virtual extern global::System.Void setWindowTitle([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p0);
+	public virtual extern void setWindowTitle([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p0);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(64)]
-	public virtual extern global::System.Void setStyleSheet([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_styleSheet);
+	public virtual extern void setStyleSheet([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_styleSheet);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(65)]
-	public virtual extern global::System.Void setFocus();
+	public virtual extern void setFocus();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(66)]
-	public virtual extern global::System.Void setVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_visible);
+	public virtual extern void setVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_visible);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(67)]
-	public virtual extern global::System.Void show();
+	public virtual extern void show();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(68)]
-	public virtual extern global::System.Void hide();
+	public virtual extern void hide();
 
 	/// <summary>
 	/// Returns a Boolean, unlike the other window methods. A false result can mean the control
@@ -70,11 +70,11 @@ public class MainWindowClass :
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(70)]
-	public virtual extern global::System.Void raise();
+	public virtual extern void raise();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(71)]
-	public virtual extern global::System.Void lower();
+	public virtual extern void lower();
 
 	/// <summary>
 	/// The rectangle is marshalled as a VARIANT (UnmanagedType.Struct) and is optional, so it can
@@ -89,15 +89,15 @@ public class MainWindowClass :
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(73)]
-	public virtual extern global::System.Void setAnimated([global::System.Runtime.InteropServices.In] global::System.Boolean p_enabled);
+	public virtual extern void setAnimated([global::System.Runtime.InteropServices.In] global::System.Boolean p_enabled);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(74)]
-	public virtual extern global::System.Void setDockNestingEnabled([global::System.Runtime.InteropServices.In] global::System.Boolean p_enabled);
+	public virtual extern void setDockNestingEnabled([global::System.Runtime.InteropServices.In] global::System.Boolean p_enabled);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(75)]
-	public virtual extern global::System.Void setUnifiedTitleAndToolBarOnMac([global::System.Runtime.InteropServices.In] global::System.Boolean p_set);
+	public virtual extern void setUnifiedTitleAndToolBarOnMac([global::System.Runtime.InteropServices.In] global::System.Boolean p_set);
 
 	/// <summary>
 	/// open takes no path, while openpdfpath takes one. Keep the two distinct when adding
@@ -105,23 +105,23 @@ public class MainWindowClass :
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(76)]
-	public virtual extern global::System.Void open();
+	public virtual extern void open();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(77)]
-	public virtual extern global::System.Void openpdfpath([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_filepath);
+	public virtual extern void openpdfpath([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_filepath);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(78)]
-	public virtual extern global::System.Void close_pdf();
+	public virtual extern void close_pdf();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(79)]
-	public virtual extern global::System.Void save();
+	public virtual extern void save();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(80)]
-	public virtual extern global::System.Void saveas();
+	public virtual extern void saveas();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(81)]
@@ -134,7 +134,7 @@ public class MainWindowClass :
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(82)]
-	public virtual extern global::System.Void ResizeCtrl([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_x, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_y, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_width, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_height);
+	public virtual extern void ResizeCtrl([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_x, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_y, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_width, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_height);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(83)]
@@ -176,7 +176,7 @@ public class MainWindowClass :
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(89)]
-	public virtual extern global::System.Void GotoPdfPage([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_nPageno);
+	public virtual extern void GotoPdfPage([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_nPageno);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(90)]
@@ -184,15 +184,15 @@ public class MainWindowClass :
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(91)]
-	public virtual extern global::System.Void SetTimeStampServer([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_sUrl);
+	public virtual extern void SetTimeStampServer([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_sUrl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(92)]
-	public virtual extern global::System.Void SealMenu();
+	public virtual extern void SealMenu();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(93)]
-	public virtual extern global::System.Void SetLicenses([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_strLicenses);
+	public virtual extern void SetLicenses([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_strLicenses);
 
 	/// <summary>
 	/// EmptySig, EmptySigGetHash and EmptySigBackFill form a sequence. First place an empty
@@ -202,7 +202,7 @@ public class MainWindowClass :
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(94)]
-	public virtual extern global::System.Void EmptySig([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p__sealPicBase64);
+	public virtual extern void EmptySig([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p__sealPicBase64);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(95)]
@@ -211,7 +211,7 @@ public class MainWindowClass :
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(96)]
-	public virtual extern global::System.Void EmptySigBackFill([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_cert, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_sigvalue);
+	public virtual extern void EmptySigBackFill([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_cert, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_sigvalue);
 
 	/// <summary>
 	/// The index selects a certificate. Its valid range is presumably tied to GetSealCount, but
@@ -238,11 +238,11 @@ public class MainWindowClass :
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(100)]
-	public virtual extern global::System.Void AutoSignatureDoSomething([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_page);
+	public virtual extern void AutoSignatureDoSomething([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_page);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(101)]
-	public virtual extern global::System.Void print();
+	public virtual extern void print();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(102)]
@@ -251,75 +251,75 @@ public class MainWindowClass :
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(103)]
-	public virtual extern global::System.Void SetSaveasPath([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_SaveasPath);
+	public virtual extern void SetSaveasPath([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_SaveasPath);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(104)]
-	public virtual extern global::System.Void SavePDFToNewPath();
+	public virtual extern void SavePDFToNewPath();
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(105)]
-	public virtual extern global::System.Void MainToolbarVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void MainToolbarVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(106)]
-	public virtual extern global::System.Void enableprint([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void enableprint([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(107)]
-	public virtual extern global::System.Void btnPrintVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnPrintVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(108)]
-	public virtual extern global::System.Void btnOpenVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnOpenVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(109)]
-	public virtual extern global::System.Void btnPdfPropertyVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnPdfPropertyVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(110)]
-	public virtual extern global::System.Void btnZoominVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnZoominVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(111)]
-	public virtual extern global::System.Void btnZoomoutVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnZoomoutVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(112)]
-	public virtual extern global::System.Void btnZoomOrgVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnZoomOrgVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(113)]
-	public virtual extern global::System.Void btnFirstPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnFirstPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(114)]
-	public virtual extern global::System.Void btnPrvPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnPrvPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(115)]
-	public virtual extern global::System.Void btnNextPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnNextPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(116)]
-	public virtual extern global::System.Void btnLastPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnLastPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(117)]
-	public virtual extern global::System.Void btnGotoPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnGotoPageVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(118)]
-	public virtual extern global::System.Void btnSignatureVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnSignatureVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(119)]
-	public virtual extern global::System.Void btnVerifySigVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnVerifySigVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(120)]
-	public virtual extern global::System.Void btnSealResultVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
+	public virtual extern void btnSealResultVisible([global::System.Runtime.InteropServices.In] global::System.Boolean p_bl);
 
 	/// <summary>
 	/// Takes the URL, file, name and path as four separate BSTRs, and returns an Int32 result code
@@ -332,13 +332,13 @@ public class MainWindowClass :
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(122)]
-	public virtual extern global::System.Void DLDS_BS_open([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_qsSaveAsPath);
+	public virtual extern void DLDS_BS_open([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.BStr )] global::System.String p_qsSaveAsPath);
 
 	/// <summary>
 	/// Uses the same x, y and page order as SignatureSeal and the jsClick event.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 	[global::System.Runtime.InteropServices.DispId(123)]
-	public virtual extern global::System.Void SetSignatureParm([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_x, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_y, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_pageno);
+	public virtual extern void SetSignatureParm([global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_x, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_y, [global::System.Runtime.InteropServices.In] [global::System.Runtime.InteropServices.MarshalAs( global::System.Runtime.InteropServices.UnmanagedType.I4 )] global::System.Int32 p_pageno);
 }
 }

@@ -151,6 +151,11 @@ namespace SZPdfReaderLib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(26)]
         public virtual extern void UnloadFile();
+        // The properties of _DSZPdfReader that AxSZPdfReaderLib.AxSZPdfReader reads and sets.
+        [DispId(6)] public virtual extern bool ShowToolBar { get; set; }
+        [DispId(12)] public virtual extern bool ShowBookMark { get; set; }
+        [DispId(23)] public virtual extern bool SignatureMergeable { get; set; }
+        [IndexerName("ShowToolBarButton")] public virtual extern bool this[int nID] { get; set; }
     }
     
     /// <summary>
@@ -259,6 +264,11 @@ namespace SZPdfReaderLib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(26)]
         void UnloadFile();
+        // The properties that AxSZPdfReaderLib.AxSZPdfReader reads and sets (the DispIds are the wrapper's; the indexer is its parameterized ShowToolBarButton).
+        [DispId(6)] bool ShowToolBar { get; set; }
+        [DispId(12)] bool ShowBookMark { get; set; }
+        [DispId(23)] bool SignatureMergeable { get; set; }
+        [IndexerName("ShowToolBarButton")] bool this[int nID] { get; set; }
     }
 
     /// <summary>

@@ -11,4 +11,22 @@ namespace SybeLor
     public interface _DActiveX_SumatrapdfEvents_Event
     {
     }
+
+    internal sealed partial class _DActiveX_SumatrapdfEvents_EventProvider
+    {
+        /// <summary>
+        /// Unadvises every sink still attached and releases the connection point; Dispose runs it.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (_DActiveX_SumatrapdfEvents_SinkHelper sink in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
+        }
+    }
 }

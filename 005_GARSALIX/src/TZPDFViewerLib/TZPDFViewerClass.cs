@@ -604,5 +604,18 @@ namespace TZPDFViewerLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(152)]
         public virtual extern short TZSetSignMode(short IsPwSign);
+        // The properties of _DTZPDFViewer that AxTZPDFViewerLib.AxTZPDFViewer reads and sets.
+        [DispId(26)] public virtual extern short SealSize { get; set; }
+        [DispId(27)] public virtual extern short PageCount { get; set; }
+        [DispId(28)] public virtual extern short PrintTimeStamp { get; set; }
+        [DispId(29)] public virtual extern short PrintESeal { get; set; }
+        [DispId(30)] public virtual extern short CurPage { get; set; }
+        [DispId(33)] public virtual extern string CurrentFilePath { get; set; }
+        [DispId(34)] public virtual extern string Version { get; set; }
+        [DispId(35)] public virtual extern bool DispToolBar { get; set; }
+        [DispId(40)] public virtual extern bool PrintEnable { get; set; }
+        [DispId(41)] public virtual extern bool BookMarkEnable { get; set; }
+        [DispId(46)] public virtual extern string Status { get; set; }
+        [DispId(107)] public virtual extern string FileBase64 { get; set; }
     }
 }

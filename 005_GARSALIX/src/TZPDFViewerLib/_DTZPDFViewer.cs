@@ -534,5 +534,18 @@ namespace TZPDFViewerLib
         
         [DispId(152)]
         short TZSetSignMode(short IsPwSign);
+        // The properties that AxTZPDFViewerLib.AxTZPDFViewer reads and sets, with the wrapper's DispIds.
+        [DispId(26)] short SealSize { get; set; }
+        [DispId(27)] short PageCount { get; set; }
+        [DispId(28)] short PrintTimeStamp { get; set; }
+        [DispId(29)] short PrintESeal { get; set; }
+        [DispId(30)] short CurPage { get; set; }
+        [DispId(33)] string CurrentFilePath { get; set; }
+        [DispId(34)] string Version { get; set; }
+        [DispId(35)] bool DispToolBar { get; set; }
+        [DispId(40)] bool PrintEnable { get; set; }
+        [DispId(41)] bool BookMarkEnable { get; set; }
+        [DispId(46)] string Status { get; set; }
+        [DispId(107)] string FileBase64 { get; set; }
     }
 }

@@ -259,5 +259,33 @@ namespace iSignatureManage
         int VerifyPinEx2([In, MarshalAs(UnmanagedType.BStr)] string KeySN, [In, MarshalAs(UnmanagedType.BStr)] string UserPin, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Flag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x133)]
         int WebVerifyPin2([In, MarshalAs(UnmanagedType.BStr)] string UserPin, [Optional, In, MarshalAs(UnmanagedType.Struct)] object Flag);
+        // The properties that AxiSignatureManage.AxSignatureManageCtrl reads and sets (the DispIds are the wrapper's; the indexer is its get_HeadInformations).
+        [DispId(202)] string WebUrl { get; set; }
+        [DispId(208)] string WebMsgError { get; set; }
+        [DispId(215)] int SignCount { get; }
+        [DispId(218)] string SignImgValue { get; }
+        [DispId(219)] string SignSN { get; }
+        [DispId(226)] string KeySN { get; }
+        [DispId(227)] string FileName { get; set; }
+        [DispId(228)] string SignFileName { get; set; }
+        [DispId(229)] int StorageType { get; }
+        [DispId(231)] int SafeMode { get; set; }
+        [DispId(232)] string WebImgWidth { get; }
+        [DispId(233)] string WebImgHeight { get; }
+        [DispId(243)] bool WantSaveToKey { get; set; }
+        [DispId(247)] object SignClipData { get; }
+        [DispId(248)] object SignPosition { get; }
+        [DispId(251)] object WebImageName { get; }
+        [DispId(253)] object NetFileUserName { get; set; }
+        [DispId(280)] string Host { get; set; }
+        [DispId(281)] int Port { get; set; }
+        [DispId(282)] int TimeOut { get; set; }
+        [DispId(283)] string InitErrorText { get; }
+        [DispId(285)] object CardPin { get; set; }
+        [DispId(286)] string ImageExt { get; }
+        [DispId(287)] int ImageTag { get; set; }
+        [DispId(295)] string Charset { get; set; }
+        [DispId(298)] bool BMP2GIF { get; set; }
+        [IndexerName("HeadInformations")] HeadInformations this[int index] { get; }
     }
 }

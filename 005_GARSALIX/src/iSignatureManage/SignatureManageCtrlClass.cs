@@ -449,5 +449,33 @@ namespace iSignatureManage {
         [DispId(307)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int WebVerifyPin2([In()] [MarshalAs(UnmanagedType.BStr)] string UserPin, [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object Flag);
+        // The properties of ISignatureManageCtrl that AxiSignatureManage.AxSignatureManageCtrl reads and sets.
+        [DispId(202)] public virtual extern string WebUrl { get; set; }
+        [DispId(208)] public virtual extern string WebMsgError { get; set; }
+        [DispId(215)] public virtual extern int SignCount { get; }
+        [DispId(218)] public virtual extern string SignImgValue { get; }
+        [DispId(219)] public virtual extern string SignSN { get; }
+        [DispId(226)] public virtual extern string KeySN { get; }
+        [DispId(227)] public virtual extern string FileName { get; set; }
+        [DispId(228)] public virtual extern string SignFileName { get; set; }
+        [DispId(229)] public virtual extern int StorageType { get; }
+        [DispId(231)] public virtual extern int SafeMode { get; set; }
+        [DispId(232)] public virtual extern string WebImgWidth { get; }
+        [DispId(233)] public virtual extern string WebImgHeight { get; }
+        [DispId(243)] public virtual extern bool WantSaveToKey { get; set; }
+        [DispId(247)] public virtual extern object SignClipData { get; }
+        [DispId(248)] public virtual extern object SignPosition { get; }
+        [DispId(251)] public virtual extern object WebImageName { get; }
+        [DispId(253)] public virtual extern object NetFileUserName { get; set; }
+        [DispId(280)] public virtual extern string Host { get; set; }
+        [DispId(281)] public virtual extern int Port { get; set; }
+        [DispId(282)] public virtual extern int TimeOut { get; set; }
+        [DispId(283)] public virtual extern string InitErrorText { get; }
+        [DispId(285)] public virtual extern object CardPin { get; set; }
+        [DispId(286)] public virtual extern string ImageExt { get; }
+        [DispId(287)] public virtual extern int ImageTag { get; set; }
+        [DispId(295)] public virtual extern string Charset { get; set; }
+        [DispId(298)] public virtual extern bool BMP2GIF { get; set; }
+        [IndexerName("HeadInformations")] public virtual extern HeadInformations this[int index] { get; }
     }
 }

@@ -184,6 +184,34 @@ namespace iWebPDFEditorLib
         int GetSignCount();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x57)]
         void SetSignImageVisible(int Visibles);
+        // The properties that AxiWebPDFEditorLib.AxiWebPDFEditor reads and sets, with the wrapper's DispIds.
+        [DispId(9)] uint PageCount { get; set; }
+        [DispId(10)] bool ToolbarVisible { get; set; }
+        [DispId(11)] bool SignToolbarVisible { get; set; }
+        [DispId(12)] bool SidebarVisible { get; set; }
+        [DispId(14)] int Zoom { get; set; }
+        [DispId(15)] uint ViewMode { get; set; }
+        [DispId(16)] uint CurrentPage { get; set; }
+        [DispId(25)] string FileBase64 { get; set; }
+        [DispId(28)] uint PosOffsetType { get; set; }
+        [DispId(30)] bool TitleBarVisible { get; set; }
+        [DispId(35)] string SealData { get; set; }
+        [DispId(36)] string WebResult { get; set; }
+        [DispId(43)] string DocumentId { get; set; }
+        [DispId(44)] string DocumentName { get; set; }
+        [DispId(45)] bool OpenButtonVisible { get; set; }
+        [DispId(49)] bool HighLightForm { get; set; }
+        [DispId(52)] string MultiClientSignServer { get; set; }
+        [DispId(55)] int SignType { get; set; }
+        [DispId(68)] bool PrintButtonVisible { get; set; }
+        [DispId(71)] string SignData { get; set; }
+        [DispId(76)] string MultiHashXml { get; set; }
+        [DispId(77)] string FileSealData { get; set; }
+        [DispId(82)] int SealCount { get; set; }
+        [DispId(91)] bool CloseButtonVisible { get; set; }
+        [DispId(92)] bool SaveButtonVisible { get; set; }
+        [DispId(93)] bool SaveAsButtonVisible { get; set; }
+        [DispId(94)] bool DirectSign { get; set; }
     }
 
     /// <summary>

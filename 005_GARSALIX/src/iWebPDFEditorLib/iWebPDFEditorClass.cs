@@ -285,6 +285,34 @@ namespace iWebPDFEditorLib
         [DispId(99)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int AddBatchPageSeal([MarshalAs(UnmanagedType.BStr)] string pos);
+        // The properties of _DiWebPDFEditor that AxiWebPDFEditorLib.AxiWebPDFEditor reads and sets.
+        [DispId(9)] public virtual extern uint PageCount { get; set; }
+        [DispId(10)] public virtual extern bool ToolbarVisible { get; set; }
+        [DispId(11)] public virtual extern bool SignToolbarVisible { get; set; }
+        [DispId(12)] public virtual extern bool SidebarVisible { get; set; }
+        [DispId(14)] public virtual extern int Zoom { get; set; }
+        [DispId(15)] public virtual extern uint ViewMode { get; set; }
+        [DispId(16)] public virtual extern uint CurrentPage { get; set; }
+        [DispId(25)] public virtual extern string FileBase64 { get; set; }
+        [DispId(28)] public virtual extern uint PosOffsetType { get; set; }
+        [DispId(30)] public virtual extern bool TitleBarVisible { get; set; }
+        [DispId(35)] public virtual extern string SealData { get; set; }
+        [DispId(36)] public virtual extern string WebResult { get; set; }
+        [DispId(43)] public virtual extern string DocumentId { get; set; }
+        [DispId(44)] public virtual extern string DocumentName { get; set; }
+        [DispId(45)] public virtual extern bool OpenButtonVisible { get; set; }
+        [DispId(49)] public virtual extern bool HighLightForm { get; set; }
+        [DispId(52)] public virtual extern string MultiClientSignServer { get; set; }
+        [DispId(55)] public virtual extern int SignType { get; set; }
+        [DispId(68)] public virtual extern bool PrintButtonVisible { get; set; }
+        [DispId(71)] public virtual extern string SignData { get; set; }
+        [DispId(76)] public virtual extern string MultiHashXml { get; set; }
+        [DispId(77)] public virtual extern string FileSealData { get; set; }
+        [DispId(82)] public virtual extern int SealCount { get; set; }
+        [DispId(91)] public virtual extern bool CloseButtonVisible { get; set; }
+        [DispId(92)] public virtual extern bool SaveButtonVisible { get; set; }
+        [DispId(93)] public virtual extern bool SaveAsButtonVisible { get; set; }
+        [DispId(94)] public virtual extern bool DirectSign { get; set; }
     }
 
 #pragma warning restore 1591

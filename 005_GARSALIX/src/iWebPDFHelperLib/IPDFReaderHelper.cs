@@ -480,5 +480,90 @@ namespace iWebPDFHelperLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(244)]
         int DrawRectExt([In] int PageNo, [In] float X1, [In] float Y1, [In] float X2, [In] float Y2, [In] int ishighlight);
+        // The properties that AxiWebPDFHelperLib.AxPDFReaderHelper reads and sets, with the wrapper's DispIds.
+        int Visible { get; set; }
+        int Enabled { get; set; }
+        [DispId(4)] string WebUrl { get; set; }
+        [DispId(5)] string RecordID { get; set; }
+        [DispId(6)] string FileName { get; set; }
+        [DispId(7)] string UserName { get; set; }
+        [DispId(8)] int ShowTools { get; set; }
+        [DispId(9)] string Status { get; }
+        [DispId(10)] string ExtParam { set; }
+        [DispId(11)] int SaveRight { get; set; }
+        [DispId(12)] int PrintRight { get; set; }
+        [DispId(13)] int DisplayMode { get; set; }
+        [DispId(14)] int Zoom { get; set; }
+        [DispId(15)] int Rotate { get; set; }
+        [DispId(16)] int PageCount { get; }
+        [DispId(17)] int CurPage { get; set; }
+        [DispId(18)] int AlterUser { get; set; }
+        [DispId(19)] string LocalFileName { get; }
+        [DispId(20)] int MaxFileSize { get; set; }
+        [DispId(42)] int ShowMarks { get; set; }
+        [DispId(43)] int ShowMenus { get; set; }
+        [DispId(44)] int ShowState { get; set; }
+        [DispId(45)] int ShowSides { get; set; }
+        [DispId(60)] bool PrintStatus { get; }
+        [DispId(61)] bool SaveStatus { get; }
+        [DispId(62)] bool EditStatus { get; }
+        [DispId(63)] bool CopyStatus { get; }
+        [DispId(64)] int ShowSigns { get; set; }
+        [DispId(65)] int SideWidth { get; set; }
+        [DispId(67)] string FileType { get; set; }
+        [DispId(68)] int isOpen { get; }
+        [DispId(70)] int ShowTitle { get; set; }
+        [DispId(71)] int SideColor { get; set; }
+        [DispId(77)] string ContentText { get; }
+        [DispId(78)] int PrnScreen { get; set; }
+        [DispId(83)] string Language { get; set; }
+        [DispId(84)] string VersionEx { get; }
+        [DispId(85)] string Version { get; }
+        [DispId(86)] int HaveSignature { get; }
+        [DispId(87)] int EvevtTeam { get; set; }
+        [DispId(89)] int CursorState { get; set; }
+        [DispId(94)] string CopyRight { set; }
+        [DispId(95)] object Binary { get; set; }
+        [DispId(99)] string ExtParam1 { get; set; }
+        [DispId(100)] string ExtParam2 { get; set; }
+        [DispId(101)] string ThirdTime { get; set; }
+        [DispId(102)] string SignatureFileName { get; set; }
+        [DispId(109)] int FullScreen { get; set; }
+        [DispId(119)] int EnableHandWriter { get; set; }
+        [DispId(129)] int ShowSchedule { get; set; }
+        [DispId(130)] string AllowSignName { get; set; }
+        [DispId(134)] int ShowPostil { get; set; }
+        [DispId(136)] int AllowMoveAnnot { get; set; }
+        [DispId(139)] bool EnableUpdating { get; set; }
+        [DispId(145)] int DocumentModified { get; }
+        [DispId(146)] int TextCommentRight { get; set; }
+        [DispId(148)] int ShowPostilList { get; set; }
+        [DispId(151)] string LocalPrinterNameList { get; }
+        [DispId(152)] string LocalPrinterDriverList { get; }
+        [DispId(155)] int SignatureOutputFlags { get; set; }
+        [DispId(160)] string UserID { get; set; }
+        [DispId(161)] int SignatureMode { get; set; }
+        [DispId(163)] int ShowDigitalSignature { get; set; }
+        [DispId(167)] int RevisionCount { get; }
+        [DispId(172)] bool ImageTextEnabled { get; set; }
+        [DispId(179)] int IsPrintControl { get; set; }
+        [DispId(180)] int ShowToolBarHint { get; set; }
+        [DispId(182)] int ImageAnnotDelRight { get; set; }
+        [DispId(183)] int ImageAnnotMoveRight { get; set; }
+        [DispId(186)] int SignatureFrom { get; set; }
+        [DispId(187)] string UserRole { get; set; }
+        [DispId(190)] int IsShowInputBox { get; set; }
+        [DispId(192)] string PrintConfig { get; set; }
+        [DispId(193)] int WaterMarkVisible { get; set; }
+        [DispId(200)] int DBSignType { get; set; }
+        [DispId(205)] string ServerURL { get; set; }
+        [DispId(207)] string CUSTOMPARAMS { get; set; }
+        [DispId(225)] int IsLocalPrint { get; set; }
+        [DispId(236)] string AnnotCoordinate { get; }
+        [DispId(237)] string TSServerUrl { get; set; }
+        [DispId(238)] string TSUser { set; }
+        [DispId(239)] string TSPwd { set; }
+        [DispId(240)] string SignSerial { get; }
+        [DispId(241)] bool SignSerialEnabled { get; set; }
     }
 }

@@ -765,5 +765,90 @@ namespace iWebPDFHelperLib
 		[DispId(244)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int DrawRectExt([In] int PageNo, [In] float X1, [In] float Y1, [In] float X2, [In] float Y2, [In] int ishighlight);
+		// The properties of IPDFReaderHelper that AxiWebPDFHelperLib.AxPDFReaderHelper reads and sets.
+		public virtual extern int Visible { get; set; }
+		public virtual extern int Enabled { get; set; }
+		[DispId(4)] public virtual extern string WebUrl { get; set; }
+		[DispId(5)] public virtual extern string RecordID { get; set; }
+		[DispId(6)] public virtual extern string FileName { get; set; }
+		[DispId(7)] public virtual extern string UserName { get; set; }
+		[DispId(8)] public virtual extern int ShowTools { get; set; }
+		[DispId(9)] public virtual extern string Status { get; }
+		[DispId(10)] public virtual extern string ExtParam { set; }
+		[DispId(11)] public virtual extern int SaveRight { get; set; }
+		[DispId(12)] public virtual extern int PrintRight { get; set; }
+		[DispId(13)] public virtual extern int DisplayMode { get; set; }
+		[DispId(14)] public virtual extern int Zoom { get; set; }
+		[DispId(15)] public virtual extern int Rotate { get; set; }
+		[DispId(16)] public virtual extern int PageCount { get; }
+		[DispId(17)] public virtual extern int CurPage { get; set; }
+		[DispId(18)] public virtual extern int AlterUser { get; set; }
+		[DispId(19)] public virtual extern string LocalFileName { get; }
+		[DispId(20)] public virtual extern int MaxFileSize { get; set; }
+		[DispId(42)] public virtual extern int ShowMarks { get; set; }
+		[DispId(43)] public virtual extern int ShowMenus { get; set; }
+		[DispId(44)] public virtual extern int ShowState { get; set; }
+		[DispId(45)] public virtual extern int ShowSides { get; set; }
+		[DispId(60)] public virtual extern bool PrintStatus { get; }
+		[DispId(61)] public virtual extern bool SaveStatus { get; }
+		[DispId(62)] public virtual extern bool EditStatus { get; }
+		[DispId(63)] public virtual extern bool CopyStatus { get; }
+		[DispId(64)] public virtual extern int ShowSigns { get; set; }
+		[DispId(65)] public virtual extern int SideWidth { get; set; }
+		[DispId(67)] public virtual extern string FileType { get; set; }
+		[DispId(68)] public virtual extern int isOpen { get; }
+		[DispId(70)] public virtual extern int ShowTitle { get; set; }
+		[DispId(71)] public virtual extern int SideColor { get; set; }
+		[DispId(77)] public virtual extern string ContentText { get; }
+		[DispId(78)] public virtual extern int PrnScreen { get; set; }
+		[DispId(83)] public virtual extern string Language { get; set; }
+		[DispId(84)] public virtual extern string VersionEx { get; }
+		[DispId(85)] public virtual extern string Version { get; }
+		[DispId(86)] public virtual extern int HaveSignature { get; }
+		[DispId(87)] public virtual extern int EvevtTeam { get; set; }
+		[DispId(89)] public virtual extern int CursorState { get; set; }
+		[DispId(94)] public virtual extern string CopyRight { set; }
+		[DispId(95)] public virtual extern object Binary { get; set; }
+		[DispId(99)] public virtual extern string ExtParam1 { get; set; }
+		[DispId(100)] public virtual extern string ExtParam2 { get; set; }
+		[DispId(101)] public virtual extern string ThirdTime { get; set; }
+		[DispId(102)] public virtual extern string SignatureFileName { get; set; }
+		[DispId(109)] public virtual extern int FullScreen { get; set; }
+		[DispId(119)] public virtual extern int EnableHandWriter { get; set; }
+		[DispId(129)] public virtual extern int ShowSchedule { get; set; }
+		[DispId(130)] public virtual extern string AllowSignName { get; set; }
+		[DispId(134)] public virtual extern int ShowPostil { get; set; }
+		[DispId(136)] public virtual extern int AllowMoveAnnot { get; set; }
+		[DispId(139)] public virtual extern bool EnableUpdating { get; set; }
+		[DispId(145)] public virtual extern int DocumentModified { get; }
+		[DispId(146)] public virtual extern int TextCommentRight { get; set; }
+		[DispId(148)] public virtual extern int ShowPostilList { get; set; }
+		[DispId(151)] public virtual extern string LocalPrinterNameList { get; }
+		[DispId(152)] public virtual extern string LocalPrinterDriverList { get; }
+		[DispId(155)] public virtual extern int SignatureOutputFlags { get; set; }
+		[DispId(160)] public virtual extern string UserID { get; set; }
+		[DispId(161)] public virtual extern int SignatureMode { get; set; }
+		[DispId(163)] public virtual extern int ShowDigitalSignature { get; set; }
+		[DispId(167)] public virtual extern int RevisionCount { get; }
+		[DispId(172)] public virtual extern bool ImageTextEnabled { get; set; }
+		[DispId(179)] public virtual extern int IsPrintControl { get; set; }
+		[DispId(180)] public virtual extern int ShowToolBarHint { get; set; }
+		[DispId(182)] public virtual extern int ImageAnnotDelRight { get; set; }
+		[DispId(183)] public virtual extern int ImageAnnotMoveRight { get; set; }
+		[DispId(186)] public virtual extern int SignatureFrom { get; set; }
+		[DispId(187)] public virtual extern string UserRole { get; set; }
+		[DispId(190)] public virtual extern int IsShowInputBox { get; set; }
+		[DispId(192)] public virtual extern string PrintConfig { get; set; }
+		[DispId(193)] public virtual extern int WaterMarkVisible { get; set; }
+		[DispId(200)] public virtual extern int DBSignType { get; set; }
+		[DispId(205)] public virtual extern string ServerURL { get; set; }
+		[DispId(207)] public virtual extern string CUSTOMPARAMS { get; set; }
+		[DispId(225)] public virtual extern int IsLocalPrint { get; set; }
+		[DispId(236)] public virtual extern string AnnotCoordinate { get; }
+		[DispId(237)] public virtual extern string TSServerUrl { get; set; }
+		[DispId(238)] public virtual extern string TSUser { set; }
+		[DispId(239)] public virtual extern string TSPwd { set; }
+		[DispId(240)] public virtual extern string SignSerial { get; }
+		[DispId(241)] public virtual extern bool SignSerialEnabled { get; set; }
 	}
 }

@@ -129,5 +129,17 @@ namespace pdfInterfaceLib
         /// </summary>
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
+        // The properties that AxpdfInterfaceLib.AxpdfInterface reads and sets, with the wrapper's DispIds.
+        [DispId(1)] string Version { get; set; }
+        [DispId(2)] int PageCount { get; set; }
+        [DispId(3)] int CurrentPage { get; set; }
+        [DispId(4)] string FileName { get; set; }
+        [DispId(5)] float ZoomValue { get; set; }
+        [DispId(6)] int RotateAngle { get; set; }
+        [DispId(7)] sbyte VisibleToolbar { get; set; }
+        [DispId(8)] sbyte VisibleNavigation { get; set; }
+        [DispId(9)] sbyte Modified { get; set; }
+        [DispId(10)] string TDCodeString { get; set; }
+        [DispId(11)] sbyte HasSeal { get; set; }
     }
 }

@@ -125,5 +125,17 @@ namespace pdfInterfaceLib
         /// </summary>
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        // The properties of _DpdfInterface that AxpdfInterfaceLib.AxpdfInterface reads and sets.
+        [DispId(1)] public virtual extern string Version { get; set; }
+        [DispId(2)] public virtual extern int PageCount { get; set; }
+        [DispId(3)] public virtual extern int CurrentPage { get; set; }
+        [DispId(4)] public virtual extern string FileName { get; set; }
+        [DispId(5)] public virtual extern float ZoomValue { get; set; }
+        [DispId(6)] public virtual extern int RotateAngle { get; set; }
+        [DispId(7)] public virtual extern sbyte VisibleToolbar { get; set; }
+        [DispId(8)] public virtual extern sbyte VisibleNavigation { get; set; }
+        [DispId(9)] public virtual extern sbyte Modified { get; set; }
+        [DispId(10)] public virtual extern string TDCodeString { get; set; }
+        [DispId(11)] public virtual extern sbyte HasSeal { get; set; }
     }
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using selrolio.selrolio;
-using garverex.Newtonsoft.Json.Linq;
-using garverex.Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
 
 namespace alroTor.selrolio
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Runtime.InteropServices;
-using garverex.Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace selrolio.selrolio
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using garverex.Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace selrolio.selrolio
 {

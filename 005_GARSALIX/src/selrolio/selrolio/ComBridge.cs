@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using TopCertKitLib;
-using garverex.Newtonsoft.Json;
-using garverex.Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace selrolio.selrolio
 {

@@ -1,0 +1,23 @@
+// The ICertificateStatus2 interface that CAPICOM's CertificateStatusClass implements and no file holds: the members
+// that CertificateStatusClass implements explicitly for it.
+namespace CAPICOM
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// An interface of the CertificateStatusClass object.
+    /// </summary>
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface ICertificateStatus2
+    {
+        bool Result { get; }
+        CAPICOM_CHECK_FLAG CheckFlag { get; [param: In] set; }
+        [return: MarshalAs(UnmanagedType.Interface)] EKU EKU();
+        DateTime VerificationTime { get; [param: In] set; }
+        int UrlRetrievalTimeout { get; [param: In] set; }
+        [return: MarshalAs(UnmanagedType.Interface)] OIDs CertificatePolicies();
+        [return: MarshalAs(UnmanagedType.Interface)] OIDs ApplicationPolicies();
+    }
+}
