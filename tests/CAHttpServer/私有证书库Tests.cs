@@ -30,8 +30,16 @@ namespace MideVan.Tests
 
         public 私有证书库()
         {
+            // Mono hands a stored key to its TLS library with D padded with zeros to the modulus's width and the CRT numbers
+            // to half of it; that library refuses a number with a needless leading zero, and the stored certificate then has
+            // no private key (about one key in twenty). So the key taken is one whose private numbers all fill their width.
             AsymmetricCipherKeyPair keys;
-            Org.BouncyCastle.X509.X509Certificate cert = 自签证书.生成("CN=测试单位,OU=91110000123456789X,O=测试单位", "SHA256WITHRSA", out keys);
+            Org.BouncyCastle.X509.X509Certificate cert;
+            do
+            {
+                cert = 自签证书.生成("CN=测试单位,OU=91110000123456789X,O=测试单位", "SHA256WITHRSA", out keys);
+            }
+            while (!各数满长((RsaPrivateCrtKeyParameters)keys.Private));
             证书Base64 = Convert.ToBase64String(cert.GetEncoded());
             序列号 = new X509Certificate2(cert.GetEncoded()).SerialNumber;
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
@@ -58,6 +66,23 @@ namespace MideVan.Tests
             {
                 Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", old);
             }
+        }
+
+        private static bool 各数满长(RsaPrivateCrtKeyParameters key)
+        {
+            int width = key.Modulus.BitLength / 8;
+            if (key.Exponent.ToByteArrayUnsigned().Length != width)
+            {
+                return false;
+            }
+            foreach (Org.BouncyCastle.Math.BigInteger number in new[] { key.P, key.Q, key.DP, key.DQ, key.QInv })
+            {
+                if (number.ToByteArrayUnsigned().Length != width / 2)
+                {
+                    return false;
+                }
+            }
+            return true;
         }
 
         public void Dispose()
