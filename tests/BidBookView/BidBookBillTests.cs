@@ -31,23 +31,6 @@ namespace MideVan.Tests
             Directory.Delete(dir, true);
         }
 
-        /// <summary>The Zhejiang test bill converted to SQLite and packed with 7z as a bid book.</summary>
-        string MakeBidBook()
-        {
-            string sqlite = Path.Combine(dir, "bill.sqlite");
-            Assert.Equal("", Helper.GenBidFiles(Path.Combine(ZhejiangBillFixture.DataDir(), "..", "BillConvert", "zhejiang_bill.xml"),
-                Enum接口标准.浙江数据标准, Enum大采购文件类型.清单报价, sqlite, Path.Combine(dir, "json")));
-            string book = Path.Combine(dir, "示例综合楼.TBS");
-            ProcessStartInfo info = new ProcessStartInfo("7z", "a -t7z \"" + book + "\" \"" + sqlite + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process process = Process.Start(info))
-            {
-                process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-                Assert.Equal(0, process.ExitCode);
-            }
-            return book;
-        }
-
         static IEnumerable<Control> All(Control control)
         {
             foreach (Control child in control.Controls)
@@ -113,7 +96,7 @@ namespace MideVan.Tests
             AppDomain domain = AppDomain.CreateDomain("BidBookView", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
             try
             {
-                domain.SetData("book", MakeBidBook());
+                domain.SetData("book", ZhejiangBillFixture.打包标书(dir, "示例综合楼.TBS"));
                 domain.DoCallBack(RunViewer);
                 Assert.Null(domain.GetData("error"));
                 Assert.Equal(new[] { "010101001001", "平整场地", "100.000", "5.00" }, (string[])domain.GetData("row"));

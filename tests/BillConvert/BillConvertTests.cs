@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
 using MideVan.BillConvert.API;
@@ -36,6 +37,22 @@ namespace MideVan.Tests
         public static string DataDir([CallerFilePath] string file = "")
         {
             return Path.GetDirectoryName(file);
+        }
+
+        /// <summary>The Zhejiang test bill converted to SQLite in dir and packed with 7z as the bid book dir/name (.TBS).</summary>
+        public static string 打包标书(string dir, string name)
+        {
+            string sqlite = Path.Combine(dir, "bill.sqlite");
+            Assert.Equal("", Helper.GenBidFiles(Path.Combine(DataDir(), "zhejiang_bill.xml"),
+                Enum接口标准.浙江数据标准, Enum大采购文件类型.清单报价, sqlite, Path.Combine(dir, "json")));
+            string book = Path.Combine(dir, name);
+            using (Process process = Process.Start(new ProcessStartInfo("7z", "a -t7z \"" + book + "\" \"" + sqlite + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+            }
+            return book;
         }
 
         public DataTable Query(string sql)

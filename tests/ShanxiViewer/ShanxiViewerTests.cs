@@ -220,15 +220,7 @@ namespace MideVan.Tests
         [Fact]
         public void 链接LocalFile_打开商务标投标书()
         {
-            string sqlite = Path.Combine(dir, "bill.sqlite");
-            Assert.Equal("", MideVan.BillConvert.GenHelper.Helper.GenBidFiles(Path.Combine(ZhejiangBillFixture.DataDir(), "..", "BillConvert", "zhejiang_bill.xml"),
-                MideVan.BillConvert.API.Enum接口标准.浙江数据标准, MideVan.BillConvert.API.Enum大采购文件类型.清单报价, sqlite, Path.Combine(dir, "json")));
-            string book = Path.Combine(dir, "示例投标书.TBS");
-            using (Process process = Process.Start(new ProcessStartInfo("7z", "a -t7z \"" + book + "\" \"" + sqlite + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-            }
+            string book = ZhejiangBillFixture.打包标书(dir, "示例投标书.TBS");
 
             ViewerRun run = ViewerRun.Start("http://127.0.0.1/MideVan.application?LocalFile=" + Uri.EscapeDataString(book));
 
