@@ -902,7 +902,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
         //Flag判断为置空，防止重复绑定
         private void tabTB_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            // The lazy bind applies only to building works without a packaged HTML page, because
+            // The lazy bind applies only to building works and 装饰装修 without a packaged HTML page, because
             // only that path adds the review control.
             if (!System.IO.File.Exists(str文件解压路径 + "评审项目.html"))
             {

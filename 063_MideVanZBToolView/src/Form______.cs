@@ -294,7 +294,7 @@ namespace MideVan.ZBTool.View.深圳.建设工程
 
                     if (SettingClass.专业 == Enum专业.施工 || SettingClass.专业 == Enum专业.装饰装修)
                     {
-                        // For 施工, the same flag is also given to 是否查看招标文件. The project info
+                        // For 施工 and 装饰装修, the same flag is also given to 是否查看招标文件. The project info
                         // control uses it to decide whether to show the section on content bidders
                         // must submit.
                         SetPropertyValue("是否查看招标文件", control0, str施工版本号标识);///施工招标文件项目信息界面，传入的非新模板才能显示【投标人须提交的相关内容】
@@ -310,7 +310,7 @@ namespace MideVan.ZBTool.View.深圳.建设工程
                 // their content is bound, so an empty tab is never shown.
                 this.tp招标情况介绍.Parent = null;
                 XmlNode nd評標方法 = xmlDoc接口数据.SelectSingleNode("/接口文件/评标方法");
-                // blMethod is only ever set for 施工. For every other speciality, only the 记名投票法
+                // blMethod is only ever set for 施工 and 装饰装修. For every other speciality, only the 记名投票法
                 // test below can hide the directory tabs.
                 bool blMethod = false;
                 if (SettingClass.专业 == Enum专业.施工 || SettingClass.专业 == Enum专业.装饰装修)

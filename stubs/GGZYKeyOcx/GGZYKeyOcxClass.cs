@@ -32,9 +32,6 @@ namespace GGZYKeyOcxLib
             return NoKey;
         }
 
-        /// <summary>
-        /// Checks the signature over the data's UTF-8 text; cert receives the signer's base64 certificate
-        /// </summary>
         private int errorCode;
 
         /// <summary>
@@ -60,6 +57,9 @@ namespace GGZYKeyOcxLib
             return errorCode;
         }
 
+        /// <summary>
+        /// Checks the signature over the data's UTF-8 text; cert receives the signer's base64 certificate
+        /// </summary>
         public virtual int VerifySignedData(int phKey, string data, string signedData, out string cert)
         {
             cert = null;

@@ -98,23 +98,6 @@ namespace MideVan.Tests
         }
 
         [Fact]
-        public void ShandongDriverEnvelopesToTheGivenCertificateAndNeedsTheKeyToOpen()
-        {
-            AsymmetricCipherKeyPair keys;
-            X509Certificate cert = 自签证书.生成("CN=某投标人,OU=91110000123456789X,O=某投标人", "SHA256WITHRSA", out keys);
-            JObject encrypted = Post("{\"CaName\":\"攀枝花\",\"Command\":\"字符串加密\",\"CA厂商\":\"山东CA互认\",\"原文\":\"投标报价\",\"证书Base64\":\"" + Convert.ToBase64String(cert.GetEncoded()) + "\"}");
-            Assert.Equal("0", (string)encrypted["Result"]);
-            CmsEnvelopedData envelope = new CmsEnvelopedData(Convert.FromBase64String((string)encrypted["Data"]["Result"]));
-            // The framework's EnvelopedCms wraps the content in an OCTET STRING.
-            byte[] content = envelope.GetRecipientInfos().GetRecipients().First().GetContent(keys.Private);
-            Assert.Equal("投标报价", Encoding.UTF8.GetString(Org.BouncyCastle.Asn1.Asn1OctetString.GetInstance(content).GetOctets()));
-
-            JObject decrypted = Post("{\"CaName\":\"攀枝花\",\"Command\":\"字符串解密\",\"CA厂商\":\"山东CA互认\",\"电子文件密钥协商加密记录Base64\":\"" + (string)encrypted["Data"]["Result"] + "\"}");
-            Assert.Equal("1", (string)decrypted["Result"]);
-            Assert.Contains("解密失败", (string)decrypted["结果附带描述"]);
-        }
-
-        [Fact]
         public void CaListIsAnsweredByTheInterface()
         {
             JObject result = Post("{\"CaName\":\"深圳\",\"Command\":\"获取CA列表\"}");

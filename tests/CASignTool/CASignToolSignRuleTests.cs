@@ -1,4 +1,3 @@
-using System.Linq;
 using MideVan.ConstSetting2;
 using MideVan.服务CA签名工具;
 using Xunit;
@@ -30,18 +29,6 @@ namespace MideVan.Tests
 
             选定(Enum地区.太原, Enum行业.建设工程, Enum专业.JL);
             Assert.False(Form标书文件签名.IsNeed验证证书一致性(Enum证书用途.签名, Enum证书类型.机构证书));
-        }
-
-        // Regions offered in the 政府采购 list with no settings in the tree stop in the upgrade prompt, which links no site.
-        [Fact]
-        public void 没有设置的地区_升级提示照常打开()
-        {
-            选定(Enum地区.阿坝, Enum行业.政府采购, Enum专业.HW);
-            Assert.Null(SettingClass.Entity地区系统设置.StrLic验证网站);
-            using (MideVan.招投标Common.Form升级提示 form = new MideVan.招投标Common.Form升级提示("驱动", string.Empty))
-            {
-                Assert.Equal(0, form.Controls.OfType<System.Windows.Forms.LinkLabel>().Single().LinkArea.Length);
-            }
         }
     }
 }

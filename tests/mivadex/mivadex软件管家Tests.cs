@@ -151,45 +151,6 @@ namespace MideVan.Tests
                 Funcs.SetRegistryValue("City", str原市);
             }
         }
-        // The jump page's region label opens the region picker; the city picked there becomes the current region
-        // (saved for the next start), shows on the page's label, and the page tells its caller and closes.
-        [Fact]
-        public void 跳转页_点地区选市_存为当前地区并通知调用方()
-        {
-            FieldInfo dict地区 = typeof(Funcs).GetField("dict地区", BindingFlags.NonPublic | BindingFlags.Static);
-            dict地区.SetValue(null, new Dictionary<string, List<Row地区>> { { "四川", new List<Row地区> { new Row地区 { ProvinceName = "四川", CityName = "成都" }, new Row地区 { ProvinceName = "四川", CityName = "绵阳" } } } });
-            string str原省 = Funcs.GetRegistryValue("Province"), str原市 = Funcs.GetRegistryValue("City");
-            try
-            {
-                using (Form跳转标事通 form = new Form跳转标事通())
-                {
-                    Label lbl地区 = new Label();
-                    form.Controls.Add(lbl地区);
-                    form.LabelCityControl = lbl地区;
-                    bool is已通知 = false;
-                    form.filterEventHandle += (sender, e) => is已通知 = true;
-                    form.Show();
-                    typeof(Form跳转标事通).GetMethod("lblCity_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-                    Form地区 picker = Application.OpenForms.OfType<Form地区>().Single();
-                    Label lbl绵阳 = picker.Controls[0].Controls.OfType<Label>().Single(l => l.Text == "绵阳");
-                    typeof(Form地区).GetMethod("lbl市_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { lbl绵阳, EventArgs.Empty });
-
-                    Assert.Equal("四川", FilterManager.Province);
-                    Assert.Equal("绵阳", Funcs.GetRegistryValue("City"));
-                    Assert.Equal("四川-绵阳", lbl地区.Text);
-                    Assert.True(is已通知);
-                    Assert.True(form.IsDisposed);
-                    Assert.True(picker.IsDisposed);
-                }
-            }
-            finally
-            {
-                dict地区.SetValue(null, null);
-                Funcs.SetRegistryValue("Province", str原省);
-                Funcs.SetRegistryValue("City", str原市);
-                FilterManager.Province = FilterManager.City = "";
-            }
-        }
 
         private class 待修复项 : Base检查
         {

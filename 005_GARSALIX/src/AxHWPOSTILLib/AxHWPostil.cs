@@ -2936,11 +2936,6 @@ namespace AxHWPOSTILLib {
             }
         }
         
-        /// <summary>
-        /// AxHost calls this after creating the control. A failed cast is swallowed and leaves ocx
-        /// null, so every later member access throws InvalidActiveXStateException and no property
-        /// or method call reaches the control.
-        /// </summary>
         // The document members of the control that 054's 点聚签章 control calls. They are not in
         // _DHWPostil, so they are called by name through the control's dispatch interface.
         public virtual int OpenFile(string pcFileName) {
@@ -2970,6 +2965,11 @@ namespace AxHWPOSTILLib {
             return this.ocx.GetType().InvokeMember(name, System.Reflection.BindingFlags.InvokeMethod, null, this.ocx, args);
         }
         
+        /// <summary>
+        /// AxHost calls this after creating the control. A failed cast is swallowed and leaves ocx
+        /// null, so every later member access throws InvalidActiveXStateException and no property
+        /// or method call reaches the control.
+        /// </summary>
         protected override void AttachInterfaces() {
             try {
                 this.ocx = ((_DHWPostil)(this.GetOcx()));

@@ -1,3 +1,5 @@
+// Stand-in for the 点聚 signing launcher (HallowAll): no launcher and no seal key here, so it opens nothing and
+// returns no sign string.
 using MideVan.CA.HttpServer.CommonTypes;
 
 namespace MideVan.CA.HttpServer.SignatureDriver
