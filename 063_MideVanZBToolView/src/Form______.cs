@@ -378,6 +378,7 @@ namespace MideVan.ZBTool.View.深圳.建设工程
                         pdfOpen.OpenPDF(this.pv评标报告格式, userTempPathFullName + "评标报告格式.pdf", 2);
 
                         绑定项目基本信息(str标书类型);
+                        this.tp评审项目2.Parent = this.tabProject;
                         绑定评审项目数据(str标书类型);
                         绑定投标文件构成数据(str标书类型);
                     }

@@ -68,12 +68,31 @@ namespace MideVan.Tests
             }
         }
 
+        /// <summary>The texts a user reads in the window: control texts, grid cells, and property rows as 名称=值.</summary>
         static IEnumerable<string> Texts(Control control)
         {
             foreach (Control child in control.Controls)
             {
                 if (!string.IsNullOrEmpty(child.Text)) yield return child.Text;
+                if (child is DataGridView)
+                {
+                    foreach (DataGridViewRow row in ((DataGridView)child).Rows)
+                        foreach (DataGridViewCell cell in row.Cells)
+                            if (!string.IsNullOrEmpty(Convert.ToString(cell.Value))) yield return Convert.ToString(cell.Value);
+                }
+                GridItem item = child is PropertyGrid ? ((PropertyGrid)child).SelectedGridItem : null;
+                while (item != null && item.Parent != null) item = item.Parent;
+                if (item != null) foreach (string text in Properties(item)) yield return text;
                 foreach (string text in Texts(child)) yield return text;
+            }
+        }
+
+        static IEnumerable<string> Properties(GridItem item)
+        {
+            foreach (GridItem child in item.GridItems)
+            {
+                if (child.GridItemType == GridItemType.Property) yield return child.Label + "=" + child.Value;
+                foreach (string text in Properties(child)) yield return text;
             }
         }
     }
@@ -204,7 +223,8 @@ namespace MideVan.Tests
             string file = 签名标书.生成(dir, "装饰工程.ZBJ", "C=CN,OU=11140900000000001X,CN=示例招标代理有限公司", new Dictionary<string, string>
             {
                 { "SysConfig.xml", "<TechBid><ProjectSavedSerialNumber>3</ProjectSavedSerialNumber><AreaSerialNumber>" + 忻州 + "</AreaSerialNumber><BidType>SG</BidType><TemplateType/><FileVersion>1.0.1.180709</FileVersion></TechBid>" },
-                { "接口数据.xml", "<接口文件><项目信息 项目名称=\"示例装饰工程\"/><评标方法 评标方法名称=\"综合评估法\"/><评审项目/></接口文件>" },
+                { "接口数据.xml", "<接口文件><项目信息 项目名称=\"示例装饰工程\" 工程地址=\"示例县城关镇\" 工程规模=\"教学楼装饰\" 工期及质量要求=\"90日历天，合格\" 现场条件及周围环境情况=\"\" "
+                    + "工程地质情况=\"\" 工程主要部位特征=\"\" 其它=\"\" 工程主要特点=\"\" 建议的评标要点=\"重点评审施工组织\"/><评标方法 评标方法名称=\"综合评估法\"/><评审项目/></接口文件>" },
                 { "ProjectInfo.xml", "<TechBid><工程名称>示例装饰工程</工程名称><招标人>示例学校</招标人></TechBid>" },
                 { "ZBBidMethod.xml", "<TechBid><评标方法名称>综合评估法</评标方法名称><是否要求提交技术标书>1</是否要求提交技术标书><定标方式>1</定标方式></TechBid>" },
                 { "ZBWJ.pdf", 签名标书.PDF }
@@ -213,8 +233,36 @@ namespace MideVan.Tests
             ViewerRun run = ViewerRun.Start(file);
 
             Assert.Contains(run.Windows, w => w.Contains("签名信息：【机构代码：11140900000000001X"));
+            string form = 窗口(run, "Form查看招标文件");
             // 施工的工程信息控件（ProjectInfoUCtl_SG）在工程信息摘要页
-            Assert.Contains("|定标方式|", 窗口(run, "Form查看招标文件"));
+            Assert.Contains("|定标方式|", form);
+            // 招标情况介绍页按项显示项目信息中的介绍
+            Assert.Contains("|工程地址：|示例县城关镇|", form);
+            Assert.Contains("|建议的评标要点：|重点评审施工组织|", form);
+        }
+
+        [Fact]
+        public void 资格预审文件_显示项目信息评审项目和响应文件构成()
+        {
+            string file = 签名标书.生成(dir, "道路工程.ZGY", "C=CN,OU=11140900000000002X,CN=示例招标代理有限公司", new Dictionary<string, string>
+            {
+                { "SysConfig.xml", "<TechBid><ProjectSavedSerialNumber>1</ProjectSavedSerialNumber><AreaSerialNumber>" + 忻州 + "</AreaSerialNumber><BidType>YS</BidType><TemplateType/><FileVersion>1.0.3.200825</FileVersion></TechBid>" },
+                { "接口数据.xml", "<接口文件><项目信息 项目名称=\"示例道路工程\"/><评标方法 评标方法名称=\"合格制\"/>"
+                    + "<评审项目><tag name=\"初步审查\" 评审方式=\"定性\"><ZBItem 序号=\"1\" 评审因素=\"申请人名称\" 评审标准=\"与营业执照一致\"/></tag></评审项目>"
+                    + "<投标文件目录><tag name=\"资格预审申请函\" 是否暗标部分=\"False\"><ZBItem 序号=\"1\" 评审因素=\"法定代表人身份证明\" Ord=\"1\"/></tag></投标文件目录></接口文件>" },
+                { "ProjectInfo.xml", "<TechBid><项目名称>示例道路工程</项目名称><招标人>示例市政局</招标人></TechBid>" },
+                { "ZBWJ.pdf", 签名标书.PDF }, { "评标报告格式.pdf", 签名标书.PDF }
+            });
+
+            string form = 窗口(ViewerRun.Start(file), "Form查看招标文件");
+
+            Assert.Contains(":查看资格预审文件:", form);
+            Assert.Contains("|项目名称=示例道路工程|", form);
+            Assert.Contains("|招标人=示例市政局|", form);
+            // 评审项目页：每个评审项目一页
+            Assert.Contains("|初步审查|1|申请人名称|与营业执照一致|", form);
+            // 资格预审响应文件构成：每个部分一页
+            Assert.Contains("|资格预审申请函|1|法定代表人身份证明|", form);
         }
 
         [Fact]
