@@ -1,8 +1,12 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Text;
+using System.Xml;
 using MideVan.CA.HttpServer;
 using Newtonsoft.Json.Linq;
 using Org.BouncyCastle.Cms;
@@ -77,6 +81,17 @@ namespace MideVan.Tests
             }
         }
 
+        /// <summary>
+        /// A PKCS#7 signature (base64) over the text, with the text and the certificate in it
+        /// </summary>
+        private static string 签名(AsymmetricCipherKeyPair keys, X509Certificate cert, string text)
+        {
+            CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
+            cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
+            cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
+            return Convert.ToBase64String(cmsGen.Generate(new CmsProcessableByteArray(Encoding.UTF8.GetBytes(text)), true).GetEncoded());
+        }
+
         [Fact]
         public void JitDriverReadsAGivenCertificateAndTheOneInASignature()
         {
@@ -88,10 +103,7 @@ namespace MideVan.Tests
             Assert.Equal("01", (string)info["Data"]["ID"]);
             Assert.StartsWith("O=某投标人, OU=91110000123456789X, CN=某投标人|", (string)info["Data"]["Subject"]);
 
-            CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
-            cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
-            cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
-            string signed = Convert.ToBase64String(cmsGen.Generate(new CmsProcessableByteArray(Encoding.UTF8.GetBytes("摘要")), true).GetEncoded());
+            string signed = 签名(keys, cert, "摘要");
             JObject fromSignature = Post("{\"CaName\":\"深圳\",\"Command\":\"签名结果解释证书内容\",\"CA厂商\":\"UFIDACA\",\"签名字符串\":\"" + signed + "\"}");
             Assert.Equal("0", (string)fromSignature["Result"]);
             Assert.Equal(certBase64, (string)fromSignature["Data"]["CertBase64"]);
@@ -121,6 +133,58 @@ namespace MideVan.Tests
             Assert.Equal("0", (string)result["Result"]);
             Assert.Equal(new[] { "UFIDACA", "INESACA" }, result["Data"].ToObject<string[]>());
             Assert.Equal("CA_深圳", (string)result["CA厂商"]);
+        }
+
+        [Fact]
+        public void SichuanDriverVerifiesThroughTheUapServiceInItsSettingsAndHasNoKeyLibrary()
+        {
+            XmlDocument config = new XmlDocument();
+            config.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CAConfig.xml"));
+            XmlElement setting = config.DocumentElement["Config"];
+            string url = setting.GetAttribute("uapServerUrl");
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UapService.exe") + "\" " +
+                url + " " + setting.GetAttribute("uapAppkey") + " " + setting.GetAttribute("uapSecret")) { UseShellExecute = false };
+            using (Process uap = Process.Start(start))
+            {
+                try
+                {
+                    for (int i = 0; i < 100 && !IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(e => e.Port == new Uri(url).Port); i++)
+                        System.Threading.Thread.Sleep(100);
+                    AsymmetricCipherKeyPair keys;
+                    X509Certificate cert = 自签证书.生成("CN=某投标人,OU=91110000123456789X,O=某投标人", "SHA256WITHRSA", out keys);
+                    string signed = 签名(keys, cert, "投标文件摘要");
+                    string command = "{\"CaName\":\"攀枝花\",\"Command\":\"字符串验签\",\"CA厂商\":\"四川CA互联\",";
+
+                    JObject verified = Post(command + "\"原文\":\"投标文件摘要\",\"签名字符串\":\"" + signed + "\"}");
+                    Assert.Equal("0", (string)verified["Result"]);
+                    Assert.Equal(Convert.ToBase64String(cert.GetEncoded()), (string)verified["Data"]["Detail"]);
+                    Assert.Equal("1", (string)Post(command + "\"原文\":\"投标文件摘要\",\"签名字符串\":\"junk\"}")["Result"]);
+                    JObject other = Post(command + "\"原文\":\"另一份摘要\",\"签名字符串\":\"" + signed + "\"}");
+                    Assert.Equal("1", (string)other["Result"]);
+                    Assert.Contains("验证签名失败", (string)other["结果附带描述"]);
+                }
+                finally
+                {
+                    uap.Kill();
+                }
+            }
+            JObject list = Post("{\"CaName\":\"攀枝花\",\"Command\":\"获取证书列表\",\"CA厂商\":\"四川CA互联\"}");
+            Assert.Equal("1", (string)list["Result"]);
+            Assert.Contains("四川CA互联驱动未安装", (string)list["结果附带描述"]);
+        }
+
+        [Fact]
+        public void PanzhihuaListsTheLocalDriversItCalls()
+        {
+            JObject result = Post("{\"CaName\":\"攀枝花\",\"Command\":\"获取CA列表\"}");
+            Assert.Equal("0", (string)result["Result"]);
+            string[] drivers = result["Data"].ToObject<string[]>();
+            Assert.Contains("CFCA", drivers);
+            Assert.Contains("四川CA互联", drivers);
+            foreach (string driver in drivers)
+            {
+                Assert.DoesNotContain("不支持的本地CA类型", (string)Post("{\"CaName\":\"攀枝花\",\"Command\":\"获取证书列表\",\"CA厂商\":\"" + driver + "\"}")["结果附带描述"] ?? "");
+            }
         }
 
         [Fact]

@@ -1,5 +1,7 @@
-// Written for CADriver_四川CA互联 (CADriver___CA__.cs), whose certificate list is a list of these; the driver reads
-// and writes none of its members, so it has none.
+// Written for CADriver_四川CA互联 (CADriver___CA__.cs), whose certificate list is a list of these: a key's certificate
+// as the UAP service read it, with the vendor's certificate object that signs and decrypts with it.
+using MideVan.CA.HttpServer.CommonTypes;
+
 namespace MideVan.CA.HttpServer.CADriver
 {
     /// <summary>
@@ -7,5 +9,11 @@ namespace MideVan.CA.HttpServer.CADriver
     /// </summary>
     public class 四川CA互联_CertInfo
     {
+        public HT_CertInfo CertInfo;
+
+        /// <summary>
+        /// 厂商库中的证书（Certificate类型）
+        /// </summary>
+        public object Certificate;
     }
 }

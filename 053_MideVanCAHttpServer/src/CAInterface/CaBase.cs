@@ -71,6 +71,21 @@ namespace MideVan.CA.HttpServer.CAInterface
     /// </summary>
     public class Ca动态调用Base : CaBase
     {
+        /// <summary>
+        /// 可动态调用的本地CA驱动（CADriver_&lt;CA厂商&gt;）
+        /// </summary>
+        public void 获取CA列表(ref HT_Command cmd, ref HT_CommandResult result)
+        {
+            List<string> list = new List<string>();
+            foreach (Type type in GetType().Assembly.GetTypes())
+            {
+                if (type.Namespace == "MideVan.CA.HttpServer.CADriver" && type.Name.StartsWith("CADriver_") && type.GetMethod("获取证书列表") != null && type.GetConstructor(Type.EmptyTypes) != null)
+                    list.Add(type.Name.Substring("CADriver_".Length));
+            }
+            result.wrapList<string>(list);
+            result.结果代码 = ResultCode.成功;
+        }
+
         public void 获取证书列表(ref HT_Command cmd, ref HT_CommandResult result)
         {
             动态调用(ref cmd, ref result, "获取证书列表");
