@@ -9,6 +9,7 @@ using System.Net;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -154,7 +155,7 @@ namespace MideVan.Common
             CompressRAR(rarRunPath, fromPath, toPath, fileName, isDeleteSource, string.Empty);
         }
 
-        /// <summary>压缩，switches为附加的压缩开关（如"-m0"只存储）</summary>
+        /// <summary>压缩，switches为附加的压缩开关，按rar的写法（如"-m0"只存储）；交给7z时压缩级别-m0～-m5换成7z的-mx0～-mx9</summary>
         public static void CompressRAR(string rarRunPath, string fromPath, string toPath, string fileName, string switches)
         {
             CompressRAR(rarRunPath, fromPath, toPath, fileName, false, switches);
@@ -170,7 +171,7 @@ namespace MideVan.Common
             string source = Path.Combine(fromPath, "*");
             string error = RunArchiver(rarRunPath,
                 string.Format("a -ep1 -r -y {0} \"{1}\" \"{2}\"", switches, rarFile, source),
-                string.Format("a -t7z -y {0} \"{1}\" \"{2}\"", switches, rarFile, source));
+                string.Format("a -t7z -y {0} \"{1}\" \"{2}\"", Regex.Replace(switches, @"(?<=^|\s)-m([0-5])(?=\s|$)", m => "-mx" + "013579"[m.Groups[1].Value[0] - '0']), rarFile, source));
             if (!string.IsNullOrEmpty(error))
             {
                 throw new Exception(error);

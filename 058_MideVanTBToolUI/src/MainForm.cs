@@ -56,7 +56,7 @@ namespace MideVan.TBTool.UI
             AddInterfaceButton("tool生成图纸文件", "生成图纸文件", "Interface生成图纸文件");
             toolMain.Items.Add(new ToolStripSeparator());
             AddViewButton("tool查看投标文件", "查看投标文件", "投标", SettingClass.Entity地区系统设置.TBJ后缀);
-            AddViewButton("tool查看商务标文件", "查看商务标文件", "商务", SettingClass.Entity地区系统设置.TBJ后缀);
+            AddViewButton("tool查看商务标文件", "查看商务标文件", "商务", SettingClass.Entity地区系统设置.TBS后缀);
             AddInterfaceButton("tool查看视频演示文件", "查看视频演示文件", "Interface查看视频演示文件");
             AddInterfaceButton("tool查看模型文件", "查看模型文件", "Interface查看模型文件");
             AddInterfaceButton("tool查看图纸文件", "查看图纸文件", "Interface查看图纸文件");
@@ -118,7 +118,7 @@ namespace MideVan.TBTool.UI
             button.Click += (sender, e) =>
             {
                 OpenFileDialog ofd = new OpenFileDialog();
-                ofd.Filter = "投标文件(*" + str后缀 + ")|*" + str后缀;
+                ofd.Filter = text.Substring(2) + "(*" + str后缀 + ")|*" + str后缀;
                 if (ofd.ShowDialog() != DialogResult.OK)
                 {
                     return;

@@ -1,6 +1,10 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using MideVan.CA.深圳;
 using MideVan.Common;
+using MideVan.ConstSetting2;
+using MideVan.IFCViewer;
 using MideVan.TBTool.View.深圳.建设工程;
 
 namespace MideVan.TBTool.UI
@@ -37,9 +41,17 @@ namespace MideVan.TBTool.UI
                     case "业绩文件":
                         frm = new Form查看业绩文件(str投标文件, str解压软件);
                         break;
+                    case "模型":
+                    case "设计模型文件":
+                        return 查看模型文件(str投标文件, frm主窗体);
                     default:
                         MideVanMessageBox.ShowInformation("没有查看【" + str文件类型 + "】的工具");
                         return false;
+                }
+                // 查看窗体在检查不通过时已提示并关闭自己
+                if (frm.IsDisposed)
+                {
+                    return false;
                 }
                 frm.ShowDialog(frm主窗体);
                 return true;
@@ -49,6 +61,31 @@ namespace MideVan.TBTool.UI
                 MideVanMessageBox.ShowError("查看" + str文件类型 + "失败！" + Environment.NewLine + ex.Message);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// 查看设计模型文件：如Form查看方案演示文件查看视频，验签后取出签名中的模型文件（.ifc），交给模型查看窗体
+        /// </summary>
+        private static bool 查看模型文件(string str模型文件, Form frm主窗体)
+        {
+            string tempFolder = CommonFunction.GetUserTempPath() + Guid.NewGuid().ToString() + Path.DirectorySeparatorChar;
+            string newFile = str模型文件;
+            if (SettingClass.Entity地区系统设置.Is电子签名)
+            {
+                string str验签结果 = CACertCommon.验签(str模型文件, tempFolder, false);
+                if (string.IsNullOrEmpty(str验签结果))
+                {
+                    return false;
+                }
+                newFile = tempFolder + Path.GetFileNameWithoutExtension(str模型文件) + ".ifc";
+                File.Move(tempFolder + Path.GetFileName(str模型文件), newFile);
+                MideVanMessageBox.ShowMessage(string.Format(str验签结果, SettingClass.Entity地区系统设置.Str投标文件签名内容).Replace("|", "\r\n"));
+            }
+            using (FormIFCViewer ifcView = new FormIFCViewer(newFile))
+            {
+                ifcView.ShowDialog(frm主窗体);
+            }
+            return true;
         }
     }
 }

@@ -540,10 +540,9 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
             {
                 foreach (DirectoryInfo NextFolder in theFolder.GetDirectories())
                 {
-                    // dirPath must end with a backslash because the child name is appended
-                    // directly. Subfolders are scanned before this folder's files, so their images
-                    // come first in page order.
-                    FindFile(theFolder + NextFolder.ToString() + @"\", fileslist);
+                    // Subfolders are scanned before this folder's files, so their images come
+                    // first in page order.
+                    FindFile(NextFolder.FullName, fileslist);
                 }
 
                 foreach (FileInfo NextFile in theFolder.GetFiles("*"))
@@ -552,7 +551,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                     // The comparison ignores case, but ".jpeg" files are not matched.
                     if (Path.GetExtension(NextFile.ToString()).ToUpper() == ".JPG")
                     {
-                        fileslist.Add(NextFile.DirectoryName + @"\" + NextFile.ToString());
+                        fileslist.Add(NextFile.FullName);
                     }
                 }
             }

@@ -371,8 +371,7 @@ namespace MideVan.ZBTool.UI.SJ
             doc.Save(userTempPathFullName + str接口数据文件);
 
             XmlDocument docInterface = new XmlDocument();
-            docInterface.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><root><fileExtension/><fileType/><fileCatalog/><projectInfo><projectCode/><projectName/><fileMakerCode/><fileMakerName/><signInfos/></projectInfo><fileHash/></root>");
-            docInterface.SelectSingleNode("root/fileExtension").InnerText = SettingClass.Entity地区系统设置.ZBJ后缀.Replace(".", "");
+            docInterface.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><root><fileType/><fileCatalog/><projectInfo><projectCode/><projectName/><fileMakerCode/><fileMakerName/><signInfos/></projectInfo><fileHash/></root>");
             docInterface.SelectSingleNode("root/fileType").InnerText = sysConfig.FileType;
             docInterface.SelectSingleNode("root/projectInfo/projectCode").InnerText = sysConfig.GUID;
             docInterface.SelectSingleNode("root/projectInfo/projectName").InnerText = projectSettings.ProjectName ?? string.Empty;

@@ -7,7 +7,8 @@ namespace MideVan.Tests
 {
     /// <summary>
     /// Answers the dialogs that the bid tool's forms open while a test drives them (Mono's own dialog forms, read by reflection):
-    /// a message box is noted and answered 是 (or 确定); a file dialog gets the next of <see cref="文件"/> typed in and confirmed;
+    /// a message box is noted and answered 是 (or 确定); a file dialog gets the next of <see cref="文件"/> typed in and confirmed
+    /// (a folder dialog has it chosen and confirmed);
     /// a form named in <see cref="关闭窗体"/> is noted and closed.
     /// </summary>
     internal sealed class 对话框应答 : IDisposable
@@ -48,6 +49,11 @@ namespace MideVan.Tests
                     FileDialog dialog = (FileDialog)owner.GetValue(form);
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = 文件.Dequeue();
                     ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+                }
+                else if (owner != null && owner.GetValue(form) is FolderBrowserDialog && 文件.Count > 0)
+                {
+                    ((FolderBrowserDialog)owner.GetValue(form)).SelectedPath = 文件.Dequeue();
+                    form.AcceptButton.PerformClick();
                 }
                 else if (form.GetType().Name == 关闭窗体)
                 {

@@ -1,15 +1,18 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml;
 using MideVan.Common;
+using MideVan.ConstSetting2;
 using MideVan.TBTool.UI;
 using Xunit;
 
 namespace MideVan.Tests
 {
     // 058's 生成技术标文件 behind 057's login (see 投标工程保存打开Tests): the project is saved, the fixed files are packed,
-    // and the packed file goes to 042's signing form, which needs a key and is closed here.
+    // and the packed file goes to 042's signing form, which needs a key and is closed here; signed as that form lays it out,
+    // the file opens in 059's viewer (064 → 058 → 059).
     public class 投标文件生成Tests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "TBJ_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
@@ -26,7 +29,7 @@ namespace MideVan.Tests
         }
 
         [Fact]
-        public void 生成技术标文件_未导入设计文本时确认后继续_交签名的压缩包只含配置和招标文件()
+        public void 招标工具的招标文件_生成技术标文件_交签名的压缩包只含配置和招标文件_签名后在查看投标文件中打开()
         {
             string tender = dir + "设计招标.SZBJ";
             File.Move(招标工程保存Tests.生成并签名的招标文件(dir + "zb"), tender);
@@ -65,6 +68,22 @@ namespace MideVan.Tests
             interfaceData.Load(opened + "接口数据.xml");
             Assert.Equal("深圳某设计项目", interfaceData.SelectSingleNode("/接口文件/项目信息/@项目名称").Value);
             Assert.NotNull(interfaceData.SelectSingleNode("/接口文件/投标人硬件信息/硬件信息/@信息获取时间"));
+
+            // Signed as the signing form lays it out (the bidder's certificate), the bid opens in 查看投标文件 (059) with its parts.
+            string bid = dir + "(投标)投标一" + SettingClass.Entity地区系统设置.TBJ后缀;
+            File.Move(招标工程保存Tests.签名并打包(packed, "C=CN,O=示例CA,OU=X2,CN=某设计院", dir + "sign", "投标一"), bid);
+            using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "Form查看投标文件" })
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
+            {
+                main.Show();
+                answers.文件.Enqueue(bid);
+                投标工程保存打开Tests.字段<ToolStrip>(main, "toolMain").Items["tool查看投标文件"].PerformClick();
+                Form view = Assert.Single(answers.关闭的窗体);
+                // The signature check named the bidder, and the package's tender PDF is shown.
+                Assert.Contains(answers.消息, m => m.StartsWith("签名信息") && m.Contains("某设计院"));
+                Assert.Equal("招标文件", 投标工程保存打开Tests.字段<TabControl>(view, "tabTB").TabPages[0].Text);
+                Assert.Equal("ZBWJ.pdf", 投标工程保存打开Tests.字段<string>(投标工程保存打开Tests.字段<Control>(view, "pv招标文件"), "documentName"));
+            }
         }
     }
 }

@@ -143,8 +143,9 @@ namespace MideVan.Tests
 
             System.Xml.XmlDocument bidFileInterface = new System.Xml.XmlDocument();
             bidFileInterface.Load(newPath + "BidFileInterface.xml");
-            // 063 refuses a package whose fileExtension is not the region's tender suffix without its dot.
-            Assert.Equal(SettingClass.Entity地区系统设置.ZBJ后缀.Replace(".", ""), bidFileInterface.SelectSingleNode("root/fileExtension").InnerText);
+            // No fileExtension: the bid tool carries this file into the bid unchanged there, and 063 and 059 accept a missing node
+            // (a present one must be the tender's suffix in 063 and the bid's in 059).
+            Assert.Null(bidFileInterface.SelectSingleNode("root/fileExtension"));
             // The signing form fills these two nodes.
             Assert.NotNull(bidFileInterface.SelectSingleNode("root/projectInfo/signInfos"));
             Assert.NotNull(bidFileInterface.SelectSingleNode("root/fileHash"));
@@ -199,30 +200,46 @@ namespace MideVan.Tests
                 Environment.SetEnvironmentVariable("PATH", path);
             }
 
-            // As 042's Form招标文件签名 signs (the CA control needs a key): the packed file signed with its content as SignedBidFile.p7s,
-            // the signer and the packed file's hash written into the BidFileInterface.xml beside it, and both packed as the tender file.
+            // As 042's Form招标文件签名 signs (the CA control needs a key).
+            签名并打包(str待签名招标文件, "C=CN,O=示例CA,OU=X1,CN=某招标人", dir, "设计招标");
+            CommonFunction.TryDeleteFolder(Path.GetDirectoryName(str待签名招标文件));
+            return Path.Combine(dir, "设计招标.rar");
+        }
+
+        /// <summary>A PKCS#7 signature with its content, by a self-signed certificate for subject.</summary>
+        internal static byte[] 签名(byte[] data, string subject, out X509Certificate cert)
+        {
             AsymmetricCipherKeyPair keys;
-            X509Certificate cert = 自签证书.生成("C=CN,O=示例CA,OU=X1,CN=某招标人", "SHA256WITHRSA", out keys);
+            cert = 自签证书.生成(subject, "SHA256WITHRSA", out keys);
             CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
             cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
             cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
+            return cmsGen.Generate(new CmsProcessableByteArray(data), true).GetEncoded();
+        }
+
+        /// <summary>
+        /// As 042's signing forms lay out a signed tender or bid: the packed file signed with its content as SignedBidFile.p7s,
+        /// the signer and the packed file's hash written into the BidFileInterface.xml beside it, and both packed as dir\name.rar.
+        /// </summary>
+        internal static string 签名并打包(string str待签名文件, string subject, string dir, string name)
+        {
+            X509Certificate cert;
             string signedPath = Path.Combine(dir, "signed") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(signedPath);
-            File.WriteAllBytes(signedPath + "SignedBidFile.p7s", cmsGen.Generate(new CmsProcessableByteArray(File.ReadAllBytes(str待签名招标文件)), true).GetEncoded());
+            File.WriteAllBytes(signedPath + "SignedBidFile.p7s", 签名(File.ReadAllBytes(str待签名文件), subject, out cert));
             XmlDocument bidFileInterface = new XmlDocument();
-            bidFileInterface.Load(Path.Combine(Path.GetDirectoryName(str待签名招标文件), "BidFileInterface.xml"));
+            bidFileInterface.Load(Path.Combine(Path.GetDirectoryName(str待签名文件), "BidFileInterface.xml"));
             XmlElement signInfo = bidFileInterface.CreateElement("signInfo");
             signInfo.SetAttribute("subject", cert.SubjectDN.ToString());
             signInfo.SetAttribute("serialNumber", cert.SerialNumber.ToString(16));
             signInfo.SetAttribute("CAType", "BELVOVIA");
             bidFileInterface.SelectSingleNode("root/projectInfo/signInfos").AppendChild(signInfo);
             string fileHash = string.Empty;
-            new szcapkicomClass().Adv_GetHashEx(str待签名招标文件, ref fileHash);
+            new szcapkicomClass().Adv_GetHashEx(str待签名文件, ref fileHash);
             bidFileInterface.SelectSingleNode("root/fileHash").InnerText = fileHash;
             bidFileInterface.Save(signedPath + "BidFileInterface.xml");
-            CommonFunction.CompressRAR("Rar.exe", signedPath, dir, "设计招标", true);
-            CommonFunction.TryDeleteFolder(Path.GetDirectoryName(str待签名招标文件));
-            return Path.Combine(dir, "设计招标.rar");
+            CommonFunction.CompressRAR("Rar.exe", signedPath, dir, name, true);
+            return Path.Combine(dir, name + ".rar");
         }
 
         [Fact]

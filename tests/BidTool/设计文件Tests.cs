@@ -1,0 +1,135 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using iTextSharp.text.pdf;
+using MideVan.Common;
+using MideVan.TBTool.UI;
+using Org.BouncyCastle.X509;
+using Xunit;
+
+namespace MideVan.Tests
+{
+    // The SJ bid window's design files behind 057's login (see 投标工程保存打开Tests): a bid made by 新建 from 064's tender,
+    // the design text imported from a folder of images, the drawings packed for signing, a signed model viewed;
+    // and a view whose check fails.
+    public class 设计文件Tests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "SJFiles_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+
+        public 设计文件Tests()
+        {
+            Directory.CreateDirectory(dir);
+            投标工程保存打开Tests.安装投标工具范本();
+        }
+
+        public void Dispose()
+        {
+            CommonFunction.TryDeleteFolder(dir);
+        }
+
+        private MideVan.TBTool.UI.SJ.TBMainForm 新建(MainForm main, 对话框应答 answers)
+        {
+            string tender = dir + "设计招标.SZBJ";
+            File.Move(招标工程保存Tests.生成并签名的招标文件(dir + "zb"), tender);
+            main.Show();
+            answers.文件.Enqueue(tender);
+            投标工程保存打开Tests.点击(main, "toolNew_Click");
+            return Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
+        }
+
+        [Fact]
+        public void 设计文本_目录导入JPG图片_子目录和本目录的图片各成一页()
+        {
+            Directory.CreateDirectory(dir + "图片" + Path.DirectorySeparatorChar + "子目录");
+            foreach (string name in new[] { "图片/子目录/1.JPG", "图片/2.jpg", "图片/说明.txt" })
+            {
+                using (Bitmap bitmap = new Bitmap(100, 80))
+                {
+                    bitmap.Save(dir + name, ImageFormat.Jpeg);
+                }
+            }
+            using (对话框应答 answers = new 对话框应答())
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
+            {
+                MideVan.TBTool.UI.SJ.TBMainForm form = 新建(main, answers);
+                Control tree = 投标工程保存打开Tests.字段<Control>(form, "tv设计文本");
+                answers.文件.Enqueue(dir + "图片");
+                tree.GetType().GetMethod("tsmiImportImageFolder_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { null, EventArgs.Empty });
+
+                string path = 投标工程保存打开Tests.字段<string>(form, "userTempPathFullName");
+                PdfReader reader = new PdfReader(path + "设计文本文件.pdf");
+                Assert.Equal(2, reader.NumberOfPages);
+                reader.Close();
+                XmlDocument index = new XmlDocument();
+                index.Load(path + "设计文本文件_Temp.xml");
+                Assert.Equal(2, index.SelectNodes("/TechBid/ZBItem").Count);
+                form.is是否保存 = false;
+            }
+        }
+
+        [Fact]
+        public void 生成图纸文件_图纸不压缩打包后交签名()
+        {
+            File.WriteAllBytes(dir + "总图.dwg", new byte[100000]);
+            string packed;
+            using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "Form投标文件签名" })
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
+            {
+                MideVan.TBTool.UI.SJ.TBMainForm form = 新建(main, answers);
+                answers.文件.Enqueue(dir + "总图.dwg");
+                form.GetType().GetMethod("btn选择图纸文件_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                answers.文件.Enqueue(dir + "投标一.SQTB");
+                answers.文件.Enqueue(dir + "投标一.STBT");
+
+                Assert.EndsWith("(图纸文件)投标一.STBT", form.Interface生成图纸文件());
+                form.is是否保存 = false;
+                packed = 投标工程保存打开Tests.字段<string>(Assert.Single(answers.关闭的窗体), "str待签名投标文件");
+            }
+            // Stored, not compressed: the archive is no smaller than the drawing of zeros.
+            Assert.True(new FileInfo(packed).Length >= 100000);
+            Assert.Equal(string.Empty, CommonFunction.unCompressRAR("Rar.exe", Path.GetDirectoryName(packed), dir + "opened", Path.GetFileName(packed)));
+            Assert.Equal(100000, new FileInfo(Path.Combine(dir + "opened", "总图.dwg")).Length);
+        }
+
+        [Fact]
+        public void 查看模型文件_验签后模型交给模型查看窗体()
+        {
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            X509Certificate cert;
+            File.WriteAllBytes(dir + "(建筑模型文件)楼.STBM", 招标工程保存Tests.签名(System.Text.Encoding.ASCII.GetBytes("ISO-10303-21;"), "C=CN,O=示例CA,OU=X2,CN=某设计院", out cert));
+            using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "FormIFCViewer" })
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
+            {
+                MideVan.TBTool.UI.SJ.TBMainForm form = 新建(main, answers);
+                answers.文件.Enqueue(dir + "(建筑模型文件)楼.STBM");
+                投标工程保存打开Tests.字段<ToolStrip>(main, "toolMain").Items["tool查看模型文件"].PerformClick();
+                form.is是否保存 = false;
+
+                Assert.Contains(answers.消息, m => m.StartsWith("签名信息") && m.Contains("某设计院"));
+                Assert.IsType<MideVan.IFCViewer.FormIFCViewer>(Assert.Single(answers.关闭的窗体));
+                // The signed content is given to the viewer as an .ifc file.
+                string model = Assert.Single(Directory.GetFiles(CommonFunction.GetUserTempPath(), "(建筑模型文件)楼.ifc", SearchOption.AllDirectories), f => File.GetLastWriteTime(f) >= start);
+                Assert.Equal("ISO-10303-21;", File.ReadAllText(model));
+            }
+        }
+
+        [Fact]
+        public void 查看投标文件_不是压缩包_提示一次不再打开()
+        {
+            File.WriteAllText(dir + "坏.STBJ", "not an archive");
+            using (对话框应答 answers = new 对话框应答())
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
+            {
+                main.Show();
+                answers.文件.Enqueue(dir + "坏.STBJ");
+                投标工程保存打开Tests.字段<ToolStrip>(main, "toolMain").Items["tool查看投标文件"].PerformClick();
+
+                Assert.StartsWith("解压文件坏.STBJ失败！", Assert.Single(answers.消息));
+            }
+        }
+    }
+}
