@@ -576,6 +576,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
                     break;
 
                 case Enum专业.设计工程:
+                case Enum专业.SJ:
 
                     if (sysConfig.TemplateType == "方案设计")
                     {

@@ -26,7 +26,7 @@ namespace MideVan.ZBTool.UI.SJ
         private const string str接口数据文件 = "接口数据.xml";
         private const string str标书接口文件 = "BidFileInterface.xml";
         /// <summary>新建工程所用范本（Resources\SJ\ZBTemplate）的类型；投标工具按它取投标函和页面脚本</summary>
-        private const string str范本类型 = "建筑设计";
+        private const string str范本类型 = "方案设计";
 
         private SysConfigInfo sysConfig;
         private string userTempPathFullName;

@@ -108,7 +108,7 @@ namespace MideVan.Tests
                     MideVan.TBTool.UI.SJ.TBMainForm form = Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
                     SysConfigInfo sysConfig = (SysConfigInfo)((MideVan.TBTool.Interface.IMainForm)main).Interface获取标书配置文件();
                     // The tender's template type (set by the tender tool) came through; the organisation stays the login's.
-                    Assert.Equal("建筑设计", sysConfig.TemplateType);
+                    Assert.Equal("方案设计", sysConfig.TemplateType);
                     Assert.Equal("某设计院", sysConfig.AgenciesName);
                     DataGridView staff = 字段<DataGridView>(form, "dgv设计人员汇总表");
                     Assert.Equal("张三", staff.Rows[0].Cells["col姓名_设计人员汇总1"].Value);

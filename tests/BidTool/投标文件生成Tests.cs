@@ -1,6 +1,9 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using MideVan.Common;
@@ -29,7 +32,7 @@ namespace MideVan.Tests
         }
 
         [Fact]
-        public void 招标工具的招标文件_生成技术标文件_交签名的压缩包只含配置和招标文件_签名后在查看投标文件中打开()
+        public void 招标工具的招标文件_导入设计文本后生成技术标文件_交签名的压缩包含配置招标文件和设计文本_签名后在查看投标文件中各成一页()
         {
             string tender = dir + "设计招标.SZBJ";
             File.Move(招标工程保存Tests.生成并签名的招标文件(dir + "zb"), tender);
@@ -41,6 +44,15 @@ namespace MideVan.Tests
                 answers.文件.Enqueue(tender);
                 投标工程保存打开Tests.点击(main, "toolNew_Click");
                 MideVan.TBTool.UI.SJ.TBMainForm form = Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
+                // The design text, imported from a folder of images.
+                Directory.CreateDirectory(dir + "图片");
+                using (Bitmap bitmap = new Bitmap(100, 80))
+                {
+                    bitmap.Save(dir + "图片" + Path.DirectorySeparatorChar + "1.jpg", ImageFormat.Jpeg);
+                }
+                Control tree = 投标工程保存打开Tests.字段<Control>(form, "tv设计文本");
+                answers.文件.Enqueue(dir + "图片");
+                tree.GetType().GetMethod("tsmiImportImageFolder_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { null, EventArgs.Empty });
 
                 // The project is saved first (its own dialog), then the bid file's name is asked.
                 answers.文件.Enqueue(dir + "投标一.SQTB");
@@ -49,7 +61,6 @@ namespace MideVan.Tests
                 form.is是否保存 = false;
 
                 Assert.True(bidFile.EndsWith("(投标)投标一.STBJ"), string.Join(" | ", answers.消息));
-                Assert.Contains("设计文本文件没有导入，是否继续？", answers.消息);
                 Assert.True(File.Exists(dir + "投标一.SQTB"));
                 packed = 投标工程保存打开Tests.字段<string>(Assert.Single(answers.关闭的窗体), "str待签名投标文件");
             }
@@ -62,14 +73,15 @@ namespace MideVan.Tests
 
             string opened = dir + "opened" + Path.DirectorySeparatorChar;
             Assert.Equal(string.Empty, CommonFunction.unCompressRAR("Rar.exe", Path.GetDirectoryName(packed), opened, Path.GetFileName(packed)));
-            Assert.Equal(new[] { "BidFileInterface.xml", "SysConfig.xml", "ZBWJ.pdf", "接口数据.xml" },
+            Assert.Equal(new[] { "BidFileInterface.xml", "SysConfig.xml", "ZBWJ.pdf", "接口数据.xml", "设计文本文件.pdf" },
                 Directory.GetFiles(opened).Select(Path.GetFileName).OrderBy(name => name, StringComparer.Ordinal));
             XmlDocument interfaceData = new XmlDocument();
             interfaceData.Load(opened + "接口数据.xml");
             Assert.Equal("深圳某设计项目", interfaceData.SelectSingleNode("/接口文件/项目信息/@项目名称").Value);
             Assert.NotNull(interfaceData.SelectSingleNode("/接口文件/投标人硬件信息/硬件信息/@信息获取时间"));
 
-            // Signed as the signing form lays it out (the bidder's certificate), the bid opens in 查看投标文件 (059) with its parts.
+            // Signed as the signing form lays it out (the bidder's certificate; one signature for a 设计 file), the bid opens in
+            // 查看投标文件 (059) with its parts: the tender and, for a 方案设计 bid, the design text.
             string bid = dir + "(投标)投标一" + SettingClass.Entity地区系统设置.TBJ后缀;
             File.Move(招标工程保存Tests.签名并打包(packed, "C=CN,O=示例CA,OU=X2,CN=某设计院", dir + "sign", "投标一"), bid);
             using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "Form查看投标文件" })
@@ -79,10 +91,12 @@ namespace MideVan.Tests
                 answers.文件.Enqueue(bid);
                 投标工程保存打开Tests.字段<ToolStrip>(main, "toolMain").Items["tool查看投标文件"].PerformClick();
                 Form view = Assert.Single(answers.关闭的窗体);
-                // The signature check named the bidder, and the package's tender PDF is shown.
+                // The signature check named the bidder, and the package's tender and design text PDFs are shown.
                 Assert.Contains(answers.消息, m => m.StartsWith("签名信息") && m.Contains("某设计院"));
-                Assert.Equal("招标文件", 投标工程保存打开Tests.字段<TabControl>(view, "tabTB").TabPages[0].Text);
+                TabControl tabs = 投标工程保存打开Tests.字段<TabControl>(view, "tabTB");
+                Assert.Equal(new[] { "招标文件", "设计文本文件" }, tabs.TabPages.Cast<TabPage>().Select(page => page.Text));
                 Assert.Equal("ZBWJ.pdf", 投标工程保存打开Tests.字段<string>(投标工程保存打开Tests.字段<Control>(view, "pv招标文件"), "documentName"));
+                Assert.Equal("设计文本文件.pdf", 投标工程保存打开Tests.字段<string>(Assert.Single(投标工程保存打开Tests.字段<System.Collections.IEnumerable>(view, "lstPdfXCview").Cast<Control>()), "documentName"));
             }
         }
     }
