@@ -64,7 +64,7 @@ namespace MideVan.CA.HttpServer.CommonTypes
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string 报文要素名称;
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        public string Subject;
+        public string Subject = string.Empty;
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string Path;
         public int SlotID;
