@@ -255,8 +255,7 @@ namespace Expression
         private bool _BuildSegment_FixLeadingMinus()
         {
             Match m = 造价汇总计算正则.IsFixLeadingMinus1.Match(m_strExpression);
-            // A leading "-" stays: "-(a)" is the sign step's "0-(a)", not "a".
-            if (m.Success && !m_strExpression.StartsWith("-") && Utility.IsValidExpression(m.Groups["Exp"].Value))
+            if (m.Success && Utility.IsValidExpression(m.Groups["Exp"].Value))
             {
                 m_strExpression = m.Groups["Exp"].Value;
                 return false;

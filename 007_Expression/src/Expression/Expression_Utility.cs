@@ -14,10 +14,11 @@ public static class 造价汇总计算正则
     public static Regex IsNumeric = new Regex(@"^(\+|-)?(\d+|(\d*\.))(E\-\d+)?$");
     public static Regex IsDouble = new Regex(@"^(\+|-)?((0+\.?0*)|(\d+)|(\.\d+)|(\d+\.\d*))((E-)\d+)?$");
     /// <summary>
-    /// Captures the text inside one outer pair of brackets with an optional leading sign. Every
-    /// character between them is captured, not only a balanced inner part.
+    /// Captures the text inside one outer pair of brackets with an optional leading "+". Every
+    /// character between them is captured, not only a balanced inner part. A leading "-" stays:
+    /// "-(a)" is the sign step's "0-(a)", not "a".
     /// </summary>
-    public static Regex IsFixLeadingMinus1 = new Regex(@"^((\+?)|(-?))\((?<Exp>.+?)\)$");
+    public static Regex IsFixLeadingMinus1 = new Regex(@"^\+?\((?<Exp>.+?)\)$");
     public static Regex IsFixLeadingMinus2 = new Regex(@"^\((?<Exp>[\+\-].+?)\)$");
     /// <summary>
     /// Case matters here: "Mod", "mod", "Cos", "cos", "Sin" and "sin" are listed, while "and", "or"
