@@ -1,13 +1,13 @@
 // Stand-in for the client class of the UAP service's SDK, which 053's 四川CA互联 driver creates (InitClient) for the
 // service address, app key and secret in its settings; the SDK is not in the tree. It is no copy of that client: it
 // posts the request as JSON to the address, with the app key, the time and an HMAC-SHA256 of them and the body under
-// the secret, and reads the answer's JSON as the request's response type. The HTTPDNS cache (httpDnsSavePath) is not
-// kept: the address is resolved by the system.
+// the secret (stubs/Common/UapSign.cs), and reads the answer's JSON as the request's response type. The HTTPDNS cache
+// (httpDnsSavePath) is not kept: the address is resolved by the system.
 using System;
 using System.Net;
-using System.Security.Cryptography;
 using System.Text;
 using Newtonsoft.Json;
+using StandIn;
 
 namespace Telnovo.Api
 {
@@ -43,23 +43,12 @@ namespace Telnovo.Api
                 client.Headers[HttpRequestHeader.ContentType] = "application/json; charset=utf-8";
                 client.Headers["appkey"] = appKey;
                 client.Headers["timestamp"] = time;
-                client.Headers["sign"] = Sign(appSecret, appKey + time + body);
+                client.Headers["sign"] = UapSign.Sign(appSecret, appKey, time, body);
                 if (session != null)
                 {
                     client.Headers["session"] = session;
                 }
                 return JsonConvert.DeserializeObject<T>(client.UploadString(serverUrl, "POST", body));
-            }
-        }
-
-        /// <summary>
-        /// HMAC-SHA256 of the text under the secret, as hex
-        /// </summary>
-        private static string Sign(string secret, string text)
-        {
-            using (HMACSHA256 hmac = new HMACSHA256(Encoding.UTF8.GetBytes(secret ?? "")))
-            {
-                return BitConverter.ToString(hmac.ComputeHash(Encoding.UTF8.GetBytes(text))).Replace("-", "");
             }
         }
     }

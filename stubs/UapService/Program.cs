@@ -1,8 +1,9 @@
 // Stand-in for the UAP service (统一代理应用服务) that 053's 四川CA互联 driver asks, through the SDK client, to verify
 // a PKCS#7 signature (字符串验签) or a key's certificate (证书列表), at the address in CAConfig.xml's uapServerUrl.
 // It is no copy of that service: it takes only requests signed with the app key and secret it is given (the client's
-// HMAC-SHA256), checks the posted signature over the posted text for real (stubs/Common/Pkcs7.cs), or reads the posted
-// certificate, and answers verified with the signer's certificate while that certificate is within its dates.
+// HMAC-SHA256, stubs/Common/UapSign.cs), checks the posted signature over the posted text for real
+// (stubs/Common/Pkcs7.cs), or reads the posted certificate, and answers verified with the signer's certificate while
+// that certificate is within its dates.
 // Start: mono UapService.exe http://127.0.0.1:9020/ APPKEY SECRET
 using System;
 using System.Net;
@@ -42,13 +43,9 @@ namespace UapService
         private static string Verify(HttpListenerRequest request, string appKey, string secret)
         {
             string body = StandInServer.ReadBody(request);
-            using (HMACSHA256 hmac = new HMACSHA256(Encoding.UTF8.GetBytes(secret)))
+            if (request.Headers["appkey"] != appKey || request.Headers["sign"] != UapSign.Sign(secret, request.Headers["appkey"], request.Headers["timestamp"], body))
             {
-                string sign = BitConverter.ToString(hmac.ComputeHash(Encoding.UTF8.GetBytes(request.Headers["appkey"] + request.Headers["timestamp"] + body))).Replace("-", "");
-                if (request.Headers["appkey"] != appKey || request.Headers["sign"] != sign)
-                {
-                    throw new UnauthorizedAccessException("appkey或签名不正确");
-                }
+                throw new UnauthorizedAccessException("appkey或签名不正确");
             }
             JObject call = JObject.Parse(body);
             X509Certificate2 cert = (string)call["Pkcs7"] != null
