@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
 
 namespace MideVan.CA.HttpServer
 {
@@ -25,6 +28,16 @@ namespace MideVan.CA.HttpServer
             {
                 return BitConverter.ToString(sha1.ComputeHash(stream)).Replace("-", "");
             }
+        }
+
+        /// <summary>
+        /// 数字信封：文本（UTF-8）加密给证书，结果为Base64
+        /// </summary>
+        public static string 数字信封(string text, X509Certificate2 recipient)
+        {
+            EnvelopedCms envelopedCms = new EnvelopedCms(new ContentInfo(Encoding.UTF8.GetBytes(text)));
+            envelopedCms.Encrypt(new CmsRecipient(recipient));
+            return Convert.ToBase64String(envelopedCms.Encode());
         }
 
         /// <summary>

@@ -157,9 +157,7 @@ namespace MideVan.CA.HttpServer.CADriver
         public void 字符串加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
             X509Certificate2 cert = cmd.证书Base64.isEmpty() ? Get证书(cmd.证书编码) : new X509Certificate2(cmd.证书Base64.toBytes());
-            EnvelopedCms envelopedCms = new EnvelopedCms(new ContentInfo(Encoding.UTF8.GetBytes(cmd.原文.toString(""))));
-            envelopedCms.Encrypt(new CmsRecipient(cert));
-            result.wrap(new HT_SignResult(Convert.ToBase64String(envelopedCms.Encode())));
+            result.wrap(new HT_SignResult(HT_FileCipherApi.数字信封(cmd.原文.toString(""), cert)));
             result.结果代码 = ResultCode.成功;
         }
 

@@ -4,9 +4,7 @@ using MideVan.CA.HttpServer.CommonTypes;
 using System.Collections;
 using System.IO;
 using System.Reflection;
-using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
-using System.Text;
 using Telnovo.Api;
 using Telnovo.Api.Request;
 using Telnovo.Api.Response;
@@ -102,9 +100,7 @@ namespace MideVan.CA.HttpServer.CADriver
 
         public void 字符串加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
-            EnvelopedCms envelopedCms = new EnvelopedCms(new ContentInfo(Encoding.UTF8.GetBytes(cmd.原文.toString(""))));
-            envelopedCms.Encrypt(new CmsRecipient(new X509Certificate2(cmd.证书Base64.toBytes())));
-            result.wrap(new HT_SignResult(Convert.ToBase64String(envelopedCms.Encode())));
+            result.wrap(new HT_SignResult(HT_FileCipherApi.数字信封(cmd.原文.toString(""), new X509Certificate2(cmd.证书Base64.toBytes()))));
             result.结果代码 = ResultCode.成功;
         }
 
@@ -120,12 +116,7 @@ namespace MideVan.CA.HttpServer.CADriver
         public void 文件加密(ref HT_Command cmd, ref HT_CommandResult result)
         {
             X509Certificate2 recipient = new X509Certificate2(cmd.证书Base64.toBytes());
-            result.wrap(HT_FileCipherApi.加密文件(cmd.Path, s =>
-            {
-                EnvelopedCms envelopedCms = new EnvelopedCms(new ContentInfo(Encoding.UTF8.GetBytes(s)));
-                envelopedCms.Encrypt(new CmsRecipient(recipient));
-                return Convert.ToBase64String(envelopedCms.Encode());
-            }));
+            result.wrap(HT_FileCipherApi.加密文件(cmd.Path, s => HT_FileCipherApi.数字信封(s, recipient)));
             result.结果代码 = ResultCode.成功;
         }
 
