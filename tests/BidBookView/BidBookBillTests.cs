@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using MideVan.BillConvert.API;
-using MideVan.BillConvert.GenHelper;
 using Xunit;
 
 namespace MideVan.Tests

@@ -48,9 +48,10 @@ namespace MideVan.Tests
             };
         }
 
-        internal static void 点击(MainForm main, string handler)
+        /// <summary>Calls the target's private click handler, as its button or menu item would.</summary>
+        internal static void 点击(object target, string handler)
         {
-            typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { null, EventArgs.Empty });
         }
 
         internal static T 字段<T>(object form, string name)
@@ -58,21 +59,38 @@ namespace MideVan.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        [Fact]
-        public void 招标工具生成并签名的招标文件_新建投标工程_导入授权书并选定拟任岗位_保存后再打开都在()
+        /// <summary>
+        /// 新建 from 064's tender (dir\设计招标.SZBJ, made by 招标工程保存Tests.生成并签名的招标文件): the main form shown, the tender
+        /// chosen in 新建's file dialog; the SJ bid window it opens.
+        /// </summary>
+        internal static MideVan.TBTool.UI.SJ.TBMainForm 新建投标工程(MainForm main, 对话框应答 answers, string dir)
         {
             string tender = dir + "设计招标.SZBJ";
             File.Move(招标工程保存Tests.生成并签名的招标文件(dir + "zb"), tender);
+            main.Show();
+            answers.文件.Enqueue(tender);
+            点击(main, "toolNew_Click");
+            return Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
+        }
+
+        /// <summary>The design text imported from a folder of images, by the design text tree's menu.</summary>
+        internal static void 导入设计文本图片目录(MideVan.TBTool.UI.SJ.TBMainForm form, 对话框应答 answers, string folder)
+        {
+            Control tree = 字段<Control>(form, "tv设计文本");
+            answers.文件.Enqueue(folder);
+            点击(tree, "tsmiImportImageFolder_Click");
+        }
+
+        [Fact]
+        public void 招标工具生成并签名的招标文件_新建投标工程_导入授权书并选定拟任岗位_保存后再打开都在()
+        {
             string saveFileName = dir + "投标一.SQTB";
 
             using (对话框应答 answers = new 对话框应答())
             {
                 using (MainForm main = new MainForm(登录后的标书配置()))
                 {
-                    main.Show();
-                    answers.文件.Enqueue(tender);
-                    点击(main, "toolNew_Click");
-                    MideVan.TBTool.UI.SJ.TBMainForm form = Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
+                    MideVan.TBTool.UI.SJ.TBMainForm form = 新建投标工程(main, answers, dir);
                     // The tender's project info reached the bid: the letter's tree and the tender PDF are there.
                     字段<TabControl>(form, "tabTB").SelectedTab = 字段<TabPage>(form, "tp编辑投标文件");
                     TabControl tabs = 字段<TabControl>(form, "tab投标文件");
@@ -83,7 +101,7 @@ namespace MideVan.Tests
                     letter.SelectedNode = letter.Nodes[1];
                     MergePDFTests.WritePdf(dir + "授权书.pdf", 1);
                     answers.文件.Enqueue(dir + "授权书.pdf");
-                    form.GetType().GetMethod("tsmiAssignImport_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    点击(form, "tsmiAssignImport_Click");
 
                     tabs.SelectedTab = 字段<TabPage>(form, "tp设计人员");
                     DataGridView staff = 字段<DataGridView>(form, "dgv设计人员汇总表");

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using MideVan.Common;
@@ -34,25 +33,18 @@ namespace MideVan.Tests
         [Fact]
         public void 招标工具的招标文件_导入设计文本后生成技术标文件_交签名的压缩包含配置招标文件和设计文本_签名后在查看投标文件中各成一页()
         {
-            string tender = dir + "设计招标.SZBJ";
-            File.Move(招标工程保存Tests.生成并签名的招标文件(dir + "zb"), tender);
             string packed;
             using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "Form投标文件签名" })
             using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
             {
-                main.Show();
-                answers.文件.Enqueue(tender);
-                投标工程保存打开Tests.点击(main, "toolNew_Click");
-                MideVan.TBTool.UI.SJ.TBMainForm form = Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
+                MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
                 // The design text, imported from a folder of images.
                 Directory.CreateDirectory(dir + "图片");
                 using (Bitmap bitmap = new Bitmap(100, 80))
                 {
                     bitmap.Save(dir + "图片" + Path.DirectorySeparatorChar + "1.jpg", ImageFormat.Jpeg);
                 }
-                Control tree = 投标工程保存打开Tests.字段<Control>(form, "tv设计文本");
-                answers.文件.Enqueue(dir + "图片");
-                tree.GetType().GetMethod("tsmiImportImageFolder_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { null, EventArgs.Empty });
+                投标工程保存打开Tests.导入设计文本图片目录(form, answers, dir + "图片");
 
                 // The project is saved first (its own dialog), then the bid file's name is asked.
                 answers.文件.Enqueue(dir + "投标一.SQTB");

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using iTextSharp.text.pdf;
@@ -31,16 +30,6 @@ namespace MideVan.Tests
             CommonFunction.TryDeleteFolder(dir);
         }
 
-        private MideVan.TBTool.UI.SJ.TBMainForm 新建(MainForm main, 对话框应答 answers)
-        {
-            string tender = dir + "设计招标.SZBJ";
-            File.Move(招标工程保存Tests.生成并签名的招标文件(dir + "zb"), tender);
-            main.Show();
-            answers.文件.Enqueue(tender);
-            投标工程保存打开Tests.点击(main, "toolNew_Click");
-            return Assert.IsType<MideVan.TBTool.UI.SJ.TBMainForm>(Assert.Single(main.MdiChildren));
-        }
-
         [Fact]
         public void 设计文本_目录导入JPG图片_子目录和本目录的图片各成一页()
         {
@@ -55,10 +44,8 @@ namespace MideVan.Tests
             using (对话框应答 answers = new 对话框应答())
             using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
             {
-                MideVan.TBTool.UI.SJ.TBMainForm form = 新建(main, answers);
-                Control tree = 投标工程保存打开Tests.字段<Control>(form, "tv设计文本");
-                answers.文件.Enqueue(dir + "图片");
-                tree.GetType().GetMethod("tsmiImportImageFolder_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tree, new object[] { null, EventArgs.Empty });
+                MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
+                投标工程保存打开Tests.导入设计文本图片目录(form, answers, dir + "图片");
 
                 string path = 投标工程保存打开Tests.字段<string>(form, "userTempPathFullName");
                 PdfReader reader = new PdfReader(path + "设计文本文件.pdf");
@@ -79,9 +66,9 @@ namespace MideVan.Tests
             using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "Form投标文件签名" })
             using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
             {
-                MideVan.TBTool.UI.SJ.TBMainForm form = 新建(main, answers);
+                MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
                 answers.文件.Enqueue(dir + "总图.dwg");
-                form.GetType().GetMethod("btn选择图纸文件_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                投标工程保存打开Tests.点击(form, "btn选择图纸文件_Click");
                 answers.文件.Enqueue(dir + "投标一.SQTB");
                 answers.文件.Enqueue(dir + "投标一.STBT");
 
@@ -100,11 +87,11 @@ namespace MideVan.Tests
         {
             DateTime start = DateTime.Now.AddSeconds(-1);
             X509Certificate cert;
-            File.WriteAllBytes(dir + "(建筑模型文件)楼.STBM", 招标工程保存Tests.签名(System.Text.Encoding.ASCII.GetBytes("ISO-10303-21;"), "C=CN,O=示例CA,OU=X2,CN=某设计院", out cert));
+            File.WriteAllBytes(dir + "(建筑模型文件)楼.STBM", 自签证书.签名(System.Text.Encoding.ASCII.GetBytes("ISO-10303-21;"), "C=CN,O=示例CA,OU=X2,CN=某设计院", out cert));
             using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "FormIFCViewer" })
             using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
             {
-                MideVan.TBTool.UI.SJ.TBMainForm form = 新建(main, answers);
+                MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
                 answers.文件.Enqueue(dir + "(建筑模型文件)楼.STBM");
                 投标工程保存打开Tests.字段<ToolStrip>(main, "toolMain").Items["tool查看模型文件"].PerformClick();
                 form.is是否保存 = false;

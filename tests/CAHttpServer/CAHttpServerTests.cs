@@ -9,9 +9,7 @@ using System.Text;
 using System.Xml;
 using MideVan.CA.HttpServer;
 using Newtonsoft.Json.Linq;
-using Org.BouncyCastle.Cms;
 using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Utilities.Collections;
 using Org.BouncyCastle.X509;
 using Xunit;
 
@@ -86,10 +84,7 @@ namespace MideVan.Tests
         /// </summary>
         private static string 签名(AsymmetricCipherKeyPair keys, X509Certificate cert, string text)
         {
-            CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
-            cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
-            cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
-            return Convert.ToBase64String(cmsGen.Generate(new CmsProcessableByteArray(Encoding.UTF8.GetBytes(text)), true).GetEncoded());
+            return Convert.ToBase64String(自签证书.签名(Encoding.UTF8.GetBytes(text), keys, cert));
         }
 
         [Fact]

@@ -27,11 +27,6 @@ namespace MideVan.Tests
             CommonFunction.TryDeleteFolder(dir);
         }
 
-        private static void 建筑专业()
-        {
-            设定专业(Enum专业.建筑专业);
-        }
-
         private static void 设定专业(Enum专业 专业)
         {
             SettingClass.地区 = Enum地区.绵阳市建设工程;
@@ -55,7 +50,7 @@ namespace MideVan.Tests
             });
 
             Assert.True(opened, string.Join(" | ", run.Windows));
-            return Assert.Single(run.Windows, w => w.StartsWith("Form查看招标文件:"));
+            return run.窗口("Form查看招标文件");
         }
 
         [Fact]
@@ -109,12 +104,12 @@ namespace MideVan.Tests
 
             ViewerRun run = ViewerRun.Run(() =>
             {
-                建筑专业();
+                设定专业(Enum专业.建筑专业);
                 Form查看投标文件 frm = new Form查看投标文件(file, "Rar.exe");
                 if (!frm.IsDisposed) frm.ShowDialog();
             });
 
-            string form = Assert.Single(run.Windows, w => w.StartsWith("Form查看投标文件:"));
+            string form = run.窗口("Form查看投标文件");
             Assert.Contains("|技术标定性评审|", form);
             Assert.Contains("|资信标定性评审|", form);
             Assert.Contains("|投标函|", form);

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using MideVan.CA检查.Base;
 using MideVan.驱动检查.Common;
 using Xunit;
 

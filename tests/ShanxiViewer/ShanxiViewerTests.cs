@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -52,6 +51,12 @@ namespace MideVan.Tests
             Assert.True(thread.Join(60000), "Main did not return");
             if (error != null) throw new Exception("Main failed", error);
             return run;
+        }
+
+        /// <summary>The one window noted for the form (by its type name).</summary>
+        public string 窗口(string form)
+        {
+            return Assert.Single(Windows, w => w.StartsWith(form + ":"));
         }
 
         void CloseWindows()
@@ -172,11 +177,6 @@ namespace MideVan.Tests
 
         static readonly string 忻州 = Convert.ToInt32(Enum地区序号.忻州).ToString();
 
-        static string 窗口(ViewerRun run, string form)
-        {
-            return Assert.Single(run.Windows, w => w.StartsWith(form + ":"));
-        }
-
         [Fact]
         public void 施工投标文件_验签后显示技术标页()
         {
@@ -196,7 +196,7 @@ namespace MideVan.Tests
             }, file);
 
             Assert.Contains(run.Windows, w => w.Contains("签名信息：【机构代码：91140900MA0000001X"));
-            string form查看 = 窗口(run, "Form查看投标文件");
+            string form查看 = run.窗口("Form查看投标文件");
             Assert.Contains("|技术标|", form查看);
             // 评审项目页绑定了评审项目（合格标准）
             Assert.Contains("|65.5|", form查看);
@@ -212,7 +212,7 @@ namespace MideVan.Tests
                 { "投标函.pdf", 签名标书.PDF }, { "技术标.pdf", 签名标书.PDF }
             });
 
-            string form = 窗口(ViewerRun.Start(file), "Form查看投标文件");
+            string form = ViewerRun.Start(file).窗口("Form查看投标文件");
             Assert.Contains("查看资格预审响应文件", form);
             Assert.Contains("|投标函|技术标（暗标）|", form);
         }
@@ -233,7 +233,7 @@ namespace MideVan.Tests
             ViewerRun run = ViewerRun.Start(file);
 
             Assert.Contains(run.Windows, w => w.Contains("签名信息：【机构代码：11140900000000001X"));
-            string form = 窗口(run, "Form查看招标文件");
+            string form = run.窗口("Form查看招标文件");
             // 施工的工程信息控件（ProjectInfoUCtl_SG）在工程信息摘要页
             Assert.Contains("|定标方式|", form);
             // 招标情况介绍页按项显示项目信息中的介绍
@@ -254,7 +254,7 @@ namespace MideVan.Tests
                 { "ZBWJ.pdf", 签名标书.PDF }, { "评标报告格式.pdf", 签名标书.PDF }
             });
 
-            string form = 窗口(ViewerRun.Start(file), "Form查看招标文件");
+            string form = ViewerRun.Start(file).窗口("Form查看招标文件");
 
             Assert.Contains(":查看资格预审文件:", form);
             Assert.Contains("|项目名称=示例道路工程|", form);
@@ -272,7 +272,7 @@ namespace MideVan.Tests
 
             ViewerRun run = ViewerRun.Start("http://127.0.0.1/MideVan.application?LocalFile=" + Uri.EscapeDataString(book));
 
-            Assert.Contains(" - 示例投标书.TBS:", 窗口(run, "MainForm"));
+            Assert.Contains(" - 示例投标书.TBS:", run.窗口("MainForm"));
         }
     }
 }

@@ -2,9 +2,6 @@ using System;
 using System.IO;
 using MideVan.CA.深圳;
 using MideVan.Common;
-using Org.BouncyCastle.Cms;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Utilities.Collections;
 using Org.BouncyCastle.X509;
 using Xunit;
 
@@ -43,21 +40,12 @@ namespace MideVan.Tests
 
             string outer = Path.Combine(dir, "outer");
             byte[] archive = File.ReadAllBytes(Path.Combine(dir, "SignedBidFile.rar"));
-            File.WriteAllBytes(Path.Combine(outer, "SignedBidFile.p7s"), is签名 ? 签名(archive, "C=CN,O=示例CA,OU=91510700MA6200001X,CN=示例监理有限公司") : archive);
+            X509Certificate cert;
+            File.WriteAllBytes(Path.Combine(outer, "SignedBidFile.p7s"), is签名 ? 自签证书.签名(archive, "C=CN,O=示例CA,OU=91510700MA6200001X,CN=示例监理有限公司", out cert) : archive);
             File.WriteAllText(Path.Combine(outer, "BidFileInterface.xml"), "<root><projectInfo><signInfos><signInfo subject=\"CN=示例监理有限公司\"/></signInfos></projectInfo></root>");
             CommonFunction.CompressRAR("Rar.exe", outer, dir, "示例");
             File.Move(Path.Combine(dir, "示例.rar"), Path.Combine(dir, "示例.JTBJ"));
             return Path.Combine(dir, "示例.JTBJ");
-        }
-
-        private static byte[] 签名(byte[] data, string subject)
-        {
-            AsymmetricCipherKeyPair keys;
-            X509Certificate cert = 自签证书.生成(subject, "SHA256WITHRSA", out keys);
-            CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
-            cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
-            cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
-            return cmsGen.Generate(new CmsProcessableByteArray(data), true).GetEncoded();
         }
 
         [Fact]

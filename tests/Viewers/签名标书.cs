@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using MideVan.Common;
-using Org.BouncyCastle.Cms;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Utilities.Collections;
 using Org.BouncyCastle.X509;
 
 namespace MideVan.Tests
@@ -32,13 +29,9 @@ namespace MideVan.Tests
             }
             CommonFunction.CompressRAR("Rar.exe", docs, work, "SignedBidFile");
 
-            AsymmetricCipherKeyPair keys;
-            X509Certificate cert = 自签证书.生成(subject, "SHA256WITHRSA", out keys);
-            CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
-            cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
-            cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
+            X509Certificate cert;
             byte[] archive = File.ReadAllBytes(Path.Combine(work, "SignedBidFile.rar"));
-            File.WriteAllBytes(Path.Combine(outer, "SignedBidFile.p7s"), cmsGen.Generate(new CmsProcessableByteArray(archive), true).GetEncoded());
+            File.WriteAllBytes(Path.Combine(outer, "SignedBidFile.p7s"), 自签证书.签名(archive, subject, out cert));
             File.WriteAllText(Path.Combine(outer, "BidFileInterface.xml"), "<root><fileExtension>" + Path.GetExtension(fileName).TrimStart('.')
                 + "</fileExtension><projectInfo><signInfos><signInfo subject=\"" + cert.SubjectDN + "\"/></signInfos></projectInfo></root>");
             CommonFunction.CompressRAR("Rar.exe", outer, work, "outer");

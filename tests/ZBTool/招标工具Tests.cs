@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
-using System.Xml;
 using MideVan.Common;
 using MideVan.ZBTool.UI;
 using MideVan.ZTB.Common;
@@ -10,8 +8,7 @@ using Xunit;
 namespace MideVan.Tests
 {
     // 064's MainForm (招标工具) opens a project through MideVan.ZBTool.UI's UICommon, which it loads by
-    // reflection, and builds its extra toolbar buttons from UICommon's button list; a button marked
-    // IsCommon calls the MainForm method its EventHandler names. No form is shown here.
+    // reflection: UICommon unpacks the project and reads its bid config. No form is shown here.
     public class 招标工具Tests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "ZBTool_" + Guid.NewGuid().ToString("N"));

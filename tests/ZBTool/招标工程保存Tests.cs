@@ -14,9 +14,6 @@ using MideVan.ZBTool.UI;
 using MideVan.ZTB.Common;
 using MideVan.UserControls标书编制工具.深圳.建设工程;
 using MideVan.ZBTool.View.深圳.建设工程;
-using Org.BouncyCastle.Cms;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Utilities.Collections;
 using Org.BouncyCastle.X509;
 using PKICOMLib;
 using Xunit;
@@ -90,7 +87,7 @@ namespace MideVan.Tests
                 Assert.True(evalItem.TreeGridViewPrecept.Nodes.Count >= 2);
                 evalItem.TreeGridViewPrecept.Nodes[0].Cells[3].Value = "45";
                 // An added item gets the next Ord (the bid tool names its imported files by Ord).
-                evalItem.GetType().GetMethod("menuItemAdd_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(evalItem, new object[] { null, EventArgs.Empty });
+                投标工程保存打开Tests.点击(evalItem, "menuItemAdd_Click");
                 evalItem.TreeGridViewPrecept.Nodes[3].Cells[1].Value = "绿色建筑";
 
                 ((IZBMainForm)child).Interface设置保存文件名(saveFileName);
@@ -206,17 +203,6 @@ namespace MideVan.Tests
             return Path.Combine(dir, "设计招标.rar");
         }
 
-        /// <summary>A PKCS#7 signature with its content, by a self-signed certificate for subject.</summary>
-        internal static byte[] 签名(byte[] data, string subject, out X509Certificate cert)
-        {
-            AsymmetricCipherKeyPair keys;
-            cert = 自签证书.生成(subject, "SHA256WITHRSA", out keys);
-            CmsSignedDataGenerator cmsGen = new CmsSignedDataGenerator();
-            cmsGen.AddSigner(keys.Private, cert, CmsSignedGenerator.DigestSha256);
-            cmsGen.AddCertificates(CollectionUtilities.CreateStore(new[] { cert }));
-            return cmsGen.Generate(new CmsProcessableByteArray(data), true).GetEncoded();
-        }
-
         /// <summary>
         /// As 042's signing forms lay out a signed tender or bid: the packed file signed with its content as SignedBidFile.p7s,
         /// the signer and the packed file's hash written into the BidFileInterface.xml beside it, and both packed as dir\name.rar.
@@ -226,7 +212,7 @@ namespace MideVan.Tests
             X509Certificate cert;
             string signedPath = Path.Combine(dir, "signed") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(signedPath);
-            File.WriteAllBytes(signedPath + "SignedBidFile.p7s", 签名(File.ReadAllBytes(str待签名文件), subject, out cert));
+            File.WriteAllBytes(signedPath + "SignedBidFile.p7s", 自签证书.签名(File.ReadAllBytes(str待签名文件), subject, out cert));
             XmlDocument bidFileInterface = new XmlDocument();
             bidFileInterface.Load(Path.Combine(Path.GetDirectoryName(str待签名文件), "BidFileInterface.xml"));
             XmlElement signInfo = bidFileInterface.CreateElement("signInfo");

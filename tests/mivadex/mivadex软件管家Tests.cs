@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
@@ -12,7 +11,6 @@ using System.Threading;
 using System.Web;
 using Microsoft.Win32;
 using MideVan.mivadex;
-using MideVan.mivadex.Command;
 using MideVan.驱动检查.Common;
 using Xunit;
 
