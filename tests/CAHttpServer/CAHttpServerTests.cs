@@ -1,9 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
-using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Text;
 using System.Xml;
@@ -126,8 +124,18 @@ namespace MideVan.Tests
             {
                 try
                 {
-                    for (int i = 0; i < 100 && !IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(e => e.Port == new Uri(url).Port); i++)
-                        System.Threading.Thread.Sleep(100);
+                    // Until the service takes a connection (Mono's list of listeners also holds closed ones)
+                    for (int i = 0; i < 100; i++)
+                    {
+                        try
+                        {
+                            using (new TcpClient(new Uri(url).Host, new Uri(url).Port)) break;
+                        }
+                        catch (SocketException)
+                        {
+                            System.Threading.Thread.Sleep(100);
+                        }
+                    }
                     AsymmetricCipherKeyPair keys;
                     X509Certificate cert = 自签证书.生成("CN=某投标人,OU=91110000123456789X,O=某投标人", "SHA256WITHRSA", out keys);
                     string signed = 签名(keys, cert, "投标文件摘要");
