@@ -15,8 +15,8 @@ public static class 造价汇总计算正则
     public static Regex IsDouble = new Regex(@"^(\+|-)?((0+\.?0*)|(\d+)|(\.\d+)|(\d+\.\d*))((E-)\d+)?$");
     /// <summary>
     /// Captures the text inside one outer pair of brackets with an optional leading "+". Every
-    /// character between them is captured, not only a balanced inner part. A leading "-" stays:
-    /// "-(a)" is the sign step's "0-(a)", not "a".
+    /// character between them is captured, not only a balanced inner part.
+    /// A leading "-" stays: "-(a)" is the sign step's "0-(a)", not "a".
     /// </summary>
     public static Regex IsFixLeadingMinus1 = new Regex(@"^\+?\((?<Exp>.+?)\)$");
     public static Regex IsFixLeadingMinus2 = new Regex(@"^\((?<Exp>[\+\-].+?)\)$");
