@@ -306,6 +306,7 @@ namespace AnnotationRendering
 			// The flag is cleared only after the previous worker has gone idle. Otherwise the new
 			// worker would see the old cancel request and stop at once.
 			annotationCancelRequested = false;
+			annotationThreadIdle = false;
 			object[] arguments = new object[] { fontCache, resources, zoomFactor, rebuild };
 			Thread worker = new Thread(new ParameterizedThreadStart(AnnotationWorker));
 			worker.Start(arguments);
@@ -820,6 +821,7 @@ namespace AnnotationRendering
 
 		public void Dispose()
 		{
+			CancelAnnotationThread();
 			for (int i = 0; i < annotationViews.Count; i++)
 			{
 				annotationViews[i].Dispose();
