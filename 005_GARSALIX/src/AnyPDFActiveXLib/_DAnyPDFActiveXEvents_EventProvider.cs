@@ -953,11 +953,32 @@ namespace AnyPDFActiveXLib
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pObj;
         }
         /// <summary>
-        /// Only suppresses finalization. Advised sinks and the connection point are left as they
-        /// are.
+        /// Unadvises every listed sink, releases the connection point and suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            bool lockTaken = default(bool);
+            global::System.Threading.Monitor.Enter(this, ref lockTaken);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        global::AnyPDFActiveXLib._DAnyPDFActiveXEvents_SinkHelper helper = (global::AnyPDFActiveXLib._DAnyPDFActiveXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    // release connectionpoint
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken) System.Threading.Monitor.Exit(this);
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }
