@@ -616,11 +616,10 @@ namespace App.Cmap {
 		/// </summary>
 		[System.Runtime.CompilerServices.SpecialName]
 		internal Pen CreatePen() {
-			// The colour uses the alpha read here, before the multiply check below changes the
-			// field.
+			// The colour uses the alpha read here, as adjusted by the multiply check below.
 			double num = this.strokeAlpha;
 			if (!this.ignoreBlendMode && this.blendModeName == "/Multiply") {
-				this.strokeAlpha = 0.0;
+				num = 0.0;
 			}
 			Color color = this.strokeColor.ToDrawingColorWithAlpha((float)num);
 			Pen pen = new Pen(color, (float)(this.lineWidth + this.extraLineWidth));
