@@ -169,7 +169,12 @@ namespace App.Cmap
 				{
 					double value = (double)stack.Pop();
 					double value2 = (double)stack.Pop();
-					stack.Push((double)((float)Math.Atan2(value2, value)));
+					double angle = Math.Atan2(value2, value) * 180.0 / 3.141592653589793;
+					if (angle < 0.0)
+					{
+						angle += 360.0;
+					}
+					stack.Push((double)((float)angle));
 				}
 				else if (text == "exp")
 				{
@@ -190,7 +195,7 @@ namespace App.Cmap
 				else if (text == "cvi")
 				{
 					double value2 = (double)stack.Pop();
-					stack.Push((double)((float)Math.Round(value2)));
+					stack.Push((double)((float)Math.Truncate(value2)));
 				}
 				else if (text == "cvr")
 				{
@@ -284,8 +289,8 @@ namespace App.Cmap
 					{
 						byte[] procedure = Encoding.ASCII.GetBytes(procedures[0]);
 						this.Execute(procedure, 0, stack);
-						procedures.Clear();
 					}
+					procedures.Clear();
 				}
 				else if (text == "ifelse")
 				{
