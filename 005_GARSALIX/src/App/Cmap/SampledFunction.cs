@@ -50,7 +50,7 @@ namespace App.Cmap
 				encodeValues = new double[sizeValues.Length * 2];
 				for (int i = 0; i < sizeValues.Length; i++)
 				{
-					encodeValues[2 * i + 1] = (double)sizeValues[i];
+					encodeValues[2 * i + 1] = (double)(sizeValues[i] - 1);
 				}
 			}
 			double[] decodeValues = null;
@@ -111,7 +111,19 @@ namespace App.Cmap
 						size = this.sizes[k];
 					}
 				}
-				values[k] = this.ReadSample(ref bitPosition, scale, size);
+				if (inputCount == 1)
+				{
+					int lo = (int)Math.Floor(encoded[0]);
+					int hi = Math.Min(lo + 1, this.sizes[0] - 1);
+					int p0 = (lo * outputCount + k) * this.bitsPerSample;
+					int p1 = (hi * outputCount + k) * this.bitsPerSample;
+					double t = encoded[0] - lo;
+					values[k] = this.ReadSample(ref p0, 1.0, 2) * (1.0 - t) + this.ReadSample(ref p1, 1.0, 2) * t;
+				}
+				else
+				{
+					values[k] = this.ReadSample(ref bitPosition, scale, size);
+				}
 				values[k] = this.Interpolate(values[k], 0.0, (double)((1 << this.bitsPerSample) - 1), this.decode[2 * k], this.decode[2 * k + 1]);
 				result[k] = Math.Min(Math.Max(values[k], base.GetRange()[2 * k]), base.GetRange()[2 * k + 1]);
 			}

@@ -115,7 +115,19 @@ namespace App.Security
 					factor = input[i];
 					gridSize = this.size[i];
 				}
-				decoded[i] = this.ReadSample(ref bitOffset, factor, gridSize);
+				if (inputCount == 1)
+				{
+					int lo = (int)Math.Floor(encoded[0]);
+					int hi = Math.Min(lo + 1, this.size[0] - 1);
+					int p0 = (lo * outputCount + i) * this.bitsPerSample;
+					int p1 = (hi * outputCount + i) * this.bitsPerSample;
+					double t = encoded[0] - lo;
+					decoded[i] = this.ReadSample(ref p0, 1.0, 2) * (1.0 - t) + this.ReadSample(ref p1, 1.0, 2) * t;
+				}
+				else
+				{
+					decoded[i] = this.ReadSample(ref bitOffset, factor, gridSize);
+				}
 				decoded[i] = this.Interpolate(decoded[i], 0.0, (double)((1 << this.bitsPerSample) - 1), this.decode[2 * i], this.decode[2 * i + 1]);
 				output[i] = Math.Min(Math.Max(decoded[i], this.Range()[2 * i]), this.Range()[2 * i + 1]);
 			}
