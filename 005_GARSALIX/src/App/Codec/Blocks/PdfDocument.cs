@@ -134,7 +134,10 @@ namespace App.Codec.Blocks
 				this.objects.Clear();
 				this.objects = null;
 				this.info = null;
-				this.catalog.Release();
+				if (this.catalog != null)
+				{
+					this.catalog.Release();
+				}
 				this.catalog = null;
 				this.pages.Clear();
 				this.pages = null;
@@ -191,6 +194,7 @@ namespace App.Codec.Blocks
 								if (array != null)
 								{
 									this.ResolveArray(array);
+									filtered[key] = array;
 								}
 								else
 								{
@@ -852,7 +856,7 @@ namespace App.Codec.Blocks
 					{
 						dictionary[key] = resolved;
 					}
-					if (isPage && key == "/Annots")
+					if (isPage && key == "/Annots" && resolved != null)
 					{
 						i--;
 					}
