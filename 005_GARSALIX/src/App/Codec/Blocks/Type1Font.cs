@@ -705,7 +705,7 @@ namespace App.Codec.Blocks
 			double x5 = stack.DequeueBottom();
 			double x6 = stack.DequeueBottom();
 			path.CurveTo(num, 0.0, x, x2, x3, 0.0);
-			path.CurveTo(x4, 0.0, x5, 0.0, x6, 0.0);
+			path.CurveTo(x4, 0.0, x5, -x2, x6, 0.0);
 			stack.Clear();
 		}
 
@@ -724,8 +724,8 @@ namespace App.Codec.Blocks
 			double num = x + x2 + x3 + x4 + x5;
 			double num2 = y + y2 + y3 + y4 + y5;
 			double num3 = stack.DequeueBottom();
-			double num4 = 0.0;
-			double num5 = 0.0;
+			double num4 = -num;
+			double num5 = -num2;
 			if (Math.Abs(num) > Math.Abs(num2))
 			{
 				num4 = num3;
@@ -751,7 +751,7 @@ namespace App.Codec.Blocks
 			double y3 = stack.DequeueBottom();
 			double y4 = stack.DequeueBottom();
 			path.CurveTo(x, y, x2, y2, x3, 0.0);
-			path.CurveTo(x4, 0.0, x5, y3, y4, 0.0);
+			path.CurveTo(x4, 0.0, x5, y3, y4, -(y + y2 + y3));
 			stack.Clear();
 		}
 
