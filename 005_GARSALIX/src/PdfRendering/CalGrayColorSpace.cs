@@ -40,7 +40,7 @@ namespace PdfRendering
 					{
 						this.blackPoint = blackPointArray.method_16();
 					}
-					this.gamma = dictionary.method_10("/Gamma", 1);
+					this.gamma = dictionary.method_8("/Gamma", 1.0);
 				}
 			}
 			if (this.whitePoint == null)

@@ -15,7 +15,7 @@ namespace App.Codec.State
 	{
 		private double[] whitePoint;
 		private double[] blackPoint;
-		private double gamma;
+		private double gamma = 1.0;
 		private string colorSpaceName;
 		public CalGrayColorSpace(string name, PDFObject colorSpaceObject) : base(name, colorSpaceObject)
 		{
@@ -46,7 +46,7 @@ namespace App.Codec.State
 					{
 						this.blackPoint = blackPointArray.method_8();
 					}
-					this.gamma = dictionary.method_6("/Gamma", 1);
+					this.gamma = dictionary.method_5("/Gamma", 1.0);
 				}
 			}
 			if (this.whitePoint == null)
@@ -68,11 +68,12 @@ namespace App.Codec.State
 			Color2 result = new RgbColor(0.0, 0.0, 0.0);
 			if (components != null && components.Length == 1)
 			{
-				// The gray value scales the white point into XYZ; gamma and the black point are
-				// read but take no part in this conversion.
-				double x = this.whitePoint[0] * components[0];
-				double y = this.whitePoint[1] * components[0];
-				double z = this.whitePoint[2] * components[0];
+				// The gray value raised to gamma scales the white point into XYZ; the black point is
+				// read but takes no part in this conversion.
+				double g = Math.Pow(Math.Max(components[0], 0.0), this.gamma);
+				double x = this.whitePoint[0] * g;
+				double y = this.whitePoint[1] * g;
+				double z = this.whitePoint[2] * g;
 				// XYZ to linear sRGB with the standard D65 matrix.
 				double[] rgb = new double[]
 				{
