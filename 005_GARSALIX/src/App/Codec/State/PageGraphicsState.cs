@@ -90,6 +90,10 @@ namespace App.Codec.State
 
 		internal void SetBlendDisabled(bool value)
 		{
+			if (this.blendDisabled != value)
+			{
+				this.fillAlphaChanged = true;
+			}
 			this.blendDisabled = value;
 		}
 
@@ -420,6 +424,10 @@ namespace App.Codec.State
 
 		internal void SetBlendModeName(string value)
 		{
+			if (this.blendModeName != value)
+			{
+				this.fillAlphaChanged = true;
+			}
 			this.blendModeName = value;
 		}
 
@@ -561,11 +569,12 @@ namespace App.Codec.State
 			pen.MiterLimit = 1f;
 			if (this.dashArray != null && this.dashArray.Length > 0)
 			{
+				float dashUnit = (pen.Width > 0f) ? pen.Width : 1f;
 				if (this.dashPhase > 0.0)
 				{
 					// GDI+ measures dash offset in pen widths, so the PDF phase is divided by the
 					// width: phase 6 at width 2 gives offset 3.
-					pen.DashOffset = (float)this.dashPhase / pen.Width;
+					pen.DashOffset = (float)this.dashPhase / dashUnit;
 				}
 				float[] array = new float[this.dashArray.Length];
 				for (int i = 0; i < this.dashArray.Length; i++)
@@ -582,8 +591,8 @@ namespace App.Codec.State
 						// of the width squared ratio (width/entry > 100), it is scaled up a
 						// hundredfold; for example, width 2 with entry 0.01 gives 0.005, which
 						// becomes 0.5.
-						array[i] = (float)System.Math.Abs(this.dashArray[i] / (double)pen.Width);
-						if (pen.Width / array[i] > 100f)
+						array[i] = (float)System.Math.Abs(this.dashArray[i] / (double)dashUnit);
+						if (dashUnit / array[i] > 100f)
 						{
 							array[i] *= 100f;
 						}
