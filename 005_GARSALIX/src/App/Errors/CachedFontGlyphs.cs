@@ -358,7 +358,7 @@ namespace App.Errors
                         {
                             if (name.StartsWith("GID:") || name.StartsWith("CID:"))
                             {
-                                unicode = glyphId;
+                                unicode = int.Parse(name.Substring(4));
                             }
                         }
                         int index = 0;
@@ -597,6 +597,11 @@ namespace App.Errors
                     {
                         dx = component.Right;
                         dy = component.Bottom;
+                    }
+                    if ((component.Left & 8) == 8)
+                    {
+                        m11 = (float)component.ScaleX;
+                        m22 = (float)component.ScaleX;
                     }
                     if ((component.Left & 64) == 64)
                     {
