@@ -124,7 +124,7 @@ namespace App.Errors
         /// </summary>
         public override string ToString()
         {
-            return string.Format("[{0:0.#####} {1:0.#####} {2:0.#####} {3:0.#####}]", new object[]
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "[{0:0.#####} {1:0.#####} {2:0.#####} {3:0.#####}]", new object[]
             {
                 llx,
                 lly,
