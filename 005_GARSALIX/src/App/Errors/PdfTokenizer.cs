@@ -1068,11 +1068,12 @@ namespace App.Errors
             end = pos;
             int depth = 0;
             bool inString = false;
+            bool inHex = false;
             bool closedNested = false;
 
             while (end < data.Length)
             {
-                if (((data[end] == 0x3e) && (data[end + 1] == 0x3e) && !inString))
+                if (((data[end] == 0x3e) && (data[end + 1] == 0x3e) && !inString && !inHex))
                 {
                     depth--;
                     if (depth == 0)
@@ -1099,12 +1100,21 @@ namespace App.Errors
                         inString = (backslashes % 2) != 0;
                     }
                 }
-                else if (data[end] == 60)
+                else if (data[end] == 60 && !inString)
                 {
-                    if (data[end + 1] == 60 && !inString)
+                    if (data[end + 1] == 60)
                     {
                         depth++;
+                        end++;
                     }
+                    else
+                    {
+                        inHex = true;
+                    }
+                }
+                else if (data[end] == 0x3e)
+                {
+                    inHex = false;
                 }
                 end++;
 
