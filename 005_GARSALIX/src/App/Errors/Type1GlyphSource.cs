@@ -25,6 +25,8 @@ namespace App.Errors
 
 		private const int MaxSubrDepth = 10;
 
+		private int seacLevel;
+
 		internal override double ScaleX()
 		{
 			return this.parser.UnitScale();
@@ -48,18 +50,21 @@ namespace App.Errors
 
 		internal override GraphicsPath GetGlyphPath(string glyphName, int charCode)
 		{
-			GraphicsPath graphicsPath = this.glyphCache[glyphName] as GraphicsPath;
-			if (graphicsPath == null && glyphName != ".notdef")
+			lock (this.syncRoot)
 			{
-				byte[] bytes = this.parser.GetCharStringData(glyphName);
-				PathBuilder path = this.Interpret(bytes, 0);
-				if (path != null)
+				GraphicsPath graphicsPath = this.glyphCache[glyphName] as GraphicsPath;
+				if (graphicsPath == null && glyphName != ".notdef")
 				{
-					graphicsPath = path.ToGraphicsPath();
-					this.glyphCache[glyphName] = graphicsPath;
+					byte[] bytes = this.parser.GetCharStringData(glyphName);
+					PathBuilder path = this.Interpret(bytes, 0);
+					if (path != null)
+					{
+						graphicsPath = path.ToGraphicsPath();
+						this.glyphCache[glyphName] = graphicsPath;
+					}
 				}
+				return graphicsPath;
 			}
-			return graphicsPath;
 		}
 
 		internal override PathBuilder GetGlyph(string glyphName, int charCode)
@@ -249,6 +254,7 @@ namespace App.Errors
 							case 5:
 								break;
 							case 6:
+								this.seacLevel = level;
 								Seac(operands, psStack, path);
 								break;
 							case 7:
@@ -494,12 +500,13 @@ namespace App.Errors
 			byte[] baseData;
 			double accentX;
 			double accentY;
+			int level = this.seacLevel + 1;
 			this.ReadSeacArguments(operands, out accentData, out baseData, out accentX, out accentY);
 			if (accentData != null && baseData != null)
 			{
-				this.Execute(baseData, 0, operands, psStack, path);
+				this.Execute(baseData, level, operands, psStack, path);
 				path.StartFigure(accentX, accentY);
-				this.Execute(accentData, 0, operands, psStack, path);
+				this.Execute(accentData, level, operands, psStack, path);
 			}
 		}
 
