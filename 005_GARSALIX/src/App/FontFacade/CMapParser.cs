@@ -217,8 +217,8 @@ namespace App.FontFacade
             else if (destination[0] == 0x5b)
             {
                 // For an array destination each element's bytes are combined in pairs from the
-                // end; elements longer than one pair are inserted at the front, so pairs end up in
-                // reading order.
+                // end; pairs of elements longer than one pair are inserted at the front of that
+                // element's group, so pairs end up in reading order.
                 System.Collections.ArrayList list3 = Tokenizer.ReadArrayElements(destination);
                 for (int j = 0; j < list3.Count; j++)
                 {
@@ -238,7 +238,7 @@ namespace App.FontFacade
                             }
                             else
                             {
-                                list.Insert(0, num5);
+                                list.Insert(list2[list2.Count - 1], num5);
                             }
                             num5 = 0;
                             num6 = 1;
