@@ -116,6 +116,12 @@ namespace App.Fonts.Type1
             {
                 throw new ArgumentOutOfRangeException("count");
             }
+            if (skip < 0)
+            {
+                byte[] plain = new byte[count];
+                Array.Copy(data, offset, plain, 0, count);
+                return plain;
+            }
             byte[] result = new byte[count - skip];
             int c1 = 52845;
             int c2 = 22719;
@@ -258,7 +264,7 @@ namespace App.Fonts.Type1
             int index = Tokenizer.ReadIntAt(data, position, out position);
             int length = Tokenizer.ReadIntAt(data, position, out position);
             Tokenizer.ReadTokenText(data, position, out position);
-            while (Tokenizer.IsWhitespace(data[position]) && data[position] != 0)
+            if (Tokenizer.IsWhitespace(data[position]) && data[position] != 0)
             {
                 position++;
             }
