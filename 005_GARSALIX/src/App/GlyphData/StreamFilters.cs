@@ -303,7 +303,7 @@ namespace App.GlyphData
                 int length = (int)data[i];
                 if (length < 128)
                 {
-                    if (i + 1 + length + 1 < data.Length)
+                    if (i + 1 + length + 1 <= data.Length)
                     {
                         memoryStream.Write(data, i + 1, length + 1);
                     }
@@ -561,9 +561,12 @@ namespace App.GlyphData
                     {
                         result[rowOffset] = data[rowOffset];
                     }
-                    if (colors >= 3)
+                    if (colors >= 2)
                     {
                         result[rowOffset + 1] = data[rowOffset + 1];
+                    }
+                    if (colors >= 3)
+                    {
                         result[rowOffset + 2] = data[rowOffset + 2];
                     }
                     if (colors >= 4)
@@ -576,9 +579,12 @@ namespace App.GlyphData
                         {
                             result[rowOffset + colors * col] = (byte)((int)(data[rowOffset + colors * col] + result[rowOffset + colors * (col - 1)]) & 255);
                         }
-                        if (colors >= 3)
+                        if (colors >= 2)
                         {
                             result[rowOffset + colors * col + 1] = (byte)((int)(data[rowOffset + colors * col + 1] + result[rowOffset + colors * (col - 1) + 1]) & 255);
+                        }
+                        if (colors >= 3)
+                        {
                             result[rowOffset + colors * col + 2] = (byte)((int)(data[rowOffset + colors * col + 2] + result[rowOffset + colors * (col - 1) + 2]) & 255);
                         }
                         if (colors >= 4)
@@ -751,7 +757,7 @@ namespace App.GlyphData
                                         byte packed = data[row * rowLength + index];
                                         // The written count stops the padding nibble in the last
                                         // byte of an odd-length row from being emitted.
-                                        if (written < columns)
+                                        if (written < columns * colors)
                                         {
                                             if (position < result.Length)
                                             {
@@ -760,7 +766,7 @@ namespace App.GlyphData
                                             position++;
                                             written++;
                                         }
-                                        if (written < columns)
+                                        if (written < columns * colors)
                                         {
                                             if (position < result.Length)
                                             {
@@ -772,19 +778,33 @@ namespace App.GlyphData
                                         break;
                                     }
                                 case 1:
-                                    if (position < result.Length)
                                     {
-                                        if (index < colors)
+                                        int bytesPerPixel = (colors * 4 + 7) / 8;
+                                        int packed = (int)data[row * rowLength + index];
+                                        if (index > bytesPerPixel)
                                         {
-                                            result[position] = data[row * rowLength + index];
+                                            packed += (int)StreamFilters.ByteAt(result, position - 2 * bytesPerPixel) << 4 | (int)StreamFilters.ByteAt(result, position - 2 * bytesPerPixel + 1);
                                         }
-                                        else
+                                        if (written < columns * colors)
                                         {
-                                            result[position] = (byte)(data[row * rowLength + index] + StreamFilters.ByteAt(result, position - colors + 1));
+                                            if (position < result.Length)
+                                            {
+                                                result[position] = (byte)(packed >> 4 & 15);
+                                            }
+                                            position++;
+                                            written++;
                                         }
+                                        if (written < columns * colors)
+                                        {
+                                            if (position < result.Length)
+                                            {
+                                                result[position] = (byte)(packed & 15);
+                                            }
+                                            position++;
+                                            written++;
+                                        }
+                                        break;
                                     }
-                                    position++;
-                                    break;
                             }
                         }
                     }
