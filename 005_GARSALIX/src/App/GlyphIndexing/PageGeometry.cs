@@ -166,7 +166,7 @@ namespace App.GlyphIndexing
 					{
 						contents = (contentsArray[i] as PDFCosObject);
 						// Entries that are not already loaded streams are not resolved here.
-						if (contents.method_7() != null)
+						if (contents != null && contents.method_7() != null)
 						{
 							byte[] streamBytes = contents.method_7();
 							string filter = contents.method_0().method_8("/Filter", "");
@@ -197,8 +197,8 @@ namespace App.GlyphIndexing
 				defaultBox[3] = 792.0;
 				box = defaultBox;
 			}
-			// Rotation is read only from the page itself, not from inherited /Rotate.
-			int rotation = pageDictionary.method_6("/Rotate", 0);
+			// Rotation is read from the page, or inherited from /Parent when the page has none.
+			int rotation = GetRotation(pageDictionary);
 			ApplyTransform(box[0], box[1], box[2], box[3], rotation, graphics);
 		}
 
