@@ -295,7 +295,7 @@ namespace App.GlyphIndexing
 		}
 
 		/// <summary>
-		/// Loads a font and its program, letting any parsing error reach the caller.
+		/// Loads a font and its program; like TryLoad, any failure returns null.
 		/// </summary>
 		public static PdfFont Load(PDFDictionary fontDictionary)
 		{
@@ -497,9 +497,11 @@ namespace App.GlyphIndexing
 										differences = null;
 										font.Program.Encoding = EncodingKind.ByName;
 									}
-									// This assignment overrides the ByName setting made just
-									// above.
-									font.Program.Encoding = font.Encoding;
+									else
+									{
+										// Otherwise the program uses the font's own encoding.
+										font.Program.Encoding = font.Encoding;
+									}
 								}
 								else
 								{
@@ -1048,8 +1050,13 @@ namespace App.GlyphIndexing
 			List<string> list = new List<string>();
 			// The small tolerance added to maxWidth lets a line whose measured width lands just
 			// above the limit through floating-point rounding still fit.
-			while ((length = this.BreakLine(text, maxWidth + 0.009999999776482582, fontSize)) != 0)
+			while ((length = this.BreakLine(text, maxWidth + 0.009999999776482582, fontSize)) != 0 || text.Length > 0)
 			{
+				// Non-empty text always takes at least one character, even one too wide to fit.
+				if (length == 0)
+				{
+					length = 1;
+				}
 				string line;
 				list.Add(line = text.Substring(0, length));
 				if (length == text.Length)
@@ -1142,7 +1149,7 @@ namespace App.GlyphIndexing
 						double fitted = 0.0;
 						// This reuses length as the character count, dropping any spaces counted
 						// before the word; a single character wider than maxWidth gives 0 here,
-						// and the leading spaces then decide whether the caller moves on.
+						// and with no leading spaces the caller then takes that one character.
 						for (length = 0; length < token.Length; length++)
 						{
 							double charWidth = this.MeasureString(token.Substring(length, 1), fontSize);
