@@ -623,7 +623,7 @@ namespace PdfRendering
 			{
 				double value = PdfValueConverter.ParseNumber((byte[])operands.Peek());
 				operands.Pop();
-				if (value < 0.0)
+				if (value < 0.0 && CurrentState().GetFillColorSpace() is NamedColorSpace)
 				{
 					value = -value;
 				}
@@ -2154,6 +2154,10 @@ namespace PdfRendering
 					graphics.TranslateTransform((float)(advance * state.FontSize * (state.GetHorizontalScaling() / 100.0)), 0f, MatrixOrder.Prepend);
 				}
 			}
+			fontMatrix = new Matrix((float)type3Font.GetMatrix()[0], (float)type3Font.GetMatrix()[1], (float)type3Font.GetMatrix()[2], (float)type3Font.GetMatrix()[3], (float)type3Font.GetMatrix()[4], (float)type3Font.GetMatrix()[5]);
+			fontMatrix.Invert();
+			graphics.MultiplyTransform(fontMatrix, MatrixOrder.Prepend);
+			fontMatrix.Dispose();
 		}
 
 		private void AppendGlyph(GraphicsPath target, GraphicsPath glyph, double offsetX, double offsetY)

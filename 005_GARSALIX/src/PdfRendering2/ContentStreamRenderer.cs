@@ -1962,7 +1962,7 @@ namespace PdfRendering2
 			SaveState();
 			PDFMatrix glyphMatrix = new PDFMatrix(type3Font.GetMatrix());
 			glyphMatrix.Scale(Math.Abs(state.FontSize), state.FontSize);
-			CurrentState().GetClipMatrix().Multiply(CurrentState().TextMatrix);
+			CurrentState().GetClipMatrix().Multiply(CurrentState().GetTextLineMatrix());
 			CurrentState().GetClipMatrix().Multiply(glyphMatrix);
 			CurrentState().SetIsDirty(true);
 			for (int i = 0; i < segments.Count; i++)
@@ -1973,7 +1973,7 @@ namespace PdfRendering2
 					try
 					{
 						double adjustment = PdfTokenizer.ParseDouble(text);
-						x -= adjustment;
+						x -= adjustment * 0.001 / type3Font.GetMatrix()[0];
 						CurrentState().GetClipMatrix().Translate((0.0 - adjustment) * 0.001 * 1.0 / type3Font.GetMatrix()[0], 0.0);
 						CurrentState().SetIsDirty(true);
 						continue;
@@ -2004,10 +2004,12 @@ namespace PdfRendering2
 					}
 					CurrentState().GetClipMatrix().Translate(advance * type3Font.GetMatrix()[0], 0.0);
 					CurrentState().SetIsDirty(true);
-					x += advance;
+					x += advance * type3Font.GetMatrix()[0];
 				}
 			}
 			RestoreState();
+			state.GetTextLineMatrix().Translate(x * type3Font.GetMatrix()[0] * Math.Abs(state.FontSize), 0.0);
+			state.SetIsDirty(true);
 		}
 
 		public void Dispose()

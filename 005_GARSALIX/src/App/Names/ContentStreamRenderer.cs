@@ -645,7 +645,7 @@ namespace App.Names
 			{
 				double value = PdfStringCodec.ParseNumber((byte[])this.operands.Peek());
 				this.operands.Pop();
-				bool flag = value < 0.0;
+				bool flag = value < 0.0 && this.CurrentState().GetFillColorSpace() is DeviceColorSpace;
 				if (flag)
 				{
 					value = -value;
@@ -1408,7 +1408,7 @@ namespace App.Names
 					new float[] { 1f, 0f, 0f, 0f, 0f },
 					new float[] { 0f, 1f, 0f, 0f, 0f },
 					new float[] { 0f, 0f, 1f, 0f, 0f },
-					new float[] { 0f, 0f, 0f, (float)(this.CurrentState().GetFillAlpha() * this.opacity), 0f },
+					new float[] { 0f, 0f, 0f, (float)this.CurrentState().GetFillAlpha(), 0f },
 					new float[] { 0f, 0f, 0f, 0f, 1f }
 				};
 				ColorMatrix newColorMatrix = new ColorMatrix(matrixItems);
@@ -2342,6 +2342,10 @@ namespace App.Names
 					this.graphics.TranslateTransform((float)(advance * state.GetTextRenderMode() * state.GetHorizontalScaling() / 100.0), 0f, MatrixOrder.Prepend);
 				}
 			}
+			matrix = new Matrix((float)type3Font.GetMatrix()[0], (float)type3Font.GetMatrix()[1], (float)type3Font.GetMatrix()[2], (float)type3Font.GetMatrix()[3], (float)type3Font.GetMatrix()[4], (float)type3Font.GetMatrix()[5]);
+			matrix.Invert();
+			this.graphics.MultiplyTransform(matrix, MatrixOrder.Prepend);
+			matrix.Dispose();
 		}
 
 		private void AppendGlyph(GraphicsPath target, GraphicsPath glyph, double offsetX, double offsetY)
