@@ -100,17 +100,18 @@ namespace App.Pdf {
 					zone = "0000";
 				}
 				// The offset is subtracted to get UTC, and the result is then converted to local
-				// time. Any parse failure, including short input or a zone like "+05" with too few
-				// digits, returns DateTime.MinValue.
+				// time. A zone with hours only, like "+05", has no minute offset. Any other parse
+				// failure, including short input, returns DateTime.MinValue.
 				try {
 					result = DateTime.ParseExact(value, "yyyyMMddHHmmss", null);
 					int hourOffset = sign * int.Parse(zone.Substring(0, 2));
-					int minuteOffset = sign * int.Parse(zone.Substring(2, 2));
+					int minuteOffset = (zone.Length > 2) ? sign * int.Parse(zone.Substring(2, 2)) : 0;
 					result = result.AddHours(-hourOffset);
 					result = result.AddMinutes(-minuteOffset);
 					result = result.ToLocalTime();
 				}
 				catch {
+					result = DateTime.MinValue;
 				}
 			}
 			return result;
