@@ -196,9 +196,14 @@ namespace App.Pdf
 				{
 					double right = stack.Pop();
 					double left = stack.Pop();
-					// atan here yields radians from Math.Atan2, with the popped top value as the
-					// second argument.
-					stack.Push((double)((float)Math.Atan2(left, right)));
+					// atan here yields degrees in 0..360 from Math.Atan2, with the popped top value
+					// as the second argument.
+					double degrees = Math.Atan2(left, right) * 180.0 / 3.141592653589793;
+					if (degrees < 0.0)
+					{
+						degrees += 360.0;
+					}
+					stack.Push((double)((float)degrees));
 				}
 				else if (token == "exp")
 				{
@@ -219,8 +224,8 @@ namespace App.Pdf
 				else if (token == "cvi")
 				{
 					double left = stack.Pop();
-					// cvi rounds rather than truncates, and leaves the value as a double.
-					stack.Push((double)((float)Math.Round(left)));
+					// cvi truncates, and leaves the value as a double.
+					stack.Push((double)((float)Math.Truncate(left)));
 				}
 				else if (token == "cvr")
 				{
@@ -312,14 +317,13 @@ namespace App.Pdf
 				else if (token == "if")
 				{
 					int condition = (int)stack.Pop();
-					// Only the first stored procedure runs, and the list is cleared only when it
-					// runs; a false condition leaves the procedure stored for the next if or
-					// ifelse.
+					// Only the first stored procedure runs, and the list is cleared whether or not
+					// it runs.
 					if (condition == 1 && procedures.Count > 0)
 					{
 						this.ExecuteProcedure(procedures[0], stack);
-						procedures.Clear();
 					}
+					procedures.Clear();
 				}
 				else if (token == "ifelse")
 				{
