@@ -311,7 +311,7 @@ namespace App.Pdf
 				int length = (int)data[i];
 				if (length < 128)
 				{
-					if (i + 1 + length + 1 < data.Length)
+					if (i + 1 + length + 1 <= data.Length)
 					{
 						memoryStream.Write(data, i + 1, length + 1);
 					}
@@ -742,13 +742,13 @@ namespace App.Pdf
 							case 0:
 							{
 								byte packed = data[row * encodedRowLength + m];
-								if (samplesInRow < columns && outputIndex < result.Length)
+								if (samplesInRow < columns * colors && outputIndex < result.Length)
 								{
 									result[outputIndex] = (byte)(packed >> 4 & 15);
 									outputIndex++;
 									samplesInRow++;
 								}
-								if (samplesInRow < columns && outputIndex < result.Length)
+								if (samplesInRow < columns * colors && outputIndex < result.Length)
 								{
 									result[outputIndex] = (byte)(packed & 15);
 									outputIndex++;
@@ -758,18 +758,24 @@ namespace App.Pdf
 							}
 							case 1:
 							{
-								if (outputIndex < result.Length)
+								int bytesPerPixel = (colors * 4 + 7) / 8;
+								int packed = (int)data[row * encodedRowLength + m];
+								if (m > bytesPerPixel)
 								{
-									if (m < colors)
-									{
-										result[outputIndex] = data[row * encodedRowLength + m];
-									}
-									else
-									{
-										result[outputIndex] = (byte)(data[row * encodedRowLength + m] + StreamDecoder.ByteAt(result, outputIndex - colors + 1));
-									}
+									packed += (int)StreamDecoder.ByteAt(result, outputIndex - 2 * bytesPerPixel) << 4 | (int)StreamDecoder.ByteAt(result, outputIndex - 2 * bytesPerPixel + 1);
 								}
-								outputIndex++;
+								if (samplesInRow < columns * colors && outputIndex < result.Length)
+								{
+									result[outputIndex] = (byte)(packed >> 4 & 15);
+									outputIndex++;
+									samplesInRow++;
+								}
+								if (samplesInRow < columns * colors && outputIndex < result.Length)
+								{
+									result[outputIndex] = (byte)(packed & 15);
+									outputIndex++;
+									samplesInRow++;
+								}
 								continue;
 							}
 							}
