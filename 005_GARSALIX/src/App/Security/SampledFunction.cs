@@ -47,7 +47,7 @@ namespace App.Security
 				encodeValues = new double[sizes.Length * 2];
 				for (int i = 0; i < sizes.Length; i++)
 				{
-					encodeValues[2 * i + 1] = (double)sizes[i];
+					encodeValues[2 * i + 1] = (double)(sizes[i] - 1);
 				}
 			}
 			double[] decodeValues = null;
