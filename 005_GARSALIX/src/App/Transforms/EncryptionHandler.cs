@@ -645,7 +645,7 @@ namespace App.Transforms
 			MemoryStream memoryStream = new MemoryStream();
 			memoryStream.Write(this.encryptionKey, 0, this.encryptionKey.Length);
 			memoryStream.Write(objectId, 0, objectId.Length);
-			if (this.algorithm == SeekOrigin2.Begin)
+			if (this.algorithm == SeekOrigin2.Begin || this.algorithm == SeekOrigin2.Current)
 			{
 				memoryStream.Write(this.aesSalt, 0, this.aesSalt.Length);
 			}
@@ -1104,7 +1104,7 @@ namespace App.Transforms
 			dictionary["/P"] = new PdfNumber((int)this.ComputePermissionBits());
 			dictionary["/V"] = new PdfNumber(version);
 			dictionary["/R"] = new PdfNumber(revisionNumber);
-			if ((version == 4 && revisionNumber == 4) || (version == 5 && revisionNumber == 5))
+			if ((version == 4 && revisionNumber == 4) || (version == 5 && (revisionNumber == 5 || revisionNumber == 6)))
 			{
 				dictionary["/StmF"] = new PdfName("/" + "StdCF");
 				dictionary["/StrF"] = new PdfName("/" + "StdCF");
