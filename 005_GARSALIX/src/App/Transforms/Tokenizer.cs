@@ -548,7 +548,7 @@ namespace App.Transforms
 			{
 				// a number ends at a comment, whitespace or delimiter
 				int i=begin;
-				for(;i<=end;i++) 
+				for(;i<end;i++) 
 				{
 					if(data[i] == '%' || IsWhitespace(data[i]) || IsDelimiter(data[i]))
 					{
@@ -1046,13 +1046,14 @@ namespace App.Transforms
 			int depth = 0;
 			bool inString = false;
 			bool skipNext = false;
+			bool inHex = false;
 			while (true)
 			{
-				if(data[end] == 60 && data[end + 1] == 60 && !inString)
+				if(data[end] == 60 && data[end + 1] == 60 && !inString && !inHex)
 				{
 					depth++;
 				}
-				if(data[end] == 62 && data[end+1] == 62 && !inString)
+				if(data[end] == 62 && data[end+1] == 62 && !inString && !inHex)
 				{
 					depth--;
 					if(depth == 0)
@@ -1060,6 +1061,14 @@ namespace App.Transforms
 						break;
 					}
 					else skipNext = true;
+				}
+				if(inHex && data[end] == 62)
+				{
+					inHex = false;
+				}
+				else if(!inString && end > begin && data[end] == 60 && data[end+1] != 60 && data[end-1] != 60)
+				{
+					inHex = true;
 				}
 				if(data[end]==40 && data[end-1] != 92 && !inString)
 				{
