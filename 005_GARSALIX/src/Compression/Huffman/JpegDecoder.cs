@@ -814,7 +814,7 @@ namespace Compression.Huffman
 						}
 						if (bit != 0)
 						{
-							coefficients[slot] += 1 << scan.Length;
+							coefficients[slot] += coefficients[slot] > 0 ? 1 << scan.Length : -(1 << scan.Length);
 						}
 					}
 				}
@@ -850,7 +850,7 @@ namespace Compression.Huffman
 							}
 							if (bit != 0)
 							{
-								coefficients[slot] += 1 << scan.Length;
+								coefficients[slot] += coefficients[slot] > 0 ? 1 << scan.Length : -(1 << scan.Length);
 							}
 						}
 					}
@@ -885,7 +885,7 @@ namespace Compression.Huffman
 								}
 								if (bit != 0)
 								{
-									coefficients[slot] += 1 << scan.Length;
+									coefficients[slot] += coefficients[slot] > 0 ? 1 << scan.Length : -(1 << scan.Length);
 								}
 							}
 						}
@@ -912,7 +912,7 @@ namespace Compression.Huffman
 							}
 							if (bit != 0)
 							{
-								coefficients[slot] += 1 << scan.Length;
+								coefficients[slot] += coefficients[slot] > 0 ? 1 << scan.Length : -(1 << scan.Length);
 							}
 						}
 						else
