@@ -640,7 +640,7 @@ namespace ContentStreamRendering
 			{
 				double value = PdfStringCodec.ParseNumber((byte[])this.operands.Peek());
 				this.operands.Pop();
-				if (value < 0.0)
+				if (value < 0.0 && this.CurrentState().FillColorSpace is DeviceColorSpace)
 				{
 					value = -value;
 				}
@@ -649,7 +649,7 @@ namespace ContentStreamRendering
 			double[] components = (double[])values.ToArray(typeof(double));
 			for (int i = 0; i < components.Length; i++)
 			{
-				if (components[i] > 1.0)
+				if (components[i] > 1.0 && this.CurrentState().FillColorSpace is DeviceColorSpace)
 				{
 					components[i] = components[i] / 255.0;
 				}
@@ -1062,6 +1062,7 @@ namespace ContentStreamRendering
 			}
 			if (group != null)
 			{
+				HashSet<object> adjustedStates = new HashSet<object>();
 				for (int i = firstCommand; i < this.commands.Count; i++)
 				{
 					switch (this.commands[i].Operator)
@@ -1069,6 +1070,10 @@ namespace ContentStreamRendering
 					case CommandKind.InvokeXObject:
 					{
 						PageRenderJob imageCommand = this.commands[i] as PageRenderJob;
+						if (!adjustedStates.Add(imageCommand.GetRenderContext()))
+						{
+							break;
+						}
 						imageCommand.GetRenderContext().FillAlpha = imageCommand.GetRenderContext().FillAlpha * fillAlpha;
 						imageCommand.GetRenderContext().StrokeAlpha = imageCommand.GetRenderContext().StrokeAlpha * strokeAlpha;
 						break;
@@ -1083,6 +1088,10 @@ namespace ContentStreamRendering
 					case CommandKind.CloseFillStrokeEvenOdd:
 					{
 						PathCommand pathCommand = this.commands[i] as PathCommand;
+						if (!adjustedStates.Add(pathCommand.GetFeature()))
+						{
+							break;
+						}
 						pathCommand.GetFeature().FillAlpha = pathCommand.GetFeature().FillAlpha * fillAlpha;
 						pathCommand.GetFeature().StrokeAlpha = pathCommand.GetFeature().StrokeAlpha * strokeAlpha;
 						break;
@@ -1935,10 +1944,11 @@ namespace ContentStreamRendering
 				items.Add(text);
 			}
 			double advance = 0.0;
+			double totalAdvance = 0.0;
 			this.SaveState();
 			AffineMatrix fontMatrix = new AffineMatrix(type3.GetMatrix());
 			fontMatrix.Scale(Math.Abs(state.StrokeOffset), state.StrokeOffset);
-			this.CurrentState().CurrentMatrix.Multiply(this.CurrentState().SoftMaskTransform);
+			this.CurrentState().CurrentMatrix.Multiply(this.CurrentState().SoftMaskCopy);
 			this.CurrentState().CurrentMatrix.Multiply(fontMatrix);
 			this.CurrentState().Dirty = true;
 			for (int i = 0; i < items.Count; i++)
@@ -1951,6 +1961,7 @@ namespace ContentStreamRendering
 					{
 						double adjustment = Tokenizer.ReadDouble(text);
 						this.CurrentState().CurrentMatrix.Translate(-adjustment * 0.001 / type3.GetMatrix()[0], 0.0);
+						totalAdvance += -adjustment * 0.001 / type3.GetMatrix()[0];
 						this.CurrentState().Dirty = true;
 					}
 					catch
@@ -1982,10 +1993,13 @@ namespace ContentStreamRendering
 						this.DrawForm(charProc);
 					}
 					this.CurrentState().CurrentMatrix.Translate(advance * type3.GetMatrix()[0], 0.0);
+					totalAdvance += advance * type3.GetMatrix()[0];
 					this.CurrentState().Dirty = true;
 				}
 			}
 			this.RestoreState();
+			state.SoftMaskCopy.Translate(totalAdvance * type3.GetMatrix()[0] * Math.Abs(state.StrokeOffset), 0.0);
+			state.Dirty = true;
 		}
 
 		void IDisposable.Dispose()
