@@ -127,7 +127,9 @@ namespace ContentStreamRendering
 			}
 			if (bitmap == null)
 			{
+				long start = stream.Position;
 				this.WriteTiffHeader(stream);
+				stream.Position = start;
 				bitmap = new Bitmap(stream);
 				ColorPalette palette = bitmap.Palette;
 				// The pixels are copied into a fresh bitmap because GDI+ needs the source stream
