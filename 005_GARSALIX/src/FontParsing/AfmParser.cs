@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.IO;
+using System.Globalization;
 
 namespace FontParsing
 {
@@ -32,6 +33,8 @@ namespace FontParsing
             {
                 throw new Exception("Can not open file '" + afmFilePath + "' for reading. Error: " + ex.Message);
             }
+            try
+            {
 
             // The first line must begin with StartFontMetrics; an empty file and any other first
             // line are both rejected.
@@ -72,10 +75,10 @@ namespace FontParsing
                             break;
                         case "FontBBox":
                             // Needs four numbers after the key; fewer throws an index error.
-                            fontMetrics.SetFontBBox(new double[] {double.Parse(oLineParts[1]), 
-														  double.Parse(oLineParts[2]), 
-														  double.Parse(oLineParts[3]), 
-														  double.Parse(oLineParts[4])});
+                            fontMetrics.SetFontBBox(new double[] {double.Parse(oLineParts[1], CultureInfo.InvariantCulture), 
+														  double.Parse(oLineParts[2], CultureInfo.InvariantCulture), 
+														  double.Parse(oLineParts[3], CultureInfo.InvariantCulture), 
+														  double.Parse(oLineParts[4], CultureInfo.InvariantCulture)});
                             break;
                         case "EncodingScheme":
                             fontMetrics.SetEncodingScheme(oLineParts[1]);
@@ -84,33 +87,33 @@ namespace FontParsing
                             fontMetrics.CharacterSet = oLineParts[1];
                             break;
                         case "CapHeight":
-                            // double.Parse uses the current culture, so a comma-decimal culture
-                            // reads these values differently.
-                            fontMetrics.SetCapHeight(double.Parse(oLineParts[1]));
+                            // These values are parsed with the invariant culture, as AFM files
+                            // always use a period as decimal separator.
+                            fontMetrics.SetCapHeight(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "XHeight":
-                            fontMetrics.SetXHeight(double.Parse(oLineParts[1]));
+                            fontMetrics.SetXHeight(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "Ascender":
-                            fontMetrics.SetAscender(double.Parse(oLineParts[1]));
+                            fontMetrics.SetAscender(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "Descender":
-                            fontMetrics.SetDescender(double.Parse(oLineParts[1]));
+                            fontMetrics.SetDescender(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "StdHW":
-                            fontMetrics.SetStdHW(double.Parse(oLineParts[1]));
+                            fontMetrics.SetStdHW(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "StdVW":
-                            fontMetrics.SetStdVW(double.Parse(oLineParts[1]));
+                            fontMetrics.SetStdVW(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "UnderlinePosition":
-                            fontMetrics.SetUnderlinePosition(double.Parse(oLineParts[1]));
+                            fontMetrics.SetUnderlinePosition(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "UnderlineThickness":
-                            fontMetrics.SetUnderlineThickness(double.Parse(oLineParts[1]));
+                            fontMetrics.SetUnderlineThickness(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "ItalicAngle":
-                            fontMetrics.SetItalicAngle(double.Parse(oLineParts[1]));
+                            fontMetrics.SetItalicAngle(double.Parse(oLineParts[1], CultureInfo.InvariantCulture));
                             break;
                         case "IsFixedPitch":
                             // Only the lowercase word "true" counts; any other value stores false.
@@ -166,7 +169,7 @@ namespace FontParsing
                             case "WX":
                                 // A code of -1 keeps every unencoded glyph's width under one key,
                                 // and the last one read replaces the rest.
-                                fontMetrics.GetCharWidths()[nCurrCharCode] = double.Parse(oCharParts[i + 1]);
+                                fontMetrics.GetCharWidths()[nCurrCharCode] = double.Parse(oCharParts[i + 1], CultureInfo.InvariantCulture);
                                 bBreak = true;
                                 break;
                             default:
@@ -222,6 +225,11 @@ namespace FontParsing
                 throw new Exception("The EndFontMetrics section is missing in '" + afmFilePath + "' file.");
 
             return fontMetrics;
+            }
+            finally
+            {
+                r.Dispose();
+            }
         }
     }
 }
