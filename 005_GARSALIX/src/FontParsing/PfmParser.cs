@@ -56,9 +56,9 @@ namespace FontParsing
 			input.Close();
 			AfmFontMetrics metrics = new AfmFontMetrics();
 			metrics.SetFontName(text);
-			// Fixed pitch is taken from bit 0 of Reserved, or inferred when the two width fields
-			// in the header are equal.
-			metrics.SetIsFixedPitch((header.Reserved & 1) == 1 || header.TypoDescender == header.WinAscent);
+			// Fixed pitch is taken from bit 0 of Reserved being clear, or inferred when the two
+			// width fields in the header are equal.
+			metrics.SetIsFixedPitch((header.Reserved & 1) == 0 || header.TypoDescender == header.WinAscent);
 			metrics.SetAscender((int)header.SubscriptY);
 			metrics.SetCapHeight((int)extMetrics.Width);
 			metrics.SetDescender((int)extMetrics.Reserved);
