@@ -174,7 +174,8 @@ namespace GARSALIX.Components.PDFEngine.PDFObjects
 		    for (int i = 0; i < intArray.Length; i++)
 		    {
 		        PDFNumber pdfNumber = items[i] as PDFNumber;
-		        intArray[i] = (int)(pdfNumber.GetValue());
+		        if (pdfNumber != null)
+		            intArray[i] = (int)(pdfNumber.GetValue());
 		    }
 		    return intArray;
 		}
@@ -208,7 +209,8 @@ namespace GARSALIX.Components.PDFEngine.PDFObjects
 		    for (int i = 0; i < floatArray.Length; i++)
 		    {
 		        PDFNumber pdfNumber = items[i] as PDFNumber;
-		        floatArray[i] = pdfNumber.GetValue();
+		        if (pdfNumber != null)
+		            floatArray[i] = pdfNumber.GetValue();
 		    }
 		    return floatArray;
 		}
