@@ -114,7 +114,7 @@ namespace GARSALIX.Components.PDFEngine.PDFObjects
 		/// </summary>
 		public long GetStreamLength()
 		{
-		    return stream_length;
+		    return stream_data != null ? stream_data.Length : stream_length;
 		}
 
 		/// <summary>
