@@ -78,7 +78,7 @@ namespace GARSALIX.Components.PDFEngine.PDFObjects {
 			{
 				array = bytes;
 			}
-			array = StreamDecoder.TransformBytes(encryptionHandler, (int)objectNumber, 0, array);
+			array = StreamDecoder.TransformBytes(encryptionHandler, generation, 0, array);
 			stream.WriteByte(40);
 			// Newline, carriage return, tab, backspace and form feed become two-character escapes,
 			// and backslash and both parentheses get a leading backslash so the literal string
