@@ -129,7 +129,16 @@ namespace GARSALIX.Components.PDFRender4NET
 		public static PDFFile Open(string fileName, byte[] userPassword)
 		{
 			FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-			PDFFile result = new PDFFile().Load(fileName, fileStream, userPassword);
+			PDFFile result;
+			try
+			{
+				result = new PDFFile().Load(fileName, fileStream, userPassword);
+			}
+			catch
+			{
+				fileStream.Close();
+				throw;
+			}
 			return result;
 		}
 
