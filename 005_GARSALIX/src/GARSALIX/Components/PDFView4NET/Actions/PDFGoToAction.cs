@@ -149,7 +149,14 @@ namespace GARSALIX.Components.PDFView4NET.Actions
 					if (strFit == "/FitH" || strFit == "/FitBH")
 					{
 						PdfNumber top = pdfarray[2] as PdfNumber;
-						pageView.EnsurePageVisible(pageNumber, new PDFPoint(0, top.Value));
+						if (top != null)
+						{
+							pageView.EnsurePageVisible(pageNumber, new PDFPoint(0, top.Value));
+						}
+						else
+						{
+							pageView.PageNumber = pageNumber;
+						}
 					}
 					if (strFit == "/FitR")
 					{
