@@ -52,7 +52,12 @@ namespace GARSALIX.Components.PDFView4NET.Actions
 			get
 			{
 				PdfObject2 stream = GetDictionary().GetObjectValue("/JS", null);
-				// Assumes /JS is always a stream, which both constructors ensure.
+				// /JS is absent until a script is set on an action built with the no-argument
+				// constructor; otherwise it is a stream.
+				if (stream == null)
+				{
+					return "";
+				}
 				return PdfValueConverter.DecodeTextString(stream.GetData());
 			}
 			set
