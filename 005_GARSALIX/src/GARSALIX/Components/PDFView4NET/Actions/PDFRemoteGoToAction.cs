@@ -167,6 +167,10 @@ namespace GARSALIX.Components.PDFView4NET.Actions
 		private void Execute(PdfString pdfstring, PDFDocument document, PDFPageView pageView)
 		{
 			string dest = pdfstring.Value;
+			if (System.IO.File.Exists(this.FileName))
+			{
+				document.FilePath = this.FileName;
+			}
             PdfArray destArray = DestinationResolver.FindDestinationArray(document.GetPdfFile().GetCatalog(), dest);
 			if (destArray != null)
 			{
