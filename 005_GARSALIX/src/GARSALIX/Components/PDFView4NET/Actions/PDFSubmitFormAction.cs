@@ -136,8 +136,7 @@ namespace GARSALIX.Components.PDFView4NET.Actions
 		}
 
 		/// <summary>
-		/// This behaves like the reset action: the setter rewrites from the internal list and only
-		/// when /Fields already exists.
+		/// The setter stores the given list and writes it to /Fields, creating the array if needed.
 		/// </summary>
 		public List<string> Fields 
 		{
@@ -153,15 +152,18 @@ namespace GARSALIX.Components.PDFView4NET.Actions
 				}
 				else 
 				{
+					this.fields = value;
 					PdfArray array = this.GetDictionary().GetArrayValue("/Fields", null);
-					if (array != null)
+					if (array == null)
 					{
-						array.Clear();
-						for (int i = 0; i < this.fields.Count; i++)
-						{
-							PdfString value = new PdfString(fields[i]);
-							array.Add(value);
-						}
+						array = new PdfArray();
+						this.GetDictionary().SetArrayValue("/Fields", array);
+					}
+					array.Clear();
+					for (int i = 0; i < this.fields.Count; i++)
+					{
+						PdfString item = new PdfString(fields[i]);
+						array.Add(item);
 					}
 				}
 			} 
