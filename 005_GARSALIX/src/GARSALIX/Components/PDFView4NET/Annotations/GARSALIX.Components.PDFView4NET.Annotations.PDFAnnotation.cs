@@ -112,6 +112,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 
             // annotation replies
             replies = new PDFAnnotationReplyCollection(this);
+            replies.CollectionChanged += OnRepliesCollectionChanged;
 
             this.LoadActions();
         }
