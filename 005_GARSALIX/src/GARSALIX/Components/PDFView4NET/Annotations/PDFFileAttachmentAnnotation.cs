@@ -261,10 +261,10 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 					}
 					else
 					{
-						// Clearing the appearance removes /AP and switches the icon name to Draft,
+						// Clearing the appearance removes /AP and switches the icon name to PushPin,
 						// returning the annotation to a standard appearance.
 						this.GetCosDictionary()["/AP"] = null;
-						this.GetCosDictionary().method_21("/Name", "/Draft");
+						this.GetCosDictionary().method_21("/Name", "/PushPin");
 						this.isStandardAppearance = true;
 					}
 					this.hasAppearanceChanged = true;
