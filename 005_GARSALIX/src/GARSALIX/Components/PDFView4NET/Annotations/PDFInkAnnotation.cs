@@ -92,9 +92,9 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 				int k;
 				if (page != null)
 				{
-					// Strokes are appended to the existing /InkList, so previously stored strokes
-					// remain in it.
-					PdfArray inkList = GetCosDictionary()["/InkList"] as PdfArray;
+					// Strokes are written to a fresh /InkList, replacing previously stored strokes.
+					PdfArray inkList = new PdfArray();
+					GetCosDictionary()["/InkList"] = inkList;
 					// The handler is detached while refilling so each stroke is not appended to
 					// /InkList a second time and /Rect is not recomputed per point.
 					points.CollectionChanged -= OnPointsChanged;
@@ -311,7 +311,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 
 		/// <summary>
 		/// Refits /Rect with the ink-width margin, then mirrors the change into /InkList; a Replace
-		/// appends the new stroke rather than overwriting one.
+		/// overwrites the stroke at its index.
 		/// </summary>
 		private void OnPointsChanged(object sender, PDFCollectionChangedEventArgs<double[]> e)
 		{
@@ -365,8 +365,9 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 			}
 			if (e.ChangeType == ChangeType.Replace)
 			{
+				int index = points.IndexOf(e.NewItem);
 				PdfArray replacedStroke = new PdfArray(e.NewItem);
-				inkList.Add(replacedStroke);
+				inkList[index] = replacedStroke;
 			}
 			if (e.ChangeType == ChangeType.Clear)
 			{
@@ -471,6 +472,8 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 				};
 				double inkWidth = InkWidth;
 				PdfArray inkList = new PdfArray();
+				points.CollectionChanged -= OnPointsChanged;
+				points.Clear();
 				for (int i = 0; i < displayInkList.method_3(); i++)
 				{
 					if (displayInkList[i] is PdfArray displayStroke)
@@ -500,14 +503,17 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 							}
 						}
 						inkList.Add(new PdfArray(coordinates));
+						points.Add(coordinates);
 					}
 				}
+				points.CollectionChanged += OnPointsChanged;
 				rect[0] = rect[0] - inkWidth;
 				rect[1] = rect[1] - inkWidth;
 				rect[2] = rect[2] + inkWidth;
 				rect[3] = rect[3] + inkWidth;
 				GetCosDictionary().method_28("/Rect", rect);
 				GetCosDictionary().method_29("/InkList", inkList);
+				GetCosDictionary()["/GARSALIX:DisplayInkList"] = null;
 				NotifyPropertyChanged("Points", true);
 			}
 		}
