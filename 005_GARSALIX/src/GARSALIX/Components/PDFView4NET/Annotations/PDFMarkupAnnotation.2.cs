@@ -909,7 +909,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
                     else
                     {
                         this.GetCosDictionary()["/AP"] = null;
-                        this.GetCosDictionary().SetName("/Name", "/Draft");
+                        this.GetCosDictionary().SetName("/Name", "/Note");
                         this.isStandardAppearance = true;
                     }
                     this.hasAppearanceChanged = true;
@@ -965,6 +965,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 		#endregion
 		#endregion
     }
+    [Serializable]
     public class PDFUnderlineAnnotation : PDFTextMarkupAnnotation, ISerializable
     {
 		#region Constructors
