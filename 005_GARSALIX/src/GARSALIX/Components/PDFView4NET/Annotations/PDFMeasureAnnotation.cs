@@ -558,9 +558,9 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
             }
             else
             {
-                // In the vertical branch the click's x is compared with the start x in PDF space,
-                // using the same width + 7 allowance.
-                ret = Math.Abs(pdfX - l_array[0]) <= width + 7;
+                // In the vertical branch the click's x is compared with the line's x in display
+                // space, using the same width + 7 allowance, and y must lie between the ends.
+                ret = Math.Abs(x - x0) <= width + 7 && y >= Math.Min(y0, y1) && y <= Math.Max(y0, y1);
             }
             // A miss on the line still counts as a hit inside a 6×6 box around either endpoint, in
             // PDF coordinates, so the ends stay easy to grab.
