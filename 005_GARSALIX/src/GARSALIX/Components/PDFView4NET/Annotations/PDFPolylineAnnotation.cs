@@ -27,7 +27,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
             // array until vertices are set.
             GetCosDictionary()["/Vertices"] = new PdfArray();
             // The Border setter is used so the width handler is hooked and /BS written; the COS
-            // constructors only set the field.
+            // constructors hook the handler on the border read from /BS.
             Border = new PDFAnnotationBorder();
             Color = new PDFRgbColor(0xff, 0, 0);
             this.annotationType = PDFAnnotationType.PolyLine;
@@ -41,6 +41,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
             if (borderDictionary != null)
             {
                 border = new PDFAnnotationBorder(borderDictionary);
+                border.PropertyChanged += new PropertyChangedEventHandler(Border_PropertyChanged);
             }
             this.annotationType = PDFAnnotationType.PolyLine;
             isResizable = false;
@@ -57,6 +58,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
             if (borderDictionary != null)
             {
                 border = new PDFAnnotationBorder(borderDictionary);
+                border.PropertyChanged += new PropertyChangedEventHandler(Border_PropertyChanged);
             }
             this.annotationType = PDFAnnotationType.PolyLine;
             isResizable = false;
