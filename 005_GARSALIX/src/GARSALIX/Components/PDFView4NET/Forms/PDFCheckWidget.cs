@@ -257,10 +257,8 @@ namespace GARSALIX.Components.PDFView4NET.Forms
 			}
 			set
 			{
-				// Checked for the current value, not the new one; since the constructors set a
-				// value, this throws only once the stored value is null or empty. A null or empty
-				// new value is still accepted.
-				if (this.exportValue != null && this.exportValue.Length > 0)
+				// Checked for the new value; a null or empty new value is rejected.
+				if (value != null && value.Length > 0)
 				{
 					// The checked state is captured under the old name, because once the name
 					// changes the getter compares /AS with the new one.
