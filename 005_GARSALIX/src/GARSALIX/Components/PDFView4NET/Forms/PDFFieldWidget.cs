@@ -125,7 +125,7 @@ namespace GARSALIX.Components.PDFView4NET.Forms {
 				double result = -1.0;
 				PdfDictionary dictionary = GetCosDictionary().method_15("/BS", null);
 				if (dictionary != null) {
-					result = dictionary.method_8("/W", 0.0);
+					result = dictionary.method_8("/W", 1.0);
 				}
 				return result;
 			}
