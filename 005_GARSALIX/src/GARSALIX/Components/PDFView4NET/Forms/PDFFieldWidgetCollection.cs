@@ -91,9 +91,8 @@ namespace GARSALIX.Components.PDFView4NET.Forms {
 		protected override void SetItem(int index, PDFFieldWidget newItem) {
 			PDFFieldWidget widget = ( this.Items[index] );
 			// The old widget is released so that it can be added to another field.
-			widget.Field = ( null );
-			base.SetItem(index, newItem);
-			newItem.Field = this.parent;
+			this.RemoveItem(index);
+			this.InsertItem(index, newItem);
 		}
 
 		/// <summary>
@@ -121,6 +120,9 @@ namespace GARSALIX.Components.PDFView4NET.Forms {
 		/// </summary>
 		protected override void ClearItems() {
 			this.Parent.UpdateAnnotationReference();
+			for (int i = this.Count - 1; i >= 0; i--) {
+				this.RemoveItem(i);
+			}
 			base.ClearItems();
 		}
 	}
