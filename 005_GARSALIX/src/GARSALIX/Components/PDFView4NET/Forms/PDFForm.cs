@@ -695,16 +695,16 @@ namespace GARSALIX.Components.PDFView4NET.Forms {
 			string value = ( fieldObject.AsDictionary().GetString("/V", "") );
 			PdfArray kids = ( fieldObject.AsDictionary().GetArray("/Kids", null) );
 			if ((name != "")) {
-				// Names that start with a digit or '#', or that hold brackets, cannot be used as
-				// element names, so a generic element carries the real name in xfdf:original; the
-				// import reads that attribute.
+				// Names that start with a digit or '#', that hold brackets, or that are otherwise not
+				// valid element names, cannot be used as element names, so a generic element carries
+				// the real name in xfdf:original; the import reads that attribute.
 				if ((char.IsDigit(name[0]) != false)) {
 					writer.WriteStartElement("field");
 					writer.WriteAttributeString("xfdf:original", name);
 				} else if ((name[0] == 35)) {
 					writer.WriteStartElement("field");
 					writer.WriteAttributeString("xfdf:original", name);
-				} else if (( name.Contains("[") || name.Contains("]") )) {
+				} else if (( name.Contains("[") || name.Contains("]") || ( System.Xml.XmlConvert.EncodeLocalName(name) != name ) )) {
 					writer.WriteStartElement("field");
 					writer.WriteAttributeString("xfdf:original", name);
 				} else {
