@@ -76,13 +76,13 @@ namespace GARSALIX.Components.PDFView4NET.Forms
 			}
 			else if (fdfField.GetSetFlags() != 9223372036854775807L)
 			{
-				Sort = ((fdfField.GetSetFlags() & 524288L) == 524288L);
-				CommitOnSelChange = ((fdfField.GetSetFlags() & 67108864L) == 67108864L);
+				if ((fdfField.GetSetFlags() & 524288L) == 524288L) Sort = true;
+				if ((fdfField.GetSetFlags() & 67108864L) == 67108864L) CommitOnSelChange = true;
 			}
 			if (fdfField.GetClearFlags() != 9223372036854775807L)
 			{
-				Sort = ((fdfField.GetFlags() & 524288L) != 524288L);
-				CommitOnSelChange = ((fdfField.GetFlags() & 67108864L) != 67108864L);
+				if ((fdfField.GetClearFlags() & 524288L) == 524288L) Sort = false;
+				if ((fdfField.GetClearFlags() & 67108864L) == 67108864L) CommitOnSelChange = false;
 			}
 		}
 	}
