@@ -189,6 +189,7 @@ namespace GARSALIX.Components.PDFView4NET.Forms
 					{
 						this.isUnlistedValue = false;
 						this.UpdateSelectedIndex(-1);
+						this.GetCosObject().GetDictionary().Remove("/I");
 					}
 					else
 					{
@@ -210,10 +211,12 @@ namespace GARSALIX.Components.PDFView4NET.Forms
 							// way the selection is cleared.
 							if (this.edit)
 							{
+								this.UpdateSelectedIndex(-1);
 								this.isUnlistedValue = true;
 								base.SetFieldValue(value);
 							}
 							this.UpdateSelectedIndex(-1);
+							this.GetCosObject().GetDictionary().Remove("/I");
 						}
 					}
 				}
