@@ -55,10 +55,18 @@ namespace GARSALIX.Components.PDFView4NET.Forms
 			base.RemoveItem(index);
 		}
 		/// <summary>
-		/// Clearing does not touch /Opt, so the array keeps its entries.
+		/// Clearing also removes the matching entries from /Opt.
 		/// </summary>
 		protected override void ClearItems()
 		{
+			if (!this.suppressSync)
+			{
+				PdfArray options = this.parent.GetCosObject().method_4().method_7("/Opt", null);
+				for (int i = this.Items.Count - 1; i >= 0; i--)
+				{
+					options.method_5(i);
+				}
+			}
 			base.ClearItems();
 		}
 	}
