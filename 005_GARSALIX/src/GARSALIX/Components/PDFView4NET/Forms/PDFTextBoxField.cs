@@ -300,19 +300,19 @@ namespace GARSALIX.Components.PDFView4NET.Forms
 			}
 			else if (fdfField.GetSetFlags() != 9223372036854775807L)
 			{
-				Multiline = ((fdfField.GetSetFlags() & 4096L) == 4096L);
-				Password = ((fdfField.GetSetFlags() & 8192L) == 8192L);
-				CheckSpelling = ((fdfField.GetSetFlags() & 4194304L) != 4194304L);
-				ScrollLongText = ((fdfField.GetSetFlags() & 8388608L) != 8388608L);
-				Comb = ((fdfField.GetSetFlags() & 16777216L) == 16777216L);
+				if ((fdfField.GetSetFlags() & 4096L) == 4096L) Multiline = true;
+				if ((fdfField.GetSetFlags() & 8192L) == 8192L) Password = true;
+				if ((fdfField.GetSetFlags() & 4194304L) == 4194304L) CheckSpelling = false;
+				if ((fdfField.GetSetFlags() & 8388608L) == 8388608L) ScrollLongText = false;
+				if ((fdfField.GetSetFlags() & 16777216L) == 16777216L) Comb = true;
 			}
 			if (fdfField.GetClearFlags() != 9223372036854775807L)
 			{
-				Multiline = ((fdfField.GetFlags() & 4096L) != 4096L);
-				Password = ((fdfField.GetFlags() & 8192L) != 8192L);
-				CheckSpelling = ((fdfField.GetFlags() & 4194304L) == 4194304L);
-				ScrollLongText = ((fdfField.GetFlags() & 8388608L) == 8388608L);
-				Comb = ((fdfField.GetFlags() & 16777216L) != 16777216L);
+				if ((fdfField.GetClearFlags() & 4096L) == 4096L) Multiline = false;
+				if ((fdfField.GetClearFlags() & 8192L) == 8192L) Password = false;
+				if ((fdfField.GetClearFlags() & 4194304L) == 4194304L) CheckSpelling = true;
+				if ((fdfField.GetClearFlags() & 8388608L) == 8388608L) ScrollLongText = true;
+				if ((fdfField.GetClearFlags() & 16777216L) == 16777216L) Comb = false;
 			}
 		}
 		
