@@ -62,8 +62,9 @@ namespace GARSALIX.Components.PDFView4NET
 		{
 			PDFNamedDestination pdfnamedDestination = this.Items[index];
 			// Unsubscribe the outgoing item so its later changes are no longer reported as updates
-			// here. The new item is not subscribed here.
+			// here. The new item is subscribed in its place.
 			pdfnamedDestination.PropertyChanged -= this.OnItemPropertyChanged;
+			newItem.PropertyChanged += this.OnItemPropertyChanged;
 			base.SetItem(index, newItem);
 			bool flag = this.CollectionChanged != null;
 			if (flag)
