@@ -651,10 +651,10 @@ namespace GARSALIX.Components.PDFView4NET
         {
             ZoomMode = PDFZoomMode.Custom;
 
-            // Converts the rectangle from points (1/72 inch) to pixels at the current zoom. For
-            // example, 144 pt at 96 dpi and 100% gives 192 px.
-            int width = (int)((rectangle.Width * dpiX / 72d + 0.5) * zoomPercent / 100d);
-            int height = (int)((rectangle.Height * dpiY / 72d + 0.5) * zoomPercent / 100d);
+            // Converts the rectangle from points (1/72 inch) to pixels at 100% zoom. For
+            // example, 144 pt at 96 dpi gives 192 px.
+            int width = (int)(rectangle.Width * dpiX / 72d + 0.5);
+            int height = (int)(rectangle.Height * dpiY / 72d + 0.5);
             PDFPageRotation rotation = document.Pages[pageNumber].Rotation;
             // On pages turned 90 or 270 degrees, the rectangle's width and height swap on screen.
             if (rotation == PDFPageRotation.Rotate90Degrees || rotation == PDFPageRotation.Rotate270Degrees)
