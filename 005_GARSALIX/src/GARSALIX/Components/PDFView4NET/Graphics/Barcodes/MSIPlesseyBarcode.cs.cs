@@ -79,10 +79,12 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 						multiplier = 2;
 				}
 
-				// A remainder of 1 would give 11 - 1 = 10, which yields ':' rather than a digit.
+				// A remainder of 1 gives 11 - 1 = 10, which is written as the two digits '1' and '0'.
 				// Example: "12" gives 2*2 + 1*3 = 7, and 11 - 7 = 4.
 				if (sum % 11 == 0)
 					checkSumSymbols[0] = '0';
+				else if (sum % 11 == 1)
+					checkSumSymbols = new char[] { '1', '0' };
 				else
 					checkSumSymbols[0] = (char) ('0' + (11 - sum % 11));
  
