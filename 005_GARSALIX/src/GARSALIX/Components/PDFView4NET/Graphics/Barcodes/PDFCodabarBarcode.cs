@@ -69,7 +69,7 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
             this.barcodeSymbols['.'] = new BarcodeSymbol('.', 0, new byte[] { 2, 1, 2, 1, 2, 1, 1 });
             this.barcodeSymbols['+'] = new BarcodeSymbol('+', 0, new byte[] { 1, 1, 2, 1, 2, 1, 2 });
             this.barcodeSymbols['A'] = new BarcodeSymbol('A', 0, new byte[] { 1, 1, 2, 2, 1, 2, 1 });
-            this.barcodeSymbols['B'] = new BarcodeSymbol('B', 0, new byte[] { 1, 1, 1, 2, 1, 2, 2 });
+            this.barcodeSymbols['B'] = new BarcodeSymbol('B', 0, new byte[] { 1, 2, 1, 2, 1, 1, 2 });
         }
 
         #endregion
