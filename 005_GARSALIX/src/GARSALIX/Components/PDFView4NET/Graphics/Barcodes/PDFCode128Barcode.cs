@@ -154,6 +154,7 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 
                 // The null key is filled so that a null checksum character still finds a symbol.
                 this.barcodeSymbols['\0'] = code128ABarcode.GetBarcodeSymbolTable()['\0'];
+                this.modifier = 0;
 
                 return "";
             }
@@ -178,6 +179,7 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
                     checksum = (103 + symbol.Value) % 103;
                     char checksumCharacter = code128ABarcode.GetSymbolByValue(checksum);
                     this.barcodeSymbols[checksumCharacter] = code128ABarcode.GetBarcodeSymbolTable()[checksumCharacter];
+                    this.modifier = (int)checksumCharacter - checksum;
 
                     return originalData;
                 }
@@ -197,6 +199,7 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
                     checksum = (104 + symbol.Value) % 103;
                     char checksumCharacter = code128BBarcode.GetSymbolByValue(checksum);
                     this.barcodeSymbols[checksumCharacter] = code128BBarcode.GetBarcodeSymbolTable()[checksumCharacter];
+                    this.modifier = (int)checksumCharacter - checksum;
 
                     return originalData;
                 }
