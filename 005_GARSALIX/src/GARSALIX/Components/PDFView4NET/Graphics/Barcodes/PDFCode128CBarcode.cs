@@ -192,24 +192,27 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 				// We need precalculate
 				string preData = GetDataForChecksum();
 				// if the quantity of chars is not even increment the string with '0'
-				if (preData.Length % 2 == 1)
-					preData = "0" + preData;
+				if (preData.Replace("ð", "").Length % 2 == 1)
+					preData = preData.Insert(preData.Length - preData.TrimStart('ð').Length, "0");
+				int position = 1;
 
 				// For "12345" the padded string is "012345", which gives pair values 1, 23 and 45,
 				// so the sum is 105 + 1*1 + 23*2 + 45*3 = 287.
 				for (int i = 0; i < preData.Length; i += 2)
 				{
-					// Each step reads exactly two characters, so the padding above is needed to
-					// avoid running past the end of the string.
-					string charStr = preData.Substring(i, 2);
-					// A non-digit in preData makes int.Parse throw here.
-					int charValue = int.Parse(charStr);
+					// Each step reads two digits, or one character beside an FNC1, so the padding
+					// above is needed to avoid running past the end of the string.
+					string charStr = NextPair(preData, i);
+					i += charStr.Length - 2;
+					// A non-digit other than FNC1 in preData makes int.Parse throw here.
+					int charValue = charStr == "ð" ? 'ð' : int.Parse(charStr);
 					symbol = (BarcodeSymbol)barcodeSymbols[(char)charValue];
 
 					// A pair with no table entry adds nothing to the sum, but its weight position
 					// is still used up.
 					if (symbol != null)
-						checksum += symbol.GetValue() * (i / 2 + 1);
+						checksum += symbol.GetValue() * position;
+					position++;
 				}
 				// 287 % 103 = 81, so the check character is the symbol whose value is 81.
 				checksum %= 103;
@@ -245,18 +248,26 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 			// changed.
 			string calcData = originalData;
 			// if the quantity of chars is not even increment the string with '0'
-			if (originalData.Length % 2 == 1)
-				calcData = "0" + calcData;
+			if (originalData.Replace("ð", "").Length % 2 == 1)
+				calcData = calcData.Insert(calcData.Length - calcData.TrimStart('ð').Length, "0");
 			// The result has half the padded length: "12345" becomes three chars.
 			for (int i = 0; i < calcData.Length; i += 2)
 			{
 				// take two symbols from the string and convert it to the number
-				string little = calcData.Substring(i, 2);
+				string little = NextPair(calcData, i);
+				i += little.Length - 2;
 				// A non-digit pair makes int.Parse throw; an empty input produces an empty string.
-				char charValue = (char)int.Parse(little);
+				char charValue = little == "ð" ? 'ð' : (char)int.Parse(little);
 				result.Append(charValue);
 			}
 			return result.ToString();
+		}
+
+		private static string NextPair(string text, int i)
+		{
+			if (text[i] == 'ð' || i + 1 >= text.Length || text[i + 1] == 'ð')
+				return text.Substring(i, 1);
+			return text.Substring(i, 2);
 		}
 
         #endregion Methods
