@@ -66,7 +66,7 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 			this.barcodeSymbols['3'] = new BarcodeSymbol((char) 51, 3, new byte[]{1, 1, 1, 4, 1, 1});
 
 			//4
-			this.barcodeSymbols['4'] = new BarcodeSymbol((char) 52, 4, new byte[]{1, 2, 1, 1, 1, 2});
+			this.barcodeSymbols['4'] = new BarcodeSymbol((char) 52, 4, new byte[]{1, 2, 1, 1, 1, 3});
 
 			//5
 			this.barcodeSymbols['5'] = new BarcodeSymbol((char) 53, 5, new byte[]{1, 2, 1, 2, 1, 2});
