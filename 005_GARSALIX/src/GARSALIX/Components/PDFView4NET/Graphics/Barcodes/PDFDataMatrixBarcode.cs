@@ -423,8 +423,8 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
                 class284_0.method_2(currentX, currentY, this.Width, this.Height, this.backColor);
 			}
 
-			currentX = currentX + this.leftQuietZone;
-			currentY = currentY + this.topQuietZone;
+			currentX = currentX + this.leftQuietZone * xDim;
+			currentY = currentY + this.topQuietZone * yDim;
 
 			// draw L pattern
             double rectWidth = (symbol.GetVerticalRegions() + 2) * xDim;
