@@ -41,7 +41,7 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 
 				if(this.dataDisplayLocation == BarcodeTextLocation.Above || this.dataDisplayLocation == BarcodeTextLocation.AboveEmbedded)
 				{
-					top2 = top + height2 + 1;
+					top2 = top + topQuietZone * xDimension + height2 + 1;
 				}
 			}
 
