@@ -39,16 +39,16 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 			requiredLength = new int[] {12, 14};
 
 			// barcode symbols 
-			barcodeSymbols['0'] = new ModulatedSymbol('0', 0, new byte[] {2, 2, 1, 1, 1});
-			barcodeSymbols['1'] = new ModulatedSymbol('1', 1, new byte[] {1, 1, 1, 2, 2});
-			barcodeSymbols['2'] = new ModulatedSymbol('2', 2, new byte[] {1, 1, 2, 1, 2});
-			barcodeSymbols['3'] = new ModulatedSymbol('3', 3, new byte[] {1, 1, 2, 2, 1});
-			barcodeSymbols['4'] = new ModulatedSymbol('4', 4, new byte[] {1, 2, 1, 1, 2});
-			barcodeSymbols['5'] = new ModulatedSymbol('5', 5, new byte[] {1, 2, 1, 2, 1});
-			barcodeSymbols['6'] = new ModulatedSymbol('6', 6, new byte[] {1, 2, 2, 1, 1});
-			barcodeSymbols['7'] = new ModulatedSymbol('7', 7, new byte[] {2, 1, 1, 1, 2});
-			barcodeSymbols['8'] = new ModulatedSymbol('8', 8, new byte[] {2, 1, 1, 2, 1});
-			barcodeSymbols['9'] = new ModulatedSymbol('9', 9, new byte[] {2, 1, 2, 1, 1});
+			barcodeSymbols['0'] = new ModulatedSymbol('0', 0, new byte[] {1, 1, 2, 2, 2});
+			barcodeSymbols['1'] = new ModulatedSymbol('1', 1, new byte[] {2, 2, 2, 1, 1});
+			barcodeSymbols['2'] = new ModulatedSymbol('2', 2, new byte[] {2, 2, 1, 2, 1});
+			barcodeSymbols['3'] = new ModulatedSymbol('3', 3, new byte[] {2, 2, 1, 1, 2});
+			barcodeSymbols['4'] = new ModulatedSymbol('4', 4, new byte[] {2, 1, 2, 2, 1});
+			barcodeSymbols['5'] = new ModulatedSymbol('5', 5, new byte[] {2, 1, 2, 1, 2});
+			barcodeSymbols['6'] = new ModulatedSymbol('6', 6, new byte[] {2, 1, 1, 2, 2});
+			barcodeSymbols['7'] = new ModulatedSymbol('7', 7, new byte[] {1, 2, 2, 2, 1});
+			barcodeSymbols['8'] = new ModulatedSymbol('8', 8, new byte[] {1, 2, 2, 1, 2});
+			barcodeSymbols['9'] = new ModulatedSymbol('9', 9, new byte[] {1, 2, 1, 2, 2});
 			barcodeSymbols['*'] = new ModulatedSymbol('*', 0, new byte[] {2});
 		}
 
