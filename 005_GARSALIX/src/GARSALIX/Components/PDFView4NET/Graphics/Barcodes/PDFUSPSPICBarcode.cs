@@ -56,11 +56,11 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 		/// <returns></returns>
 		protected override string GetBarcodeText()
 		{
-			// Text is the data plus check digit split into groups; a "91" prefix selects the
-			// shorter 4-4-4-4-4-2 layout.
+			// Text is the data plus check digit split into groups; a "91" prefix or 21-digit data
+			// selects the shorter 4-4-4-4-4-2 layout.
 			string b = GetDataForChecksum();
 
-			if (b.StartsWith("91"))
+			if (b.StartsWith("91") || b.Length == 22)
 			{
 				// 4-4-4-4-4-2 format
 				return b.Substring(0, 4) + ' ' + b.Substring(4, 4) + ' ' + b.Substring(8, 4) + ' ' +
