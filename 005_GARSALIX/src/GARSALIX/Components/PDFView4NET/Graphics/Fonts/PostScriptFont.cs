@@ -87,6 +87,7 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
 			this.Underline = font.Underline;
 			this.Strikethrough = font.Strikethrough;
 			this.Overline = font.Overline;
+			this.charWidths = font.charWidths;
 			this.method_1(font.method_0());
 		}
 
@@ -98,13 +99,13 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
 		internal PostScriptFont(PdfObject2 fontObject)
 		{
 			this.method_1(fontObject);
+			this.charWidths = new double[256];
 			PdfArray widthsArray = fontObject.method_4().method_7("/Widths", null) as PdfArray;
 			if (widthsArray != null)
 			{
 				double[] array = widthsArray.method_16();
 				int firstChar = fontObject.method_4().method_10("/FirstChar", 0);
 				int lastChar = fontObject.method_4().method_10("/LastChar", 255);
-				this.charWidths = new double[256];
 				for (int i = Math.Max(firstChar, 0); i <= lastChar && i < this.charWidths.Length && i - firstChar < array.Length; i++)
 				{
 					this.charWidths[i] = array[i - firstChar];
@@ -195,10 +196,10 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
 		{
 			double num = 750.0;
 			PdfDictionary descriptor = this.method_0().method_4().method_15("/FontDescriptor", null);
-			num = descriptor.method_8("/CapHeight", -1.0);
+			num = descriptor != null ? descriptor.method_8("/CapHeight", -1.0) : -1.0;
 			if (num < 0.0)
 			{
-				num = descriptor.method_8("/Ascent", -1.0);
+				num = descriptor != null ? descriptor.method_8("/Ascent", -1.0) : -1.0;
 				if (num < 0.0)
 				{
 					num = 750.0;
