@@ -258,10 +258,10 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
 
 			// CapHeight is in 1/1000 text-space units; below 100 it is treated as missing and
 			// Ascent, then 750, is used. E.g. size 12 with 700 gives 12 * 700 / 1000 = 8.4.
-			val = fonDescr.method_8("/CapHeight", -1);
+			val = fonDescr != null ? fonDescr.method_8("/CapHeight", -1) : -1;
 			if (val < 100)
 			{
-				val = fonDescr.method_8("/Ascent", -1);
+				val = fonDescr != null ? fonDescr.method_8("/Ascent", -1) : -1;
 				if (val < 100)
 				{
 					val = 750;
@@ -439,7 +439,7 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
 				fontProgram.method_10(text);
 			}
 
-			if (!IsTrueType())
+			if (!IsTrueType() && fontProgram != null)
 			{
 				PdfArray desFonts = method_0().method_4().method_7("/DescendantFonts", null);
 				PdfObject2 cidDict = desFonts.method_9(0);
@@ -563,9 +563,13 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
 							if (!subset)
 							{
 								// A subset BaseFont carries a six-letter tag and "+" after the
-								// slash, e.g. "/ABCDEF+Arial"; Substring(8) keeps "Arial" and the
-								// slash is put back, so the name must have that tag form here.
-								str = "/" + str.Substring(8);
+								// slash, e.g. "/ABCDEF+Arial"; the text after "+" keeps "Arial" and
+								// the slash is put back. Names without a tag are kept as they are.
+								int plus = str.IndexOf("+");
+								if (plus >= 0)
+								{
+									str = "/" + str.Substring(plus + 1);
+								}
 								fontDictionary.method_21("/BaseFont", str);
 							}
 							PdfDictionary fonDesc = fontDictionary.method_15("/FontDescriptor", null);
@@ -574,13 +578,12 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
 								PdfArray array = fontDictionary.method_7("/DescendantFonts", null);
 								if (array != null)
 								{
-									// From here fontDictionary points to the descendant font, so
-									// the marker below is cleared on that dictionary for composite
-									// fonts.
-									fontDictionary = array.method_13(0);
-									if (fontDictionary != null)
+									// The descriptor is taken from the descendant font; the marker
+									// below is cleared on the top-level font dictionary.
+									PdfDictionary descendant = array.method_13(0);
+									if (descendant != null)
 									{
-										fonDesc = fontDictionary.method_15("/FontDescriptor", null);
+										fonDesc = descendant.method_15("/FontDescriptor", null);
 									}
 								}
 							}
