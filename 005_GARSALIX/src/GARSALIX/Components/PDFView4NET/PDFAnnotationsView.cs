@@ -253,7 +253,14 @@ namespace GARSALIX.Components.PDFView4NET
                 }
             }
             if (e.ChangeType == ChangeType.Clear)
-                this.Nodes.Clear();
+            {
+                for (int i = this.Nodes.Count - 1; i >= 0; i--)
+                {
+                    PDFPage clearedPage = this.Nodes[i].Tag as PDFPage;
+                    if (clearedPage != null && (object)clearedPage.Annotations == sender)
+                        this.Nodes.Remove(this.Nodes[i]);
+                }
+            }
             this.UpdateDimensions();
             this.Redraw();
         }
