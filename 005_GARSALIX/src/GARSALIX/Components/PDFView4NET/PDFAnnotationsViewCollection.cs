@@ -39,9 +39,11 @@ namespace GARSALIX.Components.PDFView4NET
 
         protected override void ClearItems()
         {
-            // Each view's Document setter removes it from this collection, so the loop may see the
-            // collection shrink while enumerating.
-            foreach (PDFAnnotationsView view in this)
+            // Each view's Document setter removes it from this collection, so the loop walks a
+            // copy of the views.
+            PDFAnnotationsView[] views = new PDFAnnotationsView[Count];
+            CopyTo(views, 0);
+            foreach (PDFAnnotationsView view in views)
                 view.Document = null;
             base.ClearItems();
         }
