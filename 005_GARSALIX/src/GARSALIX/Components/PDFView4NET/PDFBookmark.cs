@@ -195,6 +195,11 @@ namespace GARSALIX.Components.PDFView4NET
         internal void SetDocument(PDFDocument document)
         {
             this.document = document;
+
+            for (int i = 0; i < this.bookmarks.Count; i++)
+            {
+                this.bookmarks[i].SetDocument(document);
+            }
         }
 
         /// <summary>
