@@ -101,14 +101,15 @@ namespace GARSALIX.Components.PDFView4NET
                 throw new ArgumentNullException("bookmark", "Bookmark cannot be null");
             }
 
-            // The replaced item's sibling links are cleared and it is detached before the slot is
-            // overwritten.
+            // The replaced item's sibling links are cleared before the slot is overwritten; it is
+            // detached afterwards so the Parent setter finds it already gone from this collection.
             PDFBookmark oldItem = this[index];
             oldItem.GetCosObject().GetDictionary().Remove("/Prev");
             oldItem.GetCosObject().GetDictionary().Remove("/Next");
-            oldItem.Parent = null;
             
             base.SetItem(index, newItem);
+
+            oldItem.Parent = null;
 
             newItem.Parent = this.parent;
             this.SetRelations(index, newItem);
@@ -200,14 +201,23 @@ namespace GARSALIX.Components.PDFView4NET
         {
             foreach (PDFBookmark bookmark in this.Items)
             {
-                // Descendants are cleared depth first; SetParent is used so no owner is notified
-                // and no dictionary changes per item.
+                // Descendants are cleared depth first; SetParent is used so no owner is notified,
+                // and the sibling links are removed directly.
                 bookmark.Bookmarks.Clear();
+
+                bookmark.GetCosObject().GetDictionary().Remove("/Prev");
+                bookmark.GetCosObject().GetDictionary().Remove("/Next");
 
                 bookmark.SetParent(null);
             }
 
             base.ClearItems();
+
+            if (this.parent != null)
+            {
+                this.parent.GetCosObject().GetDictionary().Remove("/First");
+                this.parent.GetCosObject().GetDictionary().Remove("/Last");
+            }
 
             if (this.collectionChanged != null)
             {
