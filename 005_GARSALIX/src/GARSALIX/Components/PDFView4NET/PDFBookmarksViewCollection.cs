@@ -41,7 +41,16 @@ namespace GARSALIX.Components.PDFView4NET
 
         protected override void ClearItems()
         {
+            var views = new PDFBookmarksView[this.Items.Count];
+            this.Items.CopyTo(views, 0);
+
             base.ClearItems();
+
+            // Cleared after removal so the views' Document setter does not try to remove them again.
+            foreach (var view in views)
+            {
+                view.Document = null;
+            }
         }
     }
 }
