@@ -462,6 +462,13 @@ namespace GARSALIX.Components.PDFView4NET
 		/// <param name="disposing">Releases managed and unmanaged resources if true or unmanaged resources only if false.</param>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && m_objPDFDocumentEngine != null)
+			{
+				m_objPDFDocumentEngine.FileName = m_strFilePath;
+				m_objPDFDocumentEngine.Dispose();
+				m_objPDFDocumentEngine = null;
+			}
+
 			base.Dispose(disposing);
 		}
 
@@ -537,6 +544,7 @@ namespace GARSALIX.Components.PDFView4NET
 
 		private void LoadBookmarks(GARSALIX.Components.PDFEngine.PDFObjects.PdfObject2 pdfcosObject, PDFBookmarkCollection pdfbookmarkCollection)
 		{
+			System.Collections.Generic.Dictionary<GARSALIX.Components.PDFEngine.PDFObjects.PdfObject2, byte> visitedSiblings = new System.Collections.Generic.Dictionary<GARSALIX.Components.PDFEngine.PDFObjects.PdfObject2, byte>();
 			while (pdfcosObject != null)
 			{
 				GARSALIX.Components.PDFEngine.PDFObjects.PdfObject2 pdfcosNext = 
@@ -566,7 +574,8 @@ namespace GARSALIX.Components.PDFView4NET
 					}
 				}
 
-				if (bLoopDetected)
+				visitedSiblings[pdfcosObject] = 1;
+				if (bLoopDetected || (pdfcosNext != null && visitedSiblings.ContainsKey(pdfcosNext)))
 					pdfcosNext = null;
 				
 				processedItems.Clear();
