@@ -36,9 +36,10 @@ namespace GARSALIX.Components.PDFView4NET
         protected override void SetItem(int index, PDFFileAttachment newItem)
         {                        
             PDFFileAttachment oldItem = base.Items[index];
-            // The old item loses its subscription, but the new item is never subscribed here, so
-            // its edits raise no ItemUpdate. The old item also keeps its Document reference.
+            // The old item loses its subscription and the new item is subscribed, so its edits
+            // raise ItemUpdate. The old item also keeps its Document reference.
             oldItem.PropertyChanged -= new PropertyChangedEventHandler(FileAttachment_PropertyChanged);
+            newItem.PropertyChanged += new PropertyChangedEventHandler(FileAttachment_PropertyChanged);
             base.SetItem(index, newItem);
             newItem.Document = this.parent;            
             if (this.CollectionChanged != null)
