@@ -203,10 +203,11 @@ namespace GARSALIX.Components.PDFView4NET
                     }
                 }
             }
-            // On Replace, the row of the old item is refreshed with the old item's values, and the
-            // new item gets no row.
+            // On Replace, the row of the old item is refreshed with the new item's values and
+            // refers to the new item.
             if (e.ChangeType == ChangeType.Replace || e.ChangeType == ChangeType.ItemUpdate)
             {                
+                PDFFileAttachment shownItem = e.ChangeType == ChangeType.Replace ? e.NewItem : e.OldItem;
                 ListViewItem foundItem = null;
                 for (int i = 0; i < base.Items.Count; i++)
                 {
@@ -218,11 +219,11 @@ namespace GARSALIX.Components.PDFView4NET
                 }
                 if (foundItem != null)
                 {
-                    foundItem.Text = GetValue(0, e.OldItem);
-                    foundItem.Tag = e.OldItem;
+                    foundItem.Text = GetValue(0, shownItem);
+                    foundItem.Tag = shownItem;
                     for (int i = 1; i < base.Columns.Count; i++)
                     {
-                        string name = GetValue(i, e.OldItem);
+                        string name = GetValue(i, shownItem);
                         // This assumes that the row already has one subitem for every column.
                         foundItem.SubItems[i].Text = name;
                     }
