@@ -260,14 +260,14 @@ namespace GARSALIX.Components.PDFView4NET
 				{
 					// 17 and 16 are the virtual-key codes for Ctrl and Shift.
 					int ctrlState = (int)PDFPageThumbnailView.GetKeyState(17);
-					if ((ctrlState & 4096) == 4096)
+					if ((ctrlState & 32768) == 32768)
 					{
 						this.TogglePageSelection(pageAtPoint);
 					}
 					else
 					{
 						int shiftState = (int)PDFPageThumbnailView.GetKeyState(16);
-						if ((shiftState & 4096) == 4096)
+						if ((shiftState & 32768) == 32768)
 						{
 							this.ExtendSelection(pageAtPoint);
 						}
@@ -375,6 +375,7 @@ namespace GARSALIX.Components.PDFView4NET
 				this.isInternalDrag = true;
 				DataObject dataObject = new DataObject(this.pageDataFormat.Name, arrayList);
 				base.DoDragDrop(dataObject, (DragDropEffects.Copy | DragDropEffects.Move));
+				this.isInternalDrag = false;
 			}
 			base.OnMouseMove(e);
 		}
@@ -534,7 +535,7 @@ namespace GARSALIX.Components.PDFView4NET
 							this.BeforePageReorder(this, beforePageReorderEventArgs);
 							cancel = beforePageReorderEventArgs.Cancel;
 						}
-						if (!cancel)
+						if (!cancel && this.selectedPages.Count > 0)
 						{
 							this.selectedPages.Sort();
 							// The first selected page object is kept so that its new index can be
@@ -761,9 +762,22 @@ namespace GARSALIX.Components.PDFView4NET
 			this.AutoScrollMinSize = new Size(0, this.document.PageCount * (80 + this.pageNumberHeight) + (this.document.PageCount + 1) * 5);
 			// The delegate's BeginInvoke runs GenerateThumbnails on a thread-pool thread. The
 			// returned IAsyncResult is kept so that ResetThumbnails can wait for it to finish.
+			this.StopThumbnailLoading();
 			PDFPageThumbnailView.GenerateThumbnailsDelegate method = new PDFPageThumbnailView.GenerateThumbnailsDelegate(this.GenerateThumbnails);
 			this.loadingResult = method.BeginInvoke(null, null);
 			this.Refresh();
+		}
+
+		private bool StopThumbnailLoading()
+		{
+			if (this.loadingResult != null && !this.loadingResult.IsCompleted)
+			{
+				this.cancelLoading = true;
+				this.loadingResult.AsyncWaitHandle.WaitOne();
+				this.cancelLoading = false;
+				return true;
+			}
+			return false;
 		}
 
 		internal void ResetThumbnails()
@@ -929,10 +943,11 @@ namespace GARSALIX.Components.PDFView4NET
 				else
 				{
 					// Pages at or below the target do not shift the pages ahead of them. Because
-					// of this, each page lands at the target index in turn, and the earlier moved
-					// pages stay in front of it.
+					// of this, each page lands at the target index, which then advances by one so
+					// the next page follows it.
 					offset = targetIndex - this.selectedPages[i];
 					this.document.Pages.MoveItem(item, offset);
+					targetIndex++;
 				}
 			}
 		}
@@ -973,6 +988,7 @@ namespace GARSALIX.Components.PDFView4NET
 
 		private void OnPagesCollectionChanged(object sender, PDFCollectionChangedEventArgs<PDFPage> e)
 		{
+			bool resumeLoading = (e.ChangeType == ChangeType.Add || e.ChangeType == ChangeType.Insert || e.ChangeType == ChangeType.Remove) && this.StopThumbnailLoading();
 			// The thumbnail array is kept parallel to document.Pages. An insert opens a slot at
 			// e.Position, and every later bitmap moves one place down.
 			if (e.ChangeType == ChangeType.Add || e.ChangeType == ChangeType.Insert)
@@ -1049,6 +1065,10 @@ namespace GARSALIX.Components.PDFView4NET
 					break;
 				}
 				this.Refresh();
+			}
+			if (resumeLoading)
+			{
+				this.StartThumbnailLoading();
 			}
 		}
 
