@@ -108,6 +108,10 @@ namespace GARSALIX.Components.PDFView4NET
             int pageIndex = document.Pages.IndexOf(pdfAnnotation.Page);
 
             PdfDictionary popupDict = pdfAnnotation.GetCosDictionary().method_15("/Popup", null);
+            if (popupDict == null)
+            {
+                return;
+            }
             PdfArray pdfArray = popupDict["/Rect"] as PdfArray;
 
             PdfRect pdfRectangle = pdfArray.method_17();
