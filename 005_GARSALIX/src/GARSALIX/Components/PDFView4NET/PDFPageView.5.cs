@@ -566,7 +566,7 @@ namespace GARSALIX.Components.PDFView4NET
 					if (workMode != UserInteractiveWorkMode.AddPolygonAnnotation || workMode != UserInteractiveWorkMode.AddPolylineAnnotation || workMode != UserInteractiveWorkMode.AddPolyMeasureAnnotation)
 					{
 						PDFPoint pdfPoint = pageViews[PageNumber].DisplayToPdfPoint(e.Location);
-						if ((activeDrawTool is MeasuredArrow || activeDrawTool is LineShape) && (GetKeyState(16) & 0x1000) == 4096)
+						if ((activeDrawTool is MeasuredArrow || activeDrawTool is LineShape) && (GetKeyState(16) & 0x8000) != 0)
 						{
 							double deltaX = Math.Abs(pdfPoint.X - activeDrawTool.StartPoint.X);
 							double deltaY = Math.Abs(pdfPoint.Y - activeDrawTool.StartPoint.Y);
