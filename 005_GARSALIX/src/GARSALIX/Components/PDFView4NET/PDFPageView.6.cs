@@ -1106,7 +1106,7 @@ namespace GARSALIX.Components.PDFView4NET
                 UpdateScrollRange(GetContentSize());
                 // This uses contentSize, so GetContentSize is expected to have refilled the cache
                 // in the line above.
-                ScrollPosition = new Point(point.X, (int)(scrollRatio * contentSize.Height));
+                ScrollPosition = new Point(-point.X, (int)(scrollRatio * contentSize.Height));
 
                 // Restarting the timer postpones the tick until resizing stops, so the work tied
                 // to it runs once.
