@@ -591,7 +591,7 @@ namespace GARSALIX.Components.PDFView4NET
             PdfDictionary popupRef = markupAnnotation.GetCosDictionary().GetDictionary("/Popup", null);
             // The popup dictionary's /Open flag, false when absent, decides whether the note
             // window is shown or hidden.
-            if (popupRef.GetBool("/Open", false))
+            if (popupRef != null && popupRef.GetBool("/Open", false))
             {
                 int pageIndex = document.Pages.IndexOf(markupAnnotation.Page);
                 // In single page layout a popup is only opened when its page is the current page,
