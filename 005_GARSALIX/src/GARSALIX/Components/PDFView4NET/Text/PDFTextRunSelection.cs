@@ -85,13 +85,13 @@ namespace GARSALIX.Components.PDFView4NET.Text
                 }
 
                 DisplayRectangle last = textRun.DisplayGlyphBounds[selectionStart + length - 1];
-                // For right-to-left layouts the last glyph lies left of the first, so width is
-                // negative; the box is then moved left and the width flipped.
+                // For right-to-left layouts the last glyph lies left of the first; the box then
+                // runs from the left edge of the last glyph to the right edge of the first.
                 double width = last.Left - textRun.DisplayGlyphBounds[selectionStart].Left + last.Width;
-                if (width < 0d)
+                if (last.Left < textRun.DisplayGlyphBounds[selectionStart].Left)
                 {
-                    bounds.Left = bounds.Left + width;
-                    width = -width;
+                    bounds.Left = last.Left;
+                    width = textRun.DisplayGlyphBounds[selectionStart].Left + textRun.DisplayGlyphBounds[selectionStart].Width - last.Left;
                 }
                 bounds.Width = width;
                 bounds.Height = textRun.DisplayGlyphBounds[selectionStart].Height;
