@@ -18,6 +18,7 @@ namespace GARSALIX.Components.WinForms
         }
 
         public TreeListColumn(TreeList treeList)
+            : this()
         {
             this.treeList = treeList;
         }
