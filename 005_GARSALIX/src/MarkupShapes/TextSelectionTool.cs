@@ -92,13 +92,15 @@ namespace MarkupShapes
           {
             // Dragging backwards within one run gives start after end, so they are swapped; length
             // includes both ends.
-            if (this.startCharIndex > this.endCharIndex)
+            int firstChar = this.startCharIndex;
+            int lastChar = this.endCharIndex;
+            if (firstChar > lastChar)
             {
-              int swap = this.startCharIndex;
-              this.startCharIndex = this.endCharIndex;
-              this.endCharIndex = swap;
+              int swap = firstChar;
+              firstChar = lastChar;
+              lastChar = swap;
             }
-            PDFTextRunSelection selection = new PDFTextRunSelection(this.textRuns[this.startRunIndex], this.startCharIndex, this.endCharIndex - this.startCharIndex + 1);
+            PDFTextRunSelection selection = new PDFTextRunSelection(this.textRuns[this.startRunIndex], firstChar, lastChar - firstChar + 1);
             textRunSelectionList.Add(selection);
           }
           else
