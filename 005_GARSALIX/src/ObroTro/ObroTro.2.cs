@@ -5,11 +5,11 @@ namespace ObroTro
 {
     /// <summary>
     /// The coclass link lets `new EpH5Tool()` create an EpH5ToolClass instance through COM, so
-    /// callers can code against the interface alone; the interface and class share one GUID, which
-    /// is the class identifier used for activation.
+    /// callers can code against the interface alone; the interface carries the IID of the default
+    /// dispatch interface, while the class GUID is the class identifier used for activation.
     /// </summary>
     [ComImport, CoClass(typeof(EpH5ToolClass))]
-    [Guid("F32F809F-EFD4-4AE2-962F-758F775D9FA3")]
+    [Guid("63BEBAF2-68F1-4163-B7BC-BB4058D28074")]
     public interface EpH5Tool : _DEpH5Tool, _DEpH5ToolEvents_Event
     {
     }
