@@ -90,22 +90,25 @@ namespace PdfFonts
         /// <returns>Instance of <see cref=" System.Drawing.Drawing2D.GraphicsPath"/> class.</returns>
         internal override GraphicsPath GetGlyphPath(string charname, int face)
         {
-            GraphicsPath gp = GlyphCache[charname] as GraphicsPath;
-            if (gp == null)
+            lock (this.syncRoot)
             {
-                if (charname != ".notdef")
+                GraphicsPath gp = GlyphCache[charname] as GraphicsPath;
+                if (gp == null)
                 {
-                    byte[] data = font.GetCharString(charname);
-                    PdfPathBuilder cp = CreateOutline(data, 0);
-
-                    if (cp != null)
+                    if (charname != ".notdef")
                     {
-                        gp = cp.ToGraphicsPath();
-                        GlyphCache[charname] = gp;
+                        byte[] data = font.GetCharString(charname);
+                        PdfPathBuilder cp = CreateOutline(data, 0);
+
+                        if (cp != null)
+                        {
+                            gp = cp.ToGraphicsPath();
+                            GlyphCache[charname] = gp;
+                        }
                     }
                 }
+                return gp;
             }
-            return gp;
         }
 
         internal override PdfPathBuilder GetGlyphOutline(string charname, int face)
