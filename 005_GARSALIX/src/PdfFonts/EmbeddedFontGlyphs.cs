@@ -284,7 +284,7 @@ namespace PdfFonts
 							}
 							return;
 						}
-						if (cmap == null)
+						if (cmap != null)
 						{
 							index = 0;
 							while (index < 256)
@@ -645,7 +645,7 @@ namespace PdfFonts
 						int unicode = FontFileLocator.smethod_5(glyphName);
 						if (unicode == 0 && (glyphName.StartsWith("GID:") || glyphName.StartsWith("CID:")))
 						{
-							unicode = glyphIndex;
+							unicode = int.Parse(glyphName.Substring(4));
 						}
 						for (int i = 0; i < unicodeCmap.EndCodes.Length; i++)
 						{
@@ -925,12 +925,18 @@ namespace PdfFonts
 					double m22 = 1.0;
 					double dx = 0.0;
 					double dy = 0.0;
-					// Flag value 2 means the arguments are an x/y offset. Flag 64 gives separate x
-					// and y scales, and flag 128 gives a full 2×2 matrix plus the offset.
+					// Flag value 2 means the arguments are an x/y offset. Flag 8 gives one scale for
+					// both axes, flag 64 separate x and y scales, and flag 128 a full 2×2 matrix
+					// plus the offset.
 					if ((record.Left & 2) == 2)
 					{
 						dx = (double)((float)record.Right);
 						dy = (double)((float)record.Bottom);
+					}
+					if ((record.Left & 8) == 8)
+					{
+						m11 = (double)((float)record.OffsetX);
+						m22 = (double)((float)record.OffsetX);
 					}
 					if ((record.Left & 64) == 64)
 					{
