@@ -470,8 +470,8 @@ namespace PdfFonts
 									// A substituted program uses the code itself as the glyph name
 									// ("CID:65" for code 65). Any /Differences go to the program
 									// as custom names and are cleared here, so they are not
-									// applied again at the end. The Encoding set to const_16 is
-									// overwritten on the very next line.
+									// applied again at the end, and the program's Encoding is set
+									// to const_16.
 									if (embeddedGlyphs.IsSubstituted() && font.GetEncodingKind() != FontType.const_0)
 									{
 										for (int code = 0; code < 256; code++)
@@ -485,7 +485,11 @@ namespace PdfFonts
 										differences = null;
 										font.GetFontProgram().Encoding = FontType.const_16;
 									}
-									font.GetFontProgram().Encoding = font.GetEncodingKind();
+									else
+									{
+										// Otherwise the program uses the font's own encoding.
+										font.GetFontProgram().Encoding = font.GetEncodingKind();
+									}
 								}
 								else
 								{
@@ -1092,9 +1096,8 @@ namespace PdfFonts
 					if (FontType.const_6 == encodingKind || FontType.const_10 == encodingKind || FontType.const_8 == encodingKind || FontType.const_11 == encodingKind || FontType.const_14 == encodingKind)
 					{
 						// These encodings are read as big-endian two-byte codes, so 0x00 0x41
-						// becomes 'A'. The loop reads element[k + 1] without checking it, so an
-						// odd number of bytes after the delimiter reads past the end.
-						for (int k = 1; k < element.Length; k += 2)
+						// becomes 'A'. A lone trailing byte after the last full pair is skipped.
+						for (int k = 1; k + 1 < element.Length; k += 2)
 						{
 							int value2 = element[k] * 256 + element[k + 1];
 							stringBuilder.Append((char)value2);
@@ -1133,8 +1136,12 @@ namespace PdfFonts
 				// The width is widened by about 0.01 so that a line whose measured width equals
 				// the limit, give or take floating-point rounding, is still accepted.
 				length = GetFittedTextLength(text, width + 0.009999999776482582, fontSize);
-				// A zero length only comes from empty text, and it ends the loop. For any
-				// non-empty text the fitter returns at least one word or a single character.
+				// For non-empty text at least one character is taken, even when it is wider than
+				// the limit, so a zero length only comes from empty text, and it ends the loop.
+				if (0 == length && text.Length > 0)
+				{
+					length = 1;
+				}
 				if (0 == length)
 				{
 					break;
