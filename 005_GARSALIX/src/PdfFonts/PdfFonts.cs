@@ -980,11 +980,10 @@ namespace PdfFonts
             double dx4 = stack.Dequeue();
             double dx5 = stack.Dequeue();
             double dx6 = stack.Dequeue();
-            // In HFlex both curves stay at the starting height except for dy2. The second curve's
-            // vertical deltas are all zero, so the path returns to the original y only if dy2 is
-            // cancelled elsewhere.
+            // In HFlex both curves stay at the starting height except for dy2. The second curve
+            // moves by minus dy2, so the path returns to the original y.
             path.AddRelativeCurve(dx1, 0.0, dx2, dy2, dx3, 0.0);
-            path.AddRelativeCurve(dx4, 0.0, dx5, 0.0, dx6, 0.0);
+            path.AddRelativeCurve(dx4, 0.0, dx5, -dy2, dx6, 0.0);
             stack.Clear();
         }
 
@@ -1011,9 +1010,11 @@ namespace PdfFonts
             if (Math.Abs(sumX) > Math.Abs(sumY))
             {
                 dx6 = lastDelta;
+                dy6 = -sumY;
             }
             else
             {
+                dx6 = -sumX;
                 dy6 = lastDelta;
             }
 
@@ -1033,10 +1034,10 @@ namespace PdfFonts
             double dx5 = stack.Dequeue();
             double dy5 = stack.Dequeue();
             double dx6 = stack.Dequeue();
-            // The second curve of HFlex1 ends at zero dy, so the flex ends on the same line it
-            // started from, as far as dy1, dy2 and dy5 allow.
+            // The second curve of HFlex1 ends at minus the sum of dy1, dy2 and dy5, so the flex
+            // ends on the same line it started from.
             path.AddRelativeCurve(dx1, dy1, dx2, dy2, dx3, 0.0);
-            path.AddRelativeCurve(dx4, 0.0, dx5, dy5, dx6, 0.0);
+            path.AddRelativeCurve(dx4, 0.0, dx5, dy5, dx6, -(dy1 + dy2 + dy5));
             stack.Clear();
         }
 
