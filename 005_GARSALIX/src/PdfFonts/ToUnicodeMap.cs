@@ -159,27 +159,28 @@ namespace PdfFonts
 			{
 				codeSpacePosition = 2147483647;
 			}
-			int cidRangePosition = HorspoolSearch.FindLast(Encoding.UTF8.GetBytes("begincidrange"), data);
+			int cidRangePosition = ToUnicodeMap.FindFirst(Encoding.UTF8.GetBytes("begincidrange"), data);
 			if (cidRangePosition == -1)
 			{
 				cidRangePosition = 2147483647;
 			}
-			int bfRangePosition = HorspoolSearch.FindLast(Encoding.UTF8.GetBytes("beginbfrange"), data);
+			int bfRangePosition = ToUnicodeMap.FindFirst(Encoding.UTF8.GetBytes("beginbfrange"), data);
 			if (bfRangePosition == -1)
 			{
 				bfRangePosition = 2147483647;
 			}
-			int cidCharPosition = HorspoolSearch.FindLast(Encoding.UTF8.GetBytes("begincidchar"), data);
+			int cidCharPosition = ToUnicodeMap.FindFirst(Encoding.UTF8.GetBytes("begincidchar"), data);
 			if (cidCharPosition == -1)
 			{
 				cidCharPosition = 2147483647;
 			}
-			int bfCharPosition = HorspoolSearch.FindLast(Encoding.UTF8.GetBytes("beginbfchar"), data);
+			int bfCharPosition = ToUnicodeMap.FindFirst(Encoding.UTF8.GetBytes("beginbfchar"), data);
 			if (bfCharPosition == -1)
 			{
 				bfCharPosition = 2147483647;
 			}
-			// Parsing starts at the earliest of the last occurrences of each begin keyword.
+			// Parsing starts at the earliest of the last codespace keyword and the first
+			// occurrence of each other begin keyword.
 			// int.MaxValue marks a keyword that was not found. If none is found, the default
 			// two-byte map is returned.
 			position = Math.Min(Math.Min(Math.Min(codeSpacePosition, cidRangePosition), Math.Min(bfRangePosition, cidCharPosition)), bfCharPosition);
@@ -366,7 +367,7 @@ namespace PdfFonts
 							}
 							else
 							{
-								codes.Insert(0, code);
+								codes.Insert(offsets[k], code);
 							}
 							code = 0;
 							multiplier = 1;
@@ -401,6 +402,22 @@ namespace PdfFonts
 			}
 			record.RecomputeValues();
 			return record;
+		}
+		private static int FindFirst(byte[] pattern, byte[] data)
+		{
+			for (int i = 0; i + pattern.Length <= data.Length; i++)
+			{
+				int j = 0;
+				while (j < pattern.Length && data[i + j] == pattern[j])
+				{
+					j++;
+				}
+				if (j == pattern.Length)
+				{
+					return i;
+				}
+			}
+			return -1;
 		}
 		private static CodeRange FindRangeFor(CodeRange[] ranges, RangeRecord record)
 		{
