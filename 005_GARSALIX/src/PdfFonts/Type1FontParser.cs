@@ -172,6 +172,12 @@ namespace PdfFonts
             {
                 throw new ArgumentOutOfRangeException("count");
             }
+            if (n < 0)
+            {
+                byte[] plain = new byte[count];
+                Array.Copy(data, index, plain, 0, count);
+                return plain;
+            }
             byte[] result = new byte[count - n];
             int num = 0xce6d;
             int num2 = 0x58bf;
@@ -347,12 +353,8 @@ namespace PdfFonts
             num2 = PdfTokenizer.ReadIntAt(data, offset, out offset);
             num = PdfTokenizer.ReadIntAt(data, offset, out offset);
             str = PdfTokenizer.ReadToken(data, offset, out offset);
-            while (PdfTokenizer.IsWhiteSpace(data[offset]))
+            if (PdfTokenizer.IsWhiteSpace(data[offset]) && data[offset] != 0)
             {
-                if (data[offset] == 0)
-                {
-                    break;
-                }
                 offset = offset + 1;
             }
             byte[] buffer = DecryptSegment(data, offset, num, 0x10f5, lenIV);
