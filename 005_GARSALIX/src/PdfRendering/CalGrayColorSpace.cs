@@ -6,7 +6,7 @@ namespace PdfRendering
 	{
 		private double[] whitePoint;
 		private double[] blackPoint;
-		private double gamma;
+		private double gamma = 1.0;
 		private string deviceName;
 		[System.Runtime.CompilerServices.SpecialName]
 		public override string GetName()
@@ -17,7 +17,7 @@ namespace PdfRendering
 		{
 			PdfArray array = colorSpaceObject as PdfArray;
 			this.deviceName = "/DeviceRGB";
-			if (array.method_3() > 2)
+			if (array.method_3() > 1)
 			{
 				PdfDictionary dictionary = (array[1] as PdfDictionary);
 				if (dictionary == null)
@@ -62,12 +62,13 @@ namespace PdfRendering
 			PdfColor result = new RgbColor(0.0, 0.0, 0.0);
 			if (components != null && components.Length == 1)
 			{
-				double x = this.whitePoint[0] * components[0];
-				double y = this.whitePoint[1] * components[0];
-				double z = this.whitePoint[2] * components[0];
+				double g = Math.Pow(components[0], this.gamma);
+				double x = this.whitePoint[0] * g;
+				double y = this.whitePoint[1] * g;
+				double z = this.whitePoint[2] * g;
 				double[] rgb = new double[3];
 				rgb[0] = x * 3.241 - y * 1.5374 - z * 0.4986;
-				rgb[1] = -x * 0.9692 + y * 1.876 - z * 0.0416;
+				rgb[1] = -x * 0.9692 + y * 1.876 + z * 0.0416;
 				rgb[2] = x * 0.0556 - y * 0.204 + z * 1.057;
 				for (int i = 0; i < 3; i++)
 				{
