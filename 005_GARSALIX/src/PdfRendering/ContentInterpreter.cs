@@ -1592,7 +1592,10 @@ namespace PdfRendering
                     }
                 }
                 RectangleF rect = new RectangleF(0f, 0f, (float)(advance * (state.FontSize / unitsPerEm) * (state.GetHorizontalScaling() / 100.0)), (float)(400.0 * (state.FontSize / unitsPerEm)));
-                this.graphics.FillRectangle(state.GetFillBrush(), rect);
+                if ((int)state.GetBlendMode() != 3 && (int)state.GetBlendMode() != 7)
+                {
+                    this.graphics.FillRectangle(state.GetFillBrush(), rect);
+                }
                 if (!vertical)
                 {
                     this.graphics.TranslateTransform((float)(advance * (state.FontSize / unitsPerEm) * (state.GetHorizontalScaling() / 100.0)), 0f, MatrixOrder.Prepend);
