@@ -1307,7 +1307,7 @@ namespace PdfRendering
 						0f,
 						0f,
 						0f,
-						(float)(CurrentState().GetFillAlpha() * opacity),
+						(float)CurrentState().GetFillAlpha(),
 						0f
 					},
 					new float[5]
