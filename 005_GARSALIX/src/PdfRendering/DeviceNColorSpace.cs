@@ -14,8 +14,7 @@ namespace PdfRendering
         private string alternateName;
         private App.Cmap.PdfFunction tintTransform;
         /// <summary>
-        /// Keyed on the first component alone, so inputs sharing that value return whichever colour
-        /// was stored first.
+        /// Keyed on the first component alone, so it is used only when there is a single component.
         /// </summary>
         private System.Collections.Generic.Dictionary<double, PdfColor> cache;
 
@@ -79,7 +78,7 @@ namespace PdfRendering
         public override PdfColor ConvertComponents(double[] components)
         {
             PdfColor color = new RgbColor(0.0, 0.0, 0.0);
-            if (this.cache.ContainsKey(components[0]))
+            if ((components.Length == 1) && this.cache.ContainsKey(components[0]))
             {
                 color = this.cache[components[0]];
             }
@@ -105,8 +104,11 @@ namespace PdfRendering
                         color = this.alternateSpace.ConvertComponents(values);
                     }
                 }
-                // Every result of this branch is cached, including black.
-                this.cache[components[0]] = color;
+                // Single-component results of this branch are cached, including black.
+                if (components.Length == 1)
+                {
+                    this.cache[components[0]] = color;
+                }
             }
             return color;
         }
