@@ -393,9 +393,9 @@ namespace PdfRendering
 					792.0
 				};
 			}
-			// Reads /Rotate only from the page itself, unlike GetRotation, which also looks at
+			// Reads /Rotate through GetRotation, which also looks at
 			// ancestors.
-			int rotation = page.method_10("/Rotate", 0);
+			int rotation = PageGeometry.GetRotation(page);
 			PageGeometry.ApplyGraphicsTransform(box[0], box[1], box[2], box[3], rotation, graphics);
 		}
 
