@@ -325,7 +325,10 @@ namespace PdfRendering
 					{
 						annotation = (annotations[i] as PdfDictionary);
 					}
-					RenderAnnotationToMetafile(hdc, resolution, annotation);
+					if (annotation != null)
+					{
+						RenderAnnotationToMetafile(hdc, resolution, annotation);
+					}
 				}
 			}
 		}
@@ -376,7 +379,24 @@ namespace PdfRendering
 								rotation = 360 - rotation;
 							}
 						}
-					PdfRect rect = (annotation["/Rect"] as PdfArray).method_17();
+						PdfArray rectArray = annotation["/Rect"] as PdfArray;
+						if (rectArray == null)
+						{
+							PdfReference rectReference = annotation["/Rect"] as PdfReference;
+							if (rectReference != null)
+							{
+								rectArray = (parser.method_18(rectReference, true) as PdfArray);
+								if (rectArray != null)
+								{
+									annotation["/Rect"] = rectArray;
+								}
+							}
+						}
+						if (rectArray == null)
+						{
+							return;
+						}
+					PdfRect rect = rectArray.method_17();
 						// Rectangles smaller than one unit on either side get no metafile.
 						if (rect.Width >= 1d && rect.Height >= 1d)
 						{
