@@ -87,8 +87,8 @@ namespace PdfRendering
                 {
                     PdfDictionary annotation = null;
                     // An entry is either a stream-like object whose dictionary is taken, or an
-                    // inline dictionary. Any other kind of entry yields null and is handed on
-                    // as-is.
+                    // inline dictionary. Any other kind of entry yields null and is
+                    // skipped.
                     if (annotations[i] is PdfObject2)
                     {
                         annotation = (annotations[i] as PdfObject2).method_4();
@@ -97,7 +97,10 @@ namespace PdfRendering
                     {
                         annotation = annotations[i] as PdfDictionary;
                     }
-                    EnsureAnnotationAppearance(annotation, cache);
+                    if (annotation != null)
+                    {
+                        EnsureAnnotationAppearance(annotation, cache);
+                    }
                 }
             }
         }
