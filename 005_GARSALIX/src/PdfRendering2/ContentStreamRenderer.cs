@@ -639,7 +639,7 @@ namespace PdfRendering2
 			{
 				double value = PdfValueConverter.ParseNumber((byte[])operands.Peek());
 				operands.Pop();
-				if (value < 0.0)
+				if (value < 0.0 && CurrentState().GetFillColorSpace() is NamedColorSpace)
 				{
 					value = 0.0 - value;
 				}
@@ -648,7 +648,7 @@ namespace PdfRendering2
 			double[] components = (double[])values.ToArray(typeof(double));
 			for (int i = 0; i < components.Length; i++)
 			{
-				if (components[i] > 1.0)
+				if (components[i] > 1.0 && CurrentState().GetFillColorSpace() is NamedColorSpace)
 				{
 					components[i] /= 255.0;
 				}
@@ -1085,6 +1085,7 @@ namespace PdfRendering2
 			renderer.Dispose();
 			if (group != null)
 			{
+				HashSet<object> adjustedStates = new HashSet<object>();
 				for (int i = firstItem; i < items.Count; i++)
 				{
 					switch (items[i].GetOperatorCode())
@@ -1092,6 +1093,10 @@ namespace PdfRendering2
 					case Enum16.Default2:
 					{
 						PageBitmap bitmapItem = items[i] as PageBitmap;
+						if (!adjustedStates.Add(bitmapItem.GetContext()))
+						{
+							break;
+						}
 						bitmapItem.GetContext().SetFillAlpha(bitmapItem.GetContext().GetFillAlpha() * fillAlpha);
 						bitmapItem.GetContext().SetStrokeAlpha(bitmapItem.GetContext().GetStrokeAlpha() * strokeAlpha);
 						break;
@@ -1106,6 +1111,10 @@ namespace PdfRendering2
 					case Enum16.const_44:
 					{
 						PathContentItem pathItem = items[i] as PathContentItem;
+						if (!adjustedStates.Add(pathItem.State()))
+						{
+							break;
+						}
 						pathItem.State().SetFillAlpha(pathItem.State().GetFillAlpha() * fillAlpha);
 						pathItem.State().SetStrokeAlpha(pathItem.State().GetStrokeAlpha() * strokeAlpha);
 						break;
