@@ -789,7 +789,7 @@ namespace PdfRendering2
 			double num = strokeAlpha;
 			if (!blendModeSet && blendModeName == "/Multiply")
 			{
-				strokeAlpha = 0.0;
+				num = 0.0;
 			}
 			Color color = strokeColor.ToGdiColor((float)num);
 			// The width includes outlineExtra, so outlined text strokes come out thicker than the
