@@ -105,6 +105,8 @@ namespace PdfRendering2
             bool cancelled = false;
             bool finished = false;
             int i = 0;
+            try
+            {
             while (true)
             {
                 int count = this.items.Count;
@@ -140,6 +142,11 @@ namespace PdfRendering2
                 // Waits for more items to be appended. Without an end-of-content item and without
                 // a cancel request, this loop never ends.
                 Thread.Sleep(50);
+            }
+            }
+            catch
+            {
+                cancelled = true;
             }
             // The graphics and bitmap are released here, on the worker thread. The bitmap passed
             // to RenderAsync is therefore disposed once rendering ends, and the caller must not
