@@ -12,7 +12,7 @@ namespace RemoteSign
 	{
 		public static string EncrypttoStr(string content, string key)
 		{
-			byte[] binaryData = Encrypt(Encoding.Default.GetBytes(content), key);
+			byte[] binaryData = Encrypt(Encoding.UTF8.GetBytes(content), key);
 
 			return  AesUtils.ParseByte2HexStr(binaryData);
 		}
