@@ -134,7 +134,7 @@ namespace RemoteSign
             HttpUtil http = new HttpUtil();
             ByteFile pdf = new ByteFile(pdfName, pdfBytes);
             http.AddFileParams("fileData", pdf);
-            http.AddTextParams("params", AesUtils.EncrypttoStr(HttpUtility.UrlDecode("{\"signXMLCommand\":\"" + signXMLCommand + "\"}", System.Text.Encoding.UTF8), key));
+            http.AddTextParams("params", AesUtils.EncrypttoStr(HttpUtility.UrlDecode("{\"signXMLCommand\":\"" + HttpUtility.JavaScriptStringEncode(signXMLCommand) + "\"}", System.Text.Encoding.UTF8), key));
             return http.DoPostFile(trueUrl);
 
         }
