@@ -259,7 +259,7 @@ namespace TextRunExtraction
                         if (subtype == "/Form" && !this.activeForms.Contains(formKey))
                         {
                             Byte[] buffer = StreamDecoder.Decode(xObject.GetStreamData(), xObject.GetDictionary().GetName("/Filter", ""));
-                            ContentStreamTextExtractor formExtractor = new ContentStreamTextExtractor(buffer, xObject.GetDictionary().GetDictionary("/Resources", null), this.fontCache);
+                            ContentStreamTextExtractor formExtractor = new ContentStreamTextExtractor(buffer, xObject.GetDictionary().GetDictionary("/Resources", null) ?? this.resources, this.fontCache);
                             // The set is shared by reference, so the child sees every form above
                             // it on the current path.
                             formExtractor.activeForms = this.activeForms;
@@ -363,7 +363,7 @@ namespace TextRunExtraction
             double font_size = PdfValueConverter.ParseNumber(this.operands.Pop() as byte[]);
             string key = Encoding.ASCII.GetString(this.operands.Pop() as byte[]);
             PdfFontInfo font = null;
-            PdfDictionary fontResources = this.resources.GetDictionary("/Font", null);
+            PdfDictionary fontResources = (this.resources != null) ? this.resources.GetDictionary("/Font", null) : null;
             if (fontResources != null)
             {
                 PdfObject2 fontObject = fontResources[key] as PdfObject2;
