@@ -283,9 +283,10 @@ namespace Weltano.Pki
             }
             // The native status is mapped onto the public codes 0 to 3: native 0 stays 0, native
             // -2 becomes 3 (revoked), native 1 stays 1 (expired), and any other value becomes 2
-            // (untrusted). Only the 0 and -2 branches read the revoked-certificate handle.
+            // (untrusted). Only the -2 branch reads the revoked-certificate handle.
             if ( status == 0 ||status == -2 )
             {
+                if ( status == -2 )
                 try
                 {
                     info = new RevokedInfo(revokedCertHandle);
