@@ -122,7 +122,8 @@ namespace Weltano.Pki
         /// </summary>
         ~Cipher()
         {
-            // A finalizer call passes false, and with false Dispose(bool) frees nothing.
+            // A finalizer call passes false, and with false Dispose(bool) frees only the native
+            // resources.
             Dispose(false);
         }
 
@@ -144,47 +145,44 @@ namespace Weltano.Pki
         {
             if (disposed)
                 return;
-            // Native resources are freed only when disposing is true, so a finalizer call, where
-            // disposing is false, releases nothing and does not set disposed.
-            if (disposing)
+            // Native resources are freed on both paths; the key pair is released only when
+            // disposing is true.
+            // The handle is set to zero after it is freed, so a later Update sees the
+            // "Init not called" state and never uses the freed handle.
+            if (handle != IntPtr.Zero)
             {
-                // The handle is set to zero after it is freed, so a later Init or Update sees the
-                // "Init not called" state and never uses the freed handle.
-                if (handle != IntPtr.Zero)
-                {
-                    Interop.WeltanoPKICryptoFreeCipher(handle);
-                    handle = IntPtr.Zero;
-                }
-                // Only the CCM, GCM and FF1 parameters own native memory that must be freed here;
-                // the CTR, CFB and FF3 parameters are held in managed arrays and need no native
-                // free.
-                if (hasCcmParam)
-                {
-                    InteropHelper.FreeCCMParam(ccmParam);
-                }
-                if (hasGcmParam)
-                {
-                    InteropHelper.FreeGCMParam(gcmParam);
-                }
-                if (hasFF1Param)
-                {
-                    InteropHelper.FreeFF1Param(ff1Param);
-                }
-                // The key bytes are overwritten with zeros rather than just dropped, so they do
-                // not remain readable in managed memory after disposal.
-                if (key != null)
-                {
-                    Array.Clear(key, 0, key.Length);
-                }
-                if (keypiar != null)
-                {
-                    keypiar.Dispose();
-                    keypiar = null;
-                }
-                // disposed is set only on the disposing path, which makes a second Dispose call,
-                // including the one that Final makes, return at once.
-                disposed = true;
+                Interop.WeltanoPKICryptoFreeCipher(handle);
+                handle = IntPtr.Zero;
             }
+            // Only the CCM, GCM and FF1 parameters own native memory that must be freed here;
+            // the CTR, CFB and FF3 parameters are held in managed arrays and need no native
+            // free.
+            if (hasCcmParam)
+            {
+                InteropHelper.FreeCCMParam(ccmParam);
+            }
+            if (hasGcmParam)
+            {
+                InteropHelper.FreeGCMParam(gcmParam);
+            }
+            if (hasFF1Param)
+            {
+                InteropHelper.FreeFF1Param(ff1Param);
+            }
+            // The key bytes are overwritten with zeros rather than just dropped, so they do
+            // not remain readable in managed memory after disposal.
+            if (key != null)
+            {
+                Array.Clear(key, 0, key.Length);
+            }
+            if (disposing && keypiar != null)
+            {
+                keypiar.Dispose();
+                keypiar = null;
+            }
+            // disposed makes a second Dispose call, including the one that Final makes, return
+            // at once.
+            disposed = true;
         }
 
 
@@ -707,6 +705,8 @@ namespace Weltano.Pki
             // A key pair from the internal constructor takes priority over Key in every branch
             // below: when keypiar is set, the wrapped encKey is imported and the Key value is
             // never read.
+            if (disposed)
+                throw new ObjectDisposedException(GetType().Name);
             if (keypiar == null && key == null)
                 throw new PkiException(0, "没有设置密钥");
             // Calling Init again frees the previous native cipher first, so one instance can be
