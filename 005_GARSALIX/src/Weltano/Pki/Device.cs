@@ -1015,7 +1015,7 @@ namespace Weltano.Pki
 			)
 		{
 			return GenerateRSAKeyPair(
-				true,
+				false,
 				keyBits,
 				e,
 				type,
@@ -1869,7 +1869,7 @@ namespace Weltano.Pki
 		/// </summary>
 		public bool IsSupportedMacAlgorithm(int algo, int keyBits)
 		{
-			return InteropHelper.IsSupportedAlgorithm(handle, algo, keyBits, Device.UsageHash);
+			return InteropHelper.IsSupportedAlgorithm(handle, algo, keyBits, Device.UsageMac);
 		}
 
 		/// <summary>
