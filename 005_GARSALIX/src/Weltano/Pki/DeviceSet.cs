@@ -53,7 +53,7 @@ namespace Weltano.Pki
                 }
 
                 // 返回克隆的设备对象，避免外部修改
-                return new Device(this.devices[index].Handle);
+                return (Device)this.devices[index].Clone();
             }
         }
 
@@ -256,7 +256,9 @@ namespace Weltano.Pki
                     for (int j = 0; j < i; j++)
                     {
                         this.devices[j].Dispose();
+                        this.devices[j] = null;
                     }
+                    throw;
                 }
             }
         }
