@@ -17,11 +17,12 @@ namespace Weltano.Pki
         /// <returns>返回字符串</returns>
         internal static string GetDateTimeString(DateTime time)
         {
-            // Both the MaxValue and MinValue sentinels are checked after UTC conversion, so a
+            // Both the MaxValue and MinValue sentinels are checked before and after UTC conversion, so a
             // local time that converts to one of them also yields null. Callers pass that null on
             // as "no time given".
             DateTime utcTime = time.ToUniversalTime();
-            if (utcTime == DateTime.MaxValue || utcTime == DateTime.MinValue)
+            if (time == DateTime.MaxValue || time == DateTime.MinValue ||
+                utcTime == DateTime.MaxValue || utcTime == DateTime.MinValue)
             {
                 return null;
             }
