@@ -937,10 +937,9 @@ namespace Weltano.Pki
 				return false;
 			}
 			double numberValue;
-			// The culture-dependent overload is used here. The regex only allows '.' as the
-			// decimal point, so a culture whose decimal separator is something else may reject or
-			// misread the value.
-			if (!double.TryParse(input, out numberValue))
+			// The invariant culture is used here, matching the regex, which only allows '.' as the
+			// decimal point.
+			if (!double.TryParse(input, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out numberValue))
 			{
 				return false;
 			}
@@ -1195,9 +1194,9 @@ namespace Weltano.Pki
 		{
 			if (indent == 0)
 			{
-				// This uses the current culture's number format, so the decimal separator in the
-				// output can differ from the '.' that the parser requires.
-				return numberValue.ToString();
+				// This uses the invariant culture's number format, so the decimal separator in the
+				// output is the '.' that the parser requires.
+				return numberValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			}
 			int num = indentString.Length * indent;
 			char[] array = new char[num];
@@ -1210,7 +1209,7 @@ namespace Weltano.Pki
 					array[num2++] = array2[j];
 				}
 			}
-			return new string(array) + numberValue.ToString();
+			return new string(array) + numberValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		private string EncodeString(string lf, int indent, string indentString)
