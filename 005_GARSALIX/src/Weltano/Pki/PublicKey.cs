@@ -80,16 +80,13 @@ namespace Weltano.Pki
             if (this.disposed)
                 return;
 
-            if (disposing)
+            if (this.handle != IntPtr.Zero)
             {
-                if (this.handle != IntPtr.Zero)
-                {
-                    Interop.WeltanoPKICryptoFreePublicKey(this.handle);
-                    this.handle = IntPtr.Zero;
-                }
-
-                this.disposed = true;
+                Interop.WeltanoPKICryptoFreePublicKey(this.handle);
+                this.handle = IntPtr.Zero;
             }
+
+            this.disposed = true;
         }
 
         /// <summary>
