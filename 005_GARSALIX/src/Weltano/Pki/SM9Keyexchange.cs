@@ -119,8 +119,8 @@ namespace Weltano.Pki
                 throw new PkiException(0, "发送者不能调用ReceiverKeyexchange");
 
             // Native buffer that receives the agreed key. It is zeroed and freed in the finally
-            // block below. If the native call fails, the throw at the result check happens before
-            // that try, so this buffer is not freed.
+            // block below. If the native call fails, it is zeroed and freed before the throw at
+            // the result check.
             IntPtr key = Interop.WeltanoPKICryptoAllocMemory(keyLen);
             if (key == IntPtr.Zero)
                 throw new PkiException(-3, "WeltanoPKICryptoAllocMemory fail");
@@ -141,6 +141,7 @@ namespace Weltano.Pki
 
             if (result != 1)
             {
+                InteropHelper.ClearAndFree(key, keyLen);
                 throw new PkiException(result, "weltano_sm9_receiver_keyexchange fail");
             }
 
@@ -236,6 +237,7 @@ namespace Weltano.Pki
                 keyLen, key, isConfirm ? 1 : 0, out Sa, out Sa_len, out _Sb, out _Sb_len);
             if (result != 1)
             {
+                InteropHelper.ClearAndFree(key, keyLen);
                 throw new PkiException(result, "weltano_sm9_sender_keyexchange fail");
             }
 
