@@ -171,7 +171,7 @@ namespace Weltano.Pki
         }
 
         /// <summary>
-        /// The user key is freed only on the disposing path, never from the finalizer.
+        /// The user key is freed on the disposing path and from the finalizer.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -180,15 +180,12 @@ namespace Weltano.Pki
                 return;
             }
 
-            if (disposing)
+            if (handle != IntPtr.Zero)
             {
-                if (handle != IntPtr.Zero)
-                {
-                    Interop.weltano_sm9_userkey_free(handle);
-                    handle = IntPtr.Zero;
-                }
-                disposed = true;
+                Interop.weltano_sm9_userkey_free(handle);
+                handle = IntPtr.Zero;
             }
+            disposed = true;
         }
         /// <summary>
         /// 创建用于对消息进行SM9数字签名的Hash对象。
@@ -287,7 +284,7 @@ namespace Weltano.Pki
                 Array.Copy(cipher, encKey, encKey.Length);
                 // One derived key covers both uses. The first xorDataLen bytes mask the data, and
                 // the next macKeyLen bytes key the MAC.
-                byte[] key = DecryptSessionKey(xorDataLen + macKeyLen, encKey);
+                byte[] key = DecryptSessionKey(hashAlgo, xorDataLen + macKeyLen, encKey);
                 
                 try
                 {
