@@ -391,9 +391,8 @@ namespace Weltano.Pki
 		}
 
 		/// <summary>
-		/// Only an explicit Dispose call frees the native handle and sets disposed. The finalizer
-		/// path with disposing false does nothing here, so the handle is released only through
-		/// Dispose.
+		/// Both an explicit Dispose call and the finalizer free the native handle and set
+		/// disposed.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
@@ -401,17 +400,14 @@ namespace Weltano.Pki
 			if (disposed)
 				return;
 
-			if (disposing)
+			if (handle != IntPtr.Zero)
 			{
-				if (handle != IntPtr.Zero)
-				{
-					// The handle is zeroed right after it is freed, so later Dispose calls never
-					// free it twice.
-					Interop.WeltanoPKIMsgFreeSignedData(handle);
-					handle = IntPtr.Zero;
-				}
-				disposed = true;
+				// The handle is zeroed right after it is freed, so later Dispose calls never
+				// free it twice.
+				Interop.WeltanoPKIMsgFreeSignedData(handle);
+				handle = IntPtr.Zero;
 			}
+			disposed = true;
 		}
 
 
@@ -2069,9 +2065,12 @@ namespace Weltano.Pki
 		/// <param name="hashAlgo">归档时间戳哈希算法</param>
 		public void AttachATSHashIndexV3(int index, int hashAlgo)
 		{
-			// Call this after the content timestamp has been attached. The native result is not
-			// checked, so failures are not reported here.
-			Interop.WeltanoPKIMsgSignedDataAttachATSHashIndexV3(handle, index, hashAlgo);
+			// Call this after the content timestamp has been attached. A non-1 result throws.
+			int ret = Interop.WeltanoPKIMsgSignedDataAttachATSHashIndexV3(handle, index, hashAlgo);
+			if (ret != 1)
+			{
+				throw new PkiException(ret, "WeltanoPKIMsgSignedDataAttachATSHashIndexV3 fail");
+			}
 		}
 
 		/// <summary>
