@@ -80,17 +80,13 @@ namespace Weltano.Pki
             {
                 return;
             }
-            // Native state is released only by Dispose(true); the finalizer path does nothing.
-            if (disposing)
+            // Native state is released by both Dispose(true) and the finalizer path.
+            if (handle != IntPtr.Zero)
             {
-                /* Release managed resources */
-                if (handle != IntPtr.Zero)
-                {
-                    Interop.WeltanoPKICryptoFreeBase64(handle);
-                    handle = IntPtr.Zero;
-                }
-                disposed = true;
+                Interop.WeltanoPKICryptoFreeBase64(handle);
+                handle = IntPtr.Zero;
             }
+            disposed = true;
         }
 
         /// <summary>
@@ -282,9 +278,8 @@ namespace Weltano.Pki
             {
                 byte[] ret = base64.DecodeUpdate(inData,offset,length);
                 // Final is called after the single update so that trailing input is checked;
-                // output comes only from the update.
-                base64.DecodeFinal();
-                return ret;
+                // any bytes it emits are appended to the update output.
+                return AppendDecodeFinal(base64, ret);
             }
         }
 
@@ -299,9 +294,25 @@ namespace Weltano.Pki
             using (Base64 base64 = new Base64(false, flag))
             {
                 byte[] ret = base64.DecodeUpdate(inData);
-                base64.DecodeFinal();
+                return AppendDecodeFinal(base64, ret);
+            }
+        }
+
+        private static byte[] AppendDecodeFinal(Base64 base64, byte[] ret)
+        {
+            if (base64.encode)
+            {
+                throw new PkiException(0, "Not Base64 Decode");
+            }
+            byte[] fin = InteropHelper.WeltanoPKICryptoBase64Final(base64.handle);
+            if (fin.Length == 0)
+            {
                 return ret;
             }
+            byte[] all = new byte[ret.Length + fin.Length];
+            Array.Copy(ret, 0, all, 0, ret.Length);
+            Array.Copy(fin, 0, all, ret.Length, fin.Length);
+            return all;
         }
     }
 
@@ -464,16 +475,13 @@ namespace Weltano.Pki
             {
                 return;
             }
-            // Only the managed path frees the context; the finalizer path does nothing.
-            if (disposing)
+            // Both the managed path and the finalizer path free the context.
+            if (handle != IntPtr.Zero)
             {
-                if (handle != IntPtr.Zero)
-                {
-                    Interop.WeltanoPKICryptoFreeMac(handle);
-                    handle = IntPtr.Zero;
-                }
-                disposed = true;
+                Interop.WeltanoPKICryptoFreeMac(handle);
+                handle = IntPtr.Zero;
             }
+            disposed = true;
         }
         #endregion
 
