@@ -891,14 +891,14 @@ namespace Weltano.Pki
                     offset = i * Marshal.SizeOf(typeof(IntPtr));
                     IntPtr pInfo = Marshal.ReadIntPtr(ppRevokeInfoSource, offset);
 
-                    // Each entry is read as: a 32-bit type at byte 0, a data pointer at byte 4,
-                    // and a 32-bit length right after the pointer. With 8-byte pointers those
-                    // offsets are 0, 4 and 12. The offset is reset here because it is reused for
-                    // the fields within one entry.
+                    // Each entry is read as: a 32-bit type at byte 0, a data pointer aligned at
+                    // byte IntPtr.Size, and a 32-bit length right after the pointer. With 8-byte
+                    // pointers those offsets are 0, 8 and 16. The offset is reset here because it
+                    // is reused for the fields within one entry.
                     offset = 0;
                     int type = Marshal.ReadInt32(pInfo, offset);
 
-                    offset += 4;
+                    offset += IntPtr.Size;
                     IntPtr pDataPtr = Marshal.ReadIntPtr(pInfo, offset);
 
                     offset += Marshal.SizeOf(typeof(IntPtr));
