@@ -146,6 +146,14 @@ namespace Weltano.Pki.XmlSecurity
 
                 return signatures;
             }
+            catch
+            {
+                foreach (XMLSignature created in signatures)
+                {
+                    created.Dispose();
+                }
+                throw;
+            }
             finally
             {
                 if (signListHandle != IntPtr.Zero)
@@ -184,8 +192,8 @@ namespace Weltano.Pki.XmlSecurity
             GC.SuppressFinalize(this);
         }
         /// <summary>
-        /// Native resources are released only on the disposing path. A finalizer run does nothing,
-        /// so an undisposed signature keeps its verify context and its document reference.
+        /// The verify context and the signing certificate are released on both paths. The
+        /// document reference is dropped only on the disposing path, so a finalizer run leaves it.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -194,22 +202,22 @@ namespace Weltano.Pki.XmlSecurity
                 return;
             }
 
+            if (verifyCtx != IntPtr.Zero)
+            {
+                Interop.weltano_xml_free_signature(verifyCtx);
+                verifyCtx = IntPtr.Zero;
+            }
+            if (signCert != null)
+            {
+                signCert.Dispose();
+            }
             if (disposing)
             {
-                if (verifyCtx != IntPtr.Zero)
-                {
-                    Interop.weltano_xml_free_signature(verifyCtx);
-                    verifyCtx = IntPtr.Zero;
-                }
-                if (signCert != null)
-                {
-                    signCert.Dispose();
-                }
                 // Drops this signature's reference on the shared document. The native tree is
                 // released only when the last holder disposes it.
                 doc.Dispose();
-                disposed = true;
             }
+            disposed = true;
         }
         /// <summary>
         /// Decodes one signature node into a verify context and caches the canonicalization method,
