@@ -51,7 +51,7 @@ namespace Weltano.Pki{
         public const int UnencodedPayloadFlag = 2;
         
         /// <summary>
-        /// Owned native JWS handle. It is zero only after an explicit Dispose.
+        /// Owned native JWS handle. It is zero only after Dispose.
         /// </summary>
         private IntPtr handle;
         private bool disposed;
@@ -135,16 +135,14 @@ namespace Weltano.Pki{
                 return;
             }
 
-            // The native free runs only on the explicit Dispose path. The handle is zeroed
-            // straight after, so it is never freed twice.
-            if(disposing){
-                if(handle != IntPtr.Zero){
-                    Interop.WeltanoPKIMsgFreeJWS(handle);
-                    handle = IntPtr.Zero;
-                }
-
-                disposed = true;
+            // The native free runs on both the explicit Dispose and the finalizer path. The handle
+            // is zeroed straight after, so it is never freed twice.
+            if(handle != IntPtr.Zero){
+                Interop.WeltanoPKIMsgFreeJWS(handle);
+                handle = IntPtr.Zero;
             }
+
+            disposed = true;
         }
 
         /// <summary>
@@ -284,8 +282,8 @@ namespace Weltano.Pki{
             if(ret != 1){
                 throw new PkiException(ret,"WeltanoPKIMsgJWSGetAlgo Fail");
             }
-            // The extent is released here only when type is 1 and algo is 22.
-            if(type == 1 && algo == 22){
+            // The extent is released here whenever the native call returned one.
+            if(extent != IntPtr.Zero){
                 Interop.WeltanoPKICryptoFreeMemory(extent);
             }
             // Type 1 marks a signature. Any other type, such as a digest or MAC entry, returns
