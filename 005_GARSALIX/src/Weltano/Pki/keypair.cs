@@ -138,14 +138,12 @@ namespace Weltano.Pki{
                 return;
             }
 
-            if(disposing){
-                if(handle != IntPtr.Zero){
-                    Interop.WeltanoPKICryptoFreeKeypair(handle);
-                    handle = IntPtr.Zero;
-                }
-
-                disposed = true;
+            if(handle != IntPtr.Zero){
+                Interop.WeltanoPKICryptoFreeKeypair(handle);
+                handle = IntPtr.Zero;
             }
+
+            disposed = true;
         }
 
         /// <summary>
