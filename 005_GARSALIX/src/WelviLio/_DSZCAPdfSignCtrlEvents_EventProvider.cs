@@ -1220,11 +1220,28 @@ namespace WelviLio
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
         /// <summary>
-        /// Runs the type's Finalize method by reflection. SuppressFinalize then keeps the runtime
-        /// from running it a second time during garbage collection.
+        /// Unadvises every listed sink and releases the connection point, then runs the inherited
+        /// (empty) Object.Finalize by reflection. SuppressFinalize then keeps the runtime from
+        /// running it a second time during garbage collection.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        foreach (_DSZCAPdfSignCtrlEvents_SinkHelper esh in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(esh.m_dwCookie);
+                        }
+                        m_aEventSinkHelpers = null;
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                }
+            }
             GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
