@@ -145,6 +145,10 @@ namespace ns38
 		protected override void OnMouseClick(MouseEventArgs e)
 		{
 			base.OnMouseClick(e);
+			if (this.dropDownOpen)
+			{
+				return;
+			}
 			// The list is seven field heights tall, or seven field widths when turned 90 or 270
 			// degrees.
 			int num = 7;
@@ -481,8 +485,12 @@ namespace ns38
 			{
 				string[] array4 = text.Split(new char[]
 				{
-					' '
-				});
+					' ',
+					'\t',
+					'\r',
+					'\n',
+					'\f'
+				}, StringSplitOptions.RemoveEmptyEntries);
 				// The operands come just before each operator, as in "0 0 1 rg". A size of 0
 				// (auto) becomes 10.
 				for (int i = 0; i < array4.Length; i++)
