@@ -361,7 +361,8 @@ namespace ns38
                     if (ds.Length == 1) fillColor = new GrayColor(ds[0]);
                     if (ds.Length == 3) fillColor = new RgbColor(ds[0], ds[1], ds[2]);
                     if (ds.Length == 4) fillColor = new CmykColor(ds[0], ds[1], ds[2], ds[3]);
-                    this.BackColor = fillColor.ToGdiColor();
+                    if (fillColor != null)
+                        this.BackColor = fillColor.ToGdiColor();
                 }
                 obj = objectDict["/BC"] as PdfArray;
                 if (obj != null)
@@ -371,7 +372,8 @@ namespace ns38
                     if (ds.Length == 1) fillColor = new GrayColor(ds[0]);
                     if (ds.Length == 3) fillColor = new RgbColor(ds[0], ds[1], ds[2]);
                     if (ds.Length == 4) fillColor = new CmykColor(ds[0], ds[1], ds[2], ds[3]);
-                    this.BorderColor = fillColor.ToGdiColor();
+                    if (fillColor != null)
+                        this.BorderColor = fillColor.ToGdiColor();
                 }
             }
             this.BorderWidth = 1;
@@ -396,7 +398,7 @@ namespace ns38
             {
                 // Operands precede their operator, as in "12 Tf", "0 g", "r g b rg" and "c m y k
                 // k". They are parsed with invariant culture, and a font size of 0 becomes 10.
-                string[] parts = text.Split(' ');
+                string[] parts = text.Split(new char[] { ' ', '\t', '\r', '\n', '\f' }, StringSplitOptions.RemoveEmptyEntries);
                 for (int i = 0; i < parts.Length; ++i)
                 {
                     if (parts[i] == "Tf")
