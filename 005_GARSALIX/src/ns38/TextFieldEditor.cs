@@ -277,13 +277,13 @@ namespace ns38
         }
       }
       // When the click is outside every line, a point below the last line picks the last line and
-      // anything else picks line 0.
+      // anything else picks the first visible line.
       if (-1 == num4)
       {
         if ((double) this.lineTops[this.lineTops.Count - 1] > num3)
           num4 = this.lineTops.Count - 1;
         else
-          num4 = 0;
+          num4 = this.firstVisibleLine;
       }
       int num5 = -1;
       // glyphPositions only covers the visible lines, so the absolute line number has to be
@@ -360,11 +360,12 @@ namespace ns38
 
     protected override void OnKeyPress(KeyPressEventArgs e)
     {
-      // These are the Control and C key states. Bit 0x1000 of the Control state decides whether
-      // typing replaces the selection, so a Control chord keeps the selected text.
+      // These are the Control and C key states. The high bit 0x8000 of the Control state, set while
+      // Control is held, decides whether typing replaces the selection, so a Control chord keeps
+      // the selected text.
       short keyState1 = TextFieldEditor.GetKeyState((short) 17);
       TextFieldEditor.GetKeyState((short) 67);
-      int num = (int) keyState1 & 4096;
+      int num = (int) keyState1 & 32768;
       if (0 != this.selectionLength && 0 == num)
       {
         if (0 > this.selectionLength)
