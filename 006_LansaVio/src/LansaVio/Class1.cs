@@ -76,10 +76,10 @@ namespace LansaVio
         /// <returns></returns>
         private static Boolean inWorkSpace(String path)
         {
-            // Only the argument is normalised. The prefix uses ROOT_PATH as it currently stands,
-            // with a culture-sensitive, case-sensitive StartsWith.
-            path = path.Replace("\\", "/");
-            return path.StartsWith(ROOT_PATH + "/" + PDF_SPACE);
+            // Both the argument and the prefix are normalised to full paths with forward slashes,
+            // then compared with a culture-sensitive, case-sensitive StartsWith.
+            path = Path.GetFullPath(path).Replace("\\", "/");
+            return path.StartsWith(Path.GetFullPath(Path.Combine(ROOT_PATH, PDF_SPACE)).Replace("\\", "/"));
         }
         /// <summary>
         /// 转换pdf路劲，如果islocal==true则转换成网络路径，反之转成本地路劲
@@ -100,7 +100,7 @@ namespace LansaVio
                 {
                     throw new Exception(String.Format("{0}不在根目录下，无法转换成网络路径", path));
                 }
-                return path.Replace(ROOT_PATH, BASE_URL);
+                return BASE_URL + "/" + path.Substring(ROOT_PATH.Length).TrimStart('/');
             }
             else
             { 
@@ -115,7 +115,7 @@ namespace LansaVio
             String webpath;
             if (inWorkSpace(path))
             {
-                webpath = switchPath(path, true);
+                webpath = switchPath(Path.GetFullPath(path), true);
             }
             else
             {
@@ -193,7 +193,7 @@ namespace LansaVio
                     if (!t.IsFaulted)
                     {
                         var response = t.Result;
-                        string data = response.Result.ToString();
+                        string data = response.Result == null ? "" : response.Result.ToString();
                         Console.WriteLine("js回复：{0}", data);
                         callback(data);
 
