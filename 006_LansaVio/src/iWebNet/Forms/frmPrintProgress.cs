@@ -42,6 +42,7 @@ namespace iWebNet.Forms
             if (isCancelPrint)
             {
                 args.Cancel = true;
+                isPrinting = false;
                 this.Close();
             }
         }
@@ -123,6 +124,7 @@ namespace iWebNet.Forms
                     else
                     {
                         this.Close();
+                        return;
                     }
 
                 }
@@ -157,7 +159,17 @@ namespace iWebNet.Forms
                     }
                     catch (Exception print)
                     {
+                        isPrinting = false;
+                        MessageBox.Show(print.Message, "错误");
+                        this.Close();
+                        return;
                     }
+                }
+                if (isCancelPrint)
+                {
+                    isPrinting = false;
+                    this.Close();
+                    return;
                 }
             }
             #endregion
