@@ -61,7 +61,7 @@ namespace Expression
                 if (Math.Abs(d原值.Value) < 1.0d)
                 {
                     //0.0005=>0.00050000000000000001
-                    n小数位 = str.Length - str.IndexOfAny( new char[]{'1','2','3','4','5','6','7','8','9'})-1;
+                    n小数位 = str.IndexOfAny( new char[]{'1','2','3','4','5','6','7','8','9'}) - str.IndexOf('.');
                 }
                 else
                 {
@@ -143,11 +143,12 @@ namespace Expression
                 int nOldWordStart = strExpression.IndexOf(strOldWord, nStartIndex);
 
                 //如果分隔符交叉,跳过
-                if (false == ((IsSeprator(strExpression[nOldWordStart]) && IsSeprator(strExpression[nOldWordStart + strOldWord.Length]))
+                if (nOldWordStart + strOldWord.Length < strExpression.Length
+                    && false == ((IsSeprator(strExpression[nOldWordStart]) && IsSeprator(strExpression[nOldWordStart + strOldWord.Length]))
                           || (false == IsSeprator(strExpression[nOldWordStart]) && false == IsSeprator(strExpression[nOldWordStart + strOldWord.Length]))))
                 {
                     sb.Append(strExpression.Substring(nStartIndex, (nOldWordStart + strOldWord.Length) - nStartIndex));
-                    nStartIndex = nOldWordStart + strOldWord.Length + 1;
+                    nStartIndex = nOldWordStart + strOldWord.Length;
                     continue;
                 }
 
@@ -157,7 +158,7 @@ namespace Expression
                     )
                 {
                     sb.Append(strExpression.Substring(nStartIndex, (nOldWordStart + strOldWord.Length) - nStartIndex));
-                    nStartIndex = nOldWordStart + strOldWord.Length + 1;
+                    nStartIndex = nOldWordStart + strOldWord.Length;
                     continue;
                 }
 
