@@ -5,13 +5,14 @@ namespace Expression
     internal partial class SegmentConstant : SegmentExpression
     {
         /// <summary>
-        /// NaN marks "not parsed yet", so an actual NaN value would be parsed again on every call.
+        /// NaN marks "not parsed yet"; a constant with no configuration (every constant built from a
+        /// value, such as a NaN result) has nothing to parse and keeps its NaN.
         /// </summary>
         private double m_dValue = Double.NaN;
 
         public override double Execute(IGetVariableValue ig)
         {
-            if (Double.IsNaN(m_dValue))
+            if (Double.IsNaN(m_dValue) && this.m_Configuration != null)
             {
                 // The parse happens lazily on first Execute and the result is then cached.
                 m_dValue = Double.Parse(this.m_Configuration.GetToken().GetToken());
