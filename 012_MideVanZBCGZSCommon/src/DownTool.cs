@@ -213,6 +213,10 @@ namespace MideVan.ZBCGZS.Common
                     if (is压缩文件)
                     {
                         DownloadFile.DpFile(localFullFileName, path, out strMeg);
+                        if (!string.IsNullOrEmpty(strMeg))
+                        {
+                            return strMeg;
+                        }
                     }
                     else
                     {
