@@ -112,13 +112,17 @@ namespace MideVan.ZBCGZS.Common
                                 catch (Exception ex)
                                 {
                                     MessageBox.Show("文件夹移动失败:" + ex.Message);
+                                    e1.Cancel = true;
                                 }
                             });
                             worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler((o2, e2) =>
                             {
                                 this.Enabled = true;//启用当前页面
                                 this.Close();       //结束本窗口
-                                CommonFunction.TryDeleteFolder(str旧目录);//删除旧的目录
+                                if (!e2.Cancelled && e2.Error == null)
+                                {
+                                    CommonFunction.TryDeleteFolder(str旧目录);//删除旧的目录
+                                }
                             });
                             worker.RunWorkerAsync();
                         }
