@@ -26,6 +26,12 @@ namespace MideVan.SOLSAVIO.UI
 
 		public bool is取消 = false;
 
+		// Each start gets a new run number; threads of an older run stop once it changes.
+		private volatile int int运行序号 = 0;
+
+		[ThreadStatic]
+		private static int int线程序号;
+
 		private bool is检测完成 = false;
 
 		private int int实际进度 = 0;
@@ -150,7 +156,12 @@ namespace MideVan.SOLSAVIO.UI
 			}
 			is检测完成 = false;
 			Init初始化进度条();
-			Thread thread = new Thread(表格相关刷新);
+			int num序号 = int线程序号;
+			Thread thread = new Thread((ThreadStart)delegate
+			{
+				int线程序号 = num序号;
+				表格相关刷新();
+			});
 			thread.IsBackground = true;
 			thread.Start();
 			try
@@ -160,7 +171,7 @@ namespace MideVan.SOLSAVIO.UI
 				double num = uC进度条1.intMax进度;
 				for (int i = 0; i < obj.Count; i++)
 				{
-					if (is取消 || IsDisposed)
+					if (Is本次已取消() || IsDisposed)
 					{
 						break;
 					}
@@ -191,9 +202,13 @@ namespace MideVan.SOLSAVIO.UI
 					}
 					// The result is held back until the animated bar reaches this item's share.
 					// Cancel or dispose ends the wait early.
-					while (index进度条进度 < int实际进度 && !is取消 && !IsDisposed)
+					while (index进度条进度 < int实际进度 && !Is本次已取消() && !IsDisposed)
 					{
 						Thread.Sleep(50);
+					}
+					if (int线程序号 != int运行序号)
+					{
+						break;
 					}
 					lstLoading.Remove(i);
 					// The language is taken from whether Dict["通过"] holds the Chinese text.
@@ -230,9 +245,12 @@ namespace MideVan.SOLSAVIO.UI
 					});
 				}
 				// Also set after a cancel, which stops 表格相关刷新.
-				is检测完成 = true;
+				if (int线程序号 == int运行序号)
+				{
+					is检测完成 = true;
+				}
 				// The result page opens only after a run that was not cancelled.
-				if (!is取消 && !IsDisposed)
+				if (!Is本次已取消() && !IsDisposed)
 				{
 					Invoke((MethodInvoker)delegate
 					{
@@ -260,7 +278,12 @@ namespace MideVan.SOLSAVIO.UI
 						uC进度条1.Visible = true;
 					});
 				}
-				Thread thread = new Thread(进度条刷新);
+				int num序号 = int线程序号;
+				Thread thread = new Thread((ThreadStart)delegate
+				{
+					int线程序号 = num序号;
+					进度条刷新();
+				});
 				thread.IsBackground = true;
 				thread.Start();
 			}
@@ -277,7 +300,7 @@ namespace MideVan.SOLSAVIO.UI
 				int intMax进度 = uC进度条1.intMax进度;
 				// Steps one unit every 20 ms toward int实际进度. A full bar of 100 therefore takes at
 				// least 2 s.
-				while (index进度条进度 < intMax进度 && !is取消 && !IsDisposed)
+				while (index进度条进度 < intMax进度 && !Is本次已取消() && !IsDisposed)
 				{
 					if (index进度条进度 < int实际进度)
 					{
@@ -306,7 +329,7 @@ namespace MideVan.SOLSAVIO.UI
 		{
 			try
 			{
-				while (!is检测完成 && !is取消 && !IsDisposed)
+				while (!is检测完成 && !Is本次已取消() && !IsDisposed)
 				{
 					if (lstLoading.Count > 0)
 					{
@@ -336,6 +359,11 @@ namespace MideVan.SOLSAVIO.UI
 			{
 				MideVan.SOLSAVIO.Common.Common.Writelog("表格相关刷新失败！", MideVan.SOLSAVIO.Common.Common.GetExMessage(ex));
 			}
+		}
+
+		private bool Is本次已取消()
+		{
+			return is取消 || int线程序号 != int运行序号;
 		}
 
 		private void InitRow(Base检测项配置 base检测, DataGridViewRow row)
@@ -464,7 +492,12 @@ namespace MideVan.SOLSAVIO.UI
 				label1.Top = 16;
 				panel1.Visible = true;
 				// Each start runs the checks on a new background thread.
-				Thread thread = new Thread(检查);
+				int num序号 = ++int运行序号;
+				Thread thread = new Thread((ThreadStart)delegate
+				{
+					int线程序号 = num序号;
+					检查();
+				});
 				thread.IsBackground = true;
 				thread.Start();
 			}
