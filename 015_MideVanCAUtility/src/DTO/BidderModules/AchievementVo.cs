@@ -60,19 +60,19 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 业绩有效状态
         /// </summary>
-        [XmlAttribute("validStatus")]
+        [XmlElement("validStatus")]
         [JsonProperty("validStatus")]
         public Boolean? ValidStatus { get; set; }
         /// <summary>
         /// 证明材料-中标通知书/成交通知书 URL地址
         /// </summary>
-        [XmlAttribute("biddingAttachmentUrlList")]
+        [XmlElement("biddingAttachmentUrlList")]
         [JsonProperty("biddingAttachmentUrlList")]
         public List<FileDownVo> BiddingAttachmentUrlList { get; set; }
         /// <summary>
         /// 证明材料-合同主要页 URL地址
         /// </summary>
-        [XmlAttribute("contractAttachmentUrlList")]
+        [XmlElement("contractAttachmentUrlList")]
         [JsonProperty("contractAttachmentUrlList")]
         public List<FileDownVo> ContractAttachmentUrlList { get; set; }
 
@@ -106,7 +106,7 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 查验函附件
         /// </summary>
-        [XmlAttribute("checkOrderFileList")]
+        [XmlElement("checkOrderFileList")]
         [JsonProperty("checkOrderFileList")]
         public List<FileDownVo> CheckOrderFileUrlList { get; set; }
     }
