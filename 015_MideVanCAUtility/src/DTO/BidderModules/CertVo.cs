@@ -60,13 +60,13 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 证书附件URL地址
         /// </summary>
-        [XmlAttribute("certFileList")]
+        [XmlElement("certFileList")]
         [JsonProperty("certFileList")]
         public List<FileDownVo> CertFileList { get; set; }
         /// <summary>
         /// 证书有效状态
         /// </summary>
-        [XmlAttribute("certValid")]
+        [XmlElement("certValid")]
         [JsonProperty("certValid")]
         public Boolean? CertValid { get; set; }
     }
