@@ -59,7 +59,7 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 审计报告附件URL地址
         /// </summary>
-        [XmlAttribute("auditReportUrlList")]
+        [XmlElement("auditReportUrlList")]
         [JsonProperty("auditReportUrlList")]
         public List<FileDownVo> AuditReportUrlList { get; set; }
 
@@ -72,7 +72,7 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 会计报表（资产负债表、利润表）附件URL地址
         /// </summary>
-        [XmlAttribute("accountingUrlList")]
+        [XmlElement("accountingUrlList")]
         [JsonProperty("accountingUrlList")]
         public List<FileDownVo> AccountingUrlList { get; set; }
         /// <summary>
@@ -98,7 +98,7 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 失效附件URL地址
         /// </summary>
-        [XmlAttribute("invalidityUrlList")]
+        [XmlElement("invalidityUrlList")]
         [JsonProperty("invalidityUrlList")]
         public List<FileDownVo> InvalidityUrlList { get; set; }
 
