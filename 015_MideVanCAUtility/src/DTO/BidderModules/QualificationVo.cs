@@ -41,13 +41,13 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 资质有效状态
         /// </summary>
-        [XmlAttribute("validStatus")]
+        [XmlElement("validStatus")]
         [JsonProperty("validStatus")]
         public Boolean? ValidStatus { get; set; }
         /// <summary>
         /// 附件URL地址
         /// </summary>
-        [XmlAttribute("qualityAttachmentUrlList")]
+        [XmlElement("qualityAttachmentUrlList")]
         [JsonProperty("qualityAttachmentUrlList")]
         public List<FileDownVo> QualityAttachmentUrlList { get; set; }
         /// <summary>
