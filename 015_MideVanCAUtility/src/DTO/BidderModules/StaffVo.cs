@@ -87,31 +87,31 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 在岗状态
         /// </summary>
-        [XmlAttribute("jobStatus")]
+        [XmlElement("jobStatus")]
         [JsonProperty("jobStatus")]
         public Boolean? JobStatus { get; set; }
         /// <summary>
         /// 劳动合同附件URL地址
         /// </summary>
-        [XmlAttribute("laborContractAttachmentUrlList")]
+        [XmlElement("laborContractAttachmentUrlList")]
         [JsonProperty("laborContractAttachmentUrlList")]
         public List<FileDownVo> LaborContractAttachmentUrlList { get; set; }
         /// <summary>
         /// 学历附件URL地址
         /// </summary>
-        [XmlAttribute("degreeAttachmentUrlList")]
+        [XmlElement("degreeAttachmentUrlList")]
         [JsonProperty("degreeAttachmentUrlList")]
         public List<FileDownVo> DegreeAttachmentUrlList { get; set; }
         /// <summary>
         /// 专业职称附件URL地址
         /// </summary>
-        [XmlAttribute("postAttachmentUrlList")]
+        [XmlElement("postAttachmentUrlList")]
         [JsonProperty("postAttachmentUrlList")]
         public List<FileDownVo> PostAttachmentUrlList { get; set; }
         /// <summary>
         /// 养老保险附件URL地址
         /// </summary>
-        [XmlAttribute("otherAttachmentUrlList")]
+        [XmlElement("otherAttachmentUrlList")]
         [JsonProperty("otherAttachmentUrlList")]
         public List<FileDownVo> OtherAttachmentUrlList { get; set; }
 
@@ -125,7 +125,7 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// Download links for ScanFileId.
         /// </summary>
-        [XmlAttribute("scanFileUrlList")]
+        [XmlElement("scanFileUrlList")]
         [JsonProperty("scanFileUrlList")]
         public List<FileDownVo> ScanFileUrlList { get; set; }
 
@@ -154,14 +154,14 @@ namespace MideVan.CA.Utility.DTO.BidderModules {
         /// <summary>
         /// 社保记录附件URL地址
         /// </summary>
-        [XmlAttribute("socialFileUrlList")]
+        [XmlElement("socialFileUrlList")]
         [JsonProperty("socialFileUrlList")]
         public List<FileDownVo> SocialFileUrlList { get; set; }
 
         /// <summary>
         /// Certificates held by this staff member, in the same shape as standalone CertVo records.
         /// </summary>
-        [XmlAttribute("certVOList")]
+        [XmlElement("certVOList")]
         [JsonProperty("certVOList")]
         public List<CertVo> CertVOList { get; set; }
     }
