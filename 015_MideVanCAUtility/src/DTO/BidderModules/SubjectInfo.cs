@@ -218,10 +218,10 @@ namespace MideVan.CA.Utility.DTO.BidderModules
         public string PayerLevelId { get; set; }
 
         /// <summary>
-        /// XmlSerializer only accepts simple types as attributes, so a List of FileDownVo marked
-        /// XmlAttribute can make building the serializer for this type throw.
+        /// XmlSerializer only accepts simple types as attributes, so this List of FileDownVo is
+        /// written as repeated elements instead.
         /// </summary>
-        [XmlAttribute("payerLevelUrlList")]
+        [XmlElement("payerLevelUrlList")]
         [JsonProperty("payerLevelUrlList")]
         public List<FileDownVo> PayerLevelUrlList { get; set; }
         #endregion
