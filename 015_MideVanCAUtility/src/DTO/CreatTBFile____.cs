@@ -46,11 +46,14 @@ namespace MideVan.CA.Utility.DTO
         }
 
         /// <summary>
-        /// Reads without the lock and throws KeyNotFoundException for an unknown or expired Guid.
+        /// Reads under the lock and throws KeyNotFoundException for an unknown or expired Guid.
         /// </summary>
         public static TBSignInfo Get请求记录(string strGuid)
         {
-            return Dic请求列表[strGuid];
+            lock (lock生成请求)
+            {
+                return Dic请求列表[strGuid];
+            }
         }
         public static void Del请求记录(string strGuid)
         {
