@@ -7,7 +7,7 @@ namespace MideVan.CA.Utility.DTO.Modules
     /// <summary>
     /// Field definition inside a document part. Every XML name matches its JSON name, so a rename
     /// must change both attributes or the two formats stop agreeing. Nearly every member is an XML
-    /// attribute; only groupContentControl, optionsList and rules are child elements.
+    /// attribute; only ccType, defaultValueType, groupContentControl, optionsList and rules are child elements.
     /// </summary>
     public class ContentControl
     {
@@ -38,7 +38,7 @@ namespace MideVan.CA.Utility.DTO.Modules
         [XmlAttribute("ccKey")]
         [JsonProperty("ccKey")]
         public string CcKey { get; set; }
-        [XmlAttribute("ccType")]
+        [XmlElement("ccType")]
         [JsonProperty("ccType")]
         public int? CcType { get; set; }
         [XmlAttribute("ccValue")]
@@ -65,7 +65,7 @@ namespace MideVan.CA.Utility.DTO.Modules
         [XmlAttribute("defaultValue")]
         [JsonProperty("defaultValue")]
         public string DefaultValue { get; set; }
-        [XmlAttribute("defaultValueType")]
+        [XmlElement("defaultValueType")]
         [JsonProperty("defaultValueType")]
         public int? DefaultValueType { get; set; }
         [XmlAttribute("extension")]
@@ -387,7 +387,7 @@ namespace MideVan.CA.Utility.DTO.Modules
         [XmlAttribute("bidContent")]
         [JsonProperty("bidContent")]
         public string BidContent { get; set; }
-        [XmlAttribute("isPass")]
+        [XmlElement("isPass")]
         [JsonProperty("isPass")]
         public bool? IsPass { get; set; }
         [XmlAttribute("okcount")]
@@ -545,7 +545,7 @@ namespace MideVan.CA.Utility.DTO.Modules
         [XmlAttribute("ccTitle")]
         [JsonProperty("ccTitle")]
         public string CcTitle { get; set; }
-        [XmlAttribute("ccType")]
+        [XmlElement("ccType")]
         [JsonProperty("ccType")]
         public int? CcType { get; set; }
         [XmlAttribute("ccValue")]
@@ -569,7 +569,7 @@ namespace MideVan.CA.Utility.DTO.Modules
         [XmlAttribute("defaultValue")]
         [JsonProperty("defaultValue")]
         public string DefaultValue { get; set; }
-        [XmlAttribute("defaultValueType")]
+        [XmlElement("defaultValueType")]
         [JsonProperty("defaultValueType")]
         public int? DefaultValueType { get; set; }
         [XmlAttribute("extension")]
