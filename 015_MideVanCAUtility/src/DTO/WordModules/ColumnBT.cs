@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
+using System.Xml;
 using System.Xml.Serialization;
 
 namespace MideVan.CA.Utility.DTO.WordModules
@@ -39,9 +40,17 @@ namespace MideVan.CA.Utility.DTO.WordModules
         /// <summary>
         /// Nullable, so a missing value stays null in JSON instead of turning into 0.
         /// </summary>
-        [XmlAttribute("ccType")]
+        [XmlIgnore]
         [JsonProperty("ccType")]
         public int? CcType { get; set; }
+
+        [XmlAttribute("ccType")]
+        [JsonIgnore]
+        public string CcTypeXml
+        {
+            get { return CcType.HasValue ? XmlConvert.ToString(CcType.Value) : null; }
+            set { CcType = string.IsNullOrEmpty(value) ? (int?)null : XmlConvert.ToInt32(value); }
+        }
 
         [XmlAttribute("ccValue")]
         [JsonProperty("ccValue")]
@@ -74,9 +83,17 @@ namespace MideVan.CA.Utility.DTO.WordModules
         [JsonProperty("defaultValue")]
         public string DefaultValue { get; set; }
 
-        [XmlAttribute("defaultValueType")]
+        [XmlIgnore]
         [JsonProperty("defaultValueType")]
         public int? DefaultValueType { get; set; }
+
+        [XmlAttribute("defaultValueType")]
+        [JsonIgnore]
+        public string DefaultValueTypeXml
+        {
+            get { return DefaultValueType.HasValue ? XmlConvert.ToString(DefaultValueType.Value) : null; }
+            set { DefaultValueType = string.IsNullOrEmpty(value) ? (int?)null : XmlConvert.ToInt32(value); }
+        }
 
         [XmlAttribute("extension")]
         [JsonProperty("extension")]
