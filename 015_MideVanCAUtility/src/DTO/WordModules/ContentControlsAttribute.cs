@@ -37,7 +37,7 @@ namespace MideVan.CA.Utility.DTO.WordModules
         /// <summary>
         /// Nullable, so an absent type stays null and is not read as 0.
         /// </summary>
-        [XmlAttribute("ccType")]
+        [XmlElement("ccType")]
         [JsonProperty("ccType")]
         public int? CcType { get; set; }
 
@@ -73,7 +73,7 @@ namespace MideVan.CA.Utility.DTO.WordModules
         [JsonProperty("defaultValue")]
         public string DefaultValue { get; set; }
 
-        [XmlAttribute("defaultValueType")]
+        [XmlElement("defaultValueType")]
         [JsonProperty("defaultValueType")]
         public int? DefaultValueType { get; set; }
 
@@ -193,7 +193,7 @@ namespace MideVan.CA.Utility.DTO.WordModules
         /// <summary>
         /// Nested object holding a label, kept alongside the plain infoField string.
         /// </summary>
-        [XmlAttribute("infoFieldJson")]
+        [XmlElement("infoFieldJson")]
         [JsonProperty("infoFieldJson")]
         public InfoFieldJson InfoFieldJson { get; set; }
     }
