@@ -258,7 +258,7 @@ namespace GARSALIX.Components.PDFEngine.PDFObjects
 		}
 
 		/// <summary>
-		/// Gets the array as an int array. All items must be numeric.
+		/// Gets the array as an int array. Non-numeric items are left as 0.
 		/// </summary>
 		/// <returns></returns>
 		public int[] ToIntArray()
@@ -266,10 +266,11 @@ namespace GARSALIX.Components.PDFEngine.PDFObjects
 			int[] res = new int[this.Count];
 			for (int i=0; i<res.Length; ++i)
 			{
-				// A non-numeric item makes pn null, and the next line then throws
-				// NullReferenceException.
 				PdfNumber pn = this.arrayItems[i] as PdfNumber;
-				res[i] = (int)pn.Value;
+				if (pn != null)
+				{
+					res[i] = (int)pn.Value;
+				}
 			}
 			return res;
 
@@ -297,7 +298,7 @@ namespace GARSALIX.Components.PDFEngine.PDFObjects
 		}
 
 		/// <summary>
-		/// Gets the array as a double array. All items must be numeric.
+		/// Gets the array as a double array. Non-numeric items are left as 0.
 		/// </summary>
 		/// <returns></returns>
 		public double[] ToDoubleArray()
@@ -306,7 +307,10 @@ namespace GARSALIX.Components.PDFEngine.PDFObjects
 			for (int i=0; i<res.Length; ++i)
 			{
 				PdfNumber pn = this.arrayItems[i] as PdfNumber;
-				res[i] = pn.Value;
+				if (pn != null)
+				{
+					res[i] = pn.Value;
+				}
 			}
 			return res;
 		}
