@@ -35,8 +35,8 @@ namespace GARSALIX.Components.PDFView4NET.Actions
 		}
 
 		/// <summary>
-		/// Changes to the returned list are not written back. The setter rewrites /Fields from the
-		/// current internal list, not from value, and only when a /Fields array already exists.
+		/// Changes to the returned list are not written back. The setter stores the given list and
+		/// writes it to /Fields, creating the array if needed.
 		/// </summary>
 		public List<string> Fields 
 		{ 
@@ -49,15 +49,18 @@ namespace GARSALIX.Components.PDFView4NET.Actions
 				}
 				else 
 				{
+					this.fields = value;
 					PdfArray array = this.GetDictionary().GetArrayValue("/Fields", null);
-					if (array != null)
+					if (array == null)
 					{
-						array.Clear();
-						for (int i = 0; i < this.fields.Count; i++)
-						{
-							PdfString value = new PdfString(fields[i]);
-							array.Add(value);
-						}
+						array = new PdfArray();
+						this.GetDictionary().SetArrayValue("/Fields", array);
+					}
+					array.Clear();
+					for (int i = 0; i < this.fields.Count; i++)
+					{
+						PdfString item = new PdfString(fields[i]);
+						array.Add(item);
 					}
 				}
 			}
