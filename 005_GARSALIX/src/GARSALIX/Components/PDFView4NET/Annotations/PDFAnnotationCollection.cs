@@ -87,6 +87,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 			// Unsubscribes the old item so its later changes no longer raise ItemUpdate from this
 			// collection.
 			pDFAnnotation.PropertyChanged -= OnAnnotationPropertyChanged;
+			newItem.PropertyChanged += OnAnnotationPropertyChanged;
 			base.SetItem(index, newItem);
 			newItem.Page = parent;
 			newItem.ApplyDisplayRectangle();
