@@ -28,7 +28,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
             GetCosDictionary().SetName("/Subtype", "/Polygon");
             GetCosDictionary()["/Vertices"] = new PdfArray();
 			// Going through the Border setter hooks the width handler and writes /BS; the COS
-			// constructors set the field directly and do not subscribe.
+			// constructors hook the handler on the border read from /BS.
 			this.Border = new PDFAnnotationBorder();
 			this.Color = new PDFRgbColor(0xff, 0, 0);
 			annotationType = PDFAnnotationType.Polygon;
@@ -41,6 +41,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 			if (borderDictionary != null)
 			{
 				border = new PDFAnnotationBorder(borderDictionary);
+				border.PropertyChanged += new PropertyChangedEventHandler(this.Border_PropertyChanged);
 			}
 			annotationType = PDFAnnotationType.Polygon;
 			isResizable = false;
@@ -58,6 +59,7 @@ namespace GARSALIX.Components.PDFView4NET.Annotations
 			if (borderDictionary != null)
 			{
 				border = new PDFAnnotationBorder(borderDictionary);
+				border.PropertyChanged += new PropertyChangedEventHandler(this.Border_PropertyChanged);
 			}
 			isResizable = false;
 		}
