@@ -131,19 +131,18 @@ namespace GARSALIX.Components.PDFView4NET.Forms
 			}
 			if (fdfField.GetSetFlags() != 9223372036854775807L)
 			{
-				this.Edit = ((fdfField.GetSetFlags() & 262144L) == 262144L);
-				this.Sort = ((fdfField.GetSetFlags() & 524288L) == 524288L);
-				this.CheckSpelling = ((fdfField.GetSetFlags() & 4194304L) != 4194304L);
-				this.CommitOnSelChange = ((fdfField.GetSetFlags() & 67108864L) == 67108864L);
+				if ((fdfField.GetSetFlags() & 262144L) == 262144L) this.Edit = true;
+				if ((fdfField.GetSetFlags() & 524288L) == 524288L) this.Sort = true;
+				if ((fdfField.GetSetFlags() & 4194304L) == 4194304L) this.CheckSpelling = false;
+				if ((fdfField.GetSetFlags() & 67108864L) == 67108864L) this.CommitOnSelChange = true;
 			}
 			if (fdfField.GetClearFlags() != 9223372036854775807L)
 			{
-				// A clear mask only reads as a plain "true" when its bit is absent, so a mask
-				// clearing one flag still sets all the others.
-				this.Edit = ((fdfField.GetClearFlags() & 262144L) != 262144L);
-				this.Sort = ((fdfField.GetClearFlags() & 524288L) != 524288L);
-				this.CheckSpelling = ((fdfField.GetClearFlags() & 4194304L) == 4194304L);
-				this.CommitOnSelChange = ((fdfField.GetClearFlags() & 67108864L) != 67108864L);
+				// Only flags whose bits are in the clear mask are cleared; the others are left.
+				if ((fdfField.GetClearFlags() & 262144L) == 262144L) this.Edit = false;
+				if ((fdfField.GetClearFlags() & 524288L) == 524288L) this.Sort = false;
+				if ((fdfField.GetClearFlags() & 4194304L) == 4194304L) this.CheckSpelling = true;
+				if ((fdfField.GetClearFlags() & 67108864L) == 67108864L) this.CommitOnSelChange = false;
 			}
 		}
 	}

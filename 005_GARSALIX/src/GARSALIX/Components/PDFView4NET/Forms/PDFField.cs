@@ -569,17 +569,16 @@ namespace GARSALIX.Components.PDFView4NET.Forms
             }
             else if (fdfField.GetSetFlags() != long.MaxValue)
             {
-                this.ReadOnly = ((fdfField.GetSetFlags() & 1) == 1);
-                this.Required = ((fdfField.GetSetFlags() & 2) == 2);
-                this.NoExport = ((fdfField.GetSetFlags() & 4) == 4);
+                if ((fdfField.GetSetFlags() & 1) == 1) this.ReadOnly = true;
+                if ((fdfField.GetSetFlags() & 2) == 2) this.Required = true;
+                if ((fdfField.GetSetFlags() & 4) == 4) this.NoExport = true;
             }
             if (fdfField.GetClearFlags() != long.MaxValue)
             {
-                // A set bit in /ClrFf clears the flag, but an unset bit sets it, so ClrFf also
-                // overrides an earlier SetFf for all three flags.
-                this.ReadOnly = !((fdfField.GetClearFlags() & 1) == 1);
-                this.Required = !((fdfField.GetClearFlags() & 2) == 2);
-                this.NoExport = !((fdfField.GetClearFlags() & 4) == 4);
+                // A set bit in /ClrFf clears the flag; an unset bit leaves it as it is.
+                if ((fdfField.GetClearFlags() & 1) == 1) this.ReadOnly = false;
+                if ((fdfField.GetClearFlags() & 2) == 2) this.Required = false;
+                if ((fdfField.GetClearFlags() & 4) == 4) this.NoExport = false;
             }
         }
 

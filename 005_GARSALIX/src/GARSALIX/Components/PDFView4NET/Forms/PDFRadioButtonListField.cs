@@ -253,13 +253,13 @@ namespace GARSALIX.Components.PDFView4NET.Forms
 			}
 			if (fdfField.GetSetFlags() != 9223372036854775807L)
 			{
-				NoToggleToOff = ((fdfField.GetSetFlags() & 1 << 14) == 1 << 14);
+				if ((fdfField.GetSetFlags() & 1 << 14) == 1 << 14) NoToggleToOff = true;
 			}
 			if (fdfField.GetClearFlags() != 9223372036854775807L)
 			{
-				// When both set and clear flags are present, the clear flags are applied last and
-				// override.
-				NoToggleToOff = !((fdfField.GetClearFlags() & 1 << 14) == 1 << 14);
+				// Clear flags are applied last, so a bit in both masks ends up cleared; a bit in
+				// neither leaves the flag as it is.
+				if ((fdfField.GetClearFlags() & 1 << 14) == 1 << 14) NoToggleToOff = false;
 			}
 		}
 
