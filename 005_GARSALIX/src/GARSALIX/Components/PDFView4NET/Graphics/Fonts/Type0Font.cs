@@ -25,10 +25,10 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
             PdfArray descendantFonts = this.method_0().method_4().method_7("/DescendantFonts", null);
             PdfObject2 descendantFont = descendantFonts.method_9(0);
             fontDescriptor = descendantFont.method_4().method_15("/FontDescriptor", null);
-            num = fontDescriptor.method_8("/CapHeight", -1.0);
+            num = fontDescriptor != null ? fontDescriptor.method_8("/CapHeight", -1.0) : -1.0;
             if (num < 0.0)
             {
-                num = (double)fontDescriptor.method_8("/Ascent", -1.0);
+                num = fontDescriptor != null ? (double)fontDescriptor.method_8("/Ascent", -1.0) : -1.0;
                 if (num < 0.0)
                 {
                     num = 750.0;
