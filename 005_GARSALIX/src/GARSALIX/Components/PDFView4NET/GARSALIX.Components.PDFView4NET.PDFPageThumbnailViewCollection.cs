@@ -45,7 +45,9 @@ namespace GARSALIX.Components.PDFView4NET
 
 		protected override void ClearItems()
 		{
-			foreach (PDFPageThumbnailView current in this.Items)
+			PDFPageThumbnailView[] views = new PDFPageThumbnailView[this.Count];
+			this.CopyTo(views, 0);
+			foreach (PDFPageThumbnailView current in views)
 			{
 				current.Document = null;
 			}

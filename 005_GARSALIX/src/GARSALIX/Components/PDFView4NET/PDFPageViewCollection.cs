@@ -59,7 +59,9 @@ namespace GARSALIX.Components.PDFView4NET
         {
             // Detach every view while the list still holds them, because after the base clear they
             // can no longer be reached.
-            foreach (PDFPageView pageView in Items)
+            PDFPageView[] views = new PDFPageView[Count];
+            CopyTo(views, 0);
+            foreach (PDFPageView pageView in views)
             {
                 pageView.Document = null;
             }
