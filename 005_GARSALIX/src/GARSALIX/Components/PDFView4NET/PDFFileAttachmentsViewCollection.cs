@@ -34,8 +34,14 @@ namespace GARSALIX.Components.PDFView4NET
         }
         protected override void ClearItems()
         {                        
-            // Unlike RemoveItem, clearing leaves each view's Document as it was.
+            PDFFileAttachmentsView[] views = new PDFFileAttachmentsView[base.Items.Count];
+            base.Items.CopyTo(views, 0);
             base.ClearItems();
+            // Cleared after removal so the views' Document setter does not try to remove them again.
+            foreach (PDFFileAttachmentsView view in views)
+            {
+                view.Document = null;
+            }
         }
     }    
 }
