@@ -74,7 +74,7 @@ namespace Geometry
 		{
 			// Rounds to at most five decimals and drops trailing zeros, so 1.234567 prints as
 			// 1.23457 and 2.0 as 2.
-			return string.Format("[{0:0.#####} {1:0.#####} {2:0.#####} {3:0.#####}]", new object[]
+			return string.Format(System.Globalization.CultureInfo.InvariantCulture, "[{0:0.#####} {1:0.#####} {2:0.#####} {3:0.#####}]", new object[]
 			{
 				this.x1,
 				this.y1,
