@@ -189,6 +189,9 @@ namespace PdfRendering {
 		}
                 [System.Runtime.CompilerServices.SpecialName]
 		internal void SetBlendBypass(bool value) {
+			if (this.blendBypass != value) {
+				this.fillAlphaChanged = true;
+			}
 			this.blendBypass = value;
 		}
                 [System.Runtime.CompilerServices.SpecialName]
@@ -461,6 +464,9 @@ namespace PdfRendering {
 		}
                 [System.Runtime.CompilerServices.SpecialName]
 		internal void SetBlendModeName(string value) {
+			if (this.blendModeName != value) {
+				this.fillAlphaChanged = true;
+			}
 			this.blendModeName = value;
 		}
                 [System.Runtime.CompilerServices.SpecialName]
@@ -496,10 +502,11 @@ namespace PdfRendering {
 			pen.EndCap = this.lineCap;
 			pen.MiterLimit = 1f;
 			if (this.dashArray != null && this.dashArray.Length > 0) {
+				float dashUnit = (pen.Width > 0f) ? pen.Width : 1f;
 				if (this.dashPhase > 0.0) {
 					// GDI+ measures dash offsets in pen widths, so the phase is divided by the
 					// width: phase 6 with width 2 gives offset 3.
-					pen.DashOffset = (float)this.dashPhase / pen.Width;
+					pen.DashOffset = (float)this.dashPhase / dashUnit;
 				}
 				float[] array = new float[this.dashArray.Length];
 				for (int i = 0; i < this.dashArray.Length; i++) {
@@ -510,11 +517,11 @@ namespace PdfRendering {
 					} else {
 						// Entries are converted from user units to pen widths: length 4 with width
 						// 2 gives 2. Negative lengths are made positive.
-						array[i] = (float)Math.Abs(this.dashArray[i] / pen.Width);
+						array[i] = (float)Math.Abs(this.dashArray[i] / dashUnit);
 						// When the pen is more than 100 times longer than the dash, the entry is
 						// scaled up 100 times: width 10 with length 0.5 gives 0.05, and 10 / 0.05
 						// = 200 > 100, so the entry becomes 5.
-						if (pen.Width / array[i] > 100f) {
+						if (dashUnit / array[i] > 100f) {
 							array[i] *= 100f;
 						}
 					}
