@@ -76,13 +76,13 @@ namespace App.Errors
 		}
 
 		/// <summary>
-		/// Results are cached by the first component only, so two inputs sharing components[0] get
-		/// the same colour even if later components differ.
+		/// Results are cached by the first component, so the cache is used only when there is a
+		/// single component.
 		/// </summary>
 		public override App.Fonts.Type1.Color2 ConvertToColor(double[] components)
 		{
 			App.Fonts.Type1.Color2 color = new Geometry.RgbColor(0.0, 0.0, 0.0);
-			if (this.colorCache.ContainsKey(components[0]))
+			if (components.Length == 1 && this.colorCache.ContainsKey(components[0]))
 			{
 				color = this.colorCache[components[0]];
 			}
@@ -109,7 +109,10 @@ namespace App.Errors
 						color = this.baseColorSpace.ConvertToColor(rgb);
 					}
 				}
-				this.colorCache[components[0]] = color;
+				if (components.Length == 1)
+				{
+					this.colorCache[components[0]] = color;
+				}
 			}
 			return color;
 		}
