@@ -981,7 +981,7 @@ internal sealed class _DTZPDFViewerEvents_EventProvider : _DTZPDFViewerEvents_Ev
 	private IConnectionPointContainer m_ConnectionPointContainer;
 	/// <summary>
 	/// Null exactly when the connection point is null. Both are set in Init and both are cleared
-	/// together on the last removal.
+	/// together on the last removal or in Dispose.
 	/// </summary>
 	private ArrayList m_aEventSinkHelpers;
 
@@ -1012,11 +1012,21 @@ internal sealed class _DTZPDFViewerEvents_EventProvider : _DTZPDFViewerEvents_Ev
 	#endregion
 
 	/// <summary>
-	/// Only suppresses finalization. Sinks still advised stay connected until their handlers are
-	/// removed.
+	/// Unadvises every listed sink, releases the connection point and suppresses finalization.
 	/// </summary>
 	public void Dispose()
 	{
+		lock (this)
+		{
+			if (m_ConnectionPoint != null)
+			{
+				foreach (_DTZPDFViewerEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
 		GC.SuppressFinalize(this);
 		return;
 	}
