@@ -147,7 +147,7 @@ namespace Weltano.Pki
     // CertReq类终结器
     ~CertReq()
     {
-      // The finalizer frees nothing, as in Smime.
+      // The finalizer frees the native handle too, as in Smime.
       Dispose(false);
     }
     #endregion
@@ -173,15 +173,12 @@ namespace Weltano.Pki
       {
         return;
       }
-      if (disposing)
+      if (this.handle != IntPtr.Zero)
       {
-        if (this.handle != IntPtr.Zero)
-        {
-          Interop.WeltanoPKICertReqFree(this.handle);
-          handle = IntPtr.Zero;
-        }
-        this.disposed = true;
+        Interop.WeltanoPKICertReqFree(this.handle);
+        handle = IntPtr.Zero;
       }
+      this.disposed = true;
     }
 
     #endregion

@@ -130,18 +130,13 @@ namespace Weltano.Pki
             {
                 return;
             }
-            // As in TimeStamp, the finalizer path releases nothing, so stores must be disposed to
-            // close the native handle.
-            if (disposing)
+            // As in TimeStamp, both Dispose and the finalizer close the native handle.
+            if (handle != IntPtr.Zero)
             {
-                /* Release managed resources */
-                if (handle != IntPtr.Zero)
-                {
-                    Interop.WeltanoPKICertCloseStore(handle);
-                    handle = IntPtr.Zero;
-                }
-                disposed = true;
+                Interop.WeltanoPKICertCloseStore(handle);
+                handle = IntPtr.Zero;
             }
+            disposed = true;
         }
 
         internal IntPtr Handle

@@ -204,9 +204,8 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		protected virtual void Dispose(bool disposing)
 		{
-			// The handle is freed only on an explicit Dispose. The finalizer path does nothing, so
-			// an EnvelopedData that is never disposed keeps its native object.
-			if (!disposed && disposing)
+			// The handle is freed on both the explicit Dispose and the finalizer path.
+			if (!disposed)
 			{
 				if (handle != IntPtr.Zero)
 				{

@@ -86,18 +86,14 @@ namespace Weltano.Pki
             // Check to see if Dispose has already been called.
             if (!disposed)
             {
-                // The handle is freed only on an explicit Dispose; the finalizer passes false and
-                // releases nothing.
-                if (disposing)
+                // The handle is freed on both the explicit Dispose and the finalizer path.
+                if (handle != IntPtr.Zero)
                 {
-                    if (handle != IntPtr.Zero)
-                    {
-                        Interop.WeltanoPKICryptoFreeHash(handle);
-                        handle = IntPtr.Zero;
-                    }
-                    // Make sure Dispose does not get called again
-                    disposed = true;
+                    Interop.WeltanoPKICryptoFreeHash(handle);
+                    handle = IntPtr.Zero;
                 }
+                // Make sure Dispose does not get called again
+                disposed = true;
             }
         }
         #endregion

@@ -92,19 +92,15 @@ namespace Weltano.Pki
             {
                 return;
             }
-            // The native handle is freed only on the disposing path, so only an explicit Dispose
-            // releases it. The finalizer path frees nothing.
-            if (disposing)
+            // The native handle is freed on both the explicit Dispose and the finalizer path.
+            if (this.handle != IntPtr.Zero)
             {
-                if (this.handle != IntPtr.Zero)
-                {
-                    Interop.WeltanoPKIMsgFreeJWE(this.handle);
-                    // The handle is cleared after freeing, so any later call on this object passes
-                    // a zero handle to the native side.
-                    this.handle = IntPtr.Zero;
-                }
-                this.disposed = true;
+                Interop.WeltanoPKIMsgFreeJWE(this.handle);
+                // The handle is cleared after freeing, so any later call on this object passes
+                // a zero handle to the native side.
+                this.handle = IntPtr.Zero;
             }
+            this.disposed = true;
         }
 
         /// <summary>

@@ -88,8 +88,7 @@ namespace Weltano.Pki
         }
         
         /// <summary>
-        /// The native JWT is freed only on the disposing path. A finalizer run leaves the handle in
-        /// place.
+        /// The native JWT is freed on both the disposing path and a finalizer run.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -98,15 +97,12 @@ namespace Weltano.Pki
                 return;
             }
 
-            if (disposing)
+            if (handle != IntPtr.Zero)
             {
-                if (handle != IntPtr.Zero)
-                {
-                    Interop.WeltanoPKIMsgFreeJWT(handle);
-                    handle = IntPtr.Zero;
-                }
-                disposed = true;
+                Interop.WeltanoPKIMsgFreeJWT(handle);
+                handle = IntPtr.Zero;
             }
+            disposed = true;
         }
         /// <summary>
         /// Audience is always stored as a JSON array, so "a" becomes ["a"]. The registered claims

@@ -228,7 +228,7 @@ namespace Weltano.Pki
         /// <summary>析构函数。</summary>
         ~SM9MasterKey()
         {
-            // Called only by the finalizer. With disposing set to false, Dispose does not free the
+            // Called only by the finalizer. With disposing set to false, Dispose still frees the
             // handle.
             Dispose(false);
         }
@@ -247,18 +247,14 @@ namespace Weltano.Pki
         {
             // Repeated calls do nothing, so calling Dispose more than once is allowed.
             if (disposed) return;
-            if (disposing)
+            if (handle != IntPtr.Zero)
             {
-                if (handle != IntPtr.Zero)
-                {
-                    // The handle is freed first and then zeroed, so a second call cannot free it
-                    // again.
-                    Interop.weltano_sm9_masterkey_free(handle);
-                    handle = IntPtr.Zero;
-                }
-                // This flag is set only on the Dispose(true) path.
-                disposed = true;
+                // The handle is freed first and then zeroed, so a second call cannot free it
+                // again.
+                Interop.weltano_sm9_masterkey_free(handle);
+                handle = IntPtr.Zero;
             }
+            disposed = true;
         }
 
         /// <summary>相关SM9验签操作，还需要用到的生成Hash对象操作，计算SM3算法的第一个Hash值，验签参数中的P固定为0x02，.</summary>

@@ -153,26 +153,22 @@ namespace Weltano.Pki
             if (this.disposed)
                 return;
 
-            // The native context is freed only on explicit Dispose. A finalizer run leaves the
-            // handle untouched.
-            if (disposing)
+            // The native context is freed on both an explicit Dispose and a finalizer run.
+            if (this.handle != IntPtr.Zero)
             {
-                if (this.handle != IntPtr.Zero)
+                if (this.forSign)
                 {
-                    if (this.forSign)
-                    {
-                        Interop.WeltanoPKICryptoFreeSign(this.handle);
-                    }
-                    else
-                    {
-                        Interop.WeltanoPKICryptoFreeVerify(this.handle);
-                    }
-
-                    this.handle = IntPtr.Zero;
+                    Interop.WeltanoPKICryptoFreeSign(this.handle);
+                }
+                else
+                {
+                    Interop.WeltanoPKICryptoFreeVerify(this.handle);
                 }
 
-                this.disposed = true;
+                this.handle = IntPtr.Zero;
             }
+
+            this.disposed = true;
         }
 
         /// <summary>

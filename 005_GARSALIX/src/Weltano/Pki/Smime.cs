@@ -107,8 +107,8 @@ namespace Weltano.Pki
     // Smime类终结器
     ~Smime()
     {
-      // The finalizer passes false, and Dispose(false) frees nothing, so a handle that was never
-      // disposed is not released by finalization.
+      // The finalizer passes false, and Dispose(false) still frees the native handle, so a handle
+      // that was never disposed is released by finalization.
       Dispose(false);
     }
     #endregion
@@ -135,18 +135,13 @@ namespace Weltano.Pki
       {
         return;
       }
-      if (disposing)
+      if (this.handle != IntPtr.Zero)
       {
-        if (this.handle != IntPtr.Zero)
-        {
-          // Zeroing the handle after the free keeps later calls from reaching freed native memory.
-          Interop.WeltanoPKIMsgFreeMime(handle);
-          handle = IntPtr.Zero;
-        }
-        // disposed is set only on the explicit path, which matches the finalizer path doing
-        // nothing.
-        this.disposed = true;
+        // Zeroing the handle after the free keeps later calls from reaching freed native memory.
+        Interop.WeltanoPKIMsgFreeMime(handle);
+        handle = IntPtr.Zero;
       }
+      this.disposed = true;
     }
 
     #endregion

@@ -51,8 +51,8 @@ namespace Weltano.Pki
         public const int TimeStampRespStatusBadTsaCert = -2;
 
         /// <summary>
-        /// Native engine handle owned by this object; it is freed only through Dispose(true), and
-        /// stays zero until init has read every field.
+        /// Native engine handle owned by this object; it is freed through Dispose or the
+        /// finalizer, and stays zero until init has read every field.
         /// </summary>
         private IntPtr handle;
         private bool disposed;
@@ -215,8 +215,8 @@ namespace Weltano.Pki
         /// </summary>
         ~TimeStamp()
         {
-            // Only the managed path frees the native handle; a finalizer run with disposing false
-            // does nothing, so undisposed objects leak their native timestamp.
+            // A finalizer run with disposing false also frees the native handle, so undisposed
+            // objects do not leak their native timestamp.
             Dispose(false);
         }
 
@@ -234,23 +234,17 @@ namespace Weltano.Pki
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
-            // Repeat calls are no-ops once the managed path has run.
+            // Repeat calls are no-ops once either path has run.
             if (disposed)
             {
                 return;
             }
-            if (disposing)
+            if (handle != IntPtr.Zero)
             {
-                /* Release managed resources */
-                if (handle != IntPtr.Zero)
-                {
-                    Interop.WeltanoPKIMsgFreeTimeStamp(handle);
-                    handle = IntPtr.Zero;
-                }
-                // Set only on the managed path, so a finalizer call never marks the object
-                // disposed.
-                disposed = true;
+                Interop.WeltanoPKIMsgFreeTimeStamp(handle);
+                handle = IntPtr.Zero;
             }
+            disposed = true;
         }
         /// <summary>
         /// 在申请端设置申请时间戳的TSA名称
