@@ -561,12 +561,15 @@ namespace Weltano.Pki
 
             // The parameter block is read only for a signature that uses RSA-PSS. Its layout is
             // the MGF at offset 0, the salt length at 4 and the hash at 8, which differs from the
-            // field order used when signing. The block is freed here and nowhere else.
+            // field order used when signing. The block is freed whenever one is returned.
             if(type== Interop.JWS_TYPE_SIGN && cAlgo == Interop.JWS_RSA_PSS)
             {
                 param.mgfalgo = Marshal.ReadInt32(pPubInfo);
                 param.saltlen = Marshal.ReadInt32(pPubInfo, 4);
                 param.hashalgo = Marshal.ReadInt32(pPubInfo, 8);
+            }
+            if(pPubInfo != IntPtr.Zero)
+            {
                 Interop.WeltanoPKICryptoFreeMemory(pPubInfo);
             }
             int jwsAlgo = ToJwsAlgorithm(type, cAlgo, param);
