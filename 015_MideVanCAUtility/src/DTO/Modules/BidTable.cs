@@ -59,7 +59,7 @@ namespace MideVan.CA.Utility.DTO.Modules
         [JsonProperty("seq")]
         public int Seq { get; set; }
 
-        [XmlAttribute("rowBT")]
+        [XmlElement("rowBT")]
         [JsonProperty("rowBT")]
         public List<RowBT> RowBT { get; set; }
 

@@ -17,7 +17,7 @@ namespace MideVan.CA.Utility.DTO.WordModules
         [JsonProperty("ccTitle")]
         public string CcTitle { get; set; }
 
-        [XmlAttribute("ccType")]
+        [XmlElement("ccType")]
         [JsonProperty("ccType")]
         public int? CcType { get; set; }
 
@@ -36,7 +36,7 @@ namespace MideVan.CA.Utility.DTO.WordModules
         /// <summary>
         /// Nullable, so null means no start position was given, distinct from 0.
         /// </summary>
-        [XmlAttribute("rangeStart")]
+        [XmlElement("rangeStart")]
         [JsonProperty("rangeStart")]
         public int? RangeStart { get; set; }
 }

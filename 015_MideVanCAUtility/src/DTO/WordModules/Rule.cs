@@ -6,8 +6,8 @@ using MideVan.CA.Utility.DTO.Modules;
 namespace MideVan.CA.Utility.DTO.WordModules
 {
     /// <summary>
-    /// Same members as Rules, but mapped with XmlAttribute instead of XmlElement, so the two
-    /// classes produce different XML.
+    /// Same members and XML mapping as Rules: seq and tips are attributes, cases and
+    /// contentControl are child elements.
     /// </summary>
     public class Rule
     {
@@ -19,11 +19,11 @@ namespace MideVan.CA.Utility.DTO.WordModules
         [JsonProperty("tips")]
         public string Tips { get; set; }
 
-        [XmlAttribute("cases")]
+        [XmlElement("cases")]
         [JsonProperty("cases")]
         public List<Case> Cases { get; set; }
 
-        [XmlAttribute("contentControl")]
+        [XmlElement("contentControl")]
         [JsonProperty("contentControl")]
         public ContentControlsAttribute ContentControl { get; set; }
     }
