@@ -79,6 +79,12 @@ namespace MideVan.Tests
         }
 
         [Fact]
+        public void NaNValue_GivesNaNInsteadOfCrashing()
+        {
+            Assert.True(double.IsNaN(Eval("aa*1", ("aa", double.NaN))));
+        }
+
+        [Fact]
         public void UnknownVariable_ThrowsExpressionException()
         {
             Assert.Throws<ExpressionException>(() => Eval("price*2"));

@@ -60,5 +60,65 @@ namespace MideVan.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        private static void 打开文件()
+        {
+            StringWriter output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                using (ChromiumWebBrowser browser = new ChromiumWebBrowser("http://127.0.0.1:8090/pdf/index.html"))
+                {
+                    global::LansaVio.LansaVio viewer = new global::LansaVio.LansaVio();
+                    viewer.getInstance(browser, null, ".pdf");
+                    viewer.openFile((string)AppDomain.CurrentDomain.GetData("file"));
+                }
+            }
+            catch (Exception ex) { output.WriteLine(ex.GetType().Name + ": " + ex.Message); }
+            finally { Console.SetOut(console); }
+            AppDomain.CurrentDomain.SetData("output", output.ToString());
+        }
+
+        /// <summary>
+        /// Runs in a domain whose base folder ends with a separator, as an installed program's does.
+        /// </summary>
+        [Fact]
+        public void OpenFile_OpensAFileAlreadyInTheWorkspaceWhereItIs()
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
+            string name = "标书-" + Guid.NewGuid().ToString("N") + ".pdf";
+            string file = Path.Combine(bin, "workspace", name);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "%PDF-1.4");
+            AppDomain domain = AppDomain.CreateDomain("LansaVio", null, new AppDomainSetup { ApplicationBase = bin });
+            try
+            {
+                domain.SetData("file", file);
+                domain.DoCallBack(打开文件);
+                Assert.Contains("epTools.openFile('http://127.0.0.1:8090/workspace/" + name + "')", (string)domain.GetData("output"));
+                Assert.Equal("%PDF-1.4", File.ReadAllText(file));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void EvalScript_AnswersTheCallbackWhenThePageReturnsNoValue()
+        {
+            using (ChromiumWebBrowser browser = new ChromiumWebBrowser("http://127.0.0.1:8090/pdf/index.html"))
+            {
+                global::LansaVio.LansaVio viewer = new global::LansaVio.LansaVio();
+                viewer.getInstance(browser, new HostEvents(), ".pdf");
+                string answer = null;
+                System.Threading.ManualResetEventSlim answered = new System.Threading.ManualResetEventSlim();
+                viewer.getSignCount(s => { answer = s; answered.Set(); });
+                Assert.True(answered.Wait(5000), "the callback was not called");
+                Assert.Equal("", answer);
+            }
+        }
     }
 }

@@ -41,6 +41,23 @@ namespace MideVan.Tests
         }
     }
 
+    /// <summary>A passing check that counts its runs; run n waits until 放行[n - 1] is set, if there is one.</summary>
+    public class 计数检查 : 固定结果检查
+    {
+        public int int次数;
+        public ManualResetEventSlim[] 放行 = new ManualResetEventSlim[0];
+
+        public 计数检查(string name) : base(true, name) { }
+
+        public override 检查结果 Check()
+        {
+            int n = Interlocked.Increment(ref int次数);
+            if (n <= 放行.Length)
+                放行[n - 1].Wait(30000);
+            return base.Check();
+        }
+    }
+
     /// <summary>A check that is not installed until its repair installs it (when it can).</summary>
     public class 可修复检查 : Base检查
     {
@@ -297,6 +314,44 @@ namespace MideVan.Tests
             }
             finally
             {
+                Close页面();
+                SolCommon.WriteFile = true;
+            }
+        }
+
+        [Fact]
+        public void ACancelledRunDoesNotGoOnWhenTheCheckIsStartedAgain()
+        {
+            SolCommon.WriteFile = false;
+            计数检查 first = new 计数检查("第一项") { 放行 = new[] { new ManualResetEventSlim(), new ManualResetEventSlim() } };
+            计数检查 second = new 计数检查("第二项");
+            try
+            {
+                IntPtr handle = FormMain.Instance(true).Handle;
+                Form环境检测_过程页.Dict = FormMain.Dict;
+                Form环境检测_过程页.Show(new Check环境_初始化(new List<Base检查> { first, second }));
+                Form环境检测_过程页 page = Form环境检测_过程页.thisFrom;
+                handle = page.Handle;
+                page.Set一键检测(false);
+                Wait(() => first.int次数 == 1);
+                // 取消, then 一键检测 again while the first run still waits in the first check.
+                page.Set一键检测(true, Is点击取消按钮: true);
+                page.Set一键检测(false);
+                Wait(() => first.int次数 == 2);
+                // The cancelled run's check returns now: that run must stop, not go on to the second check.
+                first.放行[0].Set();
+                DateTime end = DateTime.Now.AddSeconds(5);
+                while (DateTime.Now < end && second.int次数 == 0)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                Assert.Equal(0, second.int次数);
+            }
+            finally
+            {
+                foreach (ManualResetEventSlim gate in first.放行)
+                    gate.Set();
                 Close页面();
                 SolCommon.WriteFile = true;
             }

@@ -111,8 +111,10 @@ namespace MideVan.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             string prefix = "http://127.0.0.1:" + port + "/";
+            // T2's archive is broken.
             HttpListener listener = SOLSAVIOTests.Serve(prefix, context => context.Request.Url.AbsolutePath == "/tool.zip" ? File.ReadAllBytes(zip)
-                : Encoding.UTF8.GetBytes("{\"success\":true,\"data\":{\"id\":\"" + context.Request.QueryString["id"] + "\",\"provinceName\":\"四川\",\"area\":\"绵阳,德阳\",\"softwareFull\":\"示例工具\",\"invokingName\":\"tool.txt\",\"softwareVersion\":\"2.0\",\"allFileDownLoadUrl\":\"" + prefix + "tool.zip\"}}"));
+                : context.Request.Url.AbsolutePath == "/broken.zip" ? Encoding.UTF8.GetBytes("not an archive")
+                : Encoding.UTF8.GetBytes("{\"success\":true,\"data\":{\"id\":\"" + context.Request.QueryString["id"] + "\",\"provinceName\":\"四川\",\"area\":\"绵阳,德阳\",\"softwareFull\":\"" + (context.Request.QueryString["id"] == "T2" ? "损坏工具" : "示例工具") + "\",\"invokingName\":\"tool.txt\",\"softwareVersion\":\"2.0\",\"allFileDownLoadUrl\":\"" + prefix + (context.Request.QueryString["id"] == "T2" ? "broken.zip" : "tool.zip") + "\"}}"));
             try
             {
                 Config配置_ZS.SetComToolPath(dir);
@@ -120,18 +122,27 @@ namespace MideVan.Tests
                 object result;
                 Assert.StartsWith("未找到该工具", Do("operate_open", "T1", out result));
 
-                Assert.Equal("", Do("operate_down", "T1", out result));
-                DownStatus status = null;
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while (DateTime.Now < end)
+                Func<string, DownStatus> download = id =>
                 {
-                    Do("getdownstatus", "T1", out result);
-                    status = (DownStatus)result;
-                    // 0 until the download thread has started.
-                    if (status.status != 0 && status.status != (int)Enum下载状态.下载中)
-                        break;
-                    Thread.Sleep(100);
-                }
+                    Assert.Equal("", Do("operate_down", id, out result));
+                    DownStatus status = null;
+                    DateTime end = DateTime.Now.AddSeconds(30);
+                    while (DateTime.Now < end)
+                    {
+                        Do("getdownstatus", id, out result);
+                        status = (DownStatus)result;
+                        // 0 until the download thread has started.
+                        if (status.status != 0 && status.status != (int)Enum下载状态.下载中)
+                            break;
+                        Thread.Sleep(100);
+                    }
+                    return status;
+                };
+                DownStatus broken = download("T2");
+                Assert.Equal((int)Enum下载状态.下载失败, broken.status);
+                Assert.NotEqual("", broken.meg);
+
+                DownStatus status = download("T1");
                 Assert.Equal((int)Enum下载状态.下载完成, status.status);
                 Assert.Equal("2.0", status.version);
                 Assert.Equal("编制工具", File.ReadAllText(Path.Combine(dir, "示例工具", "tool.txt")));
