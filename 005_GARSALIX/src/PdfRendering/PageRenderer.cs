@@ -270,22 +270,7 @@ namespace PdfRendering
 											if (appearanceStream != null)
 											{
 												GraphicsState gs = graphics.Save();
-                                                PdfArray rectArray = annotation["/Rect"] as PdfArray;
-												if (rectArray == null)
-												{
-                                                    PdfReference rectReference = annotation["/Rect"] as PdfReference;
-													if (rectReference != null)
-													{
-														rectArray = (parser.method_18(rectReference, true) as PdfArray);
-														if (rectArray != null)
-														{
-                                                            // The resolved rectangle replaces the reference, so
-                                                            // DrawAppearance can cast /Rect straight to an
-                                                            // array.
-                                                            annotation["/Rect"] = rectArray;
-														}
-													}
-												}
+                                                PdfArray rectArray = ResolveRect(annotation);
 												if (rectArray != null)
 												{
 													PdfRect rect = rectArray.method_17();
@@ -379,19 +364,7 @@ namespace PdfRendering
 								rotation = 360 - rotation;
 							}
 						}
-						PdfArray rectArray = annotation["/Rect"] as PdfArray;
-						if (rectArray == null)
-						{
-							PdfReference rectReference = annotation["/Rect"] as PdfReference;
-							if (rectReference != null)
-							{
-								rectArray = (parser.method_18(rectReference, true) as PdfArray);
-								if (rectArray != null)
-								{
-									annotation["/Rect"] = rectArray;
-								}
-							}
-						}
+						PdfArray rectArray = ResolveRect(annotation);
 						if (rectArray == null)
 						{
 							return;
@@ -417,6 +390,29 @@ namespace PdfRendering
 					}
 				}
             }
+		}
+
+		/// <summary>
+		/// Returns the annotation's /Rect array, resolving a reference; the resolved rectangle
+		/// replaces the reference, so DrawAppearance can cast /Rect straight to an array. Null when
+		/// /Rect is neither.
+		/// </summary>
+		private PdfArray ResolveRect(PdfDictionary annotation)
+		{
+			PdfArray rectArray = annotation["/Rect"] as PdfArray;
+			if (rectArray == null)
+			{
+				PdfReference rectReference = annotation["/Rect"] as PdfReference;
+				if (rectReference != null)
+				{
+					rectArray = (parser.method_18(rectReference, true) as PdfArray);
+					if (rectArray != null)
+					{
+						annotation["/Rect"] = rectArray;
+					}
+				}
+			}
+			return rectArray;
 		}
 
         private void DrawAppearance(PdfDictionary annotation, PdfObject2 appearanceStream, Graphics graphics, bool applyTransform)
