@@ -24,8 +24,8 @@ namespace MideVan.CA.Utility.DTO.ZBInterfaceModel
         /// <summary>
         /// 标段采购单位
         /// </summary>
-        [XmlAttribute("ZbrName")]
-        [JsonProperty("ZbrName")]
+        [XmlAttribute("zbrName")]
+        [JsonProperty("zbrName")]
         public string zbrName { get; set; }
         /// <summary>
         /// 标段组织机构代码
