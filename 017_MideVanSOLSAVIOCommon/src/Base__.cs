@@ -250,7 +250,8 @@ namespace MideVan.SOLSAVIO.Common
             foreach (string str in strChildren)
             {
                 string strUninstallString = RegistryFunc.GetRegistryValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\" + str, "UninstallString");
-                if (strUninstallString.Length > 0)
+                string strDisplayName = RegistryFunc.GetRegistryValue(Registry.LocalMachine, "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\" + str, "DisplayName");
+                if (strUninstallString.Length > 0 && strDisplayName.ToLower().Contains("epass3000"))
                 {
                     string strExePath = string.Empty;
                     string strExeCommand = string.Empty;
