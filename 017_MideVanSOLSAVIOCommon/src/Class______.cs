@@ -44,7 +44,18 @@ namespace MideVan.SOLSAVIO.Common
                     }
                     foreach (Process pl in pro)
                     {
-                        pl.Kill();//杀死指定进程
+                        try
+                        {
+                            pl.Kill();//杀死指定进程
+                        }
+                        catch (System.ComponentModel.Win32Exception)
+                        {
+                            //无权限结束该进程，继续处理其余进程
+                        }
+                        catch (System.InvalidOperationException)
+                        {
+                            //进程已退出，继续处理其余进程
+                        }
                     }
                 }
             }
