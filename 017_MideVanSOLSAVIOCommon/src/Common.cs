@@ -309,6 +309,8 @@ namespace MideVan.SOLSAVIO.Common
             if (!string.IsNullOrEmpty(arguments))
                 p.StartInfo.Arguments = arguments;
             p.Start();
+            if (hideWindow)
+                p.BeginOutputReadLine();
             // Waits for the whole process tree rather than only p, because a launcher may exit
             // while its children keep running. p.ExitCode is read afterwards, so it only reflects
             // the top process.
@@ -955,8 +957,8 @@ namespace MideVan.SOLSAVIO.Common
                 Base下载记录_检测文件.GetBase下载记录().驱动备份_导出使用(strNewDownPath);
                 Base下载记录_驱动.GetBase下载记录().驱动备份_导出使用(strNewDownPath);
 
-                // Compression level "1" is parsed by enum name or number. A 7z failure is only
-                // logged, and the method still returns an empty string.
+                // Compression level "1" is parsed by enum name or number. A 7z failure is
+                // logged, and its error text is returned.
                 var ret = CommonFunction.CompressSevenZip(str7zRunPath, strTempPath, strExportFile, "", "1");
                 if (string.IsNullOrEmpty(ret))
                 {
@@ -966,7 +968,7 @@ namespace MideVan.SOLSAVIO.Common
                 {
                     Writelog("Export导出驱动检测压缩包：失败！" + ret);
                 }
-                return string.Empty;
+                return ret;
 
             }
             catch (Exception ex)
