@@ -108,13 +108,22 @@ namespace MideVan.SOLSAVIO.Common
                     processPackage.StartInfo.RedirectStandardOutput = true;
                 }
                 processPackage.Start();
+                if (processPackage.StartInfo.RedirectStandardOutput)
+                {
+                    processPackage.StandardOutput.ReadToEnd();
+                }
                 //使父进程等待压缩程序执行结束
                 processPackage.WaitForExit();
+                int exitCode = processPackage.ExitCode;
                 processPackage.Close();
                 processPackage.Dispose();
 
-                // There is no exit-code check. Success is judged only by the target folder being
-                // non-empty.
+                if (exitCode != 0)
+                {
+                    return "解压缩失败，退出代码：" + exitCode;
+                }
+
+                // Success also requires the target folder to be non-empty.
                 if (Directory.GetDirectories(str).Length == 0 && Directory.GetFiles(str).Length == 0)
                 {
                     return "解压缩失败，文件不存在！";
