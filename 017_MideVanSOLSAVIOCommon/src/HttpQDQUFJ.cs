@@ -271,9 +271,8 @@ namespace MideVan.SOLSAVIO.Common
         {
 
             MemoryStream stream = new MemoryStream();
-            // The serializer is built for List<ConfigureData> while the argument is an AllData, so
-            // Serialize only succeeds if the runtime object is that list type.
-            XmlSerializer serializer = new XmlSerializer(typeof(List<ConfigureData>));
+            // The serializer is built for AllData, the type of the argument.
+            XmlSerializer serializer = new XmlSerializer(typeof(AllData));
             serializer.Serialize(stream, root);
             // The stream must be rewound after writing, or ReadToEnd starts at the end and returns
             // an empty string.
