@@ -313,8 +313,9 @@ namespace MideVan.SOLSAVIO.Common
         {
             try
             {
-                if (RegistryFunc.GetRegistryKey(root, regPath) != null)
-                    root.DeleteSubKey(regPath);
+                RegistryKey regKey = RegistryFunc.GetRegistryKey(root, regPath);
+                if (regKey != null)
+                    root.DeleteSubKey(regKey.Name.Substring(regKey.Name.IndexOf("\\") + 1));
                 else
                     RegistryFunc.Delete64RegKey(root, regPath);
                 return true;
