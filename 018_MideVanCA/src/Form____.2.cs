@@ -76,6 +76,8 @@ namespace MideVan.服务CA签名工具
         private string str随机码 = "";
 
         private bool br;
+
+        private bool is停止轮询 = false;
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -260,7 +262,10 @@ namespace MideVan.服务CA签名工具
                 }
             }
 
-            timer1.Start();
+            if (!is停止轮询)
+            {
+                timer1.Start();
+            }
         }
 
         private void lkbl易证通_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -374,9 +379,8 @@ namespace MideVan.服务CA签名工具
             Application.DoEvents();
 
             // The refresh runs when forced, when no image is loaded, or when the current code is
-            // younger than five minutes; a code older than five minutes is only replaced through
-            // the forced call from the timer.
-            if (bool强制刷新 || pictureBox2.Image == null || dateTime二维码生成时间.AddMinutes(5) > DateTime.Now)
+            // older than five minutes.
+            if (bool强制刷新 || pictureBox2.Image == null || dateTime二维码生成时间.AddMinutes(5) < DateTime.Now)
             {
                 pictureBox2.Image = Properties.Resources.刷新;
 
@@ -447,8 +451,7 @@ namespace MideVan.服务CA签名工具
             // blocks whichever thread called this method.
             Thread.Sleep(1000);
 
-            // Invoke is used because this method is also called from Do认证, which runs on a
-            // background thread.
+            // Invoke keeps the block below on the UI thread.
             Invoke(new MethodInvoker(() =>
             {
                 //显示二维码
@@ -471,6 +474,7 @@ namespace MideVan.服务CA签名工具
             // empty and the caller sees nothing to sign in with.
             str处理后的值 = string.Empty;
             strBase64证书公钥 = string.Empty;
+            is停止轮询 = false;
 
             Dictionary<string, string> dict = new Dictionary<string, string>();
 
@@ -480,6 +484,7 @@ namespace MideVan.服务CA签名工具
 
             if (!string.IsNullOrEmpty(str错误信息))
             {
+                is停止轮询 = true;
                 timer1.Stop();
                 MideVanMessageBox.ShowMessage("获取扫码结果异常：" + str错误信息);
                 return;
@@ -488,9 +493,13 @@ namespace MideVan.服务CA签名工具
             if (!string.IsNullOrEmpty(str请求结果))
             {
                 XmlDocument xmldoc = CACertCommon.Json2XmlDocument(str请求结果);
+                if (xmldoc == null)
+                {
+                    return;
+                }
                 string sta = XmlFile.Get子节点InnerText(xmldoc.DocumentElement, "status");
-                // Only status "2" fills in the signed value, certificate and vendor; status "3"
-                // stops polling; any other status leaves the timer to keep asking.
+                // Only status "2" fills in the signed value, certificate and vendor; after status
+                // "3", as after any other status, timer1_Tick starts the timer again.
                 if (sta == "2")
                 {
                     //返回签名结果串（BASE64）  return.value
@@ -538,7 +547,7 @@ namespace MideVan.服务CA签名工具
                     MideVanMessageBoxEx.ShowMessage(ex.Message);
                     // A failed scan makes the old code useless, so a forced new code is fetched at
                     // once.
-                    Show二维码(true);
+                    Invoke(new MethodInvoker(() => Show二维码(true)));
                     return;
                 }
             }
