@@ -232,7 +232,7 @@ namespace MideVan.服务CA签名工具
                 this.Create签章最近编辑文件();
                 this.xmlDoc.Load(str最近编辑文件Xml);
             }
-            if (Common.XmlFile.Get属性值(this.xmlDoc.DocumentElement.FirstChild, "是否签章").ToLower() == "true")
+            if (ConstSetting2.SettingClass.Entity地区系统设置.Is强制电子签章 || Common.XmlFile.Get属性值(this.xmlDoc.DocumentElement.FirstChild, "是否签章").ToLower() == "true")
             {
                 Is是否签章 = true;
                 rdo是.Checked = true;
@@ -396,7 +396,7 @@ namespace MideVan.服务CA签名工具
 
         private void lbl全国互认扫码签章_Click(object sender, EventArgs e)
         {
-            str签章选择 = ConstSetting2.Enum签章类型.贵州省CA.ToString();
+            str签章选择 = ConstSetting2.Enum签章类型.全国互认扫码签章.ToString();
             Is是否签章 = true;
             System.Xml.XmlNode node = xmlDoc.DocumentElement.FirstChild;
             node.Attributes["是否签章"].Value = "true";
