@@ -360,7 +360,7 @@ namespace MideVan.服务CA签名工具
                 if (!string.IsNullOrEmpty(resultString))
                 {
                     XmlDocument xmlDocument = CACertCommon.Json2XmlDocument(resultString);
-                    string strStatus = XmlFile.Get子节点InnerText(xmlDocument.DocumentElement, "status");
+                    string strStatus = xmlDocument == null ? string.Empty : XmlFile.Get子节点InnerText(xmlDocument.DocumentElement, "status");
                     if (strStatus == "2")
                     {
                         str处理后的值 = XmlFile.Get子节点InnerText(xmlDocument.DocumentElement, "value");
@@ -460,7 +460,7 @@ namespace MideVan.服务CA签名工具
 
             is是否签名服务扫码 = !string.IsNullOrEmpty(str二维码主体类型);
 
-            if (bool强制刷新 || picbox二维码.Image == null || dateTime二维码生成时间.AddMinutes(10) > DateTime.Now)
+            if (bool强制刷新 || picbox二维码.Image == null || dateTime二维码生成时间.AddMinutes(10) < DateTime.Now)
             {
                 picbox二维码.Image = Properties.Resources.刷新;
                 string str请求结果 = string.Empty;
@@ -571,7 +571,7 @@ namespace MideVan.服务CA签名工具
 
         private void Do认证()
         {
-            Enabled = false;
+            this.Invoke(new MethodInvoker(() => Enabled = false));
             if (is是否扫码认证)
             {
                 try
@@ -580,9 +580,12 @@ namespace MideVan.服务CA签名工具
                 }
                 catch (Exception e)
                 {
-                    Enabled = true;
-                    MideVanMessageBoxEx.ShowMessage(e.Message);
-                    Show二维码(true);
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        Enabled = true;
+                        MideVanMessageBoxEx.ShowMessage(e.Message);
+                        Show二维码(true);
+                    }));
                     return;
                 }
             }
@@ -593,30 +596,33 @@ namespace MideVan.服务CA签名工具
                 {
                     if (!caCert.Choose证书(Enum证书类型.无限制, Enum证书用途.签名, Enum角色.无限制, true, entity标书信息.Str证书厂商)) //选择证书直接以证书厂商为依据.
                     {
-                        Enabled = true; return;
+                        this.Invoke(new MethodInvoker(() => Enabled = true)); return;
                     }
-                    if (!caCert.Validated密码(Enum证书类型.个人证书)) { Enabled = true; return; }
+                    if (!caCert.Validated密码(Enum证书类型.个人证书)) { this.Invoke(new MethodInvoker(() => Enabled = true)); return; }
                 }
                 else
                 {
-                    if (!caCert.Choose证书(Enum证书类型.无限制, Enum证书用途.签名, true)) { Enabled = true; return; }
-                    if (!caCert.Validated密码(Enum证书类型.个人证书)) { Enabled = true; return; }
+                    if (!caCert.Choose证书(Enum证书类型.无限制, Enum证书用途.签名, true)) { this.Invoke(new MethodInvoker(() => Enabled = true)); return; }
+                    if (!caCert.Validated密码(Enum证书类型.个人证书)) { this.Invoke(new MethodInvoker(() => Enabled = true)); return; }
                 }
             }
-            txt单位名称.Text = caCert.Str机构名称;
-            txt统一社会信用代码.Text = caCert.Str机构代码;
-            str证书序列号 = caCert.Str证书序列号;
-            Enabled = true;
-            Is登录成功 = true;
-
-            //若是水发
-            if (is水发租户)
+            this.Invoke(new MethodInvoker(() =>
             {
-                txt单位名称.Enabled = false;
-                txt统一社会信用代码.Enabled = false;
-            }
+                txt单位名称.Text = caCert.Str机构名称;
+                txt统一社会信用代码.Text = caCert.Str机构代码;
+                str证书序列号 = caCert.Str证书序列号;
+                Enabled = true;
+                Is登录成功 = true;
 
-            MideVanMessageBoxEx.ShowMessage("识别成功！");
+                //若是水发
+                if (is水发租户)
+                {
+                    txt单位名称.Enabled = false;
+                    txt统一社会信用代码.Enabled = false;
+                }
+
+                MideVanMessageBoxEx.ShowMessage("识别成功！");
+            }));
         }
 
 
