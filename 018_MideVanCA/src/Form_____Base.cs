@@ -205,7 +205,7 @@ namespace MideVan.服务CA签名工具
         {
             // picbox二维码手机证书 must already be assigned, because its Image is read here. bool强制刷新
             // always fetches a new code.
-            if (bool强制刷新 || picbox二维码手机证书.Image == null || dateTime二维码生成时间.AddMinutes(8) > DateTime.Now)
+            if (bool强制刷新 || picbox二维码手机证书.Image == null || dateTime二维码生成时间.AddMinutes(8) < DateTime.Now)
             {
                 string str = string.Empty;
                 // Any error text from initMessage shows a message and returns false, and polling
