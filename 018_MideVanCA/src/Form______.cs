@@ -982,7 +982,7 @@ namespace MideVan.服务CA签名工具
                         // Large files skip the archive step. The signed file is produced directly
                         // and previewed, then renamed.
                         string str待签名标书文件 = ca签名.Generate签名后文件(this.str待签名标书文件);
-                        if (File.Exists(this.str待签名标书文件))
+                        if (File.Exists(str待签名标书文件))
                         {
                             MideVanMessageBoxEx.ShowMessage(str标书文件类型 + "电子签名成功！");
 
@@ -993,10 +993,10 @@ namespace MideVan.服务CA签名工具
                                 // dialog closes without OK.
                                 if (!view投标文件(str待签名标书文件, str标书文件类型, CommonConsts.MideVan_ApplicationPath + "\\Rar.exe", this.Owner))
                                 {
-                                    if (File.Exists(this.str待签名标书文件))
+                                    if (File.Exists(str待签名标书文件))
                                     {
-                                        File.SetAttributes(this.str待签名标书文件, FileAttributes.Normal);
-                                        File.Delete(this.str待签名标书文件);
+                                        File.SetAttributes(str待签名标书文件, FileAttributes.Normal);
+                                        File.Delete(str待签名标书文件);
                                     }
                                     this.Close();
                                     return;
@@ -1006,10 +1006,10 @@ namespace MideVan.服务CA签名工具
                             {
                                 if (!view云南标书文件(str待签名标书文件, strTBFile, true))
                                 {
-                                    if (File.Exists(this.str待签名标书文件))
+                                    if (File.Exists(str待签名标书文件))
                                     {
-                                        File.SetAttributes(this.str待签名标书文件, FileAttributes.Normal);
-                                        File.Delete(this.str待签名标书文件);
+                                        File.SetAttributes(str待签名标书文件, FileAttributes.Normal);
+                                        File.Delete(str待签名标书文件);
                                     }
                                     this.Close();
                                     return;
