@@ -361,8 +361,8 @@ namespace MideVan.服务CA签名工具
             sb.Append("<?xml version=\"1.0\" encoding=\"UTF-8\" ?><UserInfo>");
             // Written lower-case so the reader's comparison with "true" matches.
             sb.Append(string.Format("<是否记住密码>{0}</是否记住密码>", this.chk记住密码.Checked.ToString().ToLower()));
-            sb.Append(string.Format("<账号>{0}</账号>", Str用户名));
-            sb.Append(string.Format("<密码>{0}</密码>", this.chk记住密码.Checked == true ? Str密码 : ""));
+            sb.Append(string.Format("<账号>{0}</账号>", System.Security.SecurityElement.Escape(Str用户名)));
+            sb.Append(string.Format("<密码>{0}</密码>", this.chk记住密码.Checked == true ? System.Security.SecurityElement.Escape(Str密码) : ""));
             sb.Append("</UserInfo>");
             StreamWriter ty = new StreamWriter(str配置文件, false);
             ty.Write(CommonFunction.Encrypt(sb.ToString()) );
