@@ -196,9 +196,13 @@ namespace MideVan.服务CA签名工具
             if (is解析成功 && is解析证书成功)
             {
                 //执行签名成功事件
-                Thread thread = new Thread(this.Signature.Invoke);
-                thread.IsBackground = true;
-                thread.Start(scanQDCodeResultInfo.SignNumber);
+                SignatureCompletedHandler handler = this.Signature;
+                if (handler != null)
+                {
+                    Thread thread = new Thread(handler.Invoke);
+                    thread.IsBackground = true;
+                    thread.Start(scanQDCodeResultInfo.SignNumber);
+                }
 
             }
             else
