@@ -75,6 +75,8 @@ namespace MideVan.服务CA签名工具.地区界面.宜宾
 
                 // Decrypt offers only local scanning: the mutual-recognition tab and panel are
                 // hidden and the local button moves left to fill the gap.
+                if (this.Str扫码类型 != "本地扫码")
+                    btn_Click(this.btn扫码登录, null);
                 btn三晋通.Visible = false;
                 this.pnl三晋通.Visible = false;
                 // 134 = (512 - 250) / 2 -, which centres the 250-wide button in the 512-wide tab
