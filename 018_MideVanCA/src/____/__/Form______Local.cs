@@ -60,6 +60,10 @@ namespace MideVan.服务CA签名工具.地区界面.太原
                 // Decryption hides the provincial tab, so the remaining city tab moves into the
                 // centre of the 512-wide tab strip: (512 - 250) / 2 = 131, close to 134.
                 this.btn扫码登录.Location = new Point(134, 4); 
+                if (Str扫码类型 != "本地扫码")
+                {
+                    this.btn_Click(this.btn扫码登录, null);
+                }
             }
             else
             {
