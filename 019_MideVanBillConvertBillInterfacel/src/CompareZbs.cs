@@ -766,9 +766,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
 
 
         /// <summary>
-        /// Compares the first BidFile row of each database; an empty table throws. The lookup uses
-        /// the Price row's ID for both dictionaries, so both first rows must have the same ID or
-        /// the indexer throws.
+        /// Compares the first BidFile row of each database; an empty table throws. Each dictionary
+        /// is read with its own first row's ID, so the two IDs may differ.
         /// </summary>
         string CompareBidFileOneFieldCommon(DataTable dtZbs,
            DataTable dtPrice,
@@ -784,6 +783,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             long unit_id = Convert.ToInt64(dtZbs.Rows[0][strUnitId_Field]);
             string strid = string.Format("{0}", dtZbs.Rows[0][str查找字段]);
             dicItemMainZbs[unit_id] = strid;
+            long zbsUnit_id = unit_id;
             
 
             //做成字典
@@ -795,7 +795,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
       
  
                 bool bNotFound = false;
-                if (dicItemMainZbs[unit_id] != dicItemMainPrice[unit_id])
+                if (dicItemMainZbs[zbsUnit_id] != dicItemMainPrice[unit_id])
                 {
                     {
                         if (!bNotValid)
@@ -811,7 +811,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
                             bNotFound = true;
                         }
 
-                        strbulError.Append(string.Format("工程量清单文件中是【{0}】，招标控制价文件中是【{1}】", dicItemMainZbs[unit_id], dicItemMainPrice[unit_id]));
+                        strbulError.Append(string.Format("工程量清单文件中是【{0}】，招标控制价文件中是【{1}】", dicItemMainZbs[zbsUnit_id], dicItemMainPrice[unit_id]));
                         strbulError.Append(Environment.NewLine);
                     }
                 }
