@@ -26,6 +26,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.导入实体
                         // The GUID comes from a 序号GUID child inside the sequence element, not from
                         // that element's own text.
                         序号GUID = Utility.ImportElement(node as XmlElement, "序号GUID", "");
+                        父GUID = Utility.ImportElement(node as XmlElement, "父GUID", "");
                         break;
                     case "人材机明细-类别":
                         类别 = Utility.ImportXmlNodeInnerText(node);
