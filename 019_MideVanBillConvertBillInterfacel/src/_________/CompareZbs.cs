@@ -64,9 +64,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
                 return strTemp;
             }
 
-            // This calls the base class version, not the override above that reads BIDUNITPROJ by
-            // ID, so that override is not run from this sequence.
-            strTemp = base.CompareBidUnitProj安全文明施工费();
+            // This calls the override above that reads BIDUNITPROJ by ID.
+            strTemp = CompareBidUnitProj安全文明施工费();
             if (!string.IsNullOrEmpty(strTemp))
             {
                 return strTemp;
