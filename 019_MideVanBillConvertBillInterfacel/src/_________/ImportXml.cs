@@ -310,9 +310,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             if (elementTenderInfo != null)
             {
                 // The full-width parentheses in this name must match the file exactly. When
-                // TenderInfo is present its value replaces Total, and it is 0 when the item is
-                // missing.
-                double dblTotal_TenderInfo = Utility.ImportElement(elementTenderInfo, "工程总造价（元）", 0.0);
+                // TenderInfo is present its TenderInfoItem value replaces Total; Total is kept when
+                // the item is missing.
+                XmlElement elementTotal = elementTenderInfo.SelectSingleNode("TenderInfoItem[@Name='工程总造价（元）']") as XmlElement;
+                double? dblTotal_TenderInfo = elementTotal != null ? Utility.ImportElement(elementTotal, "Value", 0.0) : dblTotal;
                 obj["TotalPrice"] = Utility.GetSQLStringForNullable(dblTotal_TenderInfo);
             }
             else
@@ -426,7 +427,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
                         }
                         else if (strName == "NoncompetitiveCost")
                         {
-                            dbl不可竞争费用 = Utility.ImportElement_Double(itemElement, "NoncompetitiveCost");
+                            dbl不可竞争费用 = Utility.ImportElement_Double(itemElement, "Value");
                         }
                     }
                 }
@@ -851,6 +852,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             for (int i = 0; i < itemmainElement.ChildNodes.Count; i++)
             {
                 XmlElement theNodeChild = itemmainElement.ChildNodes[i] as XmlElement;
+                dic需要加入费用项的工料机 = null;
                 if (theNodeChild.Name == "BQNorm" || theNodeChild.Name == "MeasureNorm")
                 {
                     dic需要加入费用项的工料机 = this.ImportUnitProjectData_Item_Main_定额子目(elementDWGC, int父清单ID, int父清单类型, theNodeChild);
@@ -1545,8 +1547,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
                     enum费用类型 = 其他项目.NodeType.ProvisionalSum暂列金额;
                     break;
                 case "专业工程暂估价":
-                case "暂估价":
                     enum费用类型 = 其他项目.NodeType.NpCost专业工程暂估价;
+                    break;
+                case "暂估价":
+                    enum费用类型 = 其他项目.NodeType.ProvisionalFee暂估价;
                     break;
                 case "计日工":
                     enum费用类型 = 其他项目.NodeType.DayWork计日工;
@@ -2333,6 +2337,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             if (enum清单接口标准 == Enum接口标准.广联达金额清单_海南20250101 ||
                        enum清单接口标准 == Enum接口标准.广联达金额清单_贵州20220101 ||
                        enum清单接口标准 == Enum接口标准.广联达金额清单_河南20230101 ||
+                       enum清单接口标准 == Enum接口标准.广联达金额清单_辽宁20250101 ||
                        enum清单接口标准 == Enum接口标准.广联达金额清单_湖北20240101)
             {
                 switch (inCostKind)
