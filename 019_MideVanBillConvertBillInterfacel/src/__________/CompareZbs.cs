@@ -69,9 +69,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 return bRes;
             }
 
-            // This calls the base class version directly, so the override defined in this class
-            // does not run in this sequence.
-            bRes = base.CompareBidUnitProj安全文明施工费();
+            // This calls the override defined in this class, so the format-specific comparison
+            // runs in this sequence.
+            bRes = CompareBidUnitProj安全文明施工费();
             if (!string.IsNullOrEmpty(bRes))
             {
                 return bRes;
