@@ -1375,9 +1375,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.江苏建设工程接口标
                 {
                     XmlElement normHLWbs = normElement.ChildNodes[i] as XmlElement;
 
-                    // Only CsxdercjhlMx children are read as norm usages. Other child names under
-                    // a norm are ignored.
-                    if (normHLWbs.Name == "CsxdercjhlMx")
+                    // Only QdxdercjhlMx and CsxdercjhlMx children are read as norm usages. Other
+                    // child names under a norm are ignored.
+                    if (normHLWbs.Name == "QdxdercjhlMx" || normHLWbs.Name == "CsxdercjhlMx")
                     {
                         ImportUnitProjectData_Item_Main_定额子目_含量_One(elementDWGC, intDemonParentID, int父清单ID, int父清单类型, i + 1, normHLWbs);
                     }
