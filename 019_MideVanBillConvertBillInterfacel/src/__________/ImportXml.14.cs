@@ -375,9 +375,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                     SaveBidStructure更新标段单项工程汇总(elementDwgc, pair.Value);
                 }
 
-                // b is overwritten on each pass, so only the result of the last node decides the
-                // return value. An earlier failure does not stop the loop.
-                b=ImportUnitProjectData(elementDwgc, pair.Value);
+                // b stays false once any node fails, so every node's result decides the return
+                // value. An earlier failure does not stop the loop.
+                b=ImportUnitProjectData(elementDwgc, pair.Value) && b;
 
             }
             // Runs once after all nodes are imported, because it reads the summed prices of every
