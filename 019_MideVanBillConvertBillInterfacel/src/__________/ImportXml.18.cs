@@ -429,20 +429,26 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 }
                 else if (nodeQDHZHJ.Name == "索赔与现场签证")
                 {
-                    // Claims and site-visa are two separate tables. Each gets its own header row,
+                    // Claims and site-visa are two separate tables. Each table present gets its own header row,
                     // its own ID and a fresh order counter, imported one after the other.
                     XmlElement element2 = nodeQDHZHJ.SelectSingleNode("索赔计价表") as XmlElement;
-                    ImportUnitProjectData_Item_Other_One(elementDWGC, intParentID,
-                        element2, element2.Name, 其他项目.NodeType.索赔计价表);
-                    m_int其他项目临时ID++; m_XH = 1;
-                    ImportUnitProjectData_Item_Other_Detail(elementDWGC, element2,
-                        其他项目.NodeType.索赔计价表);
+                    if (element2 != null)
+                    {
+                        ImportUnitProjectData_Item_Other_One(elementDWGC, intParentID,
+                            element2, element2.Name, 其他项目.NodeType.索赔计价表);
+                        m_int其他项目临时ID++; m_XH = 1;
+                        ImportUnitProjectData_Item_Other_Detail(elementDWGC, element2,
+                            其他项目.NodeType.索赔计价表);
+                    }
                     element2 = nodeQDHZHJ.SelectSingleNode("现场签证计价表") as XmlElement;
-                    ImportUnitProjectData_Item_Other_One(elementDWGC, intParentID,
-                        element2, element2.Name, 其他项目.NodeType.现场签证计价表);
-                    m_int其他项目临时ID++; m_XH = 1;
-                    ImportUnitProjectData_Item_Other_Detail(elementDWGC, element2,
-                        其他项目.NodeType.现场签证计价表);
+                    if (element2 != null)
+                    {
+                        ImportUnitProjectData_Item_Other_One(elementDWGC, intParentID,
+                            element2, element2.Name, 其他项目.NodeType.现场签证计价表);
+                        m_int其他项目临时ID++; m_XH = 1;
+                        ImportUnitProjectData_Item_Other_Detail(elementDWGC, element2,
+                            其他项目.NodeType.现场签证计价表);
+                    }
                 }
                 else if (nodeQDHZHJ.Name == "其他")
                 {
