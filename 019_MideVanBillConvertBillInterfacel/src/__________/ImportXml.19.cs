@@ -254,8 +254,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             }
             Dictionary<其他项目.NodeType, XmlElement> qd计日工Map = m_dic单位工程其他项目类型字典[elementDWGC];
 
-            // A missing master with an empty detail list is tolerated here, but the indexer below
-            // still throws KeyNotFoundException, so both cases end in an exception.
+            // A missing master with an empty detail list is tolerated here and the type is skipped;
+            // a missing master with details raises an error.
             if (!qd计日工Map.ContainsKey(ntType))
             {
                 if (rootElement.ChildNodes.Count > 0)
@@ -263,6 +263,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
 
                     throw new Exception("找不到其它项目MasterNode :" + ntType);
                 }
+                return;
             }
             XmlElement 其他项目XmlNode = qd计日工Map[ntType];
 
