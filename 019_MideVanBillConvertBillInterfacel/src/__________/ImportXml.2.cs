@@ -195,15 +195,15 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
                 if (elementDWGC.Name == "单位工程")
                 {
-                    OK = ImportUnitProjectData(elementDWGC);
+                    OK &= ImportUnitProjectData(elementDWGC);
                 }
                 else if (elementDWGC.Name == "单项工程")
                 {
-                    OK = ImportUnitProjectData(elementDWGC);
+                    OK &= ImportUnitProjectData(elementDWGC);
                 }
                 else if (elementDWGC.Name == "标段")
                 {
-                    OK = ImportUnitProjectData(elementDWGC);
+                    OK &= ImportUnitProjectData(elementDWGC);
 
                 }
             }
@@ -233,8 +233,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
         {
             // Only elements named 单项工程 or 单位工程 produce tree nodes. Any other child, such as 项目信息
             // or 系统信息, is skipped, and 单位工程 is treated as a leaf whose children are never walked.
-            foreach (XmlElement one in xmlNodeList)
+            foreach (XmlNode oneNode in xmlNodeList)
             {
+                XmlElement one = oneNode as XmlElement;
+                if (one == null) continue;
                 if (one.Name == "单项工程")
                 {
                     SaveBidStructure单项工程One(one, intParentID);
