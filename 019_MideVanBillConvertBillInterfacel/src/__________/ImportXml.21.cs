@@ -279,8 +279,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             dicNotNull["Price"] = DbUtility.GetSQLStringForNullable(dbl合价);
             dicNotNull["Remark"] = DbUtility.GetSQLStringForNullable(str备注);
             dicNotNull["LevelXH"] = DbUtility.GetSQLStringForNullable(str序号);
-            dicNotNull["JSJC_SM"] = DbUtility.GetSQLStringForNullable(str计算基础表达式);
-            dicNotNull["Remark"] = DbUtility.GetSQLStringForNullable(str计算基础说明);
+            dicNotNull["JSJC_SM"] = DbUtility.GetSQLStringForNullable(str计算基础说明);
             dicNotNull["FeeType"] = DbUtility.GetSQLStringForNullable(int费用类别);
             string strSql = DbUtility.GetInsertSql("增值税进项税额表", dicNotNull);
             m_listSqlite.Add(strSql);
@@ -384,7 +383,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
         {
             // Ord comes from the document's own sequence number instead of the position passed in
             // as nXH. The nullable result is written unchanged.
-            int? int序号 = ApiUtility.ImportElementInt(itemdataElement, "序号 ");
+            int? int序号 = ApiUtility.ImportElementInt(itemdataElement, "序号");
             string str招标编码 = ApiUtility.ImportElement(itemdataElement, "招标编码");
             string str关联材料代码 = ApiUtility.ImportElement(itemdataElement, "关联材料代码");
             string str材料名称 = ApiUtility.ImportElement(itemdataElement, "材料名称");
