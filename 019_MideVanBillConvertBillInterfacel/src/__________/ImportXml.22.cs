@@ -341,7 +341,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.云南建设工程接口标
                 double d_TotalPrice = ApiUtility.ImportElement(tenderInro, "Total", 0.0);
                 int? n_Duration = ApiUtility.ImportElementInt(tenderInro, "Duration");
                 double? d_Deposit = ApiUtility.ImportElement_Double(tenderInro, "Deposit");
-                string str_Tenderer = ApiUtility.ImportElement(tenderInro, "Tenderer");
+                string str_Quality = ApiUtility.ImportElement(tenderInro, "Quality");
                 int? n担保方式 = ApiUtility.ImportElementInt(rootElement, "SuretyKind");
                 double? d不可竞争费 = ApiUtility.ImportElement_Double(tenderInro, "NoncompetitiveCost");
 
@@ -349,7 +349,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.云南建设工程接口标
                 dic_filed_value_bidfile["TotalPrice"] = Utility.GetSQLStringForNullable(d_TotalPrice);
                 dic_filed_value_bidfile["GQ"] = Utility.GetSQLStringForNullable(n_Duration.ToString());
                 dic_filed_value_bidfile["BZJ"] = Utility.GetSQLStringForNullable(d_Deposit.ToString());
-                dic_filed_value_bidfile["ZLCN"] = Utility.GetSQLStringForNullable(str_Tenderer);
+                dic_filed_value_bidfile["ZLCN"] = Utility.GetSQLStringForNullable(str_Quality);
                 dic_filed_value_bidfile["DBLX"] = Utility.GetSQLStringForNullable(n担保方式.ToString());
                 dic_filed_value_bidfile["QT_UnComp"] = Utility.GetSQLStringForNullable(d不可竞争费);
 
@@ -360,9 +360,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.云南建设工程接口标
 
             dic_filed_value_bidfile["BidType"] = Utility.GetSQLStringForNullable((int)工程节点类型.标段工程);
             dic_filed_value_bidfile["FileType"] = Utility.GetSQLStringForNullable(intFileType);
-            dic_filed_value_bidfile["IDE_SN"] = Utility.GetSQLStringForNullable(strCPUSN);
-            dic_filed_value_bidfile["CPU_SN"] = Utility.GetSQLStringForNullable(strMACSN);
-            dic_filed_value_bidfile["CDSN"] = Utility.GetSQLStringForNullable(strIDESN);
+            dic_filed_value_bidfile["IDE_SN"] = Utility.GetSQLStringForNullable(strIDESN);
+            dic_filed_value_bidfile["CPU_SN"] = Utility.GetSQLStringForNullable(strCPUSN);
+            dic_filed_value_bidfile["CDSN"] = Utility.GetSQLStringForNullable(strMACSN);
 
             dic_filed_value_bidfile["InterfaceCode"] = Utility.GetSQLStringForNullable(strInterfaceCode);
             dic_filed_value_bidfile["BillStd"] = Utility.GetSQLStringForNullable(intBillStd);
@@ -1007,7 +1007,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.云南建设工程接口标
             int? n序号;
             n序号 = null;
             bool bTitle = false;
-            if (itemmainElement.Name == "Measure2Table")
+            if (itemmainElement.Name == "Measure2Title")
             {
                 strSysCode = strCode;
                 bTitle = true;
