@@ -312,13 +312,18 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             dicTemp["ItemType"] = Utility.GetSQLStringForNullable((int)enum工程节点类型);
             dicTemp["ZYLB"] = Utility.GetSQLStringForNullable(domaintype);
 
-            // When a TenderInfo child exists, the total comes from its child named "工程总造价（元）" and
-            // the element's own Total is ignored. That lookup falls back to 0 when the child is
-            // absent.
+            // When a TenderInfo child exists, the total comes from its TenderInfoItem named
+            // "工程总造价（元）". The element's own Total is used when that item is absent.
             XmlElement xmlEle_TenderInfo = elementDWGC.SelectSingleNode("TenderInfo") as XmlElement;
             if (xmlEle_TenderInfo != null)
             {
-                double totalPrice = XmlUtility.ImportElement(xmlEle_TenderInfo, "工程总造价（元）", 0d);
+                double? totalPrice = total;
+                foreach (XmlNode tenderNode in xmlEle_TenderInfo.ChildNodes)
+                {
+                    XmlElement tenderItem = tenderNode as XmlElement;
+                    if (tenderItem != null && tenderItem.Name == "TenderInfoItem" && XmlUtility.ImportElement(tenderItem, "Name", "") == "工程总造价（元）")
+                        totalPrice = XmlUtility.ImportElement(tenderItem, "Value", 0d);
+                }
                 dicTemp["TotalPrice"] = Utility.GetSQLStringForNullable(totalPrice);
             }
             else
@@ -439,9 +444,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                         }
                         else if (name == "NoncompetitiveCost")
                         {
-                            // This reads a child named "NoncompetitiveCost", not "Value", unlike
-                            // the other TenderInfoItem branches.
-                            noncompetitiveCost = XmlUtility.ImportElement_Double(elementType, "NoncompetitiveCost");
+                            noncompetitiveCost = XmlUtility.ImportElement_Double(elementType, "Value");
                         }
                     }
                 }
@@ -853,12 +856,12 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                 return;
             }
 
-            // This map is not reset between children. Any child after the last BQNorm replays the
-            // previous norm's resource totals with a new row sequence number.
+            // This map is reset for every child, so only a BQNorm child writes resource rows.
             Dictionary<int, decimal> dic工料机 = null;
             for (int i = 0; i < itemmainElement.ChildNodes.Count; i++)
             {
                 XmlElement normElement = (XmlElement)itemmainElement.ChildNodes[i];
+                dic工料机 = null;
                 if (normElement.Name == "BQNorm")//定额子目
                 {
                     // 导入"定额子目节点"
@@ -891,8 +894,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
         private Dictionary<int, decimal> ImportUnitProjectData_Item_Main_定额子目(XmlElement elementDWGC, int int父清单ID, int int父清单类型, XmlElement itemmainElement)
         {
             Dictionary<int, decimal> dic工料机 = new Dictionary<int, decimal>();
-            // The passed element is the BQNorm itself, so each of its children (normally the
-            // BQResUsage group) is handed to the single-norm import. The per-resource quantities
+            // The passed element is the BQNorm group, so each of its children (one norm, with its
+            // BQResUsage groups) is handed to the single-norm import. The per-resource quantities
             // are then summed across those children.
             for (int i = 0; i < itemmainElement.ChildNodes.Count; i++)
             {
@@ -1169,9 +1172,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             int? seqCode = null;
             bool isTitle = false;
 
-            // The element passed here is never a MeasureTable, because the caller filters it out.
-            // So isTitle stays false here and every row goes through the code split.
-            if (itemmainElement.Name == "MeasureTable")
+            // MeasureTitle nodes are stored as titles.
+            if (itemmainElement.Name == "MeasureTitle")
             {
                 sysCode = originalCode;
                 isTitle = true;
@@ -1787,7 +1789,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                 double? quantity = XmlUtility.ImportElement_Double(dataElement, "Quantity");
                 double? ProvisionalPrice = XmlUtility.ImportElement_Double(dataElement, "ProvisionalPrice");
                 double? BasePrice = XmlUtility.ImportElement_Double(dataElement, "BasePrice");
-                double? price = XmlUtility.ImportElement_Double(dataElement, "Rate");
+                double? price = XmlUtility.ImportElement_Double(dataElement, "Total");
                 // CostKind defaults to 2 when missing.
                 int costKind = XmlUtility.ImportElement(dataElement, "CostKind", 2);
 
