@@ -217,15 +217,15 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
                 XmlElement xmlElement = item.Key;
                 if (xmlElement.Name == "单位工程")
                 {
-                    bol = ImportUnitProjectData(xmlElement, 工程节点类型.单位工程Object);
+                    bol = ImportUnitProjectData(xmlElement, 工程节点类型.单位工程Object) && bol;
                 }
                 else if (xmlElement.Name.StartsWith("单项工程"))
                 {
-                    bol = ImportUnitProjectData(xmlElement, 工程节点类型.单项工程Object);
+                    bol = ImportUnitProjectData(xmlElement, 工程节点类型.单项工程Object) && bol;
                 }
                 else
                 {
-                    bol = ImportUnitProjectData(xmlElement, 工程节点类型.标段工程Object);
+                    bol = ImportUnitProjectData(xmlElement, 工程节点类型.标段工程Object) && bol;
                 }
             }
             return bol;
