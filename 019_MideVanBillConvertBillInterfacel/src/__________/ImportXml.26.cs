@@ -434,10 +434,12 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
                     m_int其他项目临时ID++;
 
                     XmlElement ZY_Element = xeDataS.SelectSingleNode("专业工程暂估价") as XmlElement;
+                    decimal? 材料暂估价合计 = entity.金额;
+                    entity.金额 = null;
                     foreach (XmlElement itemmainelement in ZY_Element.ChildNodes)
                     {
-                        // entity.金额 is not reset after the 材料 loop, so this loop adds the 专业工程
-                        // amounts on top of the 材料 total, and the 专业工程暂估价 row carries both.
+                        // entity.金额 starts empty after the 材料 loop, so the 专业工程暂估价 row
+                        // carries only the 专业工程 amounts.
                         其他项目实体 entity2 = ImportUnitProjectData_Item_Other_Detail(elementDWGC, itemmainelement, NodeType.专业工程暂估价表头, m_int其他项目临时ID);
                         if (entity2.金额 != null)
                         {
@@ -453,11 +455,12 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
                     // The parent is two IDs back: the 暂估价信息 header row, because the 材料暂估价 summary
                     // took the ID just before this one.
                     ImportUnitProjectData_Item_Other_One(elementDWGC, m_int其他项目临时ID - 2, entity, NodeType.专业工程暂估价表头);
-                    if (entity.金额 != null)
+                    decimal? 暂估价合计 = 材料暂估价合计 == null ? entity.金额 : (entity.金额 == null ? 材料暂估价合计 : 材料暂估价合计 + entity.金额);
+                    if (暂估价合计 != null)
                     {
                         // The header was inserted before its children were summed, so its Price is
-                        // set afterwards from the combined 材料 plus 专业工程 total held in entity.金额.
-                        string update1 = string.Format("update Item_Other set Price = {0} where ID = {1}", entity.金额, m_int其他项目临时ID - 2);
+                        // set afterwards from the combined 材料 plus 专业工程 total.
+                        string update1 = string.Format("update Item_Other set Price = {0} where ID = {1}", 暂估价合计, m_int其他项目临时ID - 2);
                         m_listSqlite.Add(update1);
                     }
                     m_int其他项目临时ID++;
