@@ -46,10 +46,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
 
             dic["LevelXH"]        = Utility.GetSQLStringForNullable(str序号);
 
-            dic["JSJC_SM"]       = Utility.GetSQLStringForNullable(str计算基础);
-            // Remark is assigned a second time here. The description of the calculation base is
-            // what ends up in the insert.
-            dic["Remark"]        = Utility.GetSQLStringForNullable(str费率说明);
+            dic["JSJC_SM"]       = Utility.GetSQLStringForNullable(str费率说明);
 
             dic["FeeType"]       = Utility.GetSQLStringForNullable(int类别);
 
@@ -127,9 +124,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
         }
         private void ImportProjectData_Item_评审材料汇总_One(XmlElement elementDWGC, XmlElement itemdataElement, int nXH)
         {
-            // The element name includes a trailing space and is used as it stands. The value
-            // becomes Ord and may be null.
-            int? int行号    = Utility.ImportElementInt(itemdataElement, "序号 ");
+            // The value becomes Ord and may be null.
+            int? int行号    = Utility.ImportElementInt(itemdataElement, "序号");
             string str材料编码           = Utility.ImportElement(itemdataElement, "招标编码");          //bug 199083 【单价文件应用】选项中打开我们接口生成的标准xml，评标材料表的材料号不对
             string str分部工料机主键     = Utility.ImportElement(itemdataElement, "关联材料代码");
             string str材料名称           = Utility.ImportElement(itemdataElement, "材料名称");
