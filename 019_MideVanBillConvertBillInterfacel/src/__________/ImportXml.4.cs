@@ -138,10 +138,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
                 // passed in but is not used for Ord in the usage row.
                 for (int i = 0; i < elementZMHL.ChildNodes.Count; i++)
                 {
-                    // The cast yields null for text or comment nodes, and reading .Name on that
-                    // null would throw.
+                    // The cast yields null for text or comment nodes, and those nodes are
+                    // skipped.
                     XmlElement elementGLFX = elementZMHL.ChildNodes[i] as XmlElement;
-                    if (elementGLFX.Name == "人材机含量")
+                    if (elementGLFX != null && elementGLFX.Name == "人材机含量")
                     {
                         ImportUnitProjectData_Item_Main_定额子目_含量_One(elementDWGC,nCurrent定额ID, int父清单ID, int父清单类型, i + 1, elementGLFX);
                     }
@@ -286,10 +286,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
         {
             for (int i = 0; i < qdXmlNodeList.Count; i++)
             {
-                // A non-element child (text or comment) casts to null, and reading .Name on it
-                // would throw.
+                // A non-element child (text or comment) casts to null, and it is
+                // skipped.
                 XmlElement nextElement = qdXmlNodeList[i] as XmlElement;
-                if (nextElement.Name == "技术措施分类" || nextElement.Name == "清单项目")
+                if (nextElement != null && (nextElement.Name == "技术措施分类" || nextElement.Name == "清单项目"))
                 {
                     ImportUnitProjectData_Item_Measure_One(elementDWGC, intParentID, nextElement);
                     // The counter is incremented after the row is written, so counter − 1 is this
