@@ -215,10 +215,15 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             for (int i = 0; i < itemdataElement.ChildNodes.Count; ++i)
             {
                 XmlElement itemdataChildElement = itemdataElement.ChildNodes[i] as XmlElement;
-                // A child that has child nodes of its own is treated as a nested list and walked
+                // A heading child is written as its own row with its subtree beneath it. Any other
+                // child that has child nodes of its own is treated as a nested list and walked
                 // recursively, so headings may nest to any depth. A childless child is written as
                 // a leaf fee row.
-                if (itemdataChildElement.HasChildNodes)
+                if (itemdataChildElement.Name == "总承包服务费分类")
+                {
+                    ImportUnitProjectData_Item_Other_Detail_总承包服务费_标题Node_One(elementDWGC, itemdataChildElement, int其他项目父项ID, nChildPID);
+                }
+                else if (itemdataChildElement.HasChildNodes)
                 {
                     ImportUnitProjectData_Item_Other_Detail_总承包服务费_标题Nodes(elementDWGC, itemdataChildElement, int其他项目父项ID, nChildPID);
                 }
