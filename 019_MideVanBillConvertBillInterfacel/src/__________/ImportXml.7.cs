@@ -62,9 +62,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
                 colValue["Remark"] = DataBase.Utility.GetSQLStringForNullable(str备注);
 
-                // The flag from 不计入合价标志 is stored as read. It defaults to false when the element
-                // is absent.
-                colValue["IsCalcHJ"]   = DataBase.Utility.GetSQLStringForNullable(bl不计入合价);
+                // The flag from 不计入合价标志 is stored inverted, as IsCalcHJ means counted in total.
+                // It defaults to false when the element is absent.
+                colValue["IsCalcHJ"]   = DataBase.Utility.GetSQLStringForNullable(!bl不计入合价);
                 colValue["ImportTag"]  = DataBase.Utility.GetSQLStringForNullable(bl招标人标志);
              
 
