@@ -55,9 +55,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             nameValue["Remark"] = DataBase.Utility.GetSQLStringForNullable(remark);
             nameValue["LevelXH"] = DataBase.Utility.GetSQLStringForNullable(levelXH);
             nameValue["JSJC_SM"] = DataBase.Utility.GetSQLStringForNullable(jsjc);
-            // This overwrites the Remark set from 备注 above, so the stored Remark is the 计算基础说明
-            // text. The 计算基础表达式 goes into JSJC_SM.
-            nameValue["Remark"] = DataBase.Utility.GetSQLStringForNullable(jsjcsm);
+            // The 计算基础说明 text replaces the 计算基础表达式 in JSJC_SM; Remark keeps the 备注 value
+            // set above.
+            nameValue["JSJC_SM"] = DataBase.Utility.GetSQLStringForNullable(jsjcsm);
             nameValue["FeeType"] = DataBase.Utility.GetSQLStringForNullable(feeTypeNum);
 
 
