@@ -449,9 +449,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.湖北建设工程接口标
 
             int nBillStd = 2013;
             清单规范标准 enmBillStd = (清单规范标准) nBillStd;
-            // CalcTaxType comes from a TaxType attribute, not from 计税方式. It stays null when the
+            // CalcTaxType comes from the 计税方式 attribute. It stays null when the
             // attribute is absent.
-            int? inTaxType = ApiUtility.ImportElementInt(rootElement, "TaxType");
+            int? inTaxType = ApiUtility.ImportElementInt(rootElement, "计税方式");
 
             double douTotalPrice = 0;
             //------------------------------------------------------------
@@ -1970,14 +1970,14 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.湖北建设工程接口标
             }
             Dictionary<MideVan.BillConvert.API.其他项目.NodeType, XmlElement> dict = m_dic单位工程其他项目类型字典[elementDWGC];
             // The exception is thrown only when the type is missing and there are detail rows. If
-            // the element is empty, the dictionary lookup on the next line still throws
-            // KeyNotFoundException when the type is absent.
+            // the element is empty and the type is absent, nothing is imported.
             if (!dict.ContainsKey(ntType))
             {
                 if (rootElement.ChildNodes.Count > 0)
                 {
                     throw new Exception("找不到其它项目MasterNode :" + ntType.ToString());
                 }
+                return;
             }
 
             XmlElement tsProjectElement = dict[ntType];
@@ -2036,6 +2036,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.湖北建设工程接口标
                 {
                     throw new Exception("找不到其它项目MasterNode :" + ntType.ToString());
                 }
+                return;
             }
 
             XmlElement tsProjectElement = dict[ntType];
@@ -2365,7 +2366,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.湖北建设工程接口标
                 // row's id as its PID. Leaf children are imported as service items.
                 if (qdxmxmElement.HasChildNodes)
                 {
-                    ImportUnitProjectData_Item_Other_Detail_总承包服务费_标题Nodes(elementDWGC, qdxmxmElement, int其他项目父项ID, nCurrentDWGCID);
+                    ImportUnitProjectData_Item_Other_Detail_总承包服务费_标题Node_One(elementDWGC, qdxmxmElement, int其他项目父项ID, nCurrentDWGCID);
                 }
                 else
                 {
