@@ -356,7 +356,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 totalPrice = ApiUtility.ImportElement(tenderInfo, "Total", 0d);
                 int duration = ApiUtility.ImportElement(tenderInfo, "Duration", 0);
                 double? deposit = ApiUtility.ImportElement_Double(tenderInfo, "Deposit");
-                string quality = ApiUtility.ImportElement(tenderInfo, "Tenderer");
+                string quality = ApiUtility.ImportElement(tenderInfo, "Quality");
                 int suretyKind = ApiUtility.ImportElement(rootElement, "SuretyKind", 4);
                 double? noncompetitiveCost = ApiUtility.ImportElement_Double(tenderInfo, "NoncompetitiveCost");
                 bidFileValues["EntPrsName"] = DbUtility.GetSQLStringForNullable(tenderer);
