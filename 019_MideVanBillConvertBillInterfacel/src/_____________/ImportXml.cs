@@ -303,9 +303,16 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达江苏建设工程
             XmlElement tenderInfoElement = elementDWGC.SelectSingleNode("TenderInfo") as XmlElement;
             if (tenderInfoElement != null)
             {
-                // A TenderInfo total, when present, replaces the Total element. The lookup reads a
-                // child element named with the price label, not TenderInfoItem values.
-                double dTZJ = XmlUtility.ImportElement(tenderInfoElement, "工程总造价（元）", 0d);
+                // A TenderInfo total, when present, replaces the Total element. The value is read
+                // from the TenderInfoItem whose Name is the price label.
+                double dTZJ = dTotalPrice ?? 0d;
+                foreach (XmlNode tenderInfoNode in tenderInfoElement.ChildNodes)
+                {
+                    XmlElement tenderInfoItem = tenderInfoNode as XmlElement;
+                    if (tenderInfoItem != null && tenderInfoItem.Name == "TenderInfoItem"
+                        && XmlUtility.ImportElement(tenderInfoItem, "Name", "") == "工程总造价（元）")
+                        dTZJ = XmlUtility.ImportElement(tenderInfoItem, "Value", 0d);
+                }
 
                 dicValue1["TotalPrice"] = Utility.GetSQLStringForNullable(dTZJ);
             }
@@ -460,7 +467,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达江苏建设工程
                         }
                         else if (strQDName == "NoncompetitiveCost")
                         {
-                            dTotalPrice2 = XmlUtility.ImportElement_Double(qdChildElementk, "NoncompetitiveCost");
+                            dTotalPrice2 = XmlUtility.ImportElement_Double(qdChildElementk, "Value");
                         }
                     }
                 }
@@ -891,9 +898,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达江苏建设工程
             int? strSeqCode = null;
             bool isTitle = false;
 
-            // This compares against "MeasureTable", but this method is only called for
-            // MeasureTitle, MeasureItem and BQItem. isTitle therefore stays false here.
-            if (itemmainElement.Name == "MeasureTable")
+            // MeasureTitle nodes are stored as titles.
+            if (itemmainElement.Name == "MeasureTitle")
             {
                 strSysCode = strCode;
                 isTitle = true;
@@ -1155,9 +1161,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达江苏建设工程
             else
                 return;
 
-            // Holds the resource quantities from the last BQNorm child only. A later child that is
-            // not a BQNorm still re-emits those same resources, and it passes its own element as
-            // the resource element.
+            // Holds the resource quantities from the current BQNorm child, which are emitted once
+            // for that child.
             Dictionary<int, decimal> body定额中间数数据 = null;
             for (int i = 0; i < itemmainElement.ChildNodes.Count; i++)
             {
@@ -1166,7 +1171,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达江苏建设工程
                 {
                     body定额中间数数据 = ImportUnitProjectData_Item_Main_定额子目(elementDWGC, n跳转至清单界面使用的清单ID, int父清单类型, subElement);
                 }
-                if (body定额中间数数据 != null)
+                if (subElement.Name == "BQNorm" && body定额中间数数据 != null)
                     foreach (KeyValuePair<int, decimal> v in body定额中间数数据)
                     {
                         if (resourceMap.ContainsKey(v.Key))
@@ -1897,8 +1902,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达江苏建设工程
                 body1["GCL"] = Utility.GetSQLStringForNullable(dbGCL);
                 body1["BasePrice"] = Utility.GetSQLStringForNullable(dbPrice);
                 body1["CostKind"] = Utility.GetSQLStringForNullable(nCostKind);
-                // Price takes the value from Rate, and UnitPrice takes the provisional unit price.
-                body1["Price"] = Utility.GetSQLStringForNullable(dbRate);
+                // Price takes the value from Total, and UnitPrice takes the provisional unit price.
+                body1["Price"] = Utility.GetSQLStringForNullable(XmlUtility.ImportElement_Double(otherElement, "Total"));
                 body1["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
                 body1["Remark"] = Utility.GetSQLStringForNullable(strRemark);
 
