@@ -612,8 +612,8 @@ namespace MideVan.BillConvert.NonStandardBill
                 string cellvalue = Get绑定单元格数据的数值(ruleVariable, worksheet, out is能转成数值);
                 Dictionary<string, object> dic = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
                 dic["cellDataValue"] = cellvalue;
-                // The WHERE keys use the default case-sensitive comparer, so "sheetid" and
-                // "sheetId" are two separate parameters.
+                // The WHERE keys use the default case-sensitive comparer, so the DBID below uses the
+                // same "sheetid" key to replace the label.
                 Dictionary<string, object> dic_p = new Dictionary<string, object>();
                 dic_p["dbId"] = dbId;
                 dic_p["sheetid"] = ruleVariable.ruleVariableCellValue.OwnTab.label;
@@ -621,7 +621,7 @@ namespace MideVan.BillConvert.NonStandardBill
                 dic_p["calculaterulevariableId"] = ruleVariable.ruleVariableCellValue.ParentBaseSetting.DBID;
                 if (!zbSetting.IsNameAsSheetId)
                 {
-                    dic_p["sheetId"] = ruleVariable.ruleVariableCellValue.OwnTab.DBID.ToString();
+                    dic_p["sheetid"] = ruleVariable.ruleVariableCellValue.OwnTab.DBID.ToString();
                 }
                 SqlStringObj sql = MideVan.BillConvert.DataBase.Utility.GetUpdateSqlWithParam(ruleVariable.ruleVariableCellValue.GetDataBaseTable(), dic, dic_p);
                 zbSetting.SaveThis(sql);
