@@ -497,9 +497,9 @@ namespace MideVan.BillConvert.NonStandardBill
                 System.IO.File.Copy(strTmpFile, strExcel标书文件);
                 if (emun清单文件类型 == Enum大采购文件类型.投标清单)//复制SQLITE文件，给web解析
                 {
-                    // Only a bid bill publishes its database; copying throws if strSqlite文件
-                    // already exists.
-                    System.IO.File.Copy(strTmpSqliteFile, strSqlite文件);
+                    // Only a bid bill publishes its database; an existing strSqlite文件 is
+                    // overwritten.
+                    System.IO.File.Copy(strTmpSqliteFile, strSqlite文件, true);
                 }
             }
             catch (Exception ex)
