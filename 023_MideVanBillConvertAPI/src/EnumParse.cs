@@ -82,8 +82,8 @@ namespace MideVan.BillConvert.API
                     case "市政安装工程": return DomainType.市政安装工程;
                     case "市政工程":
                     case "市政建设工程":
-                    // This label carries a trailing space, so it matches only input with that
-                    // exact space; "一般市政工程" without it falls through to Invalid.
+                    // The name is accepted both with and without a trailing space.
+                    case "一般市政工程":
                     case "一般市政工程 ":
                     case "市政公用工程":
                     case "市政建筑工程": return DomainType.市政建设工程;
@@ -253,8 +253,8 @@ namespace MideVan.BillConvert.API
                     case "人工": return QuantityItemType.人工;
                     case "设备": return QuantityItemType.设备;
                     case "主材": return QuantityItemType.主材;
-                    // 辅材 has no text case, so "辅材" parses as 子目项 even though the reverse mapping
-                    // writes "辅材"; the round trip is lossy for that member.
+                    // "辅材" is the text the reverse mapping writes for 辅材, so it reads back here.
+                    case "辅材": return QuantityItemType.辅材;
                     case "子目项": return QuantityItemType.子目项;
                 }
                 // Unknown text defaults to 子目项.
