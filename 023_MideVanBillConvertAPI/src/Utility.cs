@@ -622,6 +622,8 @@ namespace MideVan.BillConvert.API
     {
         XmlDocument _doc;
 
+        HashSet<XmlElement> m_展开中 = new HashSet<XmlElement>();
+
         /// <summary>
         /// 从流
         /// </summary>
@@ -649,9 +651,8 @@ namespace MideVan.BillConvert.API
         /// </summary>
         public void LoadAllData()
         {
-            // Only the first child of the schema root is parsed. If that first child is a comment
-            // or text node, the cast gives null and DoLoadElement throws.
-            XmlElement oConstructProject = _doc.DocumentElement.ChildNodes[0] as XmlElement;
+            // Only the first element child of the schema root is parsed.
+            XmlElement oConstructProject = _doc.DocumentElement.ChildNodes.OfType<XmlElement>().FirstOrDefault();
             DoLoadElement(oConstructProject, m_xsdElementConstructProject);//进行工程部分解析
         }
 
@@ -678,7 +679,16 @@ namespace MideVan.BillConvert.API
                     {
                         // A ref that isn't recursive is expanded by parsing the root-level
                         // definition into this same node.
-                        DoLoadElement(roote, xsdEelement);
+                        if (m_展开中.Add(roote))
+                        {
+                            DoLoadElement(roote, xsdEelement);
+                            m_展开中.Remove(roote);
+                        }
+                        else
+                        {
+                            xsdEelement.Name = oConstructProject.Attributes["ref"].Value;
+                            (xsdEelement as XsdEelement).Is递归自身 = true;
+                        }
                     }
                     else
                     {
@@ -694,9 +704,8 @@ namespace MideVan.BillConvert.API
                     }
                 }
             }
-            // Casting each child to XmlElement throws InvalidCastException if the schema has
-            // comments or text between elements.
-            foreach (XmlElement node2 in oConstructProject.ChildNodes)
+            // Only element children are walked; comments and text between elements are skipped.
+            foreach (XmlElement node2 in oConstructProject.ChildNodes.OfType<XmlElement>())
             {
                 if (node2.Name == "xs:attribute")
                 {
@@ -714,7 +723,7 @@ namespace MideVan.BillConvert.API
                     }
                     else
                     {
-                        foreach (XmlElement subnode in node2.ChildNodes)
+                        foreach (XmlElement subnode in node2.ChildNodes.OfType<XmlElement>())
                         {
                             if (subnode.Name == "xs:simpleType")
                             {
@@ -750,11 +759,10 @@ namespace MideVan.BillConvert.API
         }
         XmlElement GetElementbyRoot(XmlElement element, string strname)
         {
-            foreach (XmlElement subnode in element.OwnerDocument.DocumentElement.ChildNodes)
+            foreach (XmlElement subnode in element.OwnerDocument.DocumentElement.ChildNodes.OfType<XmlElement>())
             {
-                // Every top-level schema child must have a name, or this throws
-                // NullReferenceException.
-                if (subnode.Attributes["name"].Value == strname)
+                // Top-level schema children without a name are skipped.
+                if (subnode.Attributes["name"] != null && subnode.Attributes["name"].Value == strname)
                 {
                     return subnode;
                 }
@@ -860,6 +868,7 @@ namespace MideVan.BillConvert.API
 
             foreach (XsdEelement subxsdEelement in m_xsdElementConstructProject.ListElem)
             {
+                if (subxsdEelement.Name == strname) return subxsdEelement;
                 XsdEelement findelement = subxsdEelement.GetSubElementByName(strname, true);
                 if (findelement != null)
                 {
