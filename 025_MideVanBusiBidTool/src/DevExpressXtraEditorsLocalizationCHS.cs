@@ -8,8 +8,7 @@ namespace MideVan.BusiBidTool
     public class DevExpressXtraEditorsLocalizationCHS : Localizer
     {
         /// <summary>
-        /// Any id not listed here returns an empty string, not the DevExpress default text, so
-        /// unlisted editor captions show blank.
+        /// Any id not listed here returns the DevExpress default text.
         /// </summary>
         public override string GetLocalizedString(StringId id)
         {
@@ -32,7 +31,7 @@ namespace MideVan.BusiBidTool
                 case StringId.TextEditMenuSelectAll:
                     return "全选";
             }
-            return "";
+            return base.GetLocalizedString(id);
         }
     }
 }

@@ -4,7 +4,11 @@ namespace DevExpress.XtraEditors.Controls
 {
     public abstract class Localizer
     {
-        public abstract string GetLocalizedString(StringId id);
+        // The default caption of an id: its name.
+        public virtual string GetLocalizedString(StringId id)
+        {
+            return id.ToString();
+        }
     }
 
     public enum StringId
