@@ -43,9 +43,8 @@ namespace MideVan.ConstSetting2
 
                 #region 招标文件
 
-                // The 投标文件 section later assigns this property again, so this array is not the one
-                // returned.
-                Entity.Str投标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" };
+                // Signature content for the 招标文件.
+                Entity.Str招标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" };
                 Entity.Str招标编制系统名称 = "湖北省货物资格预审文件编制系统";
                 // The 招标 and 投标 version strings differ in their build suffix (160718 vs 160706).
                 // Each is set on its own.
@@ -60,7 +59,6 @@ namespace MideVan.ConstSetting2
 
                 #region 投标文件
 
-                // This is the value that ends up in the returned settings for this property.
                 Entity.Str投标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" };
                 Entity.Str投标编制系统名称 = "湖北省货物资格预审申请文件编制系统";
                 Entity.Str投标编制系统版本号 = "1.0.1.160706";
