@@ -55,9 +55,8 @@ namespace MideVan.ConstSetting2
 
                 #region 招标文件
 
-                // The 投标文件 section below assigns this same property again, and that later array is
-                // the one returned.
-                Entity.Str投标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" };
+                // The 投标文件 section below sets its own signature array on a separate property.
+                Entity.Str招标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" };
                 Entity.Str招标编制系统名称 = "鄂州市货物资格预审文件编制系统";
                 // The build suffix of the version string is independent of the release time on the
                 // next line. The two are not derived from each other.
@@ -73,7 +72,7 @@ namespace MideVan.ConstSetting2
 
                 #region 投标文件
 
-                // This assignment replaces the one made in the 招标文件 section.
+                // This array is separate from the one set in the 招标文件 section.
                 Entity.Str投标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" };
                 Entity.Str投标编制系统名称 = "鄂州市货物资格预审申请文件编制系统";
                 Entity.Str投标编制系统版本号 = "1.0.8.190521";
