@@ -152,7 +152,7 @@ namespace MideVan.ConstSetting2
                 // backslash in the resulting path.
                 settingInfo.Str商务标投标函路径 = "\\Template_TBH\\黄岛市";
 
-                settingInfo.Str商务标招标控制价文件签名内容 = new string[] { "机构代码",
+                settingInfo.Str商务标招标文件签名内容 = new string[] { "机构代码",
                 "机构名称",
                 "法定代表人或负责人代码",
                 "法定代表人或负责人姓名",
@@ -172,10 +172,7 @@ namespace MideVan.ConstSetting2
                 settingInfo.Str商务标投标文件类型描述 = "商务标投标文件";
                 settingInfo.Str商务标投标接口文件后缀 = ".QDGLT";
                 settingInfo.Str商务标投标接口文件类型描述 = "青岛市公路工程招投标数据交换文件";
-                // This block assigns the control-price signature list, not a bid one. The
-                // control-price block below assigns it again with the same eight entries, so the
-                // final value is the same.
-                settingInfo.Str商务标招标控制价文件签名内容 = new string[] { "机构代码",
+                settingInfo.Str商务标投标文件签名内容 = new string[] { "机构代码",
                 "机构名称",
                 "法定代表人或负责人代码",
                 "法定代表人或负责人姓名",
