@@ -52,7 +52,7 @@ namespace MideVan.ConstSetting2
                 model.Str投标编制系统名称 = "郑州市建设工程电子投标文件（技术标）编制系统";
                 model.Str投标编制系统版本号 = "1.0.2.180130";
                 model.Str投标编制系统版本发布时间 = "2015-01-04 18:00";
-                model.Str投标文件签名内容 = new string[] { "机构名称", "法人名称", "法人代码", "法人名称" };
+                model.Str投标文件签名内容 = new string[] { "机构名称", "机构代码", "法人代码", "法人名称" };
                 model.TBJ后缀 = ".TBJ";
                 model.QTB后缀 = ".QTB";
                 model.TBS后缀 = ".TBS";
