@@ -101,7 +101,7 @@ namespace MideVan.ConstSetting2
                 Entity.Str投标文件接口版本号 = "1.0";
                 Entity.Str投标编制系统版本发布时间 = "2018-03-14 17:00";
 
-                Entity.Str招标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人名称" };
+                Entity.Str投标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人名称" };
                 Entity.TBJ后缀 = ".TBJ";
                 Entity.QTB后缀 = ".QTB";
                 Entity.TBS后缀 = ".TBS";
