@@ -133,7 +133,7 @@ namespace MideVan.ConstSetting2
                 info.Str商务标投标函路径 = @"\Template_TBH\青岛市黄岛区";
                 // Eight signer fields, adding the cost engineer and their firm to the four used
                 // for technical documents.
-                info.Str商务标招标控制价文件签名内容 = new string[] {"机构代码", "机构名称", "法定代表人或负责人代码", "法定代表人或负责人姓名", "造价师代码", "造价师姓名", "造价师机构代码", "造价师机构名称" };
+                info.Str商务标招标文件签名内容 = new string[] {"机构代码", "机构名称", "法定代表人或负责人代码", "法定代表人或负责人姓名", "造价师代码", "造价师姓名", "造价师机构代码", "造价师机构名称" };
                 info.Int商务标招标报表页眉页脚 = 2;
 
                 // 商务标投标编制系统
@@ -149,7 +149,7 @@ namespace MideVan.ConstSetting2
                 // ".QDSLT" for bid, ".QDSLD" for control price. They share one type description.
                 info.Str商务标投标接口文件后缀 = ".QDSLT";
                 info.Str商务标投标接口文件类型描述 = "青岛市水利水电工程招投标数据交换文件";
-                info.Str商务标招标控制价文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人或负责人代码", "法定代表人或负责人姓名", "造价师代码", "造价师姓名", "造价师机构代码", "造价师机构名称" };
+                info.Str商务标投标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人或负责人代码", "法定代表人或负责人姓名", "造价师代码", "造价师姓名", "造价师机构代码", "造价师机构名称" };
                 info.Int商务标投标报表页眉页脚 = 0;
 
                 // 商务标招标控制价编制系统
