@@ -142,6 +142,10 @@ namespace MideVan.BillConvert.SqliteToJson.UI配置Xml
 
             foreach (XmlNode xmlEl in xmlNode.ChildNodes)
             {
+                if (!(xmlEl is XmlElement))
+                {
+                    continue;
+                }
                 list.Add(new 列Tree((xmlEl as XmlElement)));
             }
             return list;
