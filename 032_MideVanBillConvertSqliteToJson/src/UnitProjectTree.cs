@@ -298,9 +298,8 @@ namespace MideVan.BillConvert.SqliteToJson
         /// </summary>
         public double 施工垃圾场外运输和消纳费
         {
-            // This reads .Value without a check, so it throws InvalidOperationException when
-            // SGLJCWYSF was absent or null in the row.
-            get { return this.m_d施工垃圾场外运输和消纳费.Value; }
+            // A null value, when SGLJCWYSF was absent or null in the row, is reported as 0.00.
+            get { return this.m_d施工垃圾场外运输和消纳费.HasValue ? this.m_d施工垃圾场外运输和消纳费.Value : 0.00d; }
         }
 
         private double? d主要材料_定值权重A = null;
