@@ -151,7 +151,13 @@ namespace MideVan.BusiBidTool.BidBookView
                 // runas asks for elevation; if the user declines, Process.Start throws, because
                 // UseShellExecute defaults to true here.
                 processInfo.Verb = "runas";
-                System.Diagnostics.Process.Start(processInfo);
+                try
+                {
+                    System.Diagnostics.Process.Start(processInfo);
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                }
                 System.Windows.Forms.Application.Exit();
             }
         }
