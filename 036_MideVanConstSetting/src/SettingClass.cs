@@ -1526,7 +1526,7 @@ namespace MideVan.ConstSetting
             {
                 if (ConfigDoc != null)
                 {
-                    return @"/Root/ThirdPartyComponents/BYWJUrl";
+                    return configDoc.SelectSingleNode(@"/Root/ThirdPartyComponents/BYWJUrl").InnerText;
                 }
                 else
                 {
