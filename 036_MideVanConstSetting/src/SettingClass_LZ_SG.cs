@@ -1366,7 +1366,7 @@ namespace MideVan.ConstSetting
 		{
 			get
 			{
-				return "http:192.168.12.31:8888/eservice-server";
+				return "http://192.168.12.31:8888/eservice-server";
 			}
 		}
 		#endregion
