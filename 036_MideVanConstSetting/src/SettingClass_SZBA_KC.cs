@@ -465,7 +465,7 @@ namespace MideVan.ConstSetting
                 // the key=value pairs. Pooling is fixed at a minimum of 5 and a maximum of 512
                 // connections, with 20-second connect timeouts.
                 return string.Format("server={0};database={1};uid={2};pwd={3};Max Pool Size=512;Min Pool Size=5;Connection Lifetime=30;Connection Timeout=20;Connect Timeout=20;Connect Pooling=true;",
-                    new object[] { AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim(), ADBName.ToString().Trim() });
+                    new object[] { AServer.ToString().Trim(), ADBName.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim() });
             }
         }
 
@@ -483,7 +483,7 @@ namespace MideVan.ConstSetting
                 StringBuilder ADBName = new StringBuilder(100);
                 int ret = GetJYZXWeb_ServerInfo(AServer, ADBName, AUser, APwd);
                 return string.Format("server={0};database={1};uid={2};pwd={3};Max Pool Size=512;Min Pool Size=5;Connection Lifetime=30;Connection Timeout=20;Connect Timeout=20;Connect Pooling=true;",
-                    new object[] { AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim(), ADBName.ToString().Trim() });
+                    new object[] { AServer.ToString().Trim(), ADBName.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim() });
             }
         }
 
@@ -500,7 +500,7 @@ namespace MideVan.ConstSetting
                 StringBuilder ADBName = new StringBuilder(100);
                 int ret = GetNewTYXT(AServer, ADBName, AUser, APwd);
                 return string.Format("server={0};database={1};uid={2};pwd={3};Max Pool Size=512;Min Pool Size=5;Connection Lifetime=30;Connection Timeout=20;Connect Timeout=20;Connect Pooling=true;",
-                    new object[] { AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim(), ADBName.ToString().Trim() });
+                    new object[] { AServer.ToString().Trim(), ADBName.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim() });
             }
         }
 
