@@ -993,9 +993,9 @@ namespace MideVan.ConstSetting
 				return string.Format("server ={0};database = {1};user id = {2};pwd = {3};", new object[]
 				{
 				    server.ToString().Trim(),
+				    dbName.ToString().Trim(),
 				    user.ToString().Trim(),
-				    password.ToString().Trim(),
-				    dbName.ToString().Trim()
+				    password.ToString().Trim()
 				});
 			}
 		}
@@ -1016,9 +1016,9 @@ namespace MideVan.ConstSetting
 				return string.Format("server ={0};database = {1};user id = {2};pwd = {3};", new object[]
 				{
 					server.ToString().Trim(),
+					dbName.ToString().Trim(),
 					user.ToString().Trim(),
-					password.ToString().Trim(),
-					dbName.ToString().Trim()
+					password.ToString().Trim()
 				});
 			}
 		}
@@ -1040,9 +1040,9 @@ namespace MideVan.ConstSetting
 				return string.Format("server ={0};database = {1};user id = {2};pwd = {3};", new object[]
 				{
 					server.ToString().Trim(),
+					dbName.ToString().Trim(),
 					user.ToString().Trim(),
-					password.ToString().Trim(),
-					dbName.ToString().Trim()
+					password.ToString().Trim()
 				});
 			}
 		}
