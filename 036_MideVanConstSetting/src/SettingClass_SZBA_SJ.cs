@@ -1068,9 +1068,9 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                // The encoding name is passed as a string, so GetEncoding resolves it by name
-                // rather than through the integer code-page overload.
-                return Encoding.GetEncoding("936");
+                // The code page is passed as an integer, so GetEncoding resolves it through the
+                // integer code-page overload rather than by name.
+                return Encoding.GetEncoding(936);
             }
         }
 
