@@ -437,7 +437,7 @@ namespace MideVan.ConstSetting
                 StringBuilder sAUser = new StringBuilder(100);   //登陆名
                 StringBuilder sAPwd = new StringBuilder(100);     //登陆密码
                 //调用C编写的dll获取数据库服务器信息
-                GetBaoAn_BeiAn_ServerInfo(sAServer, sAPwd, sADBName, sAUser);
+                GetBaoAn_BeiAn_ServerInfo(sAServer, sADBName, sAUser, sAPwd);
                 // Example: server "db1", database "ba", user "u", password "p" gives
                 // "server=db1;database=ba;uid=u;pwd=p". Values are trimmed but not escaped, so a
                 // ';' inside any value would split it into extra keys.
@@ -457,7 +457,7 @@ namespace MideVan.ConstSetting
                 StringBuilder sAUser = new StringBuilder(100);   //登陆名
                 StringBuilder sAPwd = new StringBuilder(100);     //登陆密码
                 //调用C编写的dll获取数据库服务器信息
-                GetJYZXWeb_ServerInfo(sAServer, sAPwd, sADBName, sAUser);
+                GetJYZXWeb_ServerInfo(sAServer, sADBName, sAUser, sAPwd);
                 // Same format and trimming as the review connection string above.
                 string sConnString = @"server={0};database={1};uid={2};pwd={3}";                                                              //拼接返回数据库连接字符串
                 return string.Format(sConnString, sAServer.ToString().Trim(), sADBName.ToString().Trim(), sAUser.ToString().Trim(), sAPwd.ToString().Trim());
@@ -477,7 +477,7 @@ namespace MideVan.ConstSetting
                 StringBuilder sAUser = new StringBuilder(100);   //登陆名
                 StringBuilder sAPwd = new StringBuilder(100);     //登陆密码
                 //调用C编写的dll获取数据库服务器信息
-                GetJYZX_ServerInfo(sAServer, sAPwd, sADBName, sAUser);
+                GetJYZX_ServerInfo(sAServer, sADBName, sAUser, sAPwd);
                 // Same format and trimming as the review connection string above.
                 string sConnString = @"server={0};database={1};uid={2};pwd={3}";                                                              //拼接返回数据库连接字符串
                 return string.Format(sConnString, sAServer.ToString().Trim(), sADBName.ToString().Trim(), sAUser.ToString().Trim(), sAPwd.ToString().Trim());
