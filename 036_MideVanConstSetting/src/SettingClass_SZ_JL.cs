@@ -648,7 +648,7 @@ namespace MideVan.ConstSetting
                 // The native call fills the four buffers in the order the declaration lists them.
                 // The format string below puts each value into its key by placeholder index, not
                 // by argument order.
-                GetBaoAn_BeiAn_ServerInfo(iserverName, ipwd, iDBName, iuserName);
+                GetBaoAn_BeiAn_ServerInfo(iserverName, iDBName, iuserName, ipwd);
                 // Only leading and trailing whitespace is trimmed from each value. A value
                 // containing ';' or '=' would change how the connection string is parsed. Connect
                 // Timeout is in seconds, so 20000 allows a very long wait before a connection
@@ -670,7 +670,7 @@ namespace MideVan.ConstSetting
                     StringBuilder iDBName = new StringBuilder(100);
                     StringBuilder iuserName = new StringBuilder(100);
                     StringBuilder ipwd = new StringBuilder(100);
-                    GetJYZXWeb_ServerInfo(iserverName, ipwd, iDBName, iuserName);
+                    GetJYZXWeb_ServerInfo(iserverName, iDBName, iuserName, ipwd);
                     return string.Format(@"server={0};database={1};pwd={3};user={2};pooling=true;min pool size=1;max pool size=200;Connect Timeout=20000", iserverName.ToString().Trim(), iDBName.ToString().Trim(), iuserName.ToString().Trim(), ipwd.ToString().Trim());
                 }
             }
@@ -688,7 +688,7 @@ namespace MideVan.ConstSetting
                 StringBuilder iDBName = new StringBuilder(100);
                 StringBuilder iuserName = new StringBuilder(100);
                 StringBuilder ipwd = new StringBuilder(100);
-                GetJYZX_ServerInfo(iserverName, ipwd, iDBName, iuserName);
+                GetJYZX_ServerInfo(iserverName, iDBName, iuserName, ipwd);
                 return string.Format(@"server={0};database={1};pwd={3};user={2};pooling=true;min pool size=1;max pool size=200;Connect Timeout=20000", iserverName.ToString().Trim(), iDBName.ToString().Trim(), iuserName.ToString().Trim(), ipwd.ToString().Trim());
             }
         }
