@@ -734,7 +734,7 @@ namespace MideVan.ConstSetting
                 // buffers stay empty and the connection string is built from empty parts.
                 GetBaoAn_BeiAn_ServerInfo(AServer, ADBName, AUser, APwd);
                 //MsSql Server
-                return string.Format("Initial Catalog={0};Data Source={1};uid={2};pwd='{3}'", AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim(), ADBName.ToString().Trim());
+                return string.Format("Initial Catalog={0};Data Source={1};uid={2};pwd='{3}'", ADBName.ToString().Trim(), AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim());
             }
         }
         public string WebDBConnectionString
@@ -747,7 +747,7 @@ namespace MideVan.ConstSetting
                 StringBuilder ADBName = new StringBuilder(100);
                 GetJYZXWeb_ServerInfo(AServer, ADBName, AUser, APwd);
                 //MsSql Server
-                return string.Format("Initial Catalog={0};Data Source={1};uid={2};pwd='{3}'", AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim(), ADBName.ToString().Trim());
+                return string.Format("Initial Catalog={0};Data Source={1};uid={2};pwd='{3}'", ADBName.ToString().Trim(), AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim());
             }
         }
         public string JYZXDBConnectionString
@@ -761,7 +761,7 @@ namespace MideVan.ConstSetting
                 GetNewTYXT(AServer, ADBName, AUser, APwd);
                 // This builds the same placeholder layout as the other two connection strings, but
                 // reads from GetNewTYXT.
-                return string.Format("Initial Catalog={0};Data Source={1};uid={2};pwd='{3}'", AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim(), ADBName.ToString().Trim());
+                return string.Format("Initial Catalog={0};Data Source={1};uid={2};pwd='{3}'", ADBName.ToString().Trim(), AServer.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim());
             }
         }
         public string DefaultFtpServerIP
