@@ -820,7 +820,7 @@ namespace MideVan.ConstSetting
         int baoAnBeiAnServerInfo = SettingClass_SZ_WY.GetBaoAn_BeiAn_ServerInfo(AServer, ADBName, AUser, APwd);
         // Each piece is trimmed before it is placed into the connection string.
         // MultipleActiveResultSets=True lets one connection keep several readers open at once.
-        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim(), (object) ADBName.ToString().Trim());
+        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) ADBName.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim());
       }
     }
 
@@ -835,7 +835,7 @@ namespace MideVan.ConstSetting
         // Same pattern as BidBookCheckDBConnectionString, but the values come from
         // GetJYZXWeb_ServerInfo.
         int jyzxWebServerInfo = SettingClass_SZ_WY.GetJYZXWeb_ServerInfo(AServer, ADBName, AUser, APwd);
-        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim(), (object) ADBName.ToString().Trim());
+        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) ADBName.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim());
       }
     }
 
@@ -850,7 +850,7 @@ namespace MideVan.ConstSetting
         // Same pattern again, sourced from GetNewTYXT. GetJYZX_ServerInfo is declared below but no
         // member in this class calls it.
         int newTyxtInfo = SettingClass_SZ_WY.GetNewTYXT(AServer, ADBName, AUser, APwd);
-        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim(), (object) ADBName.ToString().Trim());
+        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) ADBName.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim());
       }
     }
 
