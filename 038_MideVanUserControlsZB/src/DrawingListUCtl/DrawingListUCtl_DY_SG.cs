@@ -79,10 +79,10 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // they insert the web row themselves.
             if (isAddEvent == false)
             {
+                hasChanges = true;
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
-                    // Without a loaded document, edits stay in the grid only and hasChanges is
-                    // left as it was.
+                    // Without a loaded document, edits stay in the grid only.
                     return;
                 }
 
@@ -96,8 +96,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 }
 
                 wbZBWJ.Document.InvokeScript("mysheet.setText", new object[] { tableID, e.RowIndex + 1, e.ColumnIndex, tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                // Only mirrored cell edits set this flag. Adding or deleting rows does not.
-                hasChanges = true;
             }
         }
 
@@ -112,10 +110,11 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 isAddEvent = true;
                 this.tgvDrawing.Nodes.Add("", "", "", "", "", "");
                 isAddEvent = false;
+                hasChanges = true;
 
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(tableID).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("mysheet.insertRow", new object[] { tableID, 1 });
+                    wbZBWJ.Document.InvokeScript("mysheet.insertRow", new object[] { tableID, tgvDrawing.Rows.Count });
                 }
 
                 return;
@@ -135,6 +134,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // The new blank node goes right after the selected node, under the same parent.
             treeGridNode.Parent.Nodes.Insert(treeGridNode.Index + 1, "", "", "", "", "");
             isAddEvent = false;
+            hasChanges = true;
 
             treeGridNode.Collapse();
             treeGridNode.Expand();
@@ -183,7 +183,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 foreach (TreeGridNode childNode in treeGridNode.Nodes)
                 {
-                    this.tgvDrawing.Nodes.Remove(childNode);
+                    treeGridNode.Nodes.Remove(childNode);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("mysheet.deleteRow", new object[] { tableID, rowIndex + 1 });
@@ -202,6 +202,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 this.tgvDrawing.Nodes.Remove(treeGridNode);
             }
+            hasChanges = true;
 
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
             {
@@ -250,9 +251,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                // The context menu is dropped for either value, so setting false afterwards does
-                // not restore Add and Delete.
-                this.tgvDrawing.ContextMenuStrip = null;
+                // The context menu is dropped in read-only mode and restored otherwise.
+                this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;
 
                 if (value == true)
                 {
