@@ -44,6 +44,9 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
         {
             if (!isAddEvent)
             {
+                // Cell edits and row additions or deletions set this flag, and
+                // only the HasChanges setter clears it.
+                hasChanges = true;
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
                     return;
@@ -59,10 +62,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 
                 // Preview positions are 1-based, so grid row 0 maps to preview position 1.
                 wbZBWJ.Document.InvokeScript("Edit", new object[] { docScript, e.RowIndex + 1, e.ColumnIndex, tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-
-                // Only cell edits set this flag; adding or deleting rows leaves it unchanged, and
-                // only the HasChanges setter clears it.
-                hasChanges = true;
             }
         }
         #endregion
@@ -79,9 +78,10 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 isAddEvent = true;
                 tgvDrawing.Nodes.Add(new object[] { "", "", "", "", "", "" });
                 isAddEvent = false;
+                hasChanges = true;
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(docScript).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("AddRow", new object[] { docScript, 1 });
+                    wbZBWJ.Document.InvokeScript("AddRow", new object[] { docScript, tgvDrawing.Rows.Count });
                 }
 
                 return;
@@ -101,6 +101,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             isAddEvent = true;
             selectedNode.Parent.Nodes.Insert(selectedNode.Index + 1, new object[] { "", "", "", "", "" });
             isAddEvent = false;
+            hasChanges = true;
             // The node is collapsed and then expanded again, so it ends up expanded.
             selectedNode.Collapse();
             selectedNode.Expand();
@@ -144,7 +145,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 foreach (TreeGridNode item in selectedNode.Nodes)
                 {
-                    tgvDrawing.Nodes.Remove(item);
+                    selectedNode.Nodes.Remove(item);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("DeleteRow", new object[] { docScript, selectedIndex + 1 });
@@ -165,6 +166,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 tgvDrawing.Nodes.Remove(selectedNode);
             }
+            hasChanges = true;
 
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
             {
@@ -217,8 +219,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 tgvDrawing.ReadOnly = value;
-                // Either value detaches the context menu; only true also hides the hint row.
-                tgvDrawing.ContextMenuStrip = null;
+                // Only true detaches the context menu and hides the hint row.
+                tgvDrawing.ContextMenuStrip = value ? null : cmsDrawing;
 
                 if (value)
                 {
