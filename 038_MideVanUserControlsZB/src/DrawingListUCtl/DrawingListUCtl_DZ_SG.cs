@@ -107,7 +107,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 			{
 				this.tgvDrawing.ReadOnly = value;
 
-				this.tgvDrawing.ContextMenuStrip = null;
+				this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;
 
 				if (value)
 				{
@@ -163,10 +163,10 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 					// The column index is passed unchanged, so the page's cell order must match
 					// the grid's column order.
 					this.wbZBWJ.Document.InvokeScript(XmlFile.SET_NODE_DATA_FUNCTION_NAME, new Object[] { mainContentDIVId, e.RowIndex + 1, e.ColumnIndex, this.tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-
-					// Set only when the page could be updated.
-					this.hasChanges = true;
 				}
+
+				// Set for every edit, whether or not the page could be updated.
+				this.hasChanges = true;
 			}
 		}
 
@@ -183,6 +183,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 				this.tgvDrawing.Nodes.Add(new object[] { string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty });
 
 				this.isAddEvent = false;
+				this.hasChanges = true;
 
 
 				if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
@@ -190,10 +191,10 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 					int mainTableCount = this.wbZBWJ.Document.GetElementById(mainContentDIVId).Children[0].Children.Count;
 
 					// The count already includes the new grid row. The page gets a new row at
-					// position 1 only when it has not caught up.
+					// the last position only when it has not caught up.
 					if (this.tgvDrawing.Rows.Count >= mainTableCount)
 					{
-						this.wbZBWJ.Document.InvokeScript(XmlFile.ADD_NODE_FUNCTION_NAME, new Object[] { mainContentDIVId, 1 });
+						this.wbZBWJ.Document.InvokeScript(XmlFile.ADD_NODE_FUNCTION_NAME, new Object[] { mainContentDIVId, this.tgvDrawing.Rows.Count });
 					}
 				}
 
@@ -224,6 +225,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 			selectedNode.Parent.Nodes.Insert(selectedNode.Index + 1, new object[] { string.Empty, string.Empty, string.Empty, string.Empty, string.Empty });
 
 			this.isAddEvent = false;
+			this.hasChanges = true;
 
 			//设定该节点展开
 			selectedNode.Collapse();
@@ -284,7 +286,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 			{
 				foreach (TreeGridNode childNode in selectedNode.Nodes)
 				{
-					this.tgvDrawing.Nodes.Remove(childNode); 
+					selectedNode.Nodes.Remove(childNode); 
 
 					if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
 					{
@@ -304,6 +306,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 			{
 				this.tgvDrawing.Nodes.Remove(selectedNode);
 			}
+			this.hasChanges = true;
 
 
 
