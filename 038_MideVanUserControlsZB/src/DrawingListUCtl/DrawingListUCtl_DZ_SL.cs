@@ -249,6 +249,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // edits.
             if (!isAddEvent)
             {
+                hasChanges = true;
                 // 修改工序号时，同时修改网页文件内的单元格值
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null) return;
 
@@ -270,8 +271,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                         tagID, e.RowIndex + 1, e.ColumnIndex,
                         tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString()
                     });
-
-                hasChanges = true;
             }
         }
 
@@ -284,6 +283,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 isAddEvent = true;
                 tgvDrawing.Nodes.Add("", "", "", "", "", "");
                 isAddEvent = false;
+                hasChanges = true;
 
                 // The page gets a new line only when it has no more lines than the grid, so it
                 // never holds a line the grid lacks.
@@ -291,7 +291,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                     tgvDrawing.Rows.Count >=
                     Convert.ToInt32(wbZBWJ.Document.GetElementById(tagID).Children[0].Children.Count))
                 {
-                    wbZBWJ.Document.InvokeScript("AppendTableLine", new object[] {tagID, 1});
+                    wbZBWJ.Document.InvokeScript("AppendTableLine", new object[] {tagID, tgvDrawing.Rows.Count});
                 }
                 return;
             }
@@ -313,6 +313,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // redraw the target's branch.
             nodeTarget.Parent.Nodes.Insert(nodeTarget.Index + 1, "", "", "", "", "");
             isAddEvent = false;
+            hasChanges = true;
             nodeTarget.Collapse();
             nodeTarget.Expand();
             if (nodeTarget.Level == 1)
@@ -355,7 +356,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 foreach (TreeGridNode node in nodeTarget.Nodes)
                 {
-                    tgvDrawing.Nodes.Remove(node);
+                    nodeTarget.Nodes.Remove(node);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("DeleteTableLine", new object[] {tagID, nodeIndex + 1});
@@ -374,6 +375,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 tgvDrawing.Nodes.Remove(nodeTarget);
             }
+            hasChanges = true;
 
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
             {
@@ -415,8 +417,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 tgvDrawing.ReadOnly = value;
-                // The menu is detached for either value; only true also hides the label row.
-                tgvDrawing.ContextMenuStrip = null;
+                // The menu is detached when read-only and attached otherwise; true also hides the label row.
+                tgvDrawing.ContextMenuStrip = value ? null : cmsDrawing;
                 if (value)
                 {
                     tableLayoutPanel1.RowStyles[1].SizeType = SizeType.Absolute;
