@@ -61,7 +61,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
         {
             if (!this.isAddEvent)
             {
-                // With no loaded page the edit is neither mirrored nor counted in hasChanges.
+                // With no loaded page the edit is not mirrored, but it is counted in hasChanges.
+                this.hasChanges = true;
                 if (this.wbZBWJ == null || this.wbZBWJ.IsDisposed || this.wbZBWJ.Document == null)
                 {
                     return;
@@ -76,7 +77,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 }
 
                 this.wbZBWJ.Document.InvokeScript(XmlConst.ZBXTXmlOprtScriptUpdateMethod, new object[4] { eUid, e.RowIndex + 1, e.ColumnIndex, this.tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                this.hasChanges = true;
             }
         }
 
@@ -95,6 +95,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 this.isAddEvent = true;
                 this.tgvDrawing.Nodes.Add(new object[6] { "", "", "", "", "", "" });
                 this.isAddEvent = false;
+                this.hasChanges = true;
 
                 #region 页面上对XML操作
                 // The page row is added only when the page does not already hold more rows than
@@ -102,7 +103,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed
                     && this.wbZBWJ.Document != null && this.tgvDrawing.Rows.Count >= this.wbZBWJ.Document.GetElementById(eUid).Children[0].Children.Count)
                 {
-                    this.wbZBWJ.Document.InvokeScript(XmlConst.ZBXTXmlOprtScriptAddMethod, new object[2] { eUid, 1 });
+                    this.wbZBWJ.Document.InvokeScript(XmlConst.ZBXTXmlOprtScriptAddMethod, new object[2] { eUid, this.tgvDrawing.Rows.Count });
                 }
                 #endregion
             }
@@ -124,6 +125,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 this.isAddEvent = true;
                 parentNode.Parent.Nodes.Insert(parentNode.Index + 1, new object[5] { "", "", "", "", "" });
                 this.isAddEvent = false;
+                this.hasChanges = true;
 
                 parentNode.Collapse();
                 parentNode.Expand();
@@ -174,7 +176,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 foreach (TreeGridNode childNode in pNode.Nodes)
                 {
-                    this.tgvDrawing.Nodes.Remove(childNode);
+                    pNode.Nodes.Remove(childNode);
 
                     #region 页面上对XML操作
                     // Each child removal sends a page delete at the same position, selectId + 1.
@@ -197,6 +199,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 this.tgvDrawing.Nodes.Remove(pNode);
             }
+            this.hasChanges = true;
 
             #region 页面上对XML操作
             if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
@@ -231,12 +234,12 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 
         public bool IsReadOnly
         {
-            // The context menu is removed for either value. When true, the hint row holding label1
+            // The context menu is removed when true and restored when false. When true, the hint row holding label1
             // is also shrunk to zero height.
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                this.tgvDrawing.ContextMenuStrip = null;
+                this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;
                 if (value)
                 {
                     this.tableLayoutPanel1.RowStyles[1].SizeType = System.Windows.Forms.SizeType.Absolute;
