@@ -268,7 +268,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
         {
             if (isAddEvent == false)
             {
-                // With no page loaded the edit is not mirrored and HasChanges is left unchanged.
+                // With no page loaded the edit is not mirrored, but HasChanges is still set.
+                hasChanges = true;
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
                     return;
@@ -285,7 +286,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 
                 // Page rows are addressed with the grid row index plus one.
                 wbZBWJ.Document.InvokeScript("setDrawingRowColumn", new object[] { ID, e.RowIndex + 1, e.ColumnIndex, tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                hasChanges = true;
             }
         }
 
@@ -300,12 +300,13 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // Cells分别： 序号、图名、图号、版本、时间、备注
                 tgvDrawing.Nodes.Add(new object[] { "", "", "", "", "", "" });
                 isAddEvent = false;
+                hasChanges = true;
 
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
                     if (tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(ID).Children[0].Children.Count)
                     {
-                        wbZBWJ.Document.InvokeScript("appendDrawingListRow", new object[] { ID, 1 });
+                        wbZBWJ.Document.InvokeScript("appendDrawingListRow", new object[] { ID, tgvDrawing.Rows.Count });
                     }
                 }
                 return;
@@ -328,6 +329,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             isAddEvent = true;
             node.Parent.Nodes.Insert(node.Index + 1, (new object[] { "", "", "", "", "" }));
             isAddEvent = false;
+            hasChanges = true;
             // Re-expanding keeps the node's children shown, so its child count matches the rows
             // that come before the new sibling.
             node.Collapse();
@@ -381,7 +383,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // one move up into that index.
                 foreach (TreeGridNode item in node.Nodes)
                 {
-                    tgvDrawing.Nodes.Remove(item);
+                    node.Nodes.Remove(item);
 
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
@@ -401,6 +403,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 tgvDrawing.Nodes.Remove(node);
             }
+            hasChanges = true;
 
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
             {
@@ -438,8 +441,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 tgvDrawing.ReadOnly = value;
-                // The menu is removed whenever this is set, even to false.
-                tgvDrawing.ContextMenuStrip = null;
+                // The menu is removed while read-only and restored otherwise.
+                tgvDrawing.ContextMenuStrip = value ? null : cmsDrawing;
                 if (value)
                 {
                     // Zero height hides the note about editable cells.
