@@ -321,12 +321,15 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // from being pushed to the report and counted as user changes.
             if (!isAddEvent)
             {
+                // Set for every edit, mirrored to the report or not. Callers clear it
+                // through HasChanges.
+                this.hasChanges = true;//图纸有更改
+
                 // 如果周报加载失败
                 if (wbZBWJ == null || wbZBWJ.IsDisposed ||
                     wbZBWJ.Document == null)
                 {
-                    // Without a loaded report the edit stays only in the grid, and HasChanges is
-                    // not set.
+                    // Without a loaded report the edit stays only in the grid.
                     return;
                 }
 
@@ -347,10 +350,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 wbZBWJ.Document.InvokeScript(
                     "jsFillData",
                     new object[] { tableIdName, e.RowIndex + 1, e.ColumnIndex ,this.tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString()});
-
-                // Only this handler sets the flag, and only for mirrored edits. Callers clear it
-                // through HasChanges.
-                this.hasChanges = true;//图纸有更改
             }
         }
 
@@ -379,6 +378,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 string.Empty
                 });
                 this.isAddEvent = false;
+                this.hasChanges = true;
 
                 // 如果周报加载成功
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed &&
@@ -389,7 +389,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 {
                     // 往周报文件中插入一行
                     wbZBWJ.Document.InvokeScript("jsAddRow",
-                        new object[] { tableIdName, 1 });
+                        new object[] { tableIdName, this.tgvDrawing.Rows.Count });
                 }
 
                 return;
@@ -418,6 +418,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 string.Empty
                 });
             this.isAddEvent = false;
+            this.hasChanges = true;
 
             selectedNode.Collapse();
             selectedNode.Expand();
@@ -483,7 +484,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // report loses one row per child plus one for the node itself.
                 foreach (TreeGridNode item in selectedNode.Nodes)
                 {
-                    this.tgvDrawing.Nodes.Remove(item);
+                    selectedNode.Nodes.Remove(item);
 
                     // 如果周报加载成功
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed &&
@@ -508,6 +509,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // 第一级
                 this.tgvDrawing.Nodes.Remove(selectedNode);
             }
+            this.hasChanges = true;
 
             // 如果周报加载成功
             if (wbZBWJ != null && !wbZBWJ.IsDisposed &&
@@ -556,9 +558,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                // The context menu is detached for either value, so this setter never restores Add
-                // and Delete.
-                this.tgvDrawing.ContextMenuStrip = null;
+                // The context menu is detached when read-only and attached otherwise.
+                this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;
                 if (value)
                 {
                     // Hides the hint label row by giving it zero height.
