@@ -46,6 +46,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // own insert to the page.
             if (!this.isAddEvent)
             {
+                this.hasChanges = true;
                 if (this.wbZBWJ == null
                     || this.wbZBWJ.IsDisposed
                     || this.wbZBWJ.Document == null)
@@ -63,8 +64,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 }
                 // The column index is passed unchanged, zero-based.
                 this.wbZBWJ.Document.InvokeScript("updateZDGDDYLRow", new object[] { sheetName, e.RowIndex + 1, e.ColumnIndex, this.tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-
-                this.hasChanges = true;
             }
         }
 
@@ -79,6 +78,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 this.tgvDrawing.Nodes.Add("", "", "", "", "", "");
 
                 this.isAddEvent = false;
+                this.hasChanges = true;
 
                 // The page gets a new row only when the grid, which already holds the new node,
                 // has at least as many rows as the table.
@@ -87,7 +87,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                     && this.wbZBWJ.Document != null
                     && this.tgvDrawing.Rows.Count >= this.wbZBWJ.Document.GetElementById(sheetName).Children[0].Children.Count)
                 {
-                    this.wbZBWJ.Document.InvokeScript("insertZDGDDYLRow", new object[] { sheetName, 1 });
+                    this.wbZBWJ.Document.InvokeScript("insertZDGDDYLRow", new object[] { sheetName, this.tgvDrawing.Rows.Count });
                 }
             }
             else
@@ -120,6 +120,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 }
 
                 this.isAddEvent = false;
+                this.hasChanges = true;
                 curTreeNode.Collapse();
                 curTreeNode.Expand();
                 // A level-1 node's position is moved past its children. For example, row 2 with 3
@@ -167,7 +168,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 {
                     foreach (TreeGridNode selectedTreeNode1 in selectedTreeNode.Nodes)
                     {
-                        this.tgvDrawing.Nodes.Remove(selectedTreeNode1);
+                        selectedTreeNode.Nodes.Remove(selectedTreeNode1);
 
                         if (this.wbZBWJ != null
                             && !this.wbZBWJ.IsDisposed
@@ -188,6 +189,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 {
                     this.tgvDrawing.Nodes.Remove(selectedTreeNode);
                 }
+                this.hasChanges = true;
                 if (this.wbZBWJ != null
                     && !this.wbZBWJ.IsDisposed
                     && this.wbZBWJ.Document != null)
@@ -232,12 +234,12 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
         /// </summary>
         public bool IsReadOnly
         {
-            // The right-click menu is removed for either value. Only true collapses the note row
-            // under the grid to zero height.
+            // The right-click menu is removed when true and restored when false. Only true collapses
+            // the note row under the grid to zero height.
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                this.tgvDrawing.ContextMenuStrip = null;
+                this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;
                 if (value == true)
                 {
                     tableLayoutPanel1.RowStyles[1].SizeType = SizeType.Absolute;
