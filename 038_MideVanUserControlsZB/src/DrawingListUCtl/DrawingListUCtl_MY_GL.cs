@@ -50,8 +50,9 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // cell.
             if (!isAddEvent)
             {
-                // Without a loaded page the edit stays in the grid only, and HasChanges is not
-                // set.
+                // Cell edits and row additions or deletions set this flag.
+                hasChanges = true;
+                // Without a loaded page the edit stays in the grid only.
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null) return;
 
                 string tableId = "listDrawing"; // 典型外购指定清单Table Id
@@ -62,9 +63,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                     wbZBWJ.Document.InvokeScript("insertRow", new object[] { tableId, e.RowIndex + 1, tgvDrawing.Columns.Count });
                 }
                 wbZBWJ.Document.InvokeScript("setCellText", new object[] { tableId, e.RowIndex + 1, e.ColumnIndex, tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-
-                // Only cell edits set this flag; adding or deleting rows leaves it unchanged.
-                hasChanges = true;
             }
         }
 
@@ -77,11 +75,12 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 isAddEvent = true;
                 tgvDrawing.Nodes.Add("", "", "", "", "", "");
                 isAddEvent = false;
+                hasChanges = true;
 
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null
                     && tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(tableId).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("insertRow", new object[] { tableId, 1, tgvDrawing.Columns.Count });
+                    wbZBWJ.Document.InvokeScript("insertRow", new object[] { tableId, tgvDrawing.Rows.Count, tgvDrawing.Columns.Count });
                 }
 
                 return;
@@ -98,6 +97,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // The blank row goes straight after the selected node among its siblings.
             node.Parent.Nodes.Insert(node.Index + 1, "", "", "", "", "");
             isAddEvent = false;
+            hasChanges = true;
             node.Collapse();
             node.Expand();
             // A top-level node's expanded children sit between it and the new sibling, so the
@@ -111,7 +111,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null
                 && tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(tableId).Children[0].Children.Count)
             {
-                wbZBWJ.Document.InvokeScript("insertRow", new object[] { tableId, index + 1 });
+                wbZBWJ.Document.InvokeScript("insertRow", new object[] { tableId, index + 1, tgvDrawing.Columns.Count });
             }
         }
 
@@ -137,7 +137,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // that slot.
                 foreach (TreeGridNode node in selectedNode.Nodes)
                 {
-                    tgvDrawing.Nodes.Remove(node);
+                    selectedNode.Nodes.Remove(node);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("deleteRow", new object[] { tableId, index + 1 });
@@ -157,6 +157,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 tgvDrawing.Nodes.Remove(selectedNode);
             }
+            hasChanges = true;
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
             {
                 wbZBWJ.Document.InvokeScript("deleteRow", new object[] { tableId, index + 1 });
@@ -212,8 +213,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 tgvDrawing.ReadOnly = value;
-                // The menu is dropped on any assignment, false included.
-                tgvDrawing.ContextMenuStrip = null;
+                // The menu is dropped in read-only mode and kept otherwise.
+                tgvDrawing.ContextMenuStrip = value ? null : cmsDrawing;
                 if (value)
                 {
                     // Read-only mode hides the hint label by collapsing its layout row to zero
