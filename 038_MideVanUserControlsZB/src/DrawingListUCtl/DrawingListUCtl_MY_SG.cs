@@ -261,7 +261,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // mirrored to the web page or counted as an edit.
             if (!this.isAddEvent)
             {
-                // With no page loaded the edit is neither mirrored nor flagged in hasChanges.
+                // With no page loaded the edit is not mirrored, but it is flagged in hasChanges.
+                this.hasChanges = true;
                 if ((this.wbZBWJ == null) || this.wbZBWJ.IsDisposed || (this.wbZBWJ.Document == null))
                 {
                     return;
@@ -275,7 +276,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                     this.wbZBWJ.Document.InvokeScript("AddRow", new Object[] { filelistId, e.RowIndex + 1, this.tgvDrawing.Columns.Count });
                 }
                 this.wbZBWJ.Document.InvokeScript("AddCellValue", new Object[] { filelistId, e.RowIndex + 1, e.ColumnIndex, this.tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                this.hasChanges = true;
             }
         }
         
@@ -284,18 +284,19 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // 网页中filelist的id
             string filelistId = "filelist";
             // With an empty grid or no selection, a top-level row is appended and the web table
-            // gets a row at position 1.
+            // gets a row at the last position.
             if ((this.tgvDrawing.Rows.Count == 0) || (this.tgvDrawing.SelectedCells.Count == 0))
             {
                 this.isAddEvent = true;
                 this.tgvDrawing.Nodes.Add(new object[] { "", "", "", "", "", "" });
                 this.isAddEvent = false;
+                this.hasChanges = true;
 
                 // Uses >= because the grid row has already been added when the counts are
                 // compared.
                 if ((this.wbZBWJ != null) && !this.wbZBWJ.IsDisposed && (this.wbZBWJ.Document != null) && (this.tgvDrawing.Rows.Count >= this.wbZBWJ.Document.GetElementById(filelistId).Children[0].Children.Count))
                 {
-                    this.wbZBWJ.Document.InvokeScript("AddRow", new Object[] { filelistId, 1, this.tgvDrawing.Columns.Count });
+                    this.wbZBWJ.Document.InvokeScript("AddRow", new Object[] { filelistId, this.tgvDrawing.Rows.Count, this.tgvDrawing.Columns.Count });
                 }
                 return;
             }
@@ -317,6 +318,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // The new node becomes the next sibling of the selected one, under the same parent.
             current.Parent.Nodes.Insert(current.Index + 1, new Object[] { "", "", "", "", "" });
             this.isAddEvent = false;
+            this.hasChanges = true;
             // -<SUMMARY>
             // the 3 statement are used to refresh the number of Sequence
             // -</SUMMARY>
@@ -330,7 +332,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             }
             if ((this.wbZBWJ != null) && !this.wbZBWJ.IsDisposed && (this.wbZBWJ.Document != null) && (this.tgvDrawing.Rows.Count >= this.wbZBWJ.Document.GetElementById(filelistId).Children[0].Children.Count))
             {
-                this.wbZBWJ.Document.InvokeScript("AddRow", new Object[] { filelistId, rowIndex + 1 });
+                this.wbZBWJ.Document.InvokeScript("AddRow", new Object[] { filelistId, rowIndex + 1, this.tgvDrawing.Columns.Count });
             }
         }
         
@@ -359,7 +361,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 {
                     // Each child removal deletes one web row at the same position, since the
                     // following rows shift up.
-                    this.tgvDrawing.Nodes.Remove(node2);
+                    node.Nodes.Remove(node2);
                     if ((this.wbZBWJ != null) && !this.wbZBWJ.IsDisposed && (this.wbZBWJ.Document != null))
                     {
                         this.wbZBWJ.Document.InvokeScript("DeleteRow", new Object[] { filelistId, rowIndex + 1 });
@@ -377,6 +379,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 this.tgvDrawing.Nodes.Remove(node);
             }
+            this.hasChanges = true;
             if ((this.wbZBWJ != null) && !this.wbZBWJ.IsDisposed && (this.wbZBWJ.Document != null))
             {
                 this.wbZBWJ.Document.InvokeScript("DeleteRow", new Object[] { filelistId, rowIndex + 1 });
@@ -439,7 +442,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                this.tgvDrawing.ContextMenuStrip = null;
+                this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;
                 if (value)
                 {
                     // Collapses the hint label's row to zero height in read-only mode.
