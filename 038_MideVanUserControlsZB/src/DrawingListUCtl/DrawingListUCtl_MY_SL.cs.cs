@@ -64,8 +64,9 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // add handlers create the page row afterwards.
             if (!this.isAddEvent)
             {
-                // With no browser or no loaded page the edit stays in the grid only, and
-                // HasChanges is not set.
+                // With no browser or no loaded page the edit stays in the grid only, but
+                // HasChanges is still set.
+                this.hasChanges = true;
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
                     return;
@@ -82,7 +83,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 wbZBWJ.Document.InvokeScript("editValue", new object[] { 
                     str, e.RowIndex + 1, e.ColumnIndex, this.tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString()
                 });
-                this.hasChanges = true;
             }
         }
         #endregion
@@ -104,11 +104,12 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                     ""
                 });
                 this.isAddEvent = false;
+                this.hasChanges = true;
                 // A page row is only added if the grid now has at least as many rows as the page
                 // table.
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && this.tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(str).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("addNewRow", new object[] { str, 1, this.tgvDrawing.Columns.Count });
+                    wbZBWJ.Document.InvokeScript("addNewRow", new object[] { str, this.tgvDrawing.Rows.Count, this.tgvDrawing.Columns.Count });
                 }
                 return;
             }
@@ -136,6 +137,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 ""
 			});
             this.isAddEvent = false;
+            this.hasChanges = true;
             // This leaves the node expanded, so its children occupy the rows directly after it.
             node.Collapse();
             node.Expand();
@@ -148,7 +150,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
 
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && this.tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(str).Children[0].Children.Count)
             {
-                wbZBWJ.Document.InvokeScript("addNewRow", new object[] { str, index + 1 });
+                wbZBWJ.Document.InvokeScript("addNewRow", new object[] { str, index + 1, this.tgvDrawing.Columns.Count });
             }
         }
         #endregion
@@ -178,7 +180,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 foreach (TreeGridNode currNode in node.Nodes)
                 {
-                    this.tgvDrawing.Nodes.Remove(currNode);
+                    node.Nodes.Remove(currNode);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("deleteRow", new object[] { str, index + 1 });
@@ -196,6 +198,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 this.tgvDrawing.Nodes.Remove(node);
             }
+            this.hasChanges = true;
 
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
             {
@@ -231,8 +234,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                // The context menu is dropped whatever the value, and false does not restore it.
-                this.tgvDrawing.ContextMenuStrip = null;
+                // The context menu is dropped in read-only mode and restored otherwise.
+                this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;
 
                 // Read-only mode also collapses the hint label's row to zero height.
                 if (value)
