@@ -90,8 +90,12 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // mirrored cell by cell into the preview and do not mark the list changed.
             if (!this.isAddEvent)
             {
+                // Every cell edit marks the list changed. Callers clear the flag through
+                // HasChanges.
+                this.hasChanges = true;
+
                 // The preview may be unset, disposed or not yet loaded. In that case the edit
-                // stays in the grid only, and hasChanges is not set.
+                // stays in the grid only.
                 if ((this.wbZBWJ != null) && (!this.wbZBWJ.IsDisposed) && (this.wbZBWJ.Document != (HtmlDocument)null))
                 {
                     String uiDrawingTable = "DrawingTable";
@@ -107,10 +111,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                     // Preview rows are addressed as grid row index plus one, so grid row 0 maps to
                     // preview row 1. EditedFormattedValue sends the text as shown in the cell.
                     this.wbZBWJ.Document.InvokeScript("Set_Table_Data", new object[] { uiDrawingTable, (e.RowIndex) + 1, e.ColumnIndex, this.tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-
-                    // Only cell edits that reach the preview mark the list changed. Callers clear
-                    // the flag through HasChanges.
-                    this.hasChanges = true;
                 }
             }
         }
@@ -131,12 +131,13 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 this.isAddEvent = true;
                 this.tgvDrawing.Nodes.Add(new Object[] { "", "", "", "", "", "" });
                 this.isAddEvent = false;
+                this.hasChanges = true;
 
                 if ((this.wbZBWJ != null) && (!this.wbZBWJ.IsDisposed) && (this.wbZBWJ.Document != (HtmlDocument)null))
                 {
                     if (tgvDrawing.Rows.Count >= this.wbZBWJ.Document.GetElementById(uiDrawingTable).Children[0].Children.Count)
                     {
-                        this.wbZBWJ.Document.InvokeScript("Add_Drg_Table_Row", new object[] { uiDrawingTable, 1, this.tgvDrawing.Columns.Count });
+                        this.wbZBWJ.Document.InvokeScript("Add_Drg_Table_Row", new object[] { uiDrawingTable, tgvDrawing.Rows.Count, this.tgvDrawing.Columns.Count });
                     }
                 }
             }
@@ -161,6 +162,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // The new row is inserted directly after the selected node under the same parent.
                 tgn.Parent.Nodes.Insert(tgn.Index + 1, new Object[] { "", "", "", "", "" });
                 this.isAddEvent = false;
+                this.hasChanges = true;
 
                 tgn.Collapse();
                 tgn.Expand();
@@ -177,7 +179,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 {
                     if (tgvDrawing.Rows.Count >= this.wbZBWJ.Document.GetElementById(uiDrawingTable).Children[0].Children.Count)
                     {
-                        this.wbZBWJ.Document.InvokeScript("Add_Drg_Table_Row", new object[] { uiDrawingTable, iRow + 1});
+                        this.wbZBWJ.Document.InvokeScript("Add_Drg_Table_Row", new object[] { uiDrawingTable, iRow + 1, this.tgvDrawing.Columns.Count });
                     }
                 }
             } 
@@ -216,7 +218,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                     // The preview row at iRow + 1 is deleted once per child here and once more
                     // below for the node itself, so a node with two children removes three preview
                     // rows at that same position.
-                    this.tgvDrawing.Nodes.Remove(chilidnode);
+                    tgn.Nodes.Remove(chilidnode);
 
                     if ((this.wbZBWJ != null) && (!this.wbZBWJ.IsDisposed) && (this.wbZBWJ.Document != (HtmlDocument)null))
                     {
@@ -236,6 +238,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 this.tgvDrawing.Nodes.Remove(tgn);
             }
+            this.hasChanges = true;
 
             if ((this.wbZBWJ != null) && (!this.wbZBWJ.IsDisposed) && (this.wbZBWJ.Document != (HtmlDocument)null))
             {
@@ -304,7 +307,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                this.tgvDrawing.ContextMenuStrip = null;//修改窗口菜单
+                this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;//修改窗口菜单
 
                 if (value)
                 {
