@@ -248,8 +248,9 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // mirrored cell by cell here; those handlers insert the page row themselves.
             if (this.isAddEvent == false)
             {
-                // Without a loaded page the edit stays in the grid only and HasChanges is left
-                // unchanged.
+                // Without a loaded page the edit stays in the grid only, but HasChanges is still
+                // set.
+                this.hasChanges = true;
                 if (this.wbZBWJ == null || this.wbZBWJ.IsDisposed == true || this.wbZBWJ.Document == null)
                 {
                     return;
@@ -268,7 +269,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // writes page row 1, column 2. The edited formatted value sends the text as shown
                 // in the cell.
                 this.wbZBWJ.Document.InvokeScript("SetcellValue", new object[] { id, e.RowIndex + 1, e.ColumnIndex, this.tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                this.hasChanges = true;
             }
         }
         #endregion
@@ -281,18 +281,19 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
         {
             string id = "id_sn_gt";
             // With an empty grid or no selection, a root node is appended and the page row goes in
-            // at position 1.
+            // after the last row.
             if (this.tgvDrawing.Rows.Count == 0 || this.tgvDrawing.SelectedCells.Count == 0)
             {
                 this.isAddEvent = true;
                 this.tgvDrawing.Nodes.Add(new object[] { "", "", "", "", "", "" });
                 this.isAddEvent = false;
+                this.hasChanges = true;
                 // Checked after the grid row exists, so the page grows only while it is not longer
                 // than the grid.
                 if (this.wbZBWJ != null && this.wbZBWJ.IsDisposed == false && this.wbZBWJ.Document != null &&
                     this.tgvDrawing.Rows.Count >= this.wbZBWJ.Document.GetElementById(id).Children[0].Children.Count)
                 {
-                    this.wbZBWJ.Document.InvokeScript("addtableRow", new object[] { id, 1, this.tgvDrawing.Columns.Count });
+                    this.wbZBWJ.Document.InvokeScript("addtableRow", new object[] { id, this.tgvDrawing.Rows.Count, this.tgvDrawing.Columns.Count });
                 }
                 return;
             }
@@ -314,6 +315,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             this.isAddEvent = true;
             node.Parent.Nodes.Insert(node.Index + 1, new object[] { "", "", "", "", "" });
             this.isAddEvent = false;
+            this.hasChanges = true;
             node.Collapse();
             node.Expand();
 
@@ -327,7 +329,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             if (this.wbZBWJ != null && this.wbZBWJ.IsDisposed == false && this.wbZBWJ.Document != null &&
                 this.tgvDrawing.Rows.Count >= this.wbZBWJ.Document.GetElementById(id).Children[0].Children.Count)
             {
-                this.wbZBWJ.Document.InvokeScript("addtableRow", new object[] { id, index + 1 });
+                this.wbZBWJ.Document.InvokeScript("addtableRow", new object[] { id, index + 1, this.tgvDrawing.Columns.Count });
             }
         }
 
@@ -359,7 +361,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // the page loses one row per child plus one for the node.
                 foreach (TreeGridNode subNode in node.Nodes)
                 {
-                    this.tgvDrawing.Nodes.Remove(subNode);
+                    node.Nodes.Remove(subNode);
                     if (this.wbZBWJ != null && this.wbZBWJ.IsDisposed == false && this.wbZBWJ.Document != null)
                     {
                         this.wbZBWJ.Document.InvokeScript("deltableRow", new object[] { id, index + 1 });
@@ -377,6 +379,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 this.tgvDrawing.Nodes.Remove(node);
             }
+            this.hasChanges = true;
             if (this.wbZBWJ != null && this.wbZBWJ.IsDisposed == false && this.wbZBWJ.Document != null)
             {
                 this.wbZBWJ.Document.InvokeScript("deltableRow", new object[] { id, index + 1 });
@@ -428,9 +431,9 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                // The menu is detached for either value, so add and delete are unavailable once
-                // this is set.
-                this.tgvDrawing.ContextMenuStrip = null;
+                // The menu is detached only while read-only, so add and delete are unavailable
+                // then.
+                this.tgvDrawing.ContextMenuStrip = value ? null : this.cmsDrawing;
                 if (value)
                 {
                     // A zero absolute height hides the disk-space note row.
