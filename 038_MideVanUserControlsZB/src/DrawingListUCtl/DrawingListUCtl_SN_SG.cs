@@ -47,6 +47,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             //增删节点时不处理
             if (!isAddEvent)
             {
+                hasChanges = true;
                 //防止不能预览文件时的错误
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null) { return; }
                 //表格ID
@@ -62,8 +63,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 //执行JavaScript代码
                 wbZBWJ.Document.InvokeScript("ModifyTableCellVal", new Object[] { tableId,
                     e.RowIndex + 1, e.ColumnIndex, tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                // Only cell edits set this flag; adding or deleting rows here leaves it unchanged.
-                hasChanges = true;
             }
         }
         /// <summary>
@@ -83,10 +82,11 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 TreeGridNode tgNode1 = tgvDrawing.Nodes.Add("", "", "", "", "", "");
                 //取消标记，增删节点完毕
                 isAddEvent = false;
+                hasChanges = true;
                 //判断是否表格是空的
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(tableId).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("AddTableRow", new Object[] { tableId, 1, tgvDrawing.Columns.Count });
+                    wbZBWJ.Document.InvokeScript("AddTableRow", new Object[] { tableId, tgvDrawing.Rows.Count, tgvDrawing.Columns.Count });
                 }
             }
             else
@@ -104,9 +104,10 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 TreeGridNode node = (TreeGridNode)tgvDrawing.Rows[insertIndex];
                 //在当前行下面添加一个节点
                 isAddEvent = true;
-                // The new node goes directly after the selected one among its parent's children.
-                TreeGridNode newNode = node.Parent.Nodes.Insert(node.Index + 1, "", "", "", "", "");
+                // The new node is added as the last child of the selected one.
+                TreeGridNode newNode = node.Nodes.Add("", "", "", "", "", "");
                 isAddEvent = false;
+                hasChanges = true;
                 //将新节点添加到父节点后，该行才会变为树节点，所以需要手动伸缩整个树
                 node.Collapse();
                 node.Expand();
@@ -119,7 +120,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 }
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(tableId).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("AddTableRow", new Object[] { tableId, insertIndex + 1 });
+                    wbZBWJ.Document.InvokeScript("AddTableRow", new Object[] { tableId, insertIndex + 1, tgvDrawing.Columns.Count });
                 }
             }
         }
@@ -154,7 +155,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                     //循环所有子节点，删除
                     foreach (TreeGridNode chidNode in node.Nodes)
                     {
-                        tgvDrawing.Nodes.Remove(chidNode);
+                        node.Nodes.Remove(chidNode);
                         if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                         {
                             wbZBWJ.Document.InvokeScript("RemoveTableRow", new Object[] { tableId, deleteIndex + 1 });
@@ -171,6 +172,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 {
                     tgvDrawing.Nodes.Remove(node);
                 }
+                hasChanges = true;
                 //删除web浏览器表格行
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
@@ -217,11 +219,11 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set    
             {
                 tgvDrawing.ReadOnly = value;
-                // The context menu is dropped whichever value is set, and this setter never
+                // The context menu is dropped when read-only is set, and this setter never
                 // restores it.
-                tgvDrawing.ContextMenuStrip = null;
                 if (value)
                 {
+                    tgvDrawing.ContextMenuStrip = null;
                     // A zero-height absolute row hides the second layout row, which holds the red
                     // multi-user warning label.
                     tableLayoutPanel1.RowStyles[1].SizeType = SizeType.Absolute;
