@@ -54,8 +54,8 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // the panel changed.
             if (!isAddEvent)
             {
-                // With no live preview document this returns before hasChanges is set, so edits
-                // made without a preview are not flagged.
+                // The edit is flagged first, so it counts even when there is no live preview document.
+                hasChanges = true;
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null) return;
                 string TreeViewName = "mytree";
                 // Preview rows are the children of the first child of the "mytree" element. When
@@ -69,8 +69,6 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 // EditedFormattedValue gives the text as currently shown, including an edit still
                 // in progress.
                 wbZBWJ.Document.InvokeScript("chgNodeText", new object[] { TreeViewName, e.RowIndex + 1, e.ColumnIndex, tgvDrawing.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                // Within this control, only cell edits set hasChanges.
-                hasChanges = true;
             }
         }
         /// <summary>
@@ -88,11 +86,12 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 isAddEvent = true;
                 tgvDrawing.Nodes.Add("", "", "", "", "", "");
                 isAddEvent = false;
+                hasChanges = true;
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
                     if (tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(TreeViewName).Children[0].Children.Count)
                     {
-                        wbZBWJ.Document.InvokeScript("addNodeHtml", new object[] { TreeViewName, 1, tgvDrawing.Columns.Count });
+                        wbZBWJ.Document.InvokeScript("addNodeHtml", new object[] { TreeViewName, tgvDrawing.Rows.Count, tgvDrawing.Columns.Count });
                     }
                 }
                 return;
@@ -112,6 +111,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // The new sibling goes directly after the selected node under the same parent.
             node.Parent.Nodes.Insert(node.Index + 1, "", "", "", "", "");
             isAddEvent = false;
+            hasChanges = true;
             node.Collapse();
             node.Expand();
             // A top-level sibling lands after all the direct children of the node. For example,
@@ -124,7 +124,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 if (tgvDrawing.Rows.Count >= wbZBWJ.Document.GetElementById(TreeViewName).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("addNodeHtml", new object[] { TreeViewName, rowIndex + 1 });
+                    wbZBWJ.Document.InvokeScript("addNodeHtml", new object[] { TreeViewName, rowIndex + 1, tgvDrawing.Columns.Count });
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 foreach (TreeGridNode nodeChild in node.Nodes)
                 {
-                    tgvDrawing.Nodes.Remove(nodeChild);
+                    node.Nodes.Remove(nodeChild);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("delHtmlNode", new object[] { TreeViewName, rowIndex + 1 });
@@ -172,6 +172,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             {
                 tgvDrawing.Nodes.Remove(node);
             }
+            hasChanges = true;
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
             {
                 wbZBWJ.Document.InvokeScript("delHtmlNode", new object[] { TreeViewName, rowIndex + 1 });
@@ -235,11 +236,10 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             set
             {
                 this.tgvDrawing.ReadOnly = value;
-                // Any assignment, true or false, detaches the right-click menu. Only true
-                // collapses the note row.
-                this.tgvDrawing.ContextMenuStrip = null;
+                // Only true detaches the right-click menu and collapses the note row.
                 if (value)
                 {
+                    this.tgvDrawing.ContextMenuStrip = null;
                     this.tableLayoutPanel1.RowStyles[1].SizeType = SizeType.Absolute;
                     this.tableLayoutPanel1.RowStyles[1].Height = 0;
                 }
