@@ -82,15 +82,17 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         {
             set
             {
-                // Setting false does not restore the menu, the handler or the summary row; the
-                // switch only goes one way.
+                // Only true drops the menu, the handler and the note row.
                 tgvPMEvalItem.ReadOnly = value;
-                tgvPMEvalItem.ContextMenuStrip = null;
-                //解绑单元格修改后续事件
-                tgvPMEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
-                              
-                // Row 1 of the layout holds the note label, so zero height hides it.
-                tableLayoutPanel3.RowStyles[1].Height = 0;
+                if (value)
+                {
+                    tgvPMEvalItem.ContextMenuStrip = null;
+                    //解绑单元格修改后续事件
+                    tgvPMEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
+
+                    // Row 1 of the layout holds the note label, so zero height hides it.
+                    tableLayoutPanel3.RowStyles[1].Height = 0;
+                }
             }
         }
 
@@ -525,9 +527,9 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 //查询标识
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
-                    // A row added to an empty grid or with no selection is reported to the page as
-                    // position 0.
-                    wbZBWJ.Document.InvokeScript("SetNoTableToTable", new object[] { tableId, trId, 0 });
+                    // A row added to an empty grid or with no selection is appended, so the page
+                    // gets it after its last row.
+                    wbZBWJ.Document.InvokeScript("SetNoTableToTable", new object[] { tableId, trId, treeGridView.Rows.Count - 1 });
                 }
 
                 return;
@@ -596,14 +598,18 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 foreach (TreeGridNode childNode in node.Nodes)
                 {
-                    treeGridView.Nodes.Remove(childNode);
+                    int rowCount = 1 + CountDescendants(childNode);
+                    node.Nodes.Remove(childNode);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                         {
                             // Every child removal sends the same parent row number, since the rows
                             // below shift up after each delete on the page.
-                            wbZBWJ.Document.InvokeScript("DelNoTableToTable", new object[] { tableId, trId, rowIndex + 1 });
+                            for (int i = 0; i < rowCount; i++)
+                            {
+                                wbZBWJ.Document.InvokeScript("DelNoTableToTable", new object[] { tableId, trId, rowIndex + 1 });
+                            }
                         }
                     }
                 }
@@ -629,6 +635,16 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
 
             this.hasChanges = true;
+        }
+
+        private static int CountDescendants(TreeGridNode node)
+        {
+            int count = 0;
+            foreach (TreeGridNode child in node.Nodes)
+            {
+                count += 1 + CountDescendants(child);
+            }
+            return count;
         }
 
         /// <summary>
