@@ -103,14 +103,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         //技术标 包含子节点的行"得分"只读
         private void tgvTechEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            // This uses the current treeGridView, not the sender. Its column lookup and row cast
-            // are correct only while this tab's grid is the current one.
-            if (treeGridView.Columns[e.ColumnIndex].Name == "colTech_Score")
+            // This reads its own grid, whichever tab's grid is the current one.
+            if (tgvTechEvalItem.Columns[e.ColumnIndex].Name == "colTech_Score")
             {
-                TreeGridNode node = (TreeGridNode)(treeGridView.Rows[e.RowIndex]);
+                TreeGridNode node = (TreeGridNode)(tgvTechEvalItem.Rows[e.RowIndex]);
                 if (node.HasChildren)
                 {
-                    treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    tgvTechEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -118,12 +117,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         //项目管理机构 包含子节点的行"得分"只读
         private void tgvPMEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (treeGridView.Columns[e.ColumnIndex].Name == "colProj_Score")
+            if (tgvPMEvalItem.Columns[e.ColumnIndex].Name == "colProj_Score")
             {
-                TreeGridNode node = (TreeGridNode)(treeGridView.Rows[e.RowIndex]);
+                TreeGridNode node = (TreeGridNode)(tgvPMEvalItem.Rows[e.RowIndex]);
                 if (node.HasChildren)
                 {
-                    treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    tgvPMEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -322,7 +321,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             if (treeGridView.Rows.Count == 0 || treeGridView.SelectedCells.Count == 0)
             {
                 // With an empty grid or no selection, a blank top-level row is added and the page
-                // is told to add a row at position 0.
+                // is told to add a row after its last row.
                 isAddEvent = true;
                 treeGridView.Nodes.Add("", "", "", "", "", "");
                 isAddEvent = false;
@@ -330,7 +329,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed &&
                     wbZBWJ.Document != null)
                 {
-                    wbZBWJ.Document.InvokeScript("AddRow", new object[] { tableId, trId, 0 });
+                    wbZBWJ.Document.InvokeScript("AddRow", new object[] { tableId, trId, treeGridView.Rows.Count - 1 });
                 }
                 return;
             }
@@ -400,7 +399,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 //如果节点包含子节点 循环删除子节点
                 foreach (TreeGridNode nodeTemp in node.Nodes)
                 {
-                    treeGridView.Nodes.Remove(nodeTemp);
+                    node.Nodes.Remove(nodeTemp);
 
                     //删除子行
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed &&
@@ -522,6 +521,20 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             originalParentNode.Expand();
             #endregion
 
+            if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
+            {
+                int newRowIndex = (newNextNode != null && newNextNode.Level == 1) ? newNextNode.RowIndex - 1 : treeGridView.Rows.Count - 1;
+                if (newRowIndex != rowIndex)
+                {
+                    wbZBWJ.Document.InvokeScript("DeleteRow", new object[] { tableId, trId, rowIndex + 1 });
+                    wbZBWJ.Document.InvokeScript("AddRow", new object[] { tableId, trId, newRowIndex });
+                    for (int i = 0; i < selectedRow.Cells.Count; i++)
+                    {
+                        wbZBWJ.Document.InvokeScript("ReadFormContainResultScore", new object[] { tableId, trId, newRowIndex + 1, i, Convert.ToString(selectedRow.Cells[i].Value) });
+                    }
+                }
+            }
+
             #region 4、 重新计算原有父节点得分
             // If the old parent still has children, the first child is validated so that the
             // parent's sum is rebuilt from the remaining siblings. If it has none left, the parent
@@ -536,6 +549,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 TreeGridView_CellValidated(null, new DataGridViewCellEventArgs(3, originalParentNode.RowIndex));
                 treeGridView.Rows[originalParentNode.RowIndex].Cells[3].ReadOnly = false;
             }
+            hasChanges = true;
             #endregion
         }
 
@@ -734,16 +748,22 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             set
             {
                 tgvTechEvalItem.ReadOnly = value;
-                tgvTechEvalItem.ContextMenuStrip = null;
-                tgvTechEvalItem.CellValidated -= TreeGridView_CellValidated;
-                tgvTechEvalItem.CellValidating -= TreeGridView_CellValidating;
-                tgvTechEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
+                if (value)
+                {
+                    tgvTechEvalItem.ContextMenuStrip = null;
+                    tgvTechEvalItem.CellValidated -= TreeGridView_CellValidated;
+                    tgvTechEvalItem.CellValidating -= TreeGridView_CellValidating;
+                    tgvTechEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
+                }
 
                 tgvPMEvalItem.ReadOnly = value;
-                tgvPMEvalItem.ContextMenuStrip = null;
-                tgvPMEvalItem.CellValidated -= TreeGridView_CellValidated;
-                tgvPMEvalItem.CellValidating -= TreeGridView_CellValidating;
-                tgvPMEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
+                if (value)
+                {
+                    tgvPMEvalItem.ContextMenuStrip = null;
+                    tgvPMEvalItem.CellValidated -= TreeGridView_CellValidated;
+                    tgvPMEvalItem.CellValidating -= TreeGridView_CellValidating;
+                    tgvPMEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
+                }
 
                 if (value)
                 {
@@ -903,6 +923,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 treeGridView = tgvPMEvalItem;
                 xml.BindXml2TreeGridView(tgvPMEvalItem, userTempFilePath + GlobalConstVars.tb_ZBPMEvalItemTemplate, true);
                 lblSynTotalScore.Text = GetScoreTotal(tgvPMEvalItem.Nodes); //项目管理机构得分合计
+
+                treeGridView = tabItem.SelectedTab == tpPMBid ? tgvPMEvalItem : tgvTechEvalItem;
             }
         }
         #endregion
