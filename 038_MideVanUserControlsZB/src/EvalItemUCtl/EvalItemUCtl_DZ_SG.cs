@@ -80,17 +80,16 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvTechEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            // The current tab's grid is read, not the sender. This is why the bind methods point
-            // treeGridView at each grid before binding it.
-            if (treeGridView.Columns[e.ColumnIndex].Name == "colTech_Score")
+            // This grid is read, whichever tab's grid is the current one.
+            if (tgvTechEvalItem.Columns[e.ColumnIndex].Name == "colTech_Score")
             {
-                TreeGridNode tgn = (TreeGridNode)treeGridView.Rows[e.RowIndex];
+                TreeGridNode tgn = (TreeGridNode)tgvTechEvalItem.Rows[e.RowIndex];
 
                 // The score of a node with children is the sum of its children's scores, so it
                 // cannot be typed over.
                 if (tgn.HasChildren)  //如果有子集，则不允许修改！
                 {
-                    treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    tgvTechEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -100,13 +99,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvPMEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (treeGridView.Columns[e.ColumnIndex].Name == "colProj_Score")
+            if (tgvPMEvalItem.Columns[e.ColumnIndex].Name == "colProj_Score")
             {
-                TreeGridNode tgn = (TreeGridNode)treeGridView.Rows[e.RowIndex];
+                TreeGridNode tgn = (TreeGridNode)tgvPMEvalItem.Rows[e.RowIndex];
 
                 if (tgn.HasChildren)  //如果有子集，则不允许修改！
                 {
-                    treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    tgvPMEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -288,13 +287,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 this.isAddEvent = true;
                 // With an empty grid or no selection, a top-level row is appended and the page
-                // inserts at row 0.
+                // inserts after its last row.
                 treeGridView.Nodes.Add(new object[] { "", "", "", "", "", "" }); //新增空行
                 this.isAddEvent = false;
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
                     wbZBWJ.Document.InvokeScript("addTableRow",
-                        new object[] { tableId, trId, 0 }); //更新到网页
+                        new object[] { tableId, trId, treeGridView.Rows.Count - 1 }); //更新到网页
                 }
                 return;
             }
@@ -345,7 +344,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 // up.
                 foreach (TreeGridNode child in tgn.Nodes)
                 {
-                    treeGridView.Nodes.Remove(child);
+                    tgn.Nodes.Remove(child);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("delTableRow",
@@ -387,6 +386,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 
         private void menuItemASC_Click(object sender, EventArgs e)
         {
+            if (treeGridView.Rows.Count == 0 || treeGridView.SelectedCells.Count == 0)
+                return;
             int rowIndex = 0;
             if (treeGridView.SelectedRows.Count == 0)
                 rowIndex = treeGridView.SelectedCells[0].RowIndex;
@@ -429,6 +430,19 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
             topNode.Collapse();
             topNode.Expand();
+            if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
+            {
+                int newRowIndex = (topNodeNext != null && topNodeNext.Level == 1) ? topNodeNext.RowIndex - 1 : treeGridView.Rows.Count - 1;
+                if (newRowIndex != rowIndex)
+                {
+                    wbZBWJ.Document.InvokeScript("delTableRow", new object[] { tableId, trId, rowIndex + 1 });
+                    wbZBWJ.Document.InvokeScript("addTableRow", new object[] { tableId, trId, newRowIndex });
+                    for (int i = 0; i < row.Cells.Count; i++)
+                    {
+                        wbZBWJ.Document.InvokeScript("setTableValue", new object[] { tableId, trId, newRowIndex + 1, i, Convert.ToString(row.Cells[i].Value) });
+                    }
+                }
+            }
             // The former parent's sum is recalculated through its first remaining child. If the
             // parent has no children left, it becomes a leaf, so its score cell is made editable
             // again.
@@ -439,10 +453,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 this.TreeGridView_CellValidated(null, new DataGridViewCellEventArgs(3, topNode.RowIndex));
                 treeGridView.Rows[topNode.RowIndex].Cells[3].ReadOnly = false;
             }
+            this.hasChanges = true;
         }
 
         private void menuItemDESC_Click(object sender, EventArgs e)
         {
+            if (treeGridView.Rows.Count == 0 || treeGridView.SelectedCells.Count == 0)
+                return;
             int rowIndex = 0;
             if (treeGridView.SelectedRows.Count == 0)
                 rowIndex = treeGridView.SelectedCells[0].RowIndex;
@@ -575,18 +592,24 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             set
             {
                 tgvTechEvalItem.ReadOnly = value;
-                tgvTechEvalItem.ContextMenuStrip = null;
-                // Read-only mode removes the context menu and the validation and push handlers, so
-                // no further edits reach the page.
-                tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
-                tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
-                tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                if (value)
+                {
+                    tgvTechEvalItem.ContextMenuStrip = null;
+                    // Read-only mode removes the context menu and the validation and push handlers, so
+                    // no further edits reach the page.
+                    tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
+                    tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
+                    tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                }
 
                 tgvPMEvalItem.ReadOnly = value;
-                tgvPMEvalItem.ContextMenuStrip = null;
-                tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
-                tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
-                tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                if (value)
+                {
+                    tgvPMEvalItem.ContextMenuStrip = null;
+                    tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
+                    tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
+                    tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                }
                 if (value)
                 {
                     // In read-only mode the note row under each grid is collapsed to zero height.
@@ -733,14 +756,15 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
             else
             {
-                // treeGridView is pointed at each grid before binding, because the formatting
-                // handlers read this field.
+                // treeGridView is pointed at each grid before binding, and then back at the grid
+                // of the selected tab.
                 treeGridView = tgvTechEvalItem;
                 xml.BindXml2TreeGridView(tgvTechEvalItem, this.userTempFilePath + "ProcTenderTechEvalItemResult.xml", true);
                 lblTechBidTotalScore.Text = this.GetScoreTotal(tgvTechEvalItem.Nodes);
                 treeGridView = tgvPMEvalItem;
                 xml.BindXml2TreeGridView(tgvPMEvalItem, this.userTempFilePath + "ProcZBSynthesisEvalItem.xml", true);
                 lblSynTotalScore.Text = this.GetScoreTotal(tgvPMEvalItem.Nodes);
+                treeGridView = tabItem.SelectedTab == tpPMBid ? tgvPMEvalItem : tgvTechEvalItem;
             }
         }
 
