@@ -135,12 +135,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         {
             // A row with children shows the sum of its children's scores, so its score cell is
             // locked against direct editing.
-            if (treeGridView.Columns[e.ColumnIndex].Name == "colTech_Score")
+            if (tgvTechEvalItem.Columns[e.ColumnIndex].Name == "colTech_Score")
             {
-                TreeGridNode node = (TreeGridNode)this.treeGridView.Rows[e.RowIndex];
+                TreeGridNode node = (TreeGridNode)this.tgvTechEvalItem.Rows[e.RowIndex];
                 if (node.HasChildren)
                 {
-                    this.treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    this.tgvTechEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -150,12 +150,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvPMEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (treeGridView.Columns[e.ColumnIndex].Name == "colProj_Score")
+            if (tgvPMEvalItem.Columns[e.ColumnIndex].Name == "colProj_Score")
             {
-                TreeGridNode node = (TreeGridNode)this.treeGridView.Rows[e.RowIndex];
+                TreeGridNode node = (TreeGridNode)this.tgvPMEvalItem.Rows[e.RowIndex];
                 if (node.HasChildren)
                 {
-                    this.treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    this.tgvPMEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -347,7 +347,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         private void menuItemAdd_Click(object sender, System.EventArgs e)
         {
             // With no rows or no selection, a new top-level row is appended and the page gets a
-            // row at position 0.
+            // row after its last row.
             if (this.treeGridView.Rows.Count == 0 || this.treeGridView.SelectedCells.Count == 0)
             {
                 this.isAddEvent = true;
@@ -357,7 +357,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 {
                     if (this.wbZBWJ.Document != null)
                     {
-                        this.wbZBWJ.Document.InvokeScript(WebBrowserMethodNames.InsertTableRow, new object[] { this.tableId, this.trId, 0 });
+                        this.wbZBWJ.Document.InvokeScript(WebBrowserMethodNames.InsertTableRow, new object[] { this.tableId, this.trId, this.treeGridView.Rows.Count - 1 });
                     }
                 }
                 return;
@@ -421,7 +421,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 // index because the rows after it move up by one after every removal.
                 foreach (TreeGridNode node in curNode.Nodes)
                 {
-                    this.treeGridView.Nodes.Remove(node);
+                    curNode.Nodes.Remove(node);
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed)
                     {
                         if (this.wbZBWJ.Document != null)
@@ -527,6 +527,19 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
             parentNode.Collapse();
             parentNode.Expand();
+            if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
+            {
+                int newRowIndex = (parentNode1 != null && parentNode1.Level == 1) ? parentNode1.RowIndex - 1 : this.treeGridView.Rows.Count - 1;
+                if (newRowIndex != curRowIndex)
+                {
+                    this.wbZBWJ.Document.InvokeScript(WebBrowserMethodNames.DeleteTableRow, new object[] { this.tableId, this.trId, curRowIndex + 1 });
+                    this.wbZBWJ.Document.InvokeScript(WebBrowserMethodNames.InsertTableRow, new object[] { this.tableId, this.trId, newRowIndex });
+                    for (int i = 0; i < curNode.Cells.Count; i++)
+                    {
+                        this.wbZBWJ.Document.InvokeScript(WebBrowserMethodNames.ChangeSingleTabelValue, new object[] { this.tableId, this.trId, newRowIndex + 1, i, Convert.ToString(curNode.Cells[i].Value) });
+                    }
+                }
+            }
             // The totals are recalculated through a remaining child, or through the former parent
             // itself once it has no children. In that case its score cell becomes editable again.
             if (parentNode.HasChildren)
@@ -538,6 +551,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 TreeGridView_CellValidated(null, new DataGridViewCellEventArgs(3, parentNode.RowIndex));
                 this.treeGridView.Rows[parentNode.RowIndex].Cells[3].ReadOnly = false;
             }
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -714,20 +728,26 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 #region 禁用技术标的事件
 
                 this.tgvTechEvalItem.ReadOnly = value;
-                this.tgvTechEvalItem.ContextMenuStrip = null;
-                this.tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
-                this.tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
-                this.tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                if (value)
+                {
+                    this.tgvTechEvalItem.ContextMenuStrip = null;
+                    this.tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
+                    this.tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
+                    this.tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                }
 
                 #endregion
 
                 #region 禁用商务标的事件
 
                 this.tgvPMEvalItem.ReadOnly = value;
-                this.tgvPMEvalItem.ContextMenuStrip = null;
-                this.tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
-                this.tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
-                this.tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                if (value)
+                {
+                    this.tgvPMEvalItem.ContextMenuStrip = null;
+                    this.tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
+                    this.tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
+                    this.tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                }
 
                 #endregion
                 // Row 2 holds the right-click hint label. It is hidden because the context menu
@@ -796,6 +816,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 case "tpPMBid":
                     {
                         this.trId = TblsTZXM.pbzjyszjhzs;
+                        this.moduleFilePath = userTempFilePath + CommonConsts.PMEvalAppraisalPMBidEvalItemModuleFile;
                         break;
                     }
             }
@@ -902,8 +923,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
             else
             {
-                // treeGridView is set before each bind, and ends up on the business grid whichever
-                // tab is selected.
+                // treeGridView is set before each bind, and is then reset to the grid of the
+                // selected tab.
                 this.treeGridView = this.tgvTechEvalItem;
                 xmlFile.BindXml2TreeGridView(this.tgvTechEvalItem, this.userTempFilePath + CommonConsts.TechBidEvalItemFile, true);
                 // Totals are taken from top-level rows only, because parent rows already hold the
@@ -913,6 +934,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 this.treeGridView = this.tgvPMEvalItem;
                 xmlFile.BindXml2TreeGridView(this.tgvPMEvalItem, this.userTempFilePath + CommonConsts.PMBidEvalItemFile, true);
                 this.lblSynTotalScore.Text = this.GetScoreTotal(this.tgvPMEvalItem.Nodes);
+                this.treeGridView = this.tabItem.SelectedTab == this.tpPMBid ? this.tgvPMEvalItem : this.tgvTechEvalItem;
             }
         }
 
