@@ -149,14 +149,14 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvTechEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (this.treeGridView.Columns[e.ColumnIndex].Name != "colTech_Score")
+            if (this.tgvTechEvalItem.Columns[e.ColumnIndex].Name != "colTech_Score")
                 return;
             // Any row with children shows the sum of its children's scores, so its score cell is
             // made read-only to keep it from being edited directly.
-            TreeGridNode tgn = (TreeGridNode)this.treeGridView.Rows[e.RowIndex];
+            TreeGridNode tgn = (TreeGridNode)this.tgvTechEvalItem.Rows[e.RowIndex];
             if (tgn.HasChildren)
             {
-                this.treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                this.tgvTechEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
             }
         }
 
@@ -165,12 +165,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvPMEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (this.treeGridView.Columns[e.ColumnIndex].Name != "colProj_Score")
+            if (this.tgvPMEvalItem.Columns[e.ColumnIndex].Name != "colProj_Score")
                 return;
-            TreeGridNode tgn = (TreeGridNode)this.treeGridView.Rows[e.RowIndex];
+            TreeGridNode tgn = (TreeGridNode)this.tgvPMEvalItem.Rows[e.RowIndex];
             if (tgn.HasChildren)
             {
-                this.treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                this.tgvPMEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
             }
         }
 
@@ -372,12 +372,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 			{
 				isAddEvent = true;
 				// An empty grid or no selection appends a blank root row, and the page inserts its
-				// row at position 0.
+				// row after its last row.
 				this.treeGridView.Nodes.Add(new object[] { "", "", "", "", "", "" });
 				isAddEvent = false;
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
-                    wbZBWJ.Document.InvokeScript("InsertMoreTableRow", new object[] { tableId, trId, 0 });
+                    wbZBWJ.Document.InvokeScript("InsertMoreTableRow", new object[] { tableId, trId, this.treeGridView.Rows.Count - 1 });
                 }
 				return;
 			}
@@ -436,7 +436,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 			{
 				foreach (TreeGridNode subTgn in tgn.Nodes)
 				{
-					this.treeGridView.Nodes.Remove(subTgn);
+					tgn.Nodes.Remove(subTgn);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("DeleteMoreTableRow", new object[] { tableId, trId, curRowIndex + 1 });
@@ -484,7 +484,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 		/// </summary>
 		private void menuItemASC_Click(object sender, EventArgs e)
 		{
-			if (this.treeGridView.Rows.Count == 0)
+			if (this.treeGridView.Rows.Count == 0 || this.treeGridView.SelectedCells.Count == 0)
 				return;
 			int curRowIndex;
 			if (this.treeGridView.SelectedRows.Count == 0)
@@ -531,6 +531,19 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 			}
 			pTgn.Collapse();
 			pTgn.Expand();
+			if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
+			{
+				int newRowIndex = (nextTgn != null && nextTgn.Level == 1) ? nextTgn.RowIndex - 1 : treeGridView.Rows.Count - 1;
+				if (newRowIndex != curRowIndex)
+				{
+					wbZBWJ.Document.InvokeScript("DeleteMoreTableRow", new object[] { tableId, trId, curRowIndex + 1 });
+					wbZBWJ.Document.InvokeScript("InsertMoreTableRow", new object[] { tableId, trId, newRowIndex });
+					for (int i = 0; i < row.Cells.Count; i++)
+					{
+						wbZBWJ.Document.InvokeScript("SaveTablePropertyInfo", new object[] { tableId, trId, newRowIndex + 1, i, Convert.ToString(row.Cells[i].Value) });
+					}
+				}
+			}
 			if (pTgn.HasChildren)
 			{
 				// The event args take the column first and then the row. Passing column 3 and a
@@ -545,6 +558,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 				TreeGridView_CellValidated(null, new DataGridViewCellEventArgs(3, pTgn.RowIndex));
 				this.treeGridView.Rows[pTgn.RowIndex].Cells[3].ReadOnly = false;
 			}
+			this.hasChanges = true;
 		}
 
 		/// <summary>
@@ -552,7 +566,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 		/// </summary>
 		private void menuItemDESC_Click(object sender, EventArgs e)
 		{
-			if (this.treeGridView.Rows.Count == 0)
+			if (this.treeGridView.Rows.Count == 0 || this.treeGridView.SelectedCells.Count == 0)
 				return;
 			int curRowIndex;
 			if (this.treeGridView.SelectedRows.Count == 0)
@@ -735,20 +749,19 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 		{
 			set
 			{
-				// This setter detaches the edit handlers and the context menu whatever value is
-				// assigned. Only the hint row is hidden when the value is true.
+				// Only true detaches the edit handlers and the context menu and hides the hint row.
 				this.tgvTechEvalItem.ReadOnly = value;
-				this.tgvTechEvalItem.ContextMenuStrip = null;
-				this.tgvTechEvalItem.CellValidated -= TreeGridView_CellValidated;
-				this.tgvTechEvalItem.CellValidating -= TreeGridView_CellValidating;
-				this.tgvTechEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
 				this.tgvPMEvalItem.ReadOnly = value;
-				this.tgvPMEvalItem.ContextMenuStrip = null;
-				this.tgvPMEvalItem.CellValidated -= TreeGridView_CellValidated;
-				this.tgvPMEvalItem.CellValidating -= TreeGridView_CellValidating;
-				this.tgvPMEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
 				if (value)
 				{
+					this.tgvTechEvalItem.ContextMenuStrip = null;
+					this.tgvTechEvalItem.CellValidated -= TreeGridView_CellValidated;
+					this.tgvTechEvalItem.CellValidating -= TreeGridView_CellValidating;
+					this.tgvTechEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
+					this.tgvPMEvalItem.ContextMenuStrip = null;
+					this.tgvPMEvalItem.CellValidated -= TreeGridView_CellValidated;
+					this.tgvPMEvalItem.CellValidating -= TreeGridView_CellValidating;
+					this.tgvPMEvalItem.CellValueChanged -= TreeGridView_CellValueChanged;
 					// Row 2 of each layout holds the right-click hint label. A height of 0 hides
 					// it.
 					this.tableLayoutPanel1.RowStyles[2].Height = 0;
@@ -923,6 +936,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 this.treeGridView = tgvPMEvalItem;
                 xf.BindXml2TreeGridView(tgvPMEvalItem, userTempFilePath + @"\zbpinfen_zh.xml", true);
                 this.lblSynTotalScore.Text = GetScoreTotal(tgvPMEvalItem.Nodes);
+                tabItem_SelectedIndexChanged(this, EventArgs.Empty);
 			}
 		}
 
