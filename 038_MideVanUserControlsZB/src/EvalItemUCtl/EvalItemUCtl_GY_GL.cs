@@ -97,12 +97,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         {
             // Cells are locked here but never unlocked. Code that removes the last child must
             // reset ReadOnly on the parent itself.
-            if (this.treeGridView.Columns[e.ColumnIndex].Name == "colTech_Score")
+            if (this.tgvTechEvalItem.Columns[e.ColumnIndex].Name == "colTech_Score")
             {
-                TreeGridNode tgn = (TreeGridNode)(this.treeGridView.Rows[e.RowIndex]);
+                TreeGridNode tgn = (TreeGridNode)(this.tgvTechEvalItem.Rows[e.RowIndex]);
                 if (tgn.HasChildren)
                 {
-                    this.treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    this.tgvTechEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -116,12 +116,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// <param name="e"></param>
         private void tgvPMEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (this.treeGridView.Columns[e.ColumnIndex].Name == "colProj_Score")
+            if (this.tgvPMEvalItem.Columns[e.ColumnIndex].Name == "colProj_Score")
             {
-                TreeGridNode tgn = (TreeGridNode)(this.treeGridView.Rows[e.RowIndex]);
+                TreeGridNode tgn = (TreeGridNode)(this.tgvPMEvalItem.Rows[e.RowIndex]);
                 if (tgn.HasChildren)
                 {
-                    this.treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    this.tgvPMEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -355,7 +355,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             if (this.treeGridView.Rows.Count == 0 || this.treeGridView.SelectedCells.Count == 0)
             {
                 // With no rows or no selection, a blank six-column row is added at the top level,
-                // and the web table receives a new row at index 0.
+                // and the web table receives a new row after its last row.
                 this.isAddEvent = true;
                 //如果项目内容控件中没有数据，则直接插入新条目
                 this.treeGridView.Nodes.Add(new object[] { "", "", "", "", "", "" });
@@ -365,7 +365,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 {
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                     {
-                        this.wbZBWJ.Document.InvokeScript("AddTableNewRow", new object[] { this.tableId, this.trId, 0 });
+                        this.wbZBWJ.Document.InvokeScript("AddTableNewRow", new object[] { this.tableId, this.trId, this.treeGridView.Rows.Count - 1 });
                     }
                 }
 
@@ -439,12 +439,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             //如果当前选中节点有子节点，则先删除子节点
             if (tgnSelectedItem.HasChildren)
             {
-                // Children are removed from the top-level collection, and each one sends a web
+                // Children are removed from the selected item, and each one sends a web
                 // delete at the selected row's index plus one. The web table thus drops the row
                 // after the parent once per child.
                 foreach (TreeGridNode node in tgnSelectedItem.Nodes)
                 {
-                    this.treeGridView.Nodes.Remove(node);
+                    tgnSelectedItem.Nodes.Remove(node);
 
                     if (this.trId != ConstData.GY_TR_Item)
                     {
@@ -568,6 +568,23 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             tgnParentNode.Collapse();
             tgnParentNode.Expand();
 
+            if (this.trId != ConstData.GY_TR_Item)
+            {
+                if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
+                {
+                    int newRowIndex = (tgnNextParentNode != null && tgnNextParentNode.Level == 1) ? tgnNextParentNode.RowIndex - 1 : this.treeGridView.Rows.Count - 1;
+                    if (newRowIndex != rowIndex)
+                    {
+                        this.wbZBWJ.Document.InvokeScript("DeleteTableRow", new object[] { this.tableId, this.trId, rowIndex + 1 });
+                        this.wbZBWJ.Document.InvokeScript("AddTableNewRow", new object[] { this.tableId, this.trId, newRowIndex });
+                        for (int i = 0; i < dgvrOld.Cells.Count; i++)
+                        {
+                            this.wbZBWJ.Document.InvokeScript("SetTableValue_Score", new object[] { this.tableId, this.trId, newRowIndex + 1, i, Convert.ToString(dgvrOld.Cells[i].Value) });
+                        }
+                    }
+                }
+            }
+
             //计算得分总计
             if (tgnParentNode.HasChildren)
             {
@@ -585,6 +602,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 //更新得分单元格的只读状态
                 this.treeGridView.Rows[tgnParentNode.RowIndex].Cells[3].ReadOnly = false;
             }
+            this.hasChanges = true;
         }
         #endregion
 
@@ -766,21 +784,21 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             set
             {
                 this.tgvTechEvalItem.ReadOnly = value;
-                this.tgvTechEvalItem.ContextMenuStrip = null;
-                this.tgvTechEvalItem.CellValidated -= this.TreeGridView_CellValidated;
-                this.tgvTechEvalItem.CellValidating -= this.TreeGridView_CellValidating;
-                this.tgvTechEvalItem.CellValueChanged -= this.TreeGridView_CellValueChanged;
-
                 this.tgvPMEvalItem.ReadOnly = value;
-                this.tgvPMEvalItem.ContextMenuStrip = null;
-                this.tgvPMEvalItem.CellValidated -= this.TreeGridView_CellValidated;
-                this.tgvPMEvalItem.CellValidating -= this.TreeGridView_CellValidating;
-                this.tgvPMEvalItem.CellValueChanged -= this.TreeGridView_CellValueChanged;
 
-                // Only true hides the warning row. Either value unhooks the handlers and clears
-                // the menu, and setting false does not restore them.
+                // Only true unhooks the handlers, clears the menu and hides the warning row.
                 if (value)
                 {
+                    this.tgvTechEvalItem.ContextMenuStrip = null;
+                    this.tgvTechEvalItem.CellValidated -= this.TreeGridView_CellValidated;
+                    this.tgvTechEvalItem.CellValidating -= this.TreeGridView_CellValidating;
+                    this.tgvTechEvalItem.CellValueChanged -= this.TreeGridView_CellValueChanged;
+
+                    this.tgvPMEvalItem.ContextMenuStrip = null;
+                    this.tgvPMEvalItem.CellValidated -= this.TreeGridView_CellValidated;
+                    this.tgvPMEvalItem.CellValidating -= this.TreeGridView_CellValidating;
+                    this.tgvPMEvalItem.CellValueChanged -= this.TreeGridView_CellValueChanged;
+
                     this.tableLayoutPanel1.RowStyles[2].Height = 0;
                     this.tableLayoutPanel3.RowStyles[2].Height = 0;
                 }
