@@ -95,18 +95,24 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 #region 技术标
                 this.tgvTechEvalItem.ReadOnly = value;
-                this.tgvTechEvalItem.ContextMenuStrip = null;
-                this.tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
-                this.tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
-                this.tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                if (value)
+                {
+                    this.tgvTechEvalItem.ContextMenuStrip = null;
+                    this.tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
+                    this.tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
+                    this.tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                }
                 #endregion
 
                 #region 综合报价评分表
                 this.tgvPMEvalItem.ReadOnly = value;
-                this.tgvPMEvalItem.ContextMenuStrip = null;
-                this.tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
-                this.tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
-                this.tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                if (value)
+                {
+                    this.tgvPMEvalItem.ContextMenuStrip = null;
+                    this.tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
+                    this.tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
+                    this.tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                }
                 #endregion
                 #region 投标须知及综合评标评分细则
                 if (value)
@@ -264,6 +270,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 this.treeGridView = this.tgvPMEvalItem;
                 xmlModule.BindXml2TreeGridView(this.tgvPMEvalItem, this.userTempFilePath + "/ExcelModule/Synt_EvalItem_2.xml", true);
                 this.lblSynTotalScore.Text = GetScoreTotal(this.tgvPMEvalItem.Nodes);
+                this.treeGridView = this.tabItem.SelectedTab == this.tpPMBid ? this.tgvPMEvalItem : this.tgvTechEvalItem;
             }
         }
         #endregion
@@ -331,15 +338,14 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvTechEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            // The formatting handler uses treeGridView, the active tree, rather than sender, so
-            // the cell it locks is in whichever tree is active. Rows with children are locked
-            // because their weight is the sum of the children.
-            if (this.treeGridView.Columns[e.ColumnIndex].Name == "colTech_Score")
+            // The formatting handler uses its own tree, whichever tree is active. Rows with
+            // children are locked because their weight is the sum of the children.
+            if (this.tgvTechEvalItem.Columns[e.ColumnIndex].Name == "colTech_Score")
             {
-                TreeGridNode tgn = (TreeGridNode)this.treeGridView.Rows[e.RowIndex];
+                TreeGridNode tgn = (TreeGridNode)this.tgvTechEvalItem.Rows[e.RowIndex];
                 if (tgn.HasChildren)
                 {
-                    this.treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    this.tgvTechEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -348,12 +354,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvPMEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (this.treeGridView.Columns[e.ColumnIndex].Name == "colProj_Score")
+            if (this.tgvPMEvalItem.Columns[e.ColumnIndex].Name == "colProj_Score")
             {
-                TreeGridNode tgn = (TreeGridNode)this.treeGridView.Rows[e.RowIndex];
+                TreeGridNode tgn = (TreeGridNode)this.tgvPMEvalItem.Rows[e.RowIndex];
                 if (tgn.HasChildren)
                 {
-                    this.treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    this.tgvPMEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -417,7 +423,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 this.isAddEvent = false;
                 if (this.trId != "Tech_EvalItem" && this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                 {
-                    this.wbZBWJ.Document.InvokeScript("AddorDeleteNewRow", new object[] { this.tableId, this.trId, 0 });
+                    this.wbZBWJ.Document.InvokeScript("AddorDeleteNewRow", new object[] { this.tableId, this.trId, this.treeGridView.Rows.Count - 1 });
                 }
                 return;
             }
@@ -479,7 +485,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 foreach (TreeGridNode node in tgnSelected.Nodes)
                 {
-                    this.treeGridView.Nodes.Remove(node);
+                    tgnSelected.Nodes.Remove(node);
                     if (this.trId != "Tech_EvalItem" && this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                     {
                         this.wbZBWJ.Document.InvokeScript("AddorDeleteNewRow", new object[] { this.tableId, this.trId, selectedRowIdx + 1 });
@@ -524,7 +530,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         private void menuItemASC_Click(object sender, EventArgs e)
         {
             int selectedRowIdx = -1;
-            if (this.treeGridView.Rows.Count == 0)
+            if (this.treeGridView.Rows.Count == 0 || this.treeGridView.SelectedCells.Count == 0)
             {
                 return;
             }
@@ -584,6 +590,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 this.TreeGridView_CellValidated(null, new DataGridViewCellEventArgs(3, tgnParent.RowIndex));
                 this.treeGridView.Rows[tgnParent.RowIndex].Cells[3].ReadOnly = false;
             }
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -594,7 +601,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         private void menuItemDESC_Click(object sender, EventArgs e)
         {
             int selectedRowIdx = -1;
-            if (this.treeGridView.Rows.Count == 0)
+            if (this.treeGridView.Rows.Count == 0 || this.treeGridView.SelectedCells.Count == 0)
             {
                 return;
             }
