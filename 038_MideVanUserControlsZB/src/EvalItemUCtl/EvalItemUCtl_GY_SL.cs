@@ -98,12 +98,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         {
             // Rows that have children show a derived sum, so their score cell is made read-only.
             // This handler never clears the flag; the delete and promote paths do that.
-            if (treeGridView.Columns[e.ColumnIndex].Name == "colTech_Score")
+            if (tgvTechEvalItem.Columns[e.ColumnIndex].Name == "colTech_Score")
             {
-                TreeGridNode tn = (TreeGridNode)treeGridView.Rows[e.RowIndex];
+                TreeGridNode tn = (TreeGridNode)tgvTechEvalItem.Rows[e.RowIndex];
                 if (tn.HasChildren)
                 {
-                    treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    tgvTechEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -113,12 +113,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvPMEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (treeGridView.Columns[e.ColumnIndex].Name == "colProj_Score")
+            if (tgvPMEvalItem.Columns[e.ColumnIndex].Name == "colProj_Score")
             {
-                TreeGridNode tn = (TreeGridNode)treeGridView.Rows[e.RowIndex];
+                TreeGridNode tn = (TreeGridNode)tgvPMEvalItem.Rows[e.RowIndex];
                 if (tn.HasChildren)
                 {
-                    treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    tgvPMEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -337,7 +337,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 if (trId != "yijian" && wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
                     wbZBWJ.Document.InvokeScript("webZBB_PMPastePasted",
-                        new object[] { tableId, trId, 0 });
+                        new object[] { tableId, trId, treeGridView.Rows.Count - 1 });
                 }
             }
             else
@@ -403,7 +403,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 foreach (TreeGridNode tgn in item.Nodes)
                 {
-                    treeGridView.Nodes.Remove(tgn);
+                    item.Nodes.Remove(tgn);
 
                     if (trId != "yijian" && wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
@@ -457,7 +457,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void menuItemASC_Click(object sender, EventArgs e)
         {
-            if (treeGridView.Rows.Count == 0)
+            if (treeGridView.Rows.Count == 0 || treeGridView.SelectedCells.Count == 0)
             {
                 return;
             }
@@ -533,6 +533,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 TreeGridView_CellValidated(null, new DataGridViewCellEventArgs(3, parent.RowIndex));
                 treeGridView.Rows[parent.RowIndex].Cells[3].ReadOnly = false;
             }
+
+            hasChanges = true;
         }
 
         /// <summary>
@@ -541,7 +543,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         private void menuItemDESC_Click(object sender, EventArgs e)
         {
             //当前节点中没有记录，退出
-            if (treeGridView.Rows.Count == 0)
+            if (treeGridView.Rows.Count == 0 || treeGridView.SelectedCells.Count == 0)
             {
                 return;
             }
@@ -717,19 +719,25 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 //技术表格处理
                 this.tgvTechEvalItem.ReadOnly = value;
-                this.tgvTechEvalItem.ContextMenuStrip = null;
-                // Handlers are removed whether value is true or false, so after any set the grids
-                // stop validating, totalling and sending edits to the web view.
-                this.tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
-                this.tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
-                this.tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                if (value)
+                {
+                    this.tgvTechEvalItem.ContextMenuStrip = null;
+                    // Handlers are removed only when value is true, so in read-only mode the grids
+                    // stop validating, totalling and sending edits to the web view.
+                    this.tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
+                    this.tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
+                    this.tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                }
 
                 //商务表格
                 this.tgvPMEvalItem.ReadOnly = value;
-                this.tgvPMEvalItem.ContextMenuStrip = null;
-                this.tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
-                this.tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
-                this.tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                if (value)
+                {
+                    this.tgvPMEvalItem.ContextMenuStrip = null;
+                    this.tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(TreeGridView_CellValidated);
+                    this.tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(TreeGridView_CellValidating);
+                    this.tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(TreeGridView_CellValueChanged);
+                }
 
                 // Row 2 of each layout holds the red note label; it is hidden only in read-only
                 // mode.
