@@ -91,9 +91,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             set
             {
                 tgvTechBid.ReadOnly = value;
-                // Only setting ReadOnly is reversible. The context menu is dropped for either
-                // value and is never put back.
-                tgvTechBid.ContextMenuStrip = null;
+                // The context menu is dropped while read-only and put back when editable.
+                tgvTechBid.ContextMenuStrip = value ? null : cmsEvalItem;
             }
         }
 
@@ -135,14 +134,16 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 string scoreStr = e.FormattedValue.ToString();
                 if (string.IsNullOrEmpty(scoreStr))
                 {
-                    // Only a message is shown and e.Cancel is never set, so the typed value still
-                    // reaches the cell.
+                    // A message is shown and the edit is cancelled, so the typed value does not
+                    // reach the cell.
                     MideVanMessageBox.ShowError("评审细则类型不能为空，请输入分数");
+                    e.Cancel = true;
                     return;
                 }
                 if (!Regex.Match(scoreStr, CommonConsts.MideVan_Float1_Regex).Success)
                 {
                     MideVanMessageBox.ShowError("评审细则类型，请采用如:0.0格式输入");
+                    e.Cancel = true;
                     return;
                 }
                 // FullMarks limits a single cell; a parent total built from its children is not
@@ -150,6 +151,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 if (Convert.ToDecimal(scoreStr) > SettingClass.FullMarks)
                 {
                     MideVanMessageBox.ShowError("评审细则类型不能大于" + SettingClass.FullMarks.ToString());
+                    e.Cancel = true;
                     return;
                 }
             }
@@ -224,8 +226,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                     // with its current text. Empty cells are skipped, and text that
                     // Convert.ToDecimal rejects is dropped by the empty catch, so for "2.5", ""
                     // and "x" the result is "2.5".
-                    if (!string.IsNullOrEmpty(node.Cells[3].EditedFormattedValue.ToString()))
-                        scoreSum += Convert.ToDecimal(node.Cells[3].EditedFormattedValue.ToString());
+                    if (!string.IsNullOrEmpty(node.Cells[4].EditedFormattedValue.ToString()))
+                        scoreSum += Convert.ToDecimal(node.Cells[4].EditedFormattedValue.ToString());
                 }
                 catch
                 {
@@ -304,7 +306,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 foreach (TreeGridNode node in delNode.Nodes)
                 {
-                    tgvTechBid.Nodes.Remove(node);
+                    delNode.Nodes.Remove(node);
                 }
             }
 
@@ -315,7 +317,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 parentNode.Nodes.Remove(delNode);
                 // Removing a child changes the parent's total, so the total is recomputed from the
                 // remaining siblings.
-                parentNode.Cells[3].Value = GetScoreTotal(parentNode.Nodes);             
+                parentNode.Cells[4].Value = GetScoreTotal(parentNode.Nodes);             
             }
             else
             {
@@ -332,6 +334,9 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// <param name="e">触发事件的参数</param>
         private void menuItemASC_Click(object sender, EventArgs e)
         {
+            if (tgvTechBid.Rows.Count == 0 || tgvTechBid.SelectedCells.Count == 0)
+                return;
+
             int selectedRowIndex;
             if (tgvTechBid.SelectedRows.Count == 0)
             {
@@ -389,14 +394,14 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             // handler sum that child's siblings into the parent.
             if (dgvSelectParentNode.HasChildren)
             {
-                tgvTechBid_CellValidated(null, new DataGridViewCellEventArgs(3, dgvSelectParentNode.Nodes[0].RowIndex));
+                tgvTechBid_CellValidated(null, new DataGridViewCellEventArgs(4, dgvSelectParentNode.Nodes[0].RowIndex));
             }
             else
             {
                 // The parent has no children left, so it becomes a leaf: its score is recalculated
                 // and its cell is made editable again.
-                tgvTechBid_CellValidated(null, new DataGridViewCellEventArgs(3, dgvSelectParentNode.RowIndex));
-                tgvTechBid.Rows[dgvSelectParentNode.RowIndex].Cells[3].ReadOnly = false;
+                tgvTechBid_CellValidated(null, new DataGridViewCellEventArgs(4, dgvSelectParentNode.RowIndex));
+                tgvTechBid.Rows[dgvSelectParentNode.RowIndex].Cells[4].ReadOnly = false;
             }
 
             // Structural moves mark the template as changed. Add and delete do not set this flag.
@@ -410,6 +415,9 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// <param name="e">触发事件的参数</param>
         private void menuItemDESC_Click(object sender, EventArgs e)
         {
+            if (tgvTechBid.Rows.Count == 0 || tgvTechBid.SelectedCells.Count == 0)
+                return;
+
             int selectedRowIndex;
             if (tgvTechBid.SelectedRows.Count == 0)
             {
@@ -452,8 +460,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 
             // The new copy's siblings are summed into its new parent. Its own score cell is made
             // editable because it is a leaf.
-            tgvTechBid_CellValidated(null, new DataGridViewCellEventArgs(3, selectedNode.RowIndex));
-            tgvTechBid.Rows[selectedNode.RowIndex].Cells[3].ReadOnly = false;
+            tgvTechBid_CellValidated(null, new DataGridViewCellEventArgs(4, selectedNode.RowIndex));
+            tgvTechBid.Rows[selectedNode.RowIndex].Cells[4].ReadOnly = false;
 
             hasChange = true;
         }
