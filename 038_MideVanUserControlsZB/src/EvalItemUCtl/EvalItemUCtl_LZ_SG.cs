@@ -132,13 +132,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         {
             // A row that has children shows the sum of those children, so its score cell is made
             // read-only. Only the children can be typed into.
-            if (treeGridView.Columns[e.ColumnIndex].Name == colTech_Score.Name)
+            if (tgvTechEvalItem.Columns[e.ColumnIndex].Name == colTech_Score.Name)
             {
                 // 设定哪些单元格不可写
-                TreeGridNode tgn = (TreeGridNode)(treeGridView.Rows[e.RowIndex]);
+                TreeGridNode tgn = (TreeGridNode)(tgvTechEvalItem.Rows[e.RowIndex]);
                 if (tgn.HasChildren)
                 {
-                    treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    tgvTechEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -148,13 +148,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private void tgvPMEvalItem_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (treeGridView.Columns[e.ColumnIndex].Name == colProj_Score.Name)
+            if (tgvPMEvalItem.Columns[e.ColumnIndex].Name == colProj_Score.Name)
             {
                 // 设定哪些单元格不可写
-                TreeGridNode tgn = (TreeGridNode)(treeGridView.Rows[e.RowIndex]);
+                TreeGridNode tgn = (TreeGridNode)(tgvPMEvalItem.Rows[e.RowIndex]);
                 if (tgn.HasChildren)
                 {
-                    treeGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
+                    tgvPMEvalItem.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = true;
                 }
             }
         }
@@ -375,6 +375,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             // 如果行树下无数据则将数据添加到末尾
             if (treeGridView.Rows.Count == 0 || treeGridView.SelectedCells.Count == 0)
             {
+                int appendIndex = treeGridView.Rows.Count;
                 // Suppresses the web sync for the change events that this insert raises.
                 isAddEvent = true;
                 treeGridView.Nodes.Add(new object[] { "", "", "", "", "", "" });
@@ -383,9 +384,9 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 // treegridview的数据添加进web的测评
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
-                    // With nothing selected, the new row is added at the end of the grid but
-                    // inserted at web position 0.
-                    wbZBWJ.Document.InvokeScript("RowInsert", new object[] { tableId, trId, 0 });
+                    // With nothing selected, the new row is added at the end of both the grid and
+                    // the web table.
+                    wbZBWJ.Document.InvokeScript("RowInsert", new object[] { tableId, trId, appendIndex });
                 }
                 return;
             }
@@ -467,7 +468,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 // up after every delete.
                 foreach (TreeGridNode sunTreeNode in tgn.Nodes)
                 {
-                    treeGridView.Nodes.Remove(sunTreeNode);
+                    tgn.Nodes.Remove(sunTreeNode);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("RowDelete", new object[] { tableId, trId, rowIndex + 1 });
@@ -520,7 +521,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             /**
              * 方法描述：静态评审treegridview菜单事件，升序
              */
-            if (treeGridView.Rows.Count == 0)
+            if (treeGridView.Rows.Count == 0 || treeGridView.SelectedCells.Count == 0)
             {
                 return;
             }
@@ -581,6 +582,19 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
             parentNode.Collapse();
             parentNode.Expand();
+            if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
+            {
+                int newRowIndex = (preRow != null && preRow.Level == 1) ? preRow.RowIndex - 1 : treeGridView.Rows.Count - 1;
+                if (newRowIndex != rowIndex)
+                {
+                    wbZBWJ.Document.InvokeScript("RowDelete", new object[] { tableId, trId, rowIndex + 1 });
+                    wbZBWJ.Document.InvokeScript("RowInsert", new object[] { tableId, trId, newRowIndex });
+                    for (int j = 0; j < selectedRow.Cells.Count; j++)
+                    {
+                        wbZBWJ.Document.InvokeScript("SetTableCellValue", new object[] { tableId, trId, newRowIndex + 1, j, Convert.ToString(selectedRow.Cells[j].Value) });
+                    }
+                }
+            }
             // The old parent's sum is recomputed by validating one of its remaining children. If
             // it has none left, it is validated itself and its score becomes editable again.
             if (parentNode.HasChildren)
@@ -592,6 +606,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 TreeGridView_CellValidated(null, new DataGridViewCellEventArgs(3, parentNode.RowIndex));
                 treeGridView.Rows[parentNode.RowIndex].Cells[3].ReadOnly = false;
             }
+            hasChanges = true;
         }
 
         /**
@@ -606,7 +621,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             /**
              * 方法描述：静态评审treegridview菜单事件，降序
              */
-            if (treeGridView.Rows.Count == 0)
+            if (treeGridView.Rows.Count == 0 || treeGridView.SelectedCells.Count == 0)
             {
                 return;
             }
@@ -757,26 +772,28 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         public bool IsReadOnly
         {
-            // Whatever the value, this detaches the context menu and the validation and sync
-            // handlers from both grids. Only the hint rows depend on the value.
+            // Only true detaches the context menu and the validation and sync handlers from both
+            // grids and hides the hint rows.
             set
             {
                 // 技术标treegridview
                 this.tgvTechEvalItem.ReadOnly = value;
-                this.tgvTechEvalItem.ContextMenuStrip = null;
-                this.tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(this.TreeGridView_CellValidated);
-                this.tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(this.TreeGridView_CellValidating);
-                this.tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(this.TreeGridView_CellValueChanged);
 
                 // 项目经理treegridview
                 this.tgvPMEvalItem.ReadOnly = value;
-                this.tgvPMEvalItem.ContextMenuStrip = null;
-                this.tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(this.TreeGridView_CellValidated);
-                this.tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(this.TreeGridView_CellValidating);
-                this.tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(this.TreeGridView_CellValueChanged);
 
                 if (value)
                 {
+                    this.tgvTechEvalItem.ContextMenuStrip = null;
+                    this.tgvTechEvalItem.CellValidated -= new DataGridViewCellEventHandler(this.TreeGridView_CellValidated);
+                    this.tgvTechEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(this.TreeGridView_CellValidating);
+                    this.tgvTechEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(this.TreeGridView_CellValueChanged);
+
+                    this.tgvPMEvalItem.ContextMenuStrip = null;
+                    this.tgvPMEvalItem.CellValidated -= new DataGridViewCellEventHandler(this.TreeGridView_CellValidated);
+                    this.tgvPMEvalItem.CellValidating -= new DataGridViewCellValidatingEventHandler(this.TreeGridView_CellValidating);
+                    this.tgvPMEvalItem.CellValueChanged -= new DataGridViewCellEventHandler(this.TreeGridView_CellValueChanged);
+
                     // 隐藏技术标的提示行
                     this.tableLayoutPanel1.RowStyles[2].Height = 0;
                     
