@@ -93,6 +93,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 this.colProj_Item.HeaderText = "项目管理机构评审因素";
                 this.colProj_Content.HeaderText = "项目管理机构评审内容";
+                this.colTech_Item.HeaderText = "施工组织设计评审因素";
+                this.colTech_Content.HeaderText = "施工组织设计评审内容";
                 // The synthesis score column starts hidden in the designer, so only this method
                 // shows it.
                 this.colProj_Score.Visible = true;
