@@ -38,6 +38,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 			{
 				tgvSWBid.ReadOnly = value;
 				tgvTechBid.ReadOnly = value;
+				tgvDBBid.ReadOnly = value;
 			}
 		}
 		/// <summary>
