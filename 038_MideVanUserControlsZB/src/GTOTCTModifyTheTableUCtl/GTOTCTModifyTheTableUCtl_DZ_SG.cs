@@ -99,9 +99,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             // being sent as edits.
             if (!isAddEvent)
             {
-                // Without a loaded page, edits stay in the grid only and HasChanges is not set.
+                // Without a loaded page, edits stay in the grid only; HasChanges is still set.
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
+                    hasChanges = true;
                     return;
                 }
 
@@ -154,7 +155,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             string tagName = "table_index_modify";
 
             // With no rows or no selection, a top-level row is appended, and the page row is
-            // inserted at position 1.
+            // inserted at the matching last position.
             if (this.tgvGTOTCTModifyTheTable.Rows.Count == 0 || this.tgvGTOTCTModifyTheTable.SelectedCells.Count == 0)
             {
                 isAddEvent = true;
@@ -165,9 +166,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 // row count.
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && this.tgvGTOTCTModifyTheTable.Rows.Count >= this.wbZBWJ.Document.GetElementById(tagName).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("addTableColumn", new object[] { tagName, 1 });
+                    wbZBWJ.Document.InvokeScript("addTableColumn", new object[] { tagName, this.tgvGTOTCTModifyTheTable.Rows.Count });
                 }
 
+                hasChanges = true;
                 return;
             }
 
@@ -202,6 +204,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("addTableColumn", new object[] { tagName, index + 1 });
             }
+
+            hasChanges = true;
         }
 
         /// <summary>
@@ -260,6 +264,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("deleteTableColumn", new object[] { tagName, index + 1 });
             }
+
+            hasChanges = true;
         }
 
         /// <summary>
@@ -483,8 +489,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             set
             {
                 this.tgvGTOTCTModifyTheTable.ReadOnly = value;
-                // Either value removes the context menu, and nothing here puts it back.
-                this.tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
+                // Read-only removes the context menu, and editable restores it.
+                this.tgvGTOTCTModifyTheTable.ContextMenuStrip = value ? null : this.cmsGTOTCTModifyTheTable;
 
                 if (value) {
                     // Row 1 holds the hint label, which is hidden by setting the row's height to
