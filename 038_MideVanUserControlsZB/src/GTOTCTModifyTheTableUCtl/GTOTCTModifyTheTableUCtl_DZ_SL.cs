@@ -106,9 +106,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             set
             {
                 tgvGTOTCTModifyTheTable.ReadOnly = value;
-                // The context menu is dropped for both true and false; setting false does not
-                // restore it.
-                tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
+                // The context menu is dropped for true and restored for false.
+                tgvGTOTCTModifyTheTable.ContextMenuStrip = value ? null : cmsGTOTCTModifyTheTable;
                 if (value)
                 {
                     // Row 1 holds the red note label; zero height hides it together with the
@@ -170,6 +169,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
+                    hasChanges = true;
                     return;
                 }
 
@@ -186,8 +186,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 //修改数据
                 wbZBWJ.Document.InvokeScript("changeGTOTCTModifyTheTableContent", new object[] { strTableID, e.RowIndex + 1,
                     e.ColumnIndex, tgvGTOTCTModifyTheTable.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                // Set only after the page was updated; when no document is loaded the edit leaves
-                // HasChanges unchanged.
+                // Set here and, when no document is loaded, before the early return above.
                 hasChanges = true;
             }
         }
@@ -218,7 +217,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
         {
             string strTableID = "OTC1";
             // With an empty grid or no selection, a top-level node is appended and the page row
-            // goes to position 1.
+            // goes to the matching last position.
             if (this.GTOTCTModifyTheTableTreeGridView.Rows.Count == 0 || this.GTOTCTModifyTheTableTreeGridView.SelectedCells.Count == 0)
             {
                 // isAddEvent blocks the CellValueChanged mirroring while blank nodes are inserted;
@@ -233,9 +232,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     // page has no more rows than the grid.
                     if (this.GTOTCTModifyTheTableTreeGridView.Rows.Count >= wbZBWJ.Document.GetElementById(strTableID).Children[0].Children.Count)
                     {
-                        wbZBWJ.Document.InvokeScript("addGTOTCTModifyTheTableRow", new object[] { strTableID, 1 });
+                        wbZBWJ.Document.InvokeScript("addGTOTCTModifyTheTableRow", new object[] { strTableID, this.GTOTCTModifyTheTableTreeGridView.Rows.Count });
                     }
                 }
+                hasChanges = true;
                 return;
             }
 
@@ -274,6 +274,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     wbZBWJ.Document.InvokeScript("addGTOTCTModifyTheTableRow", new object[] { strTableID, rowIndex + 1 });
                 }
             }
+            hasChanges = true;
         }
 
         /// <summary>
@@ -334,6 +335,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("deleteGTOTCTModifyTheTableRow", new object[] { strTableID, rowIndex + 1 });
             }
+            hasChanges = true;
         }
 
         #endregion
