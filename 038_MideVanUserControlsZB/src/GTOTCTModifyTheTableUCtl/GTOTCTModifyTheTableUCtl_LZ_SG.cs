@@ -60,6 +60,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 		        this.wbZBWJ.IsDisposed ||
 		        this.wbZBWJ.Document == null)
 		    {
+		        this.hasChanges = true;
 		        return;
 		    }
 
@@ -77,8 +78,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 		            NodeId, e.RowIndex + 1, e.ColumnIndex,
 		            this.tgvGTOTCTModifyTheTable.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString()
                 });
-		    // Only set after the preview is updated, so edits made with no preview document loaded
-		    // leave HasChanges false.
+		    // Edits are recorded whether or not a preview document is loaded.
 		    this.hasChanges = true;
 		}
 
@@ -98,7 +98,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 		private void menuItemAdd_Click(object sender, EventArgs e)
 		{
 			// With an empty grid or nothing selected, the new row is added as a top-level node and
-			// sent to the preview as script row 1.
+			// sent to the preview as the matching last script row.
 			if(0==this.tgvGTOTCTModifyTheTable.Rows.Count||0==this.tgvGTOTCTModifyTheTable.SelectedCells.Count)
 			{
 				this.isAddEvent = true;
@@ -111,9 +111,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 			        var nodeId = "";
 			        if (this.tgvGTOTCTModifyTheTable.Rows.Count >= this.wbZBWJ.Document.GetElementById(nodeId).Children[0].Children.Count)
 			        {
-			            this.wbZBWJ.Document.InvokeScript(@"addNewRow", new object[] {nodeId, 1});
+			            this.wbZBWJ.Document.InvokeScript(@"addNewRow", new object[] {nodeId, this.tgvGTOTCTModifyTheTable.Rows.Count});
 			        }
 			    }
+			    this.hasChanges = true;
 			    return;
 			}
 			
@@ -153,6 +154,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     this.wbZBWJ.Document.InvokeScript(@"addNewRow", new object[] {nodeId, curCellRowIndex + 1});
                 }
             }
+            this.hasChanges = true;
         }	
 		
 		//删除项目
@@ -214,6 +216,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 this.wbZBWJ.Document.InvokeScript(@"removeRow", new object[] {NodeId, curCellRowIndex + 1});
             }
+            this.hasChanges = true;
         }
 
 		public WebBrowser WbZBWJ
@@ -251,12 +254,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 			{
 				this.tgvGTOTCTModifyTheTable.ReadOnly = value;
 
-				// Either value removes the context menu; only true also hides the label row and
-				// the modify column.
-				this.tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
-
+				// Only true removes the context menu, hides the label row and the modify column.
 				if (value)
 				{
+					this.tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
 					// Row 1 holds the red label; a height of 0 hides it.
 					this.tableLayoutPanel1.RowStyles[1].SizeType = SizeType.Absolute;
 					this.tableLayoutPanel1.RowStyles[1].Height = 0;
