@@ -239,10 +239,11 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             // event, so isAddEvent keeps those fills out of the page and out of hasChanges.
             if (!this.isAddEvent)
             {
-                // With no browser or no loaded document, the edit stays in the grid only and
-                // hasChanges is left unchanged.
+                // With no browser or no loaded document, the edit stays in the grid only;
+                // hasChanges is still set.
                 if (this.wbZBWJ == null || this.wbZBWJ.IsDisposed || this.wbZBWJ.Document == null)
                 {
+                    this.hasChanges = true;
                     return;
                 }
                 string strid = "ucgnGXDBGLR";
@@ -280,7 +281,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
         {
             string tatalStrId = "ucgnGXDBGLR";
             // With an empty grid or nothing selected, a top-level row is appended and the page
-            // gets a row at position 1.
+            // gets a row at the matching last position.
             if (this.tgvGTOTCTModifyTheTable.Rows.Count == 0 | this.tgvGTOTCTModifyTheTable.SelectedCells.Count == 0)
             {
                 this.isAddEvent = true;
@@ -290,10 +291,11 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 {
                     if (this.tgvGTOTCTModifyTheTable.Rows.Count >= this.wbZBWJ.Document.GetElementById(tatalStrId).Children[0].Children.Count)
                     {
-                        this.wbZBWJ.Document.InvokeScript("insertCell", new object[] { tatalStrId, 1, this.tgvGTOTCTModifyTheTable.Columns.Count });
+                        this.wbZBWJ.Document.InvokeScript("insertCell", new object[] { tatalStrId, this.tgvGTOTCTModifyTheTable.Rows.Count, this.tgvGTOTCTModifyTheTable.Columns.Count });
                     }
                 }
 
+                this.hasChanges = true;
                 return;
             }
 
@@ -334,6 +336,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 }
             }
 
+            this.hasChanges = true;
             return;
         }
 
@@ -390,6 +393,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 this.wbZBWJ.Document.InvokeScript("deletewtRow", new object[] { tatalStrId, selectedIndex + 1 });
             }
 
+            this.hasChanges = true;
             return;
         }
         #endregion
@@ -446,9 +450,9 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             set
             {
                 this.tgvGTOTCTModifyTheTable.ReadOnly = value;
-                // The menu is removed even when the value is false, so clearing read-only does not
-                // bring back adding or deleting rows.
-                this.tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
+                // The menu is removed in read-only mode and restored when the value is false, so
+                // adding or deleting rows is only offered for an editable table.
+                this.tgvGTOTCTModifyTheTable.ContextMenuStrip = value ? null : this.cmsGTOTCTModifyTheTable;
                 if (value)
                 {
                     // Row 1 holds the note label; giving it zero height hides the note in
