@@ -78,11 +78,11 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                             this.wbZBWJ.Document.InvokeScript("fnCommonAppendTableRow", new object[] { id, e.RowIndex + 1, this.tgvGTOTCTModifyTheTable.Columns.Count  });
                         }                                               
                         this.wbZBWJ.Document.InvokeScript("fnCommonSetTableCellValue", new object[] { id, e.RowIndex + 1, e.ColumnIndex, this.tgvGTOTCTModifyTheTable.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                        // HasChanges becomes true only when a preview document exists. Adding or
-                        // deleting rows never sets it.
-                        this.hasChanges = true;
                     }
                 }
+                // HasChanges is set whether or not a preview document exists, and adding or
+                // deleting rows sets it too.
+                this.hasChanges = true;
             }
         }
         #endregion
@@ -120,10 +120,11 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     {
                         if (this.tgvGTOTCTModifyTheTable.Rows.Count >= this.wbZBWJ.Document.GetElementById("divContent").Children[0].Children.Count)
                         {
-                            this.wbZBWJ.Document.InvokeScript("fnCommonAppendTableRow", new object[] { id, 1, this.tgvGTOTCTModifyTheTable.Columns.Count});
+                            this.wbZBWJ.Document.InvokeScript("fnCommonAppendTableRow", new object[] { id, this.tgvGTOTCTModifyTheTable.Rows.Count, this.tgvGTOTCTModifyTheTable.Columns.Count});
                         }
                     }
                 }
+                this.hasChanges = true;
                 return;
             }
             int index;
@@ -160,6 +161,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     }
                 }
             }
+            this.hasChanges = true;
         }
         #endregion  
 
@@ -218,6 +220,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     this.wbZBWJ.Document.InvokeScript("fnCommonRemoveTableRow", new object[] { id, index + 1 });
                 }
             }
+            this.hasChanges = true;
         }
         #endregion  
 
@@ -273,9 +276,9 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             set
             {
                 this.tgvGTOTCTModifyTheTable.ReadOnly = value;              
-                // Either value removes the right-click menu. Only true hides the hint row and the
+                // Only true removes the right-click menu, hides the hint row and the
                 // modify column.
-                this.tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
+                this.tgvGTOTCTModifyTheTable.ContextMenuStrip = value ? null : this.cmsGTOTCTModifyTheTable;
                 if (value)
                 {
                     // Row 1 of the layout holds the hint label. Giving it an absolute height of 0
