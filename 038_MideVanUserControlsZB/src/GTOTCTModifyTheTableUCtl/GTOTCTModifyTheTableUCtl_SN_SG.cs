@@ -58,8 +58,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             //更新界面表格
             if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
             {
-                // With no page attached the edit is neither mirrored nor flagged, so HasChanges
-                // stays false.
+                // With no page attached the edit is not mirrored, but it is still flagged.
+                hasChanges = true;
                 return;
             }
 
@@ -120,9 +120,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     wbZBWJ.Document != null &&
                     tgvGTOTCTModifyTheTable.Rows.Count >= wbZBWJ.Document.GetElementById("ctlTable_0").Children[0].Children.Count)
                 {
-                    // The first row of an empty grid always goes to page row 1.
-                    wbZBWJ.Document.InvokeScript("insertTableTr", new object[] { "ctlTable_0", 1, tgvGTOTCTModifyTheTable.Columns.Count });
+                    // The appended row goes after the last page row; for an empty grid that is page row 1.
+                    wbZBWJ.Document.InvokeScript("insertTableTr", new object[] { "ctlTable_0", tgvGTOTCTModifyTheTable.Rows.Count, tgvGTOTCTModifyTheTable.Columns.Count });
                 }
+                hasChanges = true;
                 return;
             }
 
@@ -161,6 +162,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("insertTableTr", new object[] { "ctlTable_0", index + 1});
             }
+            hasChanges = true;
         }
 
         /// <summary>
@@ -219,6 +221,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("removeTableTr", new object[] { "ctlTable_0", index + 1});
             }
+            hasChanges = true;
         }
         #endregion
 
@@ -255,7 +258,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
         /// </summary>
         public bool HasChanges
         {
-            // Only cell edits set this. Adding or deleting rows leaves it unchanged.
+            // Cell edits set this, and so do adding and deleting rows.
             get { return hasChanges; }
             set { hasChanges = value; }
         }
@@ -265,9 +268,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             set
             {
                 tgvGTOTCTModifyTheTable.ReadOnly = value;
-                // The menu is removed whether value is true or false, and nothing here restores
-                // it.
-                tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
+                // The menu is removed for a read-only grid and restored for an editable one.
+                tgvGTOTCTModifyTheTable.ContextMenuStrip = value ? null : cmsGTOTCTModifyTheTable;
                 if (value)
                 {
                     // Hides the hint label row by collapsing it to zero height.
