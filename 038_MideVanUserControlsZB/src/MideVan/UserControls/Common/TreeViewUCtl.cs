@@ -163,18 +163,21 @@ namespace MideVan.UserControls.Common
 
         void tvTreeView_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // Any exception, such as a missing attribute or a non-XmlNode Tag, is swallowed here,
-            // and TreeViewAfterSelect is then not raised either.
+            // Any exception from the detail lookup, such as a missing attribute or a non-XmlNode
+            // Tag, clears the detail text; TreeViewAfterSelect is still raised.
             try
             {
                 if (doc != null && showNodes != null && showNodes.Count > 0)
                     txtDetailInfo.Lines = GetNodeDetailInfo(tvTreeView.SelectedNode,
                         doc.DocumentElement.ChildNodes);
-                if (TreeViewAfterSelect != null)
-                    TreeViewAfterSelect(tvTreeView, 
-                        new TreeViewEventArgs(tvTreeView.SelectedNode));
             }
-            catch{}
+            catch
+            {
+                txtDetailInfo.Lines = new string[0];
+            }
+            if (TreeViewAfterSelect != null)
+                TreeViewAfterSelect(tvTreeView, 
+                    new TreeViewEventArgs(tvTreeView.SelectedNode));
         }
 
         void tvTreeView_AfterExpand(object sender, TreeViewEventArgs e)
