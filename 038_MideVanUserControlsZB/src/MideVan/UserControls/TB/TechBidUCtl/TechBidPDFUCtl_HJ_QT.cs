@@ -52,9 +52,12 @@ namespace MideVan.UserControls.TB.TechBidUCtl
 
                     foreach (XmlNode node in xmlNodes)
                     {
+                        // Child nodes that are not elements carrying both attributes are skipped.
+                        if (node.Attributes == null || node.Attributes["技术标代号"] == null || node.Attributes["技术标名称"] == null)
+                        {
+                            continue;
+                        }
                         treeNode = new TreeNode();
-                        // Every child element must carry both attributes, or building the tree
-                        // throws partway.
                         treeNodeText = node.Attributes["技术标代号"].Value + "-" + node.Attributes["技术标名称"].Value;
 
                         treeNode.Text = treeNodeText; 
