@@ -364,11 +364,11 @@ namespace MideVan.UserControls.TB.TechBidUCtl
                     + "_new.pdf", FileMode.Create);
 
                 xmlDoc.Load(xmlFileFullName);
-                xmlDoc.DocumentElement.RemoveAll();
-                // After RemoveAll the root is empty. The last 10 characters of its serialized form
-                // are cut so that new node elements can be appended, and line 488 then closes the
-                // document with "</nodes>".
-                sbXml.Append(xmlDoc.OuterXml.Remove(xmlDoc.OuterXml.Length - 10));
+                xmlDoc.DocumentElement.IsEmpty = false;
+                // The existing nodes are kept and the root's closing tag is cut so that new node
+                // elements can be appended, and line 488 then closes the document with "</nodes>".
+                sbXml.Append(xmlDoc.OuterXml.Remove(xmlDoc.OuterXml.Length
+                    - ("</" + xmlDoc.DocumentElement.Name + ">").Length));
 
             }
             else
@@ -392,11 +392,11 @@ namespace MideVan.UserControls.TB.TechBidUCtl
 
             for (i = 0; i < files.Count; i++)
             {
-                // nodeIndex is i + 1, so it counts images in this call starting at 1. The "底引_"
+                // nodeIndex is pdfPageCount + i + 1, so it follows the existing pages. The "底引_"
                 // and "底价_" prefixes have their underscore removed in the displayed node value.
                 sbXml.AppendFormat("<node nodeValue=\"{0}\" nodeImport=\"有数据\" nodeIndex=\"{1}\" exeResult=\"false\"/>",
                     System.IO.Path.GetFileNameWithoutExtension(files[i]).Replace("底引_", "底录")
-                    .Replace("底价_", "底价"), i + 1);
+                    .Replace("底价_", "底价"), pdfPageCount + i + 1);
 
                 catImage = new Bitmap(files[i]);
                 // Only resolutions above 96 DPI are lowered. Lower-DPI images keep their own
