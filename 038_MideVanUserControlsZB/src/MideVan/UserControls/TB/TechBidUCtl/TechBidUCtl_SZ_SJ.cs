@@ -233,7 +233,7 @@ namespace MideVan.UserControls.TB.TechBidUCtl
             string nodePath = GetNodePath(isShowErrMsg: false);
             string text = $"{userTempPathFullName}{nodePath}";
             object[] listBoxDetails = null;
-            if (Directory.Exists(text))
+            if (!string.IsNullOrEmpty(nodePath) && Directory.Exists(text))
             {
                 // The array is reused: full paths are opened first, then overwritten in place with
                 // file names for display.
