@@ -65,11 +65,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             BindProjectSettings();
             // Reflection reaches into the grid's child control to find its edit text box, because
             // PropertyGrid raises no event when an inline edit loses focus. If the grid's inner
-            // layout changes, Controls[2] or the "gridView" field can be missing; a missing field
+            // layout changes, Controls[2] or the "edit" field can be missing; a missing field
             // (as in Mono's grid) leaves the edit box unhooked.
             Control parentCtl = (Control)this.pgProjectInfo.Controls[2];
             Type controlType = parentCtl.GetType();
-            FieldInfo fieldInfo = controlType.GetField("gridView", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+            FieldInfo fieldInfo = controlType.GetField("edit", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
             if (fieldInfo == null) { return; }
             TextBox value = fieldInfo.GetValue(parentCtl) as TextBox;
             // Each committed text edit is copied into the tender document through
@@ -129,17 +129,17 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                     case "招标人单位名称":
                         {
                             xmlNodeName = "ZBDW_MC";
-                            // Only the tendering party's name is broadcast to subscribers, with
-                            // the new text as sender rather than this control.
-                            if (this.modifyprojectNameEvent != null)
-                            {
-                                this.modifyprojectNameEvent(propertyValue, new EventArgs());
-                            }
                         }
                         break;
                     case "项目名称":
                         {
                             xmlNodeName = "XMMC";
+                            // Only the project name is broadcast to subscribers, with
+                            // the new text as sender rather than this control.
+                            if (this.modifyprojectNameEvent != null)
+                            {
+                                this.modifyprojectNameEvent(propertyValue, new EventArgs());
+                            }
                         }
                         break;
                     case "项目编号":
@@ -320,8 +320,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         public ArrayList GetHideXmlNodeId()
         {
             ArrayList arrayList = new ArrayList();
-            // Each option hides the other two variant chapter groups. Any TenderWay other than 1,
-            // 2 or 3 gives an empty list, so no chapters are hidden.
+            // Each option hides the other two variant chapter groups. Any TenderWay other than 0,
+            // 1 or 2 gives an empty list, so no chapters are hidden.
             switch (this.projectSettings.TenderWay)
             {
                 case 1:
@@ -332,7 +332,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                     arrayList.Add("ProjectTenderWay1");
                     arrayList.Add("ProjectTenderWay0");
                     break;
-                case 3:
+                case 0:
                     arrayList.Add("ProjectTenderWay1");
                     arrayList.Add("ProjectTenderWay2");
                     break;

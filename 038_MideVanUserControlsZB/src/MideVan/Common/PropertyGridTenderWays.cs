@@ -44,7 +44,7 @@ namespace MideVan.Common
 
     public class PropertyGridTenderWay_AY_SG : PropertyGridComboBoxConverter
     {
-        public PropertyGridTenderWay_AY_SG() : base("公开招标", "邀请招标", "其他") { }
+        public PropertyGridTenderWay_AY_SG() : base(0, "公开招标", "邀请招标", "其他") { }
     }
 
     public class PropertyGridTenderWay_BJ_SG : PropertyGridComboBoxConverter
