@@ -231,7 +231,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 					// The cell is found by its value text. Each child node's InnerText is tried as
 					// an HTML element id, and the first id present in the page wins.
 					XmlNode node = xmlElement.SelectSingleNode("mxgraph/root/Cell[@value='" + ctlName + "']");
-					if (wbZBWJ != null && wbZBWJ.Document != null)
+					if (node != null && wbZBWJ != null && wbZBWJ.Document != null)
 					{
 						HtmlElement elementCtl = null;
 						foreach (XmlNode nodeChild in node.ChildNodes)
