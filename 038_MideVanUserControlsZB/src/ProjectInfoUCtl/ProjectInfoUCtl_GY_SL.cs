@@ -62,7 +62,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             //给项目名称文本框绑定值改变事件
             Control c = pgProjectInfo.Controls[2];
             Type t = c.GetType();
-            System.Reflection.FieldInfo p = t.GetField("gridView", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Static);
+            System.Reflection.FieldInfo p = t.GetField("edit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Static);
 
             if (p == null) { return; }
             TextBox tb = p.GetValue(c) as TextBox;
