@@ -27,13 +27,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             InitializeComponent();
             BindProjectSettings();
 
-            // Controls[2] of the grid is taken as its inner view. Its "gridView" field is read by
+            // Controls[2] of the grid is taken as its inner view. Its "edit" field is read by
             // reflection as the TextBox used for in-place editing. Its Validated event fires once
             // the user leaves an edited value.
             Control propertyGridView = pgProjectInfo.Controls[2];
             Type viewType = propertyGridView.GetType();
 
-            FieldInfo viewFieldInfo = viewType.GetField("gridView", BindingFlags.Static
+            FieldInfo viewFieldInfo = viewType.GetField("edit", BindingFlags.Static
                | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance
                 | BindingFlags.DeclaredOnly);
 
