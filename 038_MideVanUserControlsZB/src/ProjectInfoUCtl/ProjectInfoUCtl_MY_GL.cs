@@ -53,11 +53,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             //加入控件Validated事件
             Control control = pgProjectInfo.Controls[2];
             // PropertyGrid has no public event for editing text, so the constructor takes its
-            // child control at index 2 and reads the private "selectedGridEntry" field by
+            // child control at index 2 and reads the private "edit" field by
             // reflection to reach the edit TextBox. If the framework's control order or field name
             // differs, GetField returns null and the edit box is left unhooked.
             Type cType = control.GetType();
-            FieldInfo filed = cType.GetField("selectedGridEntry", BindingFlags.Instance 
+            FieldInfo filed = cType.GetField("edit", BindingFlags.Instance 
                 | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public | BindingFlags.DeclaredOnly);
             if (filed == null) { return; }
             TextBox text = filed.GetValue(control) as TextBox;
@@ -162,6 +162,20 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         {
             get
             {
+                if (this.rdbZHPG.Checked)
+                {
+                    this.zbBidMethod.DesignWeight = this.txtDesignWeight.Text;
+                    this.zbBidMethod.PriceWeight = this.txtPriceWeight.Text;
+                    this.zbBidMethod.AgenciesWeight = this.txtAgenciesWeight.Text;
+                }
+                if (this.rdbDarkBid.Checked)
+                {
+                    this.zbBidMethod.IsOpen = "是";
+                }
+                else if (this.rdbNoDarkBid.Checked)
+                {
+                    this.zbBidMethod.IsOpen = "否";
+                }
                 return zbBidMethod;
             }
             set
