@@ -217,6 +217,16 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl {
         [Browsable(false)]
         public ZBBidMethod_MY_SG ZBBidMethod {
             get {
+                if (this.rdbZHPG.Checked) {
+                    this.zbBidMethod.DesignWeight = this.txtDesignWeight.Text;
+                    this.zbBidMethod.PriceWeight = this.txtPriceWeight.Text;
+                    this.zbBidMethod.AgenciesWeight = this.txtAgenciesWeight.Text;
+                }
+                if (this.rdbDarkBid.Checked) {
+                    this.zbBidMethod.IsOpen = zNiI4E5BCtDIeX2ZOu.JvcPLNnlO0s99rHu6y.HoWxXgoKb(1872);
+                } else if (this.rdbNoDarkBid.Checked) {
+                    this.zbBidMethod.IsOpen = zNiI4E5BCtDIeX2ZOu.JvcPLNnlO0s99rHu6y.HoWxXgoKb(2314);
+                }
                 return this.zbBidMethod;
             }
             // Setting this checks the radio button whose text equals BidMethod. Checking it fires
