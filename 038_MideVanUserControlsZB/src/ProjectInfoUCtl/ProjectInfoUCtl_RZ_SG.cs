@@ -159,15 +159,15 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 {
                     case "项目名称":
                         ctlName = "projectName";
-                        break;
-                    case "建设单位":
-                        // Changing the construction unit also raises ProjectNameEvent with the new
+                        // Changing the project name also raises ProjectNameEvent with the new
                         // text as the sender argument.
-                        ctlName = "party_a";
                         if (ProjectNameEvent != null)
                         {
                             ProjectNameEvent(propertyValue, new EventArgs());
                         }
+                        break;
+                    case "建设单位":
+                        ctlName = "party_a";
                         break;
                     case "建设单位地址":
                         ctlName = "party_a_dwdz";
