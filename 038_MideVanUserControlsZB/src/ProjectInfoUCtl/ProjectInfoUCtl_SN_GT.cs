@@ -641,7 +641,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 return errorMessage;
             }
             errorMessage = this.ValidatePGMXWeight();
-            return string.Empty;
+            return errorMessage;
         }
 
         /// <summary>
