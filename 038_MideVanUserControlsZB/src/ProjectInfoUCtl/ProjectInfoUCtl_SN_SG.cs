@@ -809,8 +809,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         }
 
         /// <summary>
-        /// Returns the first failing message from the method-weight check, or an empty string when
-        /// that check passes.
+        /// Returns the first failing message from the method-weight check, then from the
+        /// evaluation-model weight check, or an empty string when both checks pass.
         /// </summary>
         public string ValidateWeight()
         {
@@ -823,7 +823,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             validateMsg = ValidatePGMXWeight();
 
-            return string.Empty;
+            return validateMsg;
         }
 
         /// <summary>
