@@ -69,12 +69,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             this.textValueMethodLawWeight = this.txtValueMethodLawWeight.Text.Trim();
 
             // The edit box is reached by reflection: the third child of the grid and its
-            // non-public field "gridView". If the child order or field name differs, fi is null
+            // non-public field "edit". If the child order or field name differs, fi is null
             // and the edit box is left unhooked. Hooking Validated here lets edits be
             // written out when the cell loses focus.
             Control ctlAll = this.pgProjectInfo.Controls[2];
             Type t = ctlAll.GetType();
-            FieldInfo fi = t.GetField("gridView", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            FieldInfo fi = t.GetField("edit", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             if (fi == null) { return; }
             TextBox tbGridEdit = fi.GetValue(ctlAll) as TextBox;
             tbGridEdit.Validated += PropertyGrid_Validated;
@@ -768,7 +768,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             }
 
             result = this.ValidatePGMXWeight();
-            return string.Empty;
+            return result;
         }
 
         private string ValidatePBFFWeight()
