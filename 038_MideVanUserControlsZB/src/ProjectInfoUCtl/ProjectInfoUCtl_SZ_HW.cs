@@ -59,7 +59,42 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         [Browsable(false)]
         public ZBBidMethod_SZ_HW ZBBidMethod
         {
-            get { return zbBidMethod; }
+            get
+            {
+                foreach (var rdbBidMethod in gbBidMethod.Controls)
+                {
+                    RadioButton rdo = rdbBidMethod as RadioButton;
+                    if (rdo != null && rdo.Checked)
+                    {
+                        zbBidMethod.BidMethod = rdo.Text;
+                        switch (rdo.Name)
+                        {
+                            case "rdbZDTBJ":
+                                zbBidMethod.CreditDeviateCount = this.txtCreditDeviateCount.Text;
+                                zbBidMethod.TechDeviateCount = this.txtTechDeviateCount.Text;
+                                zbBidMethod.CreditCPPercent = this.txtCreditCPPercent.Text;
+                                zbBidMethod.TechCPPercent = this.txtTechCPPercent.Text;
+                                break;
+                            case "rdbQTFF":
+                                zbBidMethod.QTFF = this.txtQTFF.Text;
+                                break;
+                        }
+                    }
+                }
+                foreach (var rdoDBFF in gbDBFF.Controls)
+                {
+                    RadioButton rdo = rdoDBFF as RadioButton;
+                    if (rdo != null && rdo.Checked)
+                    {
+                        zbBidMethod.DBFF = rdo.Text;
+                        if (rdo.Name == "rdoQTDB")
+                        {
+                            zbBidMethod.QTDBFF = this.txtQTDBFF.Text;
+                        }
+                    }
+                }
+                return zbBidMethod;
+            }
             set
             {
                 // The field is replaced before the controls are filled, so the getter returns the
@@ -91,9 +126,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                                     break;
                                 case "rdbDXPS":
                                     this.gbEvalParams.Visible = false;
+                                    this.gbDBFF.Visible = true;
                                     break;
                                 case "rdbQTFF":
                                     this.gbEvalParams.Visible = false;
+                                    this.gbDBFF.Visible = true;
                                     this.txtQTFF.Text = value.QTFF;
                                     break;
                             }
@@ -133,9 +170,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         [Browsable(false)]
         public ProjectInfoSetting_SZ_HW ProjectSettings
         {
-            // This replaces what the grid shows without touching projectSettings, so a later
-            // BindXml2Project still fills the old object.
-            set { this.pgProjectInfo.SelectedObject = value; }
+            // This replaces both projectSettings and what the grid shows, so a later
+            // BindXml2Project fills the displayed object.
+            set { projectSettings = value; this.pgProjectInfo.SelectedObject = value; }
         }
 
         /// <summary>
