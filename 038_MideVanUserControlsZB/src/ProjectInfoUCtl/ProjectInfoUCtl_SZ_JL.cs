@@ -50,11 +50,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             BindProjectSettings();
 
             // The grid's text editor is not public. This reaches it through the grid's third child
-            // control and that control's non-public "gridView" field. If the grid's child order or
+            // control and that control's non-public "edit" field. If the grid's child order or
             // that field name differs, the edit box is left unhooked.
             var control = pgProjectInfo.Controls[2];
             Type type = control.GetType();
-            FieldInfo field = type.GetField("gridView", BindingFlags.Static | BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            FieldInfo field = type.GetField("edit", BindingFlags.Static | BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
             if (field == null) { return; }
             var grid = field.GetValue(control);
             var gridView = grid as TextBox;
@@ -342,8 +342,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             if (!string.IsNullOrEmpty(txt))
             {
                 // The entered fee is saved as ZBTotalPrice and ZZJFee is always blanked. Only the
-                // pre-2.0 branch of the setter fills this box from ZZJFee; the other branches read
-                // ZBTotalPrice.
+                // pre-2.0 branch of the setter fills this box from ZZJFee (from ZBTotalPrice when
+                // ZZJFee is empty); the other branches read ZBTotalPrice.
                 zbBidMethod.ZZJFee = string.Empty;
                 zbBidMethod.ZBTotalPrice = txt;
             }
@@ -888,7 +888,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                     this.chkCheckRepair.Checked = (zbBidMethod.CheckRepair == "1");
                     // This fires txtZZJFee_TextChanged, which moves a non-empty value from ZZJFee
                     // into ZBTotalPrice and blanks ZZJFee.
-                    this.txtZZJFee.Text = zbBidMethod.ZZJFee;
+                    this.txtZZJFee.Text = string.IsNullOrEmpty(zbBidMethod.ZZJFee) ? zbBidMethod.ZBTotalPrice : zbBidMethod.ZZJFee;
                     this.rdbDXPS.Visible = false;
                     this.rdbQTFF.Visible = false;
                     gbDBFF.Visible = false;
@@ -1070,9 +1070,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         [Browsable(false)]
         public ProjectInfoSetting_SZ_JL ProjectSettings
         {
-            // Only the grid is rebound; the projectSettings field keeps the object created at
-            // construction, and BindXml2Project loads into that object.
-            set { this.pgProjectInfo.SelectedObject = value; }
+            // Both the projectSettings field and the grid are rebound, so BindXml2Project loads
+            // into the shown object.
+            set { this.projectSettings = value; this.pgProjectInfo.SelectedObject = value; }
         }
 
         /// <summary>
