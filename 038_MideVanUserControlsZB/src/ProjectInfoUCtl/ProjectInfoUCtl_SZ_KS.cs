@@ -28,13 +28,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             InitializeComponent();
             this.BindProjectSettings();
 
-            // This reaches into the grid's third child control and reads its private "headerText"
+            // This reaches into the grid's third child control and reads its private "edit"
             // field to get the TextBox used for inline editing, so the new name can be seen when
             // that edit box is validated. It relies on the child order and on that field name. If
             // either differs, the field lookup yields null and the edit box is left unhooked.
             var c = this.pgProjectInfo.Controls[2];
             var type = c.GetType();
-            var field = type.GetField("headerText", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+            var field = type.GetField("edit", System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
             if (field == null) { return; }
             TextBox tb = field.GetValue(c) as TextBox;
             tb.Validated += PropertyGrid_Validated;
@@ -72,18 +72,29 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         #region RadioButton_CheckedChanged
         public event EventHandler CheckChangedEvent;
         /// <summary>
-        /// This runs both when a radio button is checked and when one is unchecked. It removes
-        /// every tab whose Text differs from the sender's Text, and tabs removed here are not
-        /// re-added anywhere in this class.
+        /// This runs both when a radio button is checked and when one is unchecked. When the
+        /// sender is checked, all tabs are shown again and then every tab whose Text differs
+        /// from the sender's Text is removed.
         /// </summary>
         private void RadioButton_CheckedChanged(object sender, EventArgs e)
         {
             var currentRdb = (RadioButton)sender;
-            foreach (TabPage tp in this.tabBidMethod.TabPages)
+            if (currentRdb.Checked)
             {
-                if (tp.Text != currentRdb.Text)
+                if (!this.tabBidMethod.TabPages.Contains(this.tpZHPG))
                 {
-                    this.tabBidMethod.TabPages.Remove(tp);
+                    this.tabBidMethod.TabPages.Insert(0, this.tpZHPG);
+                }
+                if (!this.tabBidMethod.TabPages.Contains(this.tpZBPBJ))
+                {
+                    this.tabBidMethod.TabPages.Add(this.tpZBPBJ);
+                }
+                foreach (TabPage tp in this.tabBidMethod.TabPages)
+                {
+                    if (tp.Text != currentRdb.Text)
+                    {
+                        this.tabBidMethod.TabPages.Remove(tp);
+                    }
                 }
             }
 
@@ -237,11 +248,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         [Browsable(false)]
         public ProjectInfoSetting_SZ_KS ProjectSettings
         {
-            // This only replaces the grid's selected object. The projectSettings field is left
-            // unchanged, so BindXml2Project still loads into the original object and rebinds
-            // nothing to the grid.
+            // This replaces both the projectSettings field and the grid's selected object, so
+            // BindXml2Project loads into the object the grid shows.
             set
             {
+                this.projectSettings = value;
                 this.pgProjectInfo.SelectedObject = value;
             }
         }
