@@ -261,9 +261,20 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         {
             get
             {
-                // Nothing in this control copies the radio buttons or text boxes back into this
-                // object. The getter returns what was last assigned or loaded, not what is on
-                // screen.
+                // The checked radio buttons and the text boxes are copied back into this object
+                // before it is returned, so it reflects what is on screen.
+                foreach (Control c in gbBidMethod.Controls)
+                {
+                    RadioButton _rdo = c as RadioButton;
+                    if (_rdo != null && _rdo.Checked) this.zbBidMethod.BidMethod = _rdo.Text;
+                }
+                foreach (Control c in gbDBFF.Controls)
+                {
+                    RadioButton _rdo = c as RadioButton;
+                    if (_rdo != null && _rdo.Checked) this.zbBidMethod.DBFF = _rdo.Text;
+                }
+                this.zbBidMethod.QTFF = txtQTFF.Text;
+                this.zbBidMethod.QTDBFF = txtQTDBFF.Text;
                 return this.zbBidMethod;
             }
             set
