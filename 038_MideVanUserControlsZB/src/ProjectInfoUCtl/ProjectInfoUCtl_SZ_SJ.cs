@@ -298,8 +298,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				// This only rebinds the grid. The private projectSettings that BindXml2Project
-				// fills is not replaced.
+				// The private projectSettings that BindXml2Project fills is replaced together
+				// with the grid's object.
+				this.projectSettings = value;
 				this.pgProjectInfo.SelectedObject = value;
 			}
 		}
@@ -508,7 +509,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 case "rdbZHWeight3":
                     this.zbBidMethod.MethodItem = radioButton.Text;
                     this.zbBidMethod.TechWeight = "40%";
-                    this.zbBidMethod.BussWeight = "50%";
+                    this.zbBidMethod.BussWeight = "60%";
                     break;
             }
 			this.hasChanges = true;
