@@ -34,13 +34,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             zbBidMethod = new ZBBidMethod_TY_SG();
             userTempFilePath = string.Empty;
             BindProjectSettings();
-            // Controls[2] of the PropertyGrid is taken to be its grid view. Its private "gridView"
+            // Controls[2] of the PropertyGrid is taken to be its grid view. Its private "edit"
             // field is read by reflection to reach the inner edit TextBox. If the grid's child
             // order or that field name is different, GetField returns null and the edit box is
             // left unhooked.
             Control ctrl = pgProjectInfo.Controls[2];
             Type type = ctrl.GetType();
-            FieldInfo fieldInfo = type.GetField("gridView", BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            FieldInfo fieldInfo = type.GetField("edit", BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
             if (fieldInfo == null) { return; }
             TextBox tBox = fieldInfo.GetValue(ctrl) as TextBox;
             // Validated fires only when the inline editor loses focus after an edit. It pushes
@@ -69,9 +69,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             set
             {
                 zbBidMethod = value;
+                var swbWeight = value.SWBWeight;
+                var techWeight = value.TechWeight;
+                var creditWeight = value.CreditWeight;
                 // Every child of gbEvalMethod is assumed to be a RadioButton. Any other control
                 // makes rb null and throws. Setting Checked fires that button's CheckedChanged,
-                // which rebuilds the outline and overwrites the weights below.
+                // which rebuilds the outline; the incoming weights are restored afterwards.
                 foreach (Control ctrl in gbEvalMethod.Controls)
                 {
                     RadioButton rb = ctrl as RadioButton;
@@ -80,6 +83,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                     if (rb.Text.Equals(value.BidMethod))
                     {
                         rb.Checked = true;
+                        value.SWBWeight = swbWeight;
+                        value.TechWeight = techWeight;
+                        value.CreditWeight = creditWeight;
                         break;
                     }
                 }
@@ -247,7 +253,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             {
                 alID.Add("XMFF5");
                 alID.Add("XMFF6");
-                alID.Add("PH21");
+                alID.Add("XMFF4");
                 alID.Add("PH22");
             }
             if (rbHLDJ.Checked)
@@ -255,7 +261,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 alID.Add("XMFF5");
                 alID.Add("XMFF6");
                 alID.Add("XMFF3");
-                alID.Add("XMFF4");
+                alID.Add("PH21");
             }
             return alID;
         }
@@ -305,8 +311,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             {
                 xmlFile.BindXml2Object(this.userTempFilePath + "\\\\ZBJD.xml", zbBidMethod);
                 // Reassigning through the property syncs the radio buttons with the loaded
-                // BidMethod. Doing so fires CheckedChanged, which resets the three weights to that
-                // method's defaults.
+                // BidMethod. Doing so fires CheckedChanged; the loaded weights are kept.
                 this.ZBBidMethod = zbBidMethod;
             }
         }
@@ -485,6 +490,23 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                     this.GetHideXmlNodeId(), this.imageList);
                 this.tvZBWJ.ExpandAll();
             }
+            switch (rdbEvalMethod.Name)
+            {
+                case "rbZDJF":
+                case "rbHLDJ":
+                    this.zbBidMethod.SWBWeight = "0%";
+                    this.zbBidMethod.TechWeight = "0%";
+                    this.zbBidMethod.CreditWeight = "0%";
+                    break;
+                //综合评估
+                case "rbZHPG":
+                    // The comprehensive-evaluation default weights add up to 100% (30 + 40 +
+                    // 30). The other two methods use all 0%.
+                    this.zbBidMethod.SWBWeight = "30%";
+                    this.zbBidMethod.TechWeight = "40%";
+                    this.zbBidMethod.CreditWeight = "30%";
+                    break;
+            }
             if (this.wbZBWJ != null && wbZBWJ.Document != null)
             {
                 // The show/hide calls here mirror the exclusions in GetHideXmlNodeId for the
@@ -493,9 +515,6 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 switch (rdbEvalMethod.Name)
                 {
                     case "rbZDJF":
-                        this.zbBidMethod.SWBWeight = "0%";
-                        this.zbBidMethod.TechWeight = "0%";
-                        this.zbBidMethod.CreditWeight = "0%";
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF5", true });
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF6", true });
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF3", false });
@@ -506,11 +525,6 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                         break;
                     //综合评估
                     case "rbZHPG":
-                        // The comprehensive-evaluation default weights add up to 100% (30 + 40 +
-                        // 30). The other two methods use all 0%.
-                        this.zbBidMethod.SWBWeight = "30%";
-                        this.zbBidMethod.TechWeight = "40%";
-                        this.zbBidMethod.CreditWeight = "30%";
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF3", true });
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF4", false });
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF6", false });
@@ -520,9 +534,6 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                         wbZBWJ.Document.InvokeScript("SCRIPT_PLACEHOLDER", new object[] { "ELEMENT_ID_PLACEHOLDER_A" });
                         break;
                     case "rbHLDJ":
-                        this.zbBidMethod.SWBWeight = "0%";
-                        this.zbBidMethod.TechWeight = "0%";
-                        this.zbBidMethod.CreditWeight = "0%";
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF3", false });
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF6", false });
                         wbZBWJ.Document.InvokeScript("SetPropertyVisible", new object[] { "XMFF4", true });
