@@ -65,10 +65,11 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             // row themselves.
             if (!this.isAddEvent)
             {
-                // With no linked preview document, the handler returns before hasChanges is set,
-                // so such edits leave HasChanges unchanged.
+                // With no linked preview document, hasChanges is set and the handler returns
+                // without updating the preview.
                 if (this.wbZBWJ == null || this.wbZBWJ.IsDisposed || this.wbZBWJ.Document == null)
                 {
+                    this.hasChanges = true;
                     return;
                 }
 
@@ -137,10 +138,11 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                     this.tgvQUATERIXDetailedTable.Rows.Count >= this.wbZBWJ.Document
                                                                      .GetElementById(tableName).Children[0].Children.Count)
                 {
-                    this.wbZBWJ.Document.InvokeScript("AddByIndex", new object[] { tableName, 1 });
+                    this.wbZBWJ.Document.InvokeScript("AddByIndex", new object[] { tableName, this.tgvQUATERIXDetailedTable.Rows.Count });
                 }
                 #endregion
 
+                this.hasChanges = true;
                 return;
             }
 
@@ -186,6 +188,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 this.wbZBWJ.Document.InvokeScript("AddByIndex", new object[] { tableNameName, (rowIndex + 1) });
             }
             #endregion
+
+            this.hasChanges = true;
         }
 
         #endregion
@@ -257,6 +261,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 this.wbZBWJ.Document.InvokeScript("DelByIndex", new object[] { tableName, (rowIndex + 1) });
             }
             #endregion
+
+            this.hasChanges = true;
         }
 
         #endregion
@@ -324,12 +330,11 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             set
             {
                 this.tgvQUATERIXDetailedTable.ReadOnly = value;
-                // The context menu is dropped whenever this setter runs, including with false, and
-                // nothing here restores it.
-                this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;//表格不需要右键菜单
+                // The context menu is dropped only when the control is made read-only.
 
                 if (value)
                 {
+                    this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;//表格不需要右键菜单
                     // A read-only view hides the red hint row by giving it zero height and hides
                     // the modify button column.
                     this.tableLayoutPanel1.RowStyles[1].SizeType = SizeType.Absolute;
