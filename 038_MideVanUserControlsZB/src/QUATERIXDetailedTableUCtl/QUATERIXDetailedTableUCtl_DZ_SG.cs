@@ -79,7 +79,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             set 
             {
                 tgvQUATERIXDetailedTable.ReadOnly = value;
-                tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+                tgvQUATERIXDetailedTable.ContextMenuStrip = value ? null : this.cmstableQUATERIXDetailedTable;
                 if (value)
                 {
                     // Row 1 holds the hint label; a zero absolute height hides it.
@@ -164,6 +164,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             }
             if (!CanInvokeScript())
             {
+                this.hasChanges = true;
                 return;
             }
             // Page rows are addressed one higher than grid rows. If the grid is ahead of the page,
@@ -214,8 +215,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         /// </summary>
         private void menuItemAdd_Click(object sender, EventArgs e)
         {
-            // An empty grid or no selection adds a top-level row and puts its page row at position
-            // 1.
+            // An empty grid or no selection adds a top-level row and puts its page row at the
+            // matching last position.
             if (this.tgvQUATERIXDetailedTable.Rows.Count == 0 || this.tgvQUATERIXDetailedTable.SelectedCells.Count == 0)
             {
                 this.isAddEvent = true;
@@ -225,8 +226,9 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // row behind.
                 if (CanInvokeScript() && this.tgvQUATERIXDetailedTable.Rows.Count >= GetHtmlTableRowCount())
                 {
-                    this.wbZBWJ.Document.InvokeScript(ScriptAddRow, new object[] { TableElementId, 1 });
+                    this.wbZBWJ.Document.InvokeScript(ScriptAddRow, new object[] { TableElementId, this.tgvQUATERIXDetailedTable.Rows.Count });
                 }
+                this.hasChanges = true;
                 return;
             }
 
@@ -248,6 +250,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 this.wbZBWJ.Document.InvokeScript(ScriptAddRow, new object[] { TableElementId, rowIndex + 1 });
             }
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -289,6 +292,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 this.wbZBWJ.Document.InvokeScript(ScriptDeleteRow, new object[] { TableElementId, rowIndex + 1 });
             }
+            this.hasChanges = true;
         }
         #endregion
 
