@@ -45,11 +45,12 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         {
             // Rows added from the menu raise CellValueChanged while isAddEvent is true; skipping
             // them here keeps blank new cells from being pushed to the preview and from setting
-            // HasChanges. Adding or deleting rows never sets HasChanges.
+            // HasChanges here; the add handler sets it itself.
             if (!isAddEvent)
             {
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
+                    this.hasChanges = true;
                     return;
                 }
 
@@ -101,9 +102,10 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null &&
                    tgvQUATERIXDetailedTable.Rows.Count >= wbZBWJ.Document.GetElementById(id).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("addTableRow", new object[] { id, 1 });
+                    wbZBWJ.Document.InvokeScript("addTableRow", new object[] { id, tgvQUATERIXDetailedTable.Rows.Count });
                 }
 
+                this.hasChanges = true;
                 return;
             }
 
@@ -151,6 +153,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("addTableRow", new object[] { id, selRowIdx + 1 });
             }
+
+            this.hasChanges = true;
         }
 
         private void menuItemDelete_Click(object sender, EventArgs e)
@@ -211,6 +215,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("delTableRow", new object[] { id, selRowIdx + 1 });
             }
+
+            this.hasChanges = true;
         }
 
         #region 属性
@@ -256,11 +262,11 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             set
             {
                 this.tgvQUATERIXDetailedTable.ReadOnly = value;
-                // Any assignment removes the context menu, including false.
-                this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;
-
                 if (value)
                 {
+                    // Read-only mode removes the context menu.
+                    this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+
                     // Row 1 holds the red note label; zero height hides it in read-only mode.
                     tableLayoutPanel1.RowStyles[1].SizeType = System.Windows.Forms.SizeType.Absolute;
                     tableLayoutPanel1.RowStyles[1].Height = 0;
