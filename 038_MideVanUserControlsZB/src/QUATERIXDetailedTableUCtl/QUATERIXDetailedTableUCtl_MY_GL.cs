@@ -265,6 +265,9 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             // and do not mark the control as changed.
             if (!isAddEvent)
             {
+                // Cell edits set this flag whether or not the page is loaded, and adding or
+                // deleting rows sets it too.
+                hasChanges = true;
                 if (this.wbZBWJ == null || this.wbZBWJ.IsDisposed)
                     return;
                 string tableID = "detailed1";
@@ -284,8 +287,6 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                                                           tableID, e.RowIndex + 1, e.ColumnIndex,
                                                           tgvQUATERIXDetailedTable.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString()
                                                       });
-                // Only cell edits set this flag. Adding or deleting rows does not.
-                hasChanges = true;
             }
         }
 
@@ -313,7 +314,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         {
             string tableID = "detailed1";
             // With no rows or no selection, a blank top-level row is appended and the page gets a
-            // row at position 1.
+            // row at the matching last position.
             if (tgvQUATERIXDetailedTable.Rows.Count == 0 || tgvQUATERIXDetailedTable.SelectedCells.Count == 0)
             {
                 this.isAddEvent = true;
@@ -322,7 +323,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document !=null && tgvQUATERIXDetailedTable.Rows.Count >=
                     this.wbZBWJ.Document.GetElementById(tableID).Children[0].Children.Count)
                     this.wbZBWJ.Document.InvokeScript("UpdateTableRows",
-                                                      new object[] {tableID, 1, tgvQUATERIXDetailedTable.Columns.Count});
+                                                      new object[] {tableID, tgvQUATERIXDetailedTable.Rows.Count, tgvQUATERIXDetailedTable.Columns.Count});
+                hasChanges = true;
                 return;
             }
 
@@ -350,6 +352,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null && tgvQUATERIXDetailedTable.Rows.Count >=
                 this.wbZBWJ.Document.GetElementById(tableID).Children[0].Children.Count)
                 this.wbZBWJ.Document.InvokeScript("UpdateTableRows", new object[] { tableID, rowIndex + 1 });
+            hasChanges = true;
         }
 
         /// <summary>
@@ -391,6 +394,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 tgvQUATERIXDetailedTable.Nodes.Remove(curNode);
             if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                 this.wbZBWJ.Document.InvokeScript("DeleteTableRows", new object[] {tableID, rowIndex + 1});
+            hasChanges = true;
         }
 
         #endregion
@@ -439,8 +443,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             set
             {
                 this.tgvQUATERIXDetailedTable.ReadOnly = value;
-                // The context menu is removed whichever value is set.
-                this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+                // The context menu is removed only when the control is read-only.
+                this.tgvQUATERIXDetailedTable.ContextMenuStrip = value ? null : this.cmstableQUATERIXDetailedTable;
                 if (value == true)
                 {
                     // Row 1 holds the hint label. Setting its height to 0 hides the hint when the
