@@ -86,10 +86,10 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                     // Grid row index i is page row i + 1, and the grid column index is passed
                     // unchanged.
                     this.wbZBWJ.Document.InvokeScript("refreshRowValue", new object[] { strTabName, e.RowIndex + 1, e.ColumnIndex, this.tgvQUATERIXDetailedTable.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-
-                    // Changes are flagged only when a preview page is present.
-                    this.hasChanges = true;
                 }
+
+                // Changes are flagged whether or not a preview page is present.
+                this.hasChanges = true;
             }
         }
         #endregion 工时统计明细表事件处理
@@ -126,9 +126,10 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                     // against a page table with one row still adds a page row.
                     if (this.tgvQUATERIXDetailedTable.Rows.Count >= htmlTbl.Children[0].Children.Count)
                     {
-                        this.wbZBWJ.Document.InvokeScript("addRow", new object[] { "QUATERIXDetailedTable", 1 , this.tgvQUATERIXDetailedTable.Columns.Count });
+                        this.wbZBWJ.Document.InvokeScript("addRow", new object[] { "QUATERIXDetailedTable", this.tgvQUATERIXDetailedTable.Rows.Count , this.tgvQUATERIXDetailedTable.Columns.Count });
                     }
                 }
+                this.hasChanges = true;
                 return;
             }
             int intRow;
@@ -166,6 +167,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                     this.wbZBWJ.Document.InvokeScript("addRow", new object[] { "QUATERIXDetailedTable", intRow + 1 });
                 }
             }
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -220,6 +222,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // occupied before.
                 this.wbZBWJ.Document.InvokeScript("deleteRow", new object[] { "QUATERIXDetailedTable", intRow + 1 });
             }
+            this.hasChanges = true;
         }
         #endregion 工时统计明细表弹出菜单单击事件
         #endregion 事件处理
@@ -283,9 +286,9 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             set
             {
                 this.tgvQUATERIXDetailedTable.ReadOnly = value;
-                // The context menu is dropped on any assignment, even false, so add and delete
-                // stay unavailable afterwards.
-                this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+                // The context menu is dropped when read-only and restored otherwise, so add and
+                // delete are available only on an editable grid.
+                this.tgvQUATERIXDetailedTable.ContextMenuStrip = value ? null : this.cmstableQUATERIXDetailedTable;
                 if (value)
                 {
                     // Row 1 holds the hint label. It is collapsed to zero height only when
