@@ -15,6 +15,7 @@ namespace MideVan.服务CA签名工具
         protected internal System.Windows.Forms.Timer timer1;
         public delegate void LoginHandler(object sender);
         private LoginHandler Login;
+        private bool is停止轮询 = false;
         #region 显示电子证书阳光口身份认证登陆二维码
         // 用户的证书类型
         protected internal Enum证书类型 m_enum证书类型;
@@ -503,7 +504,10 @@ namespace MideVan.服务CA签名工具
                         Show二维码(true);
                     }
                 }
-                timer1.Start();
+                if (!is停止轮询)
+                {
+                    timer1.Start();
+                }
             }
         }
 
@@ -524,6 +528,7 @@ namespace MideVan.服务CA签名工具
             Str处理后的值 = string.Empty;
             StrBase64证书2主题 = string.Empty;
             StrBase64证书公钥 = string.Empty;
+            is停止轮询 = false;
 
 
             System.Collections.Generic.Dictionary<string, string> p = new System.Collections.Generic.Dictionary<string, string>();
@@ -538,6 +543,7 @@ namespace MideVan.服务CA签名工具
 
             if (!string.IsNullOrEmpty(ewmError))
             {
+                is停止轮询 = true;
                 timer1.Stop();
 
                 MideVan.Common.MideVanMessageBox.ShowMessage("获取扫码结果异常：" + ewmError);
@@ -547,6 +553,10 @@ namespace MideVan.服务CA签名工具
             if (!string.IsNullOrEmpty(strResult))
             {
                 XmlDocument doc = CACertCommon.Json2XmlDocument(strResult);
+                if (doc == null)
+                {
+                    return;
+                }
                 string str状态 = MideVan.Common.XmlFile.Get子节点InnerText(doc.DocumentElement, "status");
 
                 //1 已扫但未提交、2 校验成功、3 异常（例：提交时guid不存在）、4 校验失败（扫到自己的手机证书包)
