@@ -1018,10 +1018,10 @@ namespace MideVan.服务CA签名工具
             StringBuilder sb = new StringBuilder();
             sb.Append(@"<?xml version=""1.0"" encoding=""UTF-8"" ?><UserInfo>");
             sb.Append(string.Format("<是否记住密码>{0}</是否记住密码>", is是否记住密码.ToString().ToLower()));
-            sb.Append(string.Format("<账号>{0}</账号>", str用户名));
+            sb.Append(string.Format("<账号>{0}</账号>", System.Security.SecurityElement.Escape(str用户名)));
             // The password is stored only when "remember" is chosen. Otherwise an empty element is
             // written.
-            sb.Append(string.Format("<密码>{0}</密码>", is是否记住密码 ? str密码 : ""));
+            sb.Append(string.Format("<密码>{0}</密码>", is是否记住密码 ? System.Security.SecurityElement.Escape(str密码) : ""));
             sb.Append("</UserInfo>");
             StreamWriter sw = new StreamWriter(strUserInfoPath, false);
             sw.Write(CommonFunction.Encrypt(sb.ToString()));
