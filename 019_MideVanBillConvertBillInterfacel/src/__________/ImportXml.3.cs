@@ -22,14 +22,14 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             m_dic单位工程人材机汇总表新旧ID字典.Clear();
 
             // Tender and bid information is read only for a 标段 element, under 项目信息/投标信息 and
-            // 项目信息/招标信息. Every child at both levels must be an element, because the "as" cast
-            // yields null otherwise.
+            // 项目信息/招标信息. A non-element child of 标段 is skipped; every child of 项目信息 must be an
+            // element, because the "as" cast yields null otherwise.
             if (elementDWGC.Name == "标段")
             {
                 for (int ii = 0; ii < elementDWGC.ChildNodes.Count; ii++)
                 {
                     XmlElement elementChild = elementDWGC.ChildNodes[ii] as XmlElement;
-                    if(elementChild.Name == "项目信息")
+                    if(elementChild != null && elementChild.Name == "项目信息")
                     {
                         for (int jj = 0; jj < elementChild.ChildNodes.Count; jj++)
                         {
@@ -55,9 +55,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             m_sqliteDatabase.FlushPool2(m_listSqlite);
 
             // This separate pass runs before the list loop below. The material summary is imported
-            // first wherever it appears among the children. Every child must be an XmlElement, or
-            // the foreach cast throws.
-            foreach (XmlElement elementChile in elementDWGC.ChildNodes)
+            // first wherever it appears among the children. Only element children are walked.
+            foreach (XmlElement elementChile in elementDWGC.SelectNodes("*"))
             {
                 if (elementChile.Name == "人材机汇总")
                 {
@@ -67,7 +66,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             }
 
             // 清单数据
-            foreach (XmlElement elementChild in elementDWGC.ChildNodes)
+            foreach (XmlElement elementChild in elementDWGC.SelectNodes("*"))
             {
                 if(elementChild.Name == "分部分项清单")
                 {
