@@ -823,12 +823,12 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.陕西建设工程接口标
             }
             else
                 return;
-            // ResUseMap is kept across loop iterations. A child that is not a BQNorm causes the
-            // most recent BQNorm's usage to be written again.
+            // ResUseMap is reset for every child, so only a BQNorm child writes resource rows.
             Dictionary<int, decimal> ResUseMap = null;
             for (int i = 0; i < itemmainElement.ChildNodes.Count; i++)
             {
                 XmlElement qdDataElement = itemmainElement.ChildNodes[i] as XmlElement;
+                ResUseMap = null;
                 if (qdDataElement.Name == "BQNorm")
                 {
                     ResUseMap = ImportUnitProjectData_Item_Main_定额子目(elementDWGC, int父清单ID, int父清单类型, qdDataElement);
@@ -1161,9 +1161,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.陕西建设工程接口标
             string strSysCode = "";
             int? intSeqCode = null;
             bool isTitle = false;
-            // isTitle is true only for an element named MeasureTable. The walk above never passes
-            // such an element, so rows stored here are not titles.
-            if (itemmainElement.Name == "MeasureTable")
+            // MeasureTitle nodes are stored as titles.
+            if (itemmainElement.Name == "MeasureTitle")
             {
                 strSysCode = strProjectCode;
                 isTitle = true;
@@ -1711,6 +1710,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.陕西建设工程接口标
             {
                 if(rootElement.ChildNodes.Count > 0)
                     throw new Exception("找不到其它项目MasterNode :" + ntType.ToString());
+                return;
             }
             XmlElement 父项节点 = dicType[ntType];
 
@@ -1801,7 +1801,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.陕西建设工程接口标
                 double? dblQuantity = Utility.ImportElement_Double(provisionalElement, "Quantity");
                 double? dblPrice = Utility.ImportElement_Double(provisionalElement, "ProvisionalPrice");
                 double? dblDoneTotalPrice = Utility.ImportElement_Double(provisionalElement, "BasePrice");
-                double? dblRate = Utility.ImportElement_Double(provisionalElement, "Rate");
+                double? dblRate = Utility.ImportElement_Double(provisionalElement, "Total");
 
                 // CostKind defaults to 2 when the attribute is missing.
                 int intEvalFlag = Utility.ImportElement(provisionalElement, "CostKind", 2);
@@ -1824,8 +1824,6 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.陕西建设工程接口标
                 colsWithValues["UnitPrice"] = Utility.GetSQLStringForNullable(dblPrice);//单价
                 colsWithValues["GCL"] = Utility.GetSQLStringForNullable(dblQuantity);//工程量
                 colsWithValues["BasePrice"] = Utility.GetSQLStringForNullable(dblDoneTotalPrice);//基数
-                // The amount column takes the Rate attribute here. The equipment writer below uses
-                // Total instead.
                 colsWithValues["Price"] = Utility.GetSQLStringForNullable(dblRate);//合价
                 colsWithValues["CostKind"] = Utility.GetSQLStringForNullable(intEvalFlag);//取值依据类型
                 colsWithValues["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
