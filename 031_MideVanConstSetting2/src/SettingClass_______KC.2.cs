@@ -117,9 +117,9 @@ namespace MideVan.ConstSetting2
                 info.Str商务标招标接口文件后缀 = ".QDSLZ";
                 info.Str商务标招标接口文件类型描述 = "青岛市水利水电工程招投标数据交换文件";
                 info.Str商务标投标函路径 = "\\Template_TBH\\青岛市黄岛区";
-                // The control-price signing list extends the four organisation fields with four
+                // The tender signing list extends the four organisation fields with four
                 // cost-engineer fields, eight entries in all.
-                info.Str商务标招标控制价文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人或负责人代码", "法定代表人或负责人姓名", "造价师代码", "造价师姓名", "造价师机构代码", "造价师机构名称" };//机构名称编码时顺序不可修改
+                info.Str商务标招标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人或负责人代码", "法定代表人或负责人姓名", "造价师代码", "造价师姓名", "造价师机构代码", "造价师机构名称" };//机构名称编码时顺序不可修改
                 info.Int商务标招标报表页眉页脚 = 2;
                 #endregion
                 #region 商务标投标文件制作系统基础数据
@@ -131,7 +131,7 @@ namespace MideVan.ConstSetting2
                 info.Str商务标投标文件类型描述 = "商务标投标文件";
                 info.Str商务标投标接口文件后缀 = ".QDSLT";
                 info.Str商务标投标接口文件类型描述 = "青岛市水利水电工程招投标数据交换文件";
-                info.Str商务标招标控制价文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人或负责人代码", "法定代表人或负责人姓名", "造价师代码", "造价师姓名", "造价师机构代码", "造价师机构名称" };//机构名称编码时顺序不可修改
+                info.Str商务标投标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人或负责人代码", "法定代表人或负责人姓名", "造价师代码", "造价师姓名", "造价师机构代码", "造价师机构名称" };//机构名称编码时顺序不可修改
                 info.Int商务标投标报表页眉页脚 = 0;
                 #endregion
                 #region 商务标招标控制价文件制作系统基础数据

@@ -41,8 +41,7 @@ namespace MideVan.ConstSetting2
 
                 #region 招标文件
 
-                // Overwritten by the assignment in the 投标文件 section.
-                Entity.Str投标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" };
+                Entity.Str招标文件签名内容 = new string[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" };
                 Entity.Str招标编制系统名称 = "十堰市货物招标文件编制系统";
                 Entity.Str招标编制系统版本号 = "1.0.1.160919";
                 // The 招标 and 投标 release times differ while the version strings match. Each pair is
