@@ -4,8 +4,8 @@ using System.Xml;
 namespace MideVan.BillConvert.SqliteToJson.UI配置Xml
 {
     /// <summary>
-    /// A group of columns, one per child element. The constructor casts every child to XmlElement,
-    /// so a comment or text node inside the group throws InvalidCastException.
+    /// A group of columns, one per child element. Comments and text nodes inside the group are
+    /// skipped.
     /// </summary>
     public class 列Tree : absXml配置读取
     {
@@ -13,9 +13,13 @@ namespace MideVan.BillConvert.SqliteToJson.UI配置Xml
 
         public 列Tree(XmlNode xmlNode) : base((xmlNode as XmlElement))
         {
-            foreach (XmlElement xmlElement in xmlNode.ChildNodes)
+            foreach (XmlNode xmlEl in xmlNode.ChildNodes)
             {
-                列Node item = new 列Node(xmlElement, this);
+                if (!(xmlEl is XmlElement))
+                {
+                    continue;
+                }
+                列Node item = new 列Node((XmlElement)xmlEl, this);
                 this.list显示列.Add(item);
             }
         }
