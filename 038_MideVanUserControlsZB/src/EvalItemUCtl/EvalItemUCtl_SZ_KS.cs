@@ -445,11 +445,11 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             // 有子节点时 删除子项
             if (tgNode.HasChildren)
             {
-                // Child rows are removed through the grid's top-level collection before the node
+                // Child rows are removed through the node's own collection before the node
                 // itself is removed.
                 foreach (TreeGridNode subNode in tgNode.Nodes)
                 {
-                    treeGridView.Nodes.Remove(subNode);
+                    tgNode.Nodes.Remove(subNode);
                 }
             }
 
@@ -843,21 +843,29 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 //技术标
                 this.tgvTechBid.ReadOnly = value;
-                // Setting this removes the context menu and the validation handlers whether the
-                // value is true or false.
-                this.tgvTechBid.ContextMenuStrip = null;
-                this.tgvTechBid.CellValidated -= new DataGridViewCellEventHandler(this.tgvTechBid_CellValidated);
-                this.tgvTechBid.CellValidating -= new DataGridViewCellValidatingEventHandler(this.tgvTechBid_CellValidating);
+                // Setting this to true removes the context menu and the validation handlers.
+                if (value)
+                {
+                    this.tgvTechBid.ContextMenuStrip = null;
+                    this.tgvTechBid.CellValidated -= new DataGridViewCellEventHandler(this.tgvTechBid_CellValidated);
+                    this.tgvTechBid.CellValidating -= new DataGridViewCellValidatingEventHandler(this.tgvTechBid_CellValidating);
+                }
 
                 //资信标
                 this.tgvCreditBid.ReadOnly = value;
-                this.tgvCreditBid.ContextMenuStrip = null;
-                this.tgvCreditBid.CellValidated -= new DataGridViewCellEventHandler(this.tgvCreditBid_CellValidated);
-                this.tgvCreditBid.CellValidating -= new DataGridViewCellValidatingEventHandler(this.tgvCreditBid_CellValidating);
+                if (value)
+                {
+                    this.tgvCreditBid.ContextMenuStrip = null;
+                    this.tgvCreditBid.CellValidated -= new DataGridViewCellEventHandler(this.tgvCreditBid_CellValidated);
+                    this.tgvCreditBid.CellValidating -= new DataGridViewCellValidatingEventHandler(this.tgvCreditBid_CellValidating);
+                }
 
                 //报价平分
                 tgvEvalPrice.ReadOnly = value;
-                tgvEvalPrice.ContextMenuStrip = null;
+                if (value)
+                {
+                    tgvEvalPrice.ContextMenuStrip = null;
+                }
             }
         }
 

@@ -324,7 +324,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             {
                 foreach (TreeGridNode tgnRow in tgn.Nodes)
                 {
-                    treeGridView.Nodes.Remove(tgnRow);
+                    tgn.Nodes.Remove(tgnRow);
                 }
             }
 
@@ -598,17 +598,18 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             set
             {
                 this.tgvPrecept.ReadOnly = value;
-                this.tgvPrecept.ContextMenuStrip = null;
-                this.tgvPrecept.CellValidated -= new System.Windows.Forms.DataGridViewCellEventHandler(this.tgvPrecept_CellValidated);
-                this.tgvPrecept.CellValidating -= new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.tgvPrecept_CellValidating);
-
                 this.tgvQualify.ReadOnly = value;
-                this.tgvQualify.ContextMenuStrip = null;
-                this.tgvQualify.CellValidated -= new System.Windows.Forms.DataGridViewCellEventHandler(this.tgvQualify_CellValidated);
-                this.tgvQualify.CellValidating -= new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.tgvQualify_CellValidating);
 
                 if (value)
                 {
+                    this.tgvPrecept.ContextMenuStrip = null;
+                    this.tgvPrecept.CellValidated -= new System.Windows.Forms.DataGridViewCellEventHandler(this.tgvPrecept_CellValidated);
+                    this.tgvPrecept.CellValidating -= new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.tgvPrecept_CellValidating);
+
+                    this.tgvQualify.ContextMenuStrip = null;
+                    this.tgvQualify.CellValidated -= new System.Windows.Forms.DataGridViewCellEventHandler(this.tgvQualify_CellValidated);
+                    this.tgvQualify.CellValidating -= new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.tgvQualify_CellValidating);
+
                     // Row 2 of each layout holds the hint label, hidden in read-only mode.
                     tlpPrecept.RowStyles[2].Height = 0;
                     tlpQualify.RowStyles[2].Height = 0;

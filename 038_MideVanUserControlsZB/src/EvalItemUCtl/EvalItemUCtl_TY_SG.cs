@@ -109,12 +109,11 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 TreeGridNode selectedNode;
                 if (selectedNode2.HasChildren)
                 {
-                    // Each child is removed from the top-level Nodes collection while its parent's
-                    // Nodes is being enumerated, and the script is called once per child with the
-                    // same row number.
+                    // Each child is removed from its parent's Nodes collection, and the script is
+                    // called once per child with the same row number.
                     foreach (TreeGridNode node2 in selectedNode2.Nodes)
                     {
-                        this.tgvTechBid.Nodes.Remove(node2);
+                        selectedNode2.Nodes.Remove(node2);
                         if (((this.wbZBWJ != null) && !this.wbZBWJ.IsDisposed) && (this.wbZBWJ.Document != null))
                         {
                             this.wbZBWJ.Document.InvokeScript("reflushContractTheme", new object[] { this.htmlTableName, selectedIndex + 1 });
