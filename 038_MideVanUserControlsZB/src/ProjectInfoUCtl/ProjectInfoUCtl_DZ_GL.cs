@@ -75,12 +75,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             this.projectSettings = new ProjectInfoSetting_DZ_GL();
             this.zbBidMethod = new ZBBidMethod_DZ_GL();
             this.BindProjectSettings();
-            // PropertyGrid keeps its grid view in a private "gridView" field, so reflection is the
-            // only way to reach the inline edit TextBox. Controls[2] is assumed to be that grid
+            // The grid view keeps its inline edit TextBox in a private "edit" field, so reflection
+            // is the only way to reach it. Controls[2] is assumed to be that grid
             // view; if the control order differs, f is null and the edit box is left unhooked.
             Control c = this.pgProjectInfo.Controls[2];
             Type t = c.GetType();
-            FieldInfo f = t.GetField("gridView", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            FieldInfo f = t.GetField("edit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             if (f == null) { return; }
             TextBox txtBox = f.GetValue(c) as TextBox;
             // Edits are pushed to the document on Validated of the inline editor, not on

@@ -59,12 +59,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             this.userTempFilePath = string.Empty;
             this.InitializeComponent();
             this.BindProjectSettings();
-            // Reaches into the grid's third child control and its private "m_textBox" field by
+            // Reaches into the grid's third child control and its private "edit" field by
             // reflection, so this depends on the grid's internal layout; a different child order
             // or field name leaves the edit box unhooked.
             Control control = this.pgProjectInfo.Controls[2];
             Type type = control.GetType();
-            System.Reflection.FieldInfo fieldInfo = type.GetField("m_textBox", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            System.Reflection.FieldInfo fieldInfo = type.GetField("edit", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             if (fieldInfo == null) { return; }
             TextBox textBox = fieldInfo.GetValue(control) as TextBox;
             // Hooks Validated rather than PropertyValueChanged, whose handler is empty, so the
@@ -92,14 +92,14 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                         break;
                     case "项目名称":
                         text2 = "ProjectName";
-                        break;
-                    case "项目地点":
-                        text2 = "ProjectAddress";
-                        // ProjectNameEvent is raised for the site label "项目地点", not for the name,
-                        // and passes the edited text as the sender instead of this control.
+                        // ProjectNameEvent is raised for the name and passes the edited text as the
+                        // sender instead of this control.
                         EventHandler eventHandler = this.ProjectNameEvent;
                         if (eventHandler != null)
                             eventHandler(text1, new EventArgs());
+                        break;
+                    case "项目地点":
+                        text2 = "ProjectAddress";
                         break;
                     case "建设规模":
                         text2 = "JSGM";

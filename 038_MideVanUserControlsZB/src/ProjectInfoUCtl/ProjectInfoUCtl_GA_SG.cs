@@ -68,12 +68,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             BindProjectSettings();
 
-            // Reaches into the PropertyGrid's internals by position and by the private "gridView"
+            // Reaches into the PropertyGrid's internals by position and by the private "edit"
             // field to get its in-place edit TextBox; this depends on the framework's control
             // layout, and the edit box is left unhooked if the field is not found.
             Control ctlPropertyGrid = pgProjectInfo.Controls[2] as Control;
             Type typePropertyGrid = ctlPropertyGrid.GetType();
-            FieldInfo propertyGrid = typePropertyGrid.GetField("gridView", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            FieldInfo propertyGrid = typePropertyGrid.GetField("edit", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             if (propertyGrid == null) { return; }
             TextBox txtPropertyGrid = propertyGrid.GetValue(ctlPropertyGrid) as TextBox;
             // Changes are pushed to the page when the edit box loses focus after validation, not

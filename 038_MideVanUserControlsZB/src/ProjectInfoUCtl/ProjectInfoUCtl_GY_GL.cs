@@ -212,12 +212,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             // The value editor's text box is private to PropertyGrid, so it is fetched by
             // reflection from the grid's third child control through the field
-            // "programmaticEditor". This depends on the framework's internal layout: if either the
+            // "edit". This depends on the framework's internal layout: if either the
             // index or the field name does not match, f is null and the edit box is left
             // unhooked. It must run after InitializeComponent, once the grid's child controls exist.
             Control c = this.pgProjectInfo.Controls[2];
             Type t = c.GetType();
-            FieldInfo f = t.GetField("programmaticEditor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            FieldInfo f = t.GetField("edit", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             if (f == null) { return; }
             TextBox text = f.GetValue(c) as TextBox;
             // Hooking Validated means the document is updated only when the user leaves the

@@ -90,13 +90,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             BindProjectSettings();
 
             // Reaches into the grid's internals by position and private field name: Controls[2] is
-            // assumed to hold the grid view, whose private "gridView" field is assumed to be its
+            // assumed to hold the grid view, whose private "edit" field is assumed to be its
             // edit TextBox. If the PropertyGrid's child order or field name differs, fi is null
             // and the edit box is left unhooked.
             Control ctrl = pgProjectInfo.Controls[2];
             Type proCtrlType = ctrl.GetType();
             //获取私有字段
-            FieldInfo fi = proCtrlType.GetField("gridView", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly | BindingFlags.Public);
+            FieldInfo fi = proCtrlType.GetField("edit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly | BindingFlags.Public);
             if (fi == null) { return; }
             TextBox tb = fi.GetValue(ctrl) as TextBox;
             // Edits are pushed to the document when the edit box loses focus and validates, not on

@@ -297,10 +297,10 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl {
             //获取txtProjectName文本控件对象，给文本控件添加验证事件
             Control control1 = this.pgProjectInfo.Controls[2];
             // The project-name editor is reached by reflection: the grid's child control at index
-            // 2 and its non-public "valueBox" field. If the grid's child order or that field name
+            // 2 and its non-public "edit" field. If the grid's child order or that field name
             // differs, fieldinfo is null and the edit box is left unhooked.
             Type type = control1.GetType();
-            FieldInfo fieldinfo = type.GetField("valueBox", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            FieldInfo fieldinfo = type.GetField("edit", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             if (fieldinfo == null) { return; }
             TextBox txtProjectName = fieldinfo.GetValue(control1) as TextBox;
             // Validated fires when the edit box loses focus after validation, so document writes

@@ -19,11 +19,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
             #region TextBox.Leave的方法
             // Reaches the property grid's inner edit box by reflection. It expects child control 2
-            // to declare a field named "gridView" holding a TextBox. If that field is absent,
+            // to declare a field named "edit" holding a TextBox. If that field is absent,
             // GetField returns null and the edit box is left unhooked.
             Control mycontrol = pgProjectInfo.Controls[2];
             Type type = mycontrol.GetType();
-            FieldInfo field = type.GetField("gridView", BindingFlags.DeclaredOnly |
+            FieldInfo field = type.GetField("edit", BindingFlags.DeclaredOnly |
             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance |
             BindingFlags.Static);
             if (field == null) { return; }
@@ -149,7 +149,24 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         [Browsable(false)]
         public ZBBidMethod_MY_GT ZBBidMethod
         {
-            get { return this.zbBidMethod; }
+            get
+            {
+                if (this.rdbZHPG.Checked)
+                {
+                    this.zbBidMethod.DesignWeight = this.txtDesignWeight.Text;
+                    this.zbBidMethod.PriceWeight = this.txtPriceWeight.Text;
+                    this.zbBidMethod.AgenciesWeight = this.txtAgenciesWeight.Text;
+                }
+                if (this.rdbDarkBid.Checked)
+                {
+                    this.zbBidMethod.IsOpen = "是";
+                }
+                else if (this.rdbNoDarkBid.Checked)
+                {
+                    this.zbBidMethod.IsOpen = "否";
+                }
+                return this.zbBidMethod;
+            }
             set
             {
                 // Setting Checked below goes back through rdb_CheckedChanged. That writes the same

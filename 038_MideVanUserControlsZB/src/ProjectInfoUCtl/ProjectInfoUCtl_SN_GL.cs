@@ -558,11 +558,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             textValueMethodLawWeight = this.txtValueMethodLawWeight.Text.Trim();
 
             // The grid's inline edit box is reached through its third child control and that
-            // control's non-public "parent" field, so this depends on the PropertyGrid's internal
+            // control's non-public "edit" field, so this depends on the PropertyGrid's internal
             // layout. If either differs, the edit box is left unhooked.
             Control item = this.pgProjectInfo.Controls[2];
             Type type = item.GetType();
-            System.Reflection.FieldInfo fInfo = type.GetField("parent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+            System.Reflection.FieldInfo fInfo = type.GetField("edit", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
             if (fInfo == null) { return; }
             TextBox editText = fInfo.GetValue(item) as TextBox;
             editText.Validated += new EventHandler(PropertyGrid_Validated);
@@ -1096,7 +1096,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             }
             mag = this.ValidatePGMXWeight();
 
-            return string.Empty;
+            return mag;
         }
 
         /// <summary>

@@ -40,10 +40,10 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             
             //订阅PropertyGrid
             Control view = pgProjectInfo.Controls[2];
-            // Controls[2] is taken to be the grid view, and "inPlaceControl" is a private field of
+            // Controls[2] is taken to be the grid view, and "edit" is a private field of
             // that view. If the field is not found, the edit box is left unhooked.
             Type pgvType = view.GetType();
-            FieldInfo tbFieldInfo = pgvType.GetField("inPlaceControl", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo tbFieldInfo = pgvType.GetField("edit", BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Static);
             if (tbFieldInfo == null) { return; }
             TextBox tbInline = tbFieldInfo.GetValue(view) as TextBox;
             tbInline.Validated += new EventHandler(PropertyGrid_Validated);
@@ -125,8 +125,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         {
             set
             {
-                // This only changes what the grid shows. The projectSettings field stays as it
-                // was, and BindXml2Project still fills that field.
+                // The projectSettings field and what the grid shows are replaced together, so
+                // BindXml2Project fills the shown object.
+                this.projectSettings = value;
                 this.pgProjectInfo.SelectedObject = value;
             }
         }

@@ -348,9 +348,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         {
             this.InitializeComponent();
             this.BindProjectSettings();
-            // Reaches into the grid's third child control through its non-public "gridView" field
+            // Reaches into the grid's third child control through its non-public "edit" field
             // and expects a TextBox there. If that field is absent, the edit box is left unhooked.
-            FieldInfo field = this.pgProjectInfo.Controls[2].GetType().GetField("gridView", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            FieldInfo field = this.pgProjectInfo.Controls[2].GetType().GetField("edit", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             if (field != null)
             {
                 TextBox box = field.GetValue(this.pgProjectInfo.Controls[2]) as TextBox;

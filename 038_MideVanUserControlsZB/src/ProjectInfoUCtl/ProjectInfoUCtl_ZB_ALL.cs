@@ -176,11 +176,11 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             BindProjectSettings();
 
             // This reaches into the PropertyGrid's child control list and reads a private
-            // "gridView" field. It depends on the framework's internal layout, so it can break if
+            // "edit" field. It depends on the framework's internal layout, so it can break if
             // the child order or field name differs.
             Control tempC = pgProjectInfo.Controls[2];
             Type t = tempC.GetType();
-            System.Reflection.FieldInfo f = t.GetField("gridView", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static |
+            System.Reflection.FieldInfo f = t.GetField("edit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static |
                 System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
             if (f != null)
             {
