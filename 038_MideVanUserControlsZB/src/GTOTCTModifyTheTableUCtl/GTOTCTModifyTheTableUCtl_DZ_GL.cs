@@ -40,10 +40,11 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             // skips mirroring then, because the menu handlers add the HTML row themselves.
             if (!isAddEvent)
             {
-                // Without a loaded document the edit stays in the grid only, and hasChanges is
-                // left as it was.
+                // Without a loaded document the edit stays in the grid only; hasChanges is still
+                // set.
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
+                    hasChanges = true;
                     return;
                 }
                 string tableId = VariableManage.DigitalTable_ModifyTablePrefix + "1";//修改根表
@@ -58,7 +59,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 // The column index is passed as is, so the HTML columns must follow grid columns
                 // 0–2.
                 wbZBWJ.Document.InvokeScript("UpdateRowColumnValue", new object[] { tableId, e.RowIndex + 1, e.ColumnIndex, tgvGTOTCTModifyTheTable.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-                // Only mirrored cell edits set this; menu add and delete never do.
+                // Cell edits set this, as do menu add and delete.
                 hasChanges = true;
             }
         }
@@ -92,9 +93,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     if (tgvGTOTCTModifyTheTable.Rows.Count >= wbZBWJ.Document.GetElementById(tableId).Children[0].Children.Count)
                     {
                         //新增行
-                        wbZBWJ.Document.InvokeScript("AddRow", new object[] { tableId, 1 });
+                        wbZBWJ.Document.InvokeScript("AddRow", new object[] { tableId, tgvGTOTCTModifyTheTable.Rows.Count });
                     }
                 }
+                hasChanges = true;
                 return;
             }
             int rowindex = 0;
@@ -129,6 +131,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                     wbZBWJ.Document.InvokeScript("AddRow", new object[] { tableId, rowindex + 1 });
                 }
             }
+            hasChanges = true;
         }
 
         /// <summary>
@@ -181,6 +184,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 //删除行
                 wbZBWJ.Document.InvokeScript("DeleteRow", new object[] { tableId, rowindex + 1 });
             }
+            hasChanges = true;
         }
 
         #region 属性
@@ -222,9 +226,9 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             set
             {
                 tgvGTOTCTModifyTheTable.ReadOnly = value;
-                // The menu is removed on any assignment, false included. Only true hides the label
-                // row and the button column.
-                tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
+                // True removes the menu and false restores it. Only true hides the label row and
+                // the button column.
+                tgvGTOTCTModifyTheTable.ContextMenuStrip = value ? null : cmsGTOTCTModifyTheTable;
                 if (value)
                 {
                     // Row 1 holds label1; height 0 hides it.

@@ -64,9 +64,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             set
             {
                 this.tgvGTOTCTModifyTheTable.ReadOnly = value;
-                // The menu is removed for either value, so adding and deleting rows stay
-                // unavailable afterwards.
-                this.tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
+                // The menu is removed for true and restored for false.
+                this.tgvGTOTCTModifyTheTable.ContextMenuStrip = value ? null : this.cmsGTOTCTModifyTheTable;
                 if (value == true)
                 {
                     // This hides the legend row. Setting the value to false does not restore it.
@@ -117,7 +116,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 
             if (this.wbZBWJ == null || this.wbZBWJ.IsDisposed ||
                 this.wbZBWJ.Document == null)
+            {
+                this.hasChanges = true;
                 return;
+            }
 
             // This must match the table id in the browser page. Its first child is taken as the
             // row container.
@@ -134,8 +136,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             this.wbZBWJ.Document.InvokeScript(LSConst.HtmlConst.SetHtmlCellValue,
                      new object[] { tableId, e.RowIndex + 1, e.ColumnIndex,
                  this.tgvGTOTCTModifyTheTable.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
-            // This flag is set only for edits that reach the page. With no browser or document
-            // loaded, edits stay in the grid and the flag is left unchanged.
+            // With no browser or document loaded, edits stay in the grid and the flag is set
+            // before the early return above.
             this.hasChanges = true;
         }
 
@@ -178,9 +180,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null &&
                     tgvGTOTCTModifyTheTable.Rows.Count >= this.wbZBWJ.Document.GetElementById(tableId).Children[0].Children.Count)
                 {
-                    this.wbZBWJ.Document.InvokeScript(LSConst.HtmlConst.AddHTMLRow, new object[] { tableId, 1 });
+                    this.wbZBWJ.Document.InvokeScript(LSConst.HtmlConst.AddHTMLRow, new object[] { tableId, tgvGTOTCTModifyTheTable.Rows.Count });
                 }
 
+                this.hasChanges = true;
                 return;
             }
 
@@ -220,6 +223,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 this.wbZBWJ.Document.InvokeScript(LSConst.HtmlConst.AddHTMLRow, new object[] { tableId, rowIndex + 1 });
             }
 
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -276,6 +280,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 this.wbZBWJ.Document.InvokeScript(LSConst.HtmlConst.DelHTMLRow, new object[] { tableId, rowIndex + 1 });
             }
+
+            this.hasChanges = true;
         }
         #endregion
     }

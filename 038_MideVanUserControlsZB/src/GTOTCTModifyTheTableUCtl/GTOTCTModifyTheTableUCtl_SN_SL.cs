@@ -33,10 +33,12 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             // out of the page and out of hasChanges.
             if (!isAddEvent) //在添加事件过程中不处理
             {
-                // Returns before hasChanges is set, so edits made with no page attached are not
-                // reported as changes.
+                // Edits made with no page attached are still reported as changes.
                 if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null)
+                {
+                    hasChanges = true;
                     return;
+                }
                 string dmCTlId = "FilledInCTl0";
                 // Sets the page's internal pointer first when the grid has more rows than the page
                 // table, so the value below lands in a row that exists.
@@ -71,9 +73,10 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
                     string dmCTlId = "FilledInCTl0";
-                    // With no selection the pointer goes to page row 1 with the full column count.
+                    // With no selection the pointer goes to the matching last page row with the full
+                    // column count.
                     if (tgvGTOTCTModifyTheTable.Rows.Count >= wbZBWJ.Document.GetElementById(dmCTlId).Children[0].Children.Count)
-                        wbZBWJ.Document.InvokeScript("setDmPointer", new object[] { dmCTlId, 1, tgvGTOTCTModifyTheTable.Columns.Count }); //设置内部指针，新建行时要更改指针
+                        wbZBWJ.Document.InvokeScript("setDmPointer", new object[] { dmCTlId, tgvGTOTCTModifyTheTable.Rows.Count, tgvGTOTCTModifyTheTable.Columns.Count }); //设置内部指针，新建行时要更改指针
                 }
             }
             else
@@ -107,6 +110,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                         wbZBWJ.Document.InvokeScript("setDmPointer", new object[] { dmCTlId, rowIndex + 1 }); //设置内部指针，新建行时要更改指针
                 }
             }
+            hasChanges = true;
         }
         private void menuItemDelete_Click(object sender, EventArgs e)
         {
@@ -150,6 +154,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 wbZBWJ.Document.InvokeScript("deleteDMRecordById", new object[] { dmCTlId, rowIndex + 1 }); //HTML文件数据
+            hasChanges = true;
         }
 
         /// <summary>
@@ -183,9 +188,8 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             set
             {
                 tgvGTOTCTModifyTheTable.ReadOnly = value;
-                // The menu is removed for both true and false, so adding and deleting rows are
-                // unavailable after any assignment.
-                tgvGTOTCTModifyTheTable.ContextMenuStrip = null;
+                // The menu is removed for true and restored for false.
+                tgvGTOTCTModifyTheTable.ContextMenuStrip = value ? null : cmsGTOTCTModifyTheTable;
                 if (value)
                 {
                     // Row 1 holds the hint label; its height is set to 0 in read-only mode because

@@ -41,7 +41,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             // being mirrored as edits.
             if (!isAddEvent)
             {
-                if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null) return;
+                if (wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null) { hasChanges = true; return; }
                 string strFormID = "yjyxCfrq";
 
                 // When the grid has more rows than the page table, a page row is added first so
@@ -54,8 +54,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 wbZBWJ.Document.InvokeScript("modifyTable", new object[] { strFormID, e.RowIndex + 1, e.ColumnIndex, tgvQUATERIXDetailedTable.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() });
                 
 
-                // This is reached only when a page is attached, so edits made with no page never
-                // set the flag. Adding or deleting rows does not set it either.
+                // Edits made with no page set the flag before the early return above, and adding or
+                // deleting rows sets it too.
                 hasChanges = true;
             }
         }
@@ -82,8 +82,9 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 isAddEvent = false;
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && tgvQUATERIXDetailedTable.Rows.Count >= wbZBWJ.Document.GetElementById(strFormID).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("AddTblRow", new object[] { strFormID, 1 });
+                    wbZBWJ.Document.InvokeScript("AddTblRow", new object[] { strFormID, tgvQUATERIXDetailedTable.Rows.Count });
                 }
+                hasChanges = true;
                 return;
             }
 
@@ -118,7 +119,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("AddTblRow", new object[] { strFormID, rowNO + 1 });
             }
-            
+            hasChanges = true;
         }
 
         private void menuItemDelete_Click(object sender, EventArgs e)
@@ -172,6 +173,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("DeleteTblRow", new object[] { strFormID, rowNO + 1 });
             }
+            hasChanges = true;
         }
 
         /// <summary>
@@ -212,7 +214,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             set
             {
                 this.tgvQUATERIXDetailedTable.ReadOnly = value;
-                this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+                this.tgvQUATERIXDetailedTable.ContextMenuStrip = value ? null : this.cmstableQUATERIXDetailedTable;
                 // Setting the hint row to 0 height hides the label, and the Modify buttons are
                 // hidden with it.
                 if (value == true)

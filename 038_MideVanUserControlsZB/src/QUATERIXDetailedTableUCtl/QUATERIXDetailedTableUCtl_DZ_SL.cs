@@ -108,9 +108,9 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         {
             set
             {
-                // The context menu is dropped whichever value is set.
+                // The context menu is dropped for true and restored for false.
                 this.tgvQUATERIXDetailedTable.ReadOnly = value;
-                this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+                this.tgvQUATERIXDetailedTable.ContextMenuStrip = value ? null : this.cmstableQUATERIXDetailedTable;
 
                 if (value)
                 {
@@ -171,9 +171,10 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             // to the page.
             if (!this.isAddEvent)
             {
-                // Edits made while no page is loaded return here, before HasChanges is set.
+                // Edits made while no page is loaded set HasChanges and return here.
                 if (this.wbZBWJ == null || this.wbZBWJ.IsDisposed || wbZBWJ.Document == null)
                 {
+                    this.hasChanges = true;
                     return;
                 }
                 string tableIdPrefix = "QUATERIXDetailedTable";
@@ -208,7 +209,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         {
             string tableIdPrefix = "QUATERIXDetailedTable";
             // With an empty grid or no selection, a blank top-level row is added and mirrored as
-            // web row 1.
+            // the matching last web row.
             if (this.tgvQUATERIXDetailedTable.Rows.Count == 0 || this.tgvQUATERIXDetailedTable.SelectedCells.Count == 0)
             {
                 this.isAddEvent = true;
@@ -218,9 +219,10 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 {
                     if (this.tgvQUATERIXDetailedTable.Rows.Count >= wbZBWJ.Document.GetElementById(tableIdPrefix).Children[0].Children.Count)
                     {
-                        wbZBWJ.Document.InvokeScript("appendTableRow", new object[] { tableIdPrefix, 1 });
+                        wbZBWJ.Document.InvokeScript("appendTableRow", new object[] { tableIdPrefix, this.tgvQUATERIXDetailedTable.Rows.Count });
                     }
                 }
+                this.hasChanges = true;
                 return;
             }
 
@@ -257,6 +259,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                     wbZBWJ.Document.InvokeScript("appendTableRow", new object[] { tableIdPrefix, rowIndex + 1 });
                 }
             }
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -308,6 +311,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("removeTableRow", new object[] { tableIdPrefix, rowIndex + 1 }); 
             }
+            this.hasChanges = true;
         } 
         #endregion
     }

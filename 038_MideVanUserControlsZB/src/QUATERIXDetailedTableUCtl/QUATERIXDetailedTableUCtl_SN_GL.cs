@@ -52,10 +52,11 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             // node are not mirrored as edits.
             if (!isAddEvent)
             {
-                // With no preview document the handler returns early, so HasChanges is not set for
+                // With no preview document the handler returns early, after setting HasChanges for
                 // this edit.
                 if (null == wbZBWJ || wbZBWJ.IsDisposed || null == wbZBWJ.Document)
                 {
+                    this.hasChanges = true;
                     return;
                 }
                 // The same table id is used in the add and delete handlers and must match the id
@@ -101,8 +102,9 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 isAddEvent = false;
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && tgvQUATERIXDetailedTable.Rows.Count >= wbZBWJ.Document.GetElementById(treeGridViewId).Children[0].Children.Count)
                 {
-                    wbZBWJ.Document.InvokeScript("scriptInsert", new object[] { treeGridViewId, 1, tgvQUATERIXDetailedTable.Columns.Count });
+                    wbZBWJ.Document.InvokeScript("scriptInsert", new object[] { treeGridViewId, tgvQUATERIXDetailedTable.Rows.Count, tgvQUATERIXDetailedTable.Columns.Count });
                 }
+                this.hasChanges = true;
                 return;
             }
 
@@ -139,6 +141,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 wbZBWJ.Document.InvokeScript("scriptInsert", new object[] { treeGridViewId, rowIndex + 1 });
             }
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -199,6 +202,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                     wbZBWJ.Document.InvokeScript("scriptDelete", new object[] { treeGridViewId, rowIndex + 1 });
                 }
             }
+            this.hasChanges = true;
         }
         //--------------------备油库
 
@@ -489,12 +493,12 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
 
         public bool IsReadOnly
         {
-            // The context menu is removed whichever value is set; only true also collapses row 1,
-            // the hint label, to zero height.
+            // The context menu is removed for true and restored for false; only true also
+            // collapses row 1, the hint label, to zero height.
             set
             {
                 tgvQUATERIXDetailedTable.ReadOnly = value;
-                tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+                tgvQUATERIXDetailedTable.ContextMenuStrip = value ? null : this.cmstableQUATERIXDetailedTable;
                 if (value)
                 {
                     tableLayoutPanel1.RowStyles[1].SizeType = SizeType.Absolute;

@@ -251,6 +251,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 System.Windows.Forms.WebBrowser wb = this.wbZBWJ;
                 if (wb == null || wb.IsDisposed || wb.Document == null)
                 {
+                    this.hasChanges = true;
                     return;
                 }
 
@@ -301,7 +302,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 if (wb != null && !wb.IsDisposed && wb.Document != null && this.tgvQUATERIXDetailedTable.Rows.Count >= wb.Document.GetElementById(divId).Children[0].Children.Count)
                 {
                     // 执行添加行操作，传递对象divId及添加的行号、表格列数参数
-                    wb.Document.InvokeScript("insertRow", new object[] { divId, 1, this.tgvQUATERIXDetailedTable.Columns.Count });
+                    wb.Document.InvokeScript("insertRow", new object[] { divId, this.tgvQUATERIXDetailedTable.Rows.Count, this.tgvQUATERIXDetailedTable.Columns.Count });
                 }
             }
             else
@@ -342,6 +343,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                     wb.Document.InvokeScript("insertRow", new object[] { divId, rowIndex + 1 });
                 }
             }
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -407,6 +409,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // 执行删除行操作，传递对象divId、删除的行号参数
                 wb2.Document.InvokeScript("deleteRow", new object[] { divId, rowIndex + 1 });
             }
+            this.hasChanges = true;
         }
 
         /// <summary>
@@ -450,8 +453,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             set
             {
                 this.tgvQUATERIXDetailedTable.ReadOnly = value;
-                // 取消右键菜单
-                this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+                // 取消右键菜单 when read-only; false restores it.
+                this.tgvQUATERIXDetailedTable.ContextMenuStrip = value ? null : this.cmstableQUATERIXDetailedTable;
 
                 if (value)
                 {

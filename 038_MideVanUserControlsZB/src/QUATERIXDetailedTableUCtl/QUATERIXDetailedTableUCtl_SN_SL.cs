@@ -11,7 +11,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
     {
         private WebBrowser wbZBWJ;                              //映射文件的浏览器
         /// <summary>
-        /// Set only by mirrored edits. Callers reset it through HasChanges.
+        /// Set by edits and by adding or deleting rows. Callers reset it through HasChanges.
         /// </summary>
         private bool hasChanges;                                //以记录数据绑定模式是否有发生了改变的BOOL变量
         private bool isAddEvent;                                //是否是添加数据引发的时间，以避免浏览器的刷新
@@ -42,9 +42,10 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             // row themselves, so this flag keeps the same row from being mirrored twice.
             if (this.isAddEvent) return;
             // The preview browser is optional. Without a loaded document, edits are not mirrored
-            // and HasChanges is left unchanged.
+            // but HasChanges is still set.
             if (this.wbZBWJ == null || this.wbZBWJ.IsDisposed || this.wbZBWJ.Document == null)
             {
+                this.hasChanges = true;
                 return;
             }
 
@@ -77,7 +78,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         {
             string divID = "g_quaterix_detail_table"; //详细国土调查表绑定的属性对应在映射文件中的ID
             // With no rows or no selection, a new row is appended at the top level and a preview
-            // row is added at position 1.
+            // row is added at the matching last position.
             if (this.tgvQUATERIXDetailedTable.Rows.Count == 0 || this.tgvQUATERIXDetailedTable.SelectedCells.Count == 0)
             {
                 this.isAddEvent = true;
@@ -85,8 +86,9 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 this.isAddEvent = false;
                 if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null && this.tgvQUATERIXDetailedTable.Rows.Count >= this.wbZBWJ.Document.GetElementById(divID).Children[0].Children.Count) //在表DIV中加入新的行
                 {
-                    this.wbZBWJ.Document.InvokeScript("AddNewRow", new object[3] { divID, 1, this.tgvQUATERIXDetailedTable.Columns.Count });
+                    this.wbZBWJ.Document.InvokeScript("AddNewRow", new object[3] { divID, this.tgvQUATERIXDetailedTable.Rows.Count, this.tgvQUATERIXDetailedTable.Columns.Count });
                 }
+                this.hasChanges = true;
                 return;
             }
 
@@ -119,6 +121,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 this.wbZBWJ.Document.InvokeScript("AddNewRow", new object[2] { divID, selectRowIndex + 1 });
             }
+            this.hasChanges = true;
         }
 
 
@@ -170,6 +173,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 this.wbZBWJ.Document.InvokeScript("DeleteOneRow", new object[2] { divID, selectRowIndex + 1 });
             }  
+            this.hasChanges = true;
         }
 
         #endregion
@@ -221,9 +225,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             set
             {
                 this.tgvQUATERIXDetailedTable.ReadOnly = value;
-                // Setting either value removes the context menu, and setting false does not
-                // restore it.
-                this.tgvQUATERIXDetailedTable.ContextMenuStrip = null;
+                // Setting true removes the context menu, and setting false restores it.
+                this.tgvQUATERIXDetailedTable.ContextMenuStrip = value ? null : this.cmstableQUATERIXDetailedTable;
                 if (value) //如果是只读，则隐藏表格下方的提示行
                 {
                     // A zero absolute height hides the red hint label row.
