@@ -139,6 +139,24 @@ namespace MideVan.Tests
         }
 
         [Theory]
+        [InlineData(Enum接口标准.筑龙建设工程辽宁, Enum大采购文件类型.投标报价,
+            "<ConstructProject Name=\"示例工程\" Standard=\"筑龙建设工程造价数据交换标准\" StandardVer=\"1.0\" Area=\"辽宁\" BillStd=\"2013\" FileType=\"1\"><TenderInfo Tenderer=\"甲公司\" Total=\"1500\" Quality=\"合格\" /></ConstructProject>",
+            "ZLCN", "合格")]
+        [InlineData(Enum接口标准.湖北省Json接口规范, Enum大采购文件类型.Enum清单报价,
+            "<工程项目 工程名称=\"示例工程\" 标准名称=\"湖北省建设工程造价应用软件数据交换规范2018（工程量清单计价）\" 标准版本号=\"1.2\" 计税方式=\"2\"><工程项目投标信息表 投标人=\"甲公司\" 投标总价小写=\"1500\" /></工程项目>",
+            "CalcTaxType", "2")]
+        public void OtherStandards_StoreTheBidHeaderInItsOwnColumns(Enum接口标准 standard, Enum大采购文件类型 fileType, string xml, string column, string expected)
+        {
+            string bill = Path.Combine(f.Dir, Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(bill, xml);
+            string sqlite = Path.Combine(f.Dir, Guid.NewGuid().ToString("N") + ".sqlite");
+            Assert.Equal("", Helper.GenSqliteFile(bill, standard, fileType, sqlite));
+            IDatabase database = new SqliteDatabase(sqlite, "", true);
+            try { Assert.Equal(expected, Convert.ToString(database.GetTableBySQL("SELECT " + column + " FROM BidFile", false).Rows[0][0])); }
+            finally { database.CloseConnection(); }
+        }
+
+        [Theory]
         [InlineData("接口版本=\"2.0\"", "接口版本=\"1.5\"", Enum大采购文件类型.清单报价, "标准版本号大于等于2.0")]
         [InlineData("<建设项目投标报价信息表 ", "<建设项目招标信息表 ", Enum大采购文件类型.清单报价, "清单报价接口")]
         [InlineData("浙江省建设工程计价成果文件数据标准>", "江苏省建设工程计价成果文件数据标准>", Enum大采购文件类型.清单报价, "不是浙江省")]

@@ -57,6 +57,17 @@ namespace MideVan.Tests
         }
 
         [Fact]
+        public void BidMadeAgainToTheSameSqlite_ReplacesIt()
+        {
+            string tender = Tender();
+            string sqlite = Path.Combine(dir, "bid.sqlite");
+            Assert.Equal("", Helper.GenExcelBidFileForNonStdBill(tender, Enum大采购文件类型.投标清单, Path.Combine(dir, "bid.xlsx"), sqlite));
+            File.WriteAllText(sqlite, "");
+            Assert.Equal("", Helper.GenExcelBidFileForNonStdBill(tender, Enum大采购文件类型.投标清单, Path.Combine(dir, "bid.xlsx"), sqlite));
+            Assert.NotEqual(0, new FileInfo(sqlite).Length);
+        }
+
+        [Fact]
         public void EmptyPriceCell_IsReportedWhenThePriceCheckIsOn()
         {
             string result = Helper.GenExcelBidFileForNonStdBill(Tender(), Enum大采购文件类型.投标清单, Path.Combine(dir, "bid.xlsx"), Path.Combine(dir, "bid.sqlite"), true);

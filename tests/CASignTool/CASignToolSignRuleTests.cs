@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
 using MideVan.ConstSetting2;
 using MideVan.服务CA签名工具;
 using Xunit;
@@ -29,6 +34,34 @@ namespace MideVan.Tests
 
             选定(Enum地区.太原, Enum行业.建设工程, Enum专业.JL);
             Assert.False(Form标书文件签名.IsNeed验证证书一致性(Enum证书用途.签名, Enum证书类型.机构证书));
+        }
+
+        // 盘锦 forces the electronic seal: a saved 否 still opens at 是, and 全国互认扫码签章 is saved as that seal type.
+        [Fact]
+        public void 强制电子签章时签章选择为是_全国互认扫码签章按其类型保存()
+        {
+            选定(Enum地区.盘锦, Enum行业.通用, Enum专业.TY);
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(dir);
+            string xml = Path.Combine(dir, "签章最近编辑文件.xml");
+            File.WriteAllText(xml, "<?xml version=\"1.0\" encoding=\"UTF-8\" ?><Root><Item 是否签章=\"false\" 签章类别=\"\" /></Root>");
+            try
+            {
+                using (Form签章选择 form = new Form签章选择(dir))
+                {
+                    Assert.True(form.Is是否签章);
+                    Control label = form.Controls.Find("lbl全国互认扫码签章", true)[0];
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(label, new object[] { EventArgs.Empty });
+                    Assert.Equal(Enum签章类型.全国互认扫码签章.ToString(), form.Str签章选择);
+                }
+                XmlDocument doc = new XmlDocument();
+                doc.Load(xml);
+                Assert.Equal(Enum签章类型.全国互认扫码签章.ToString(), doc.DocumentElement.FirstChild.Attributes["签章类别"].Value);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
     }
 }

@@ -46,6 +46,17 @@ namespace MideVan.Tests
             Assert.Equal(".ZGS", 市政道路.TBJ后缀);
         }
 
+        // 042 and 063 fill the tender signature check message from Str招标文件签名内容, 042, 058 and
+        // 059 the bid one from Str投标文件签名内容 (string.Format throws on a null list).
+        [Fact]
+        public void 招标和投标签名内容_各有其列表()
+        {
+            Assert.Equal(new[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名" },
+                选定(Enum地区.鄂州, Enum行业.建设工程, Enum专业.HWYS).Str招标文件签名内容);
+            Assert.Equal(new[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人名称" },
+                选定(Enum地区.濮阳, Enum行业.建设工程, Enum专业.SG).Str投标文件签名内容);
+        }
+
         [Fact]
         public void 无预设的选择_默认设置()
         {

@@ -175,6 +175,29 @@ namespace MideVan.Tests
         }
 
         [Fact]
+        public void AnExportWhosePackageCannotBeWrittenIsReportedAsFailed()
+        {
+            string allData = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AllData.json");
+            string dir = Path.Combine(Path.GetTempPath(), "SOLSAVIO_" + Guid.NewGuid().ToString("N"));
+            bool hadAllData = File.Exists(allData);
+            try
+            {
+                if (!hadAllData)
+                    File.WriteAllText(allData, "{\"interfaceVersion\":1}");
+                // The chosen package name is taken by a folder, so 7z cannot write it.
+                string package = Path.Combine(dir, "驱动检测.7z");
+                Directory.CreateDirectory(package);
+                Assert.StartsWith("压缩异常", Form导入导出.Do导出(new Check环境_初始化(new List<Driver>()), package));
+            }
+            finally
+            {
+                if (!hadAllData)
+                    File.Delete(allData);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void TenantDriversComeFromTheDriverServiceForTheRightSecretOnly()
         {
             SolCommon.WriteFile = false;

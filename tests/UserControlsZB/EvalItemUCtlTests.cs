@@ -99,6 +99,69 @@ namespace MideVan.Tests
             }
         }
 
+        // Saved evaluation items bound while the technical tab is the selected one: Add from the right-click
+        // menu on a technical row adds the new item to the technical grid, not to the project-management one.
+        [Fact]
+        public void AddOnTheTechnicalTabAfterLoadingSavedItemsAddsATechnicalItem()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "evalitem_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            try
+            {
+                File.WriteAllText(dir + GlobalConstVars.tb_ZBTechBidTemplate,
+                    "<root><Item Sequence=\"1\" Item=\"施工方案\" Score=\"5\"/><Item Sequence=\"2\" Item=\"质量\" Score=\"3\"/></root>");
+                File.WriteAllText(dir + GlobalConstVars.tb_ZBPMEvalItemTemplate,
+                    "<root><Item Sequence=\"1\" Item=\"项目经理\" Score=\"10\"/></root>");
+
+                using (Form host = new Form())
+                using (EvalItemUCtl_DZ_GL uctl = new EvalItemUCtl_DZ_GL())
+                {
+                    host.Controls.Add(uctl);
+                    uctl.UserTempFilePath = dir;
+                    uctl.BindXml2EvalItem(false);
+                    TreeGridView grid = uctl.TechTreeGridView;
+
+                    grid.CurrentCell = grid.Rows[1].Cells[1];
+                    typeof(EvalItemUCtl_DZ_GL).GetMethod("menuItemAdd_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uctl, new object[] { null, EventArgs.Empty });
+
+                    Assert.Equal(3, grid.Nodes.Count);
+                    Assert.Equal("质量", grid.Nodes[1].Cells[1].Value);
+                    Assert.Equal(1, uctl.PMTreeGridView.Nodes.Count);
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // Saved items of the HJ_QT technical evaluation: the total is the sum of the top-level scores
+        // (the 分值 column), not of the scoring-standard texts beside them.
+        [Fact]
+        public void HjQtTechnicalTotalSumsTheScores()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "evalitem_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            try
+            {
+                File.WriteAllText(dir + XmlFile.XmlFileName,
+                    "<root><Item Sequence=\"1\" Item=\"施工方案\" Content=\"方案合理\" Standard=\"优得满分\" Score=\"5\"/>" +
+                    "<Item Sequence=\"2\" Item=\"工期\" Content=\"满足要求\" Standard=\"按要求评分\" Score=\"2.5\"/></root>");
+
+                using (EvalItemUCtl_HJ_QT uctl = new EvalItemUCtl_HJ_QT())
+                {
+                    uctl.UserTempFilePath = dir;
+                    uctl.BindXml2EvalItem(false);
+
+                    Assert.Equal("7.5", uctl.TechScore);
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
         private static IEnumerable<Form> EnumerateForms()
         {
             foreach (Form form in Application.OpenForms)

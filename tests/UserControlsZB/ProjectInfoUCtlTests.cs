@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using MideVan.Common;
 using MideVan.UserControls.ZB.ProjectInfoUCtl;
 using Xunit;
@@ -41,6 +43,56 @@ namespace MideVan.Tests
                     Assert.True(uctl.HasSynthesis);
                     Assert.Equal("综合评估法", uctl.ZBBidMethod.BidMethod);
                     Assert.Equal("60", uctl.ZBBidMethod.PriceWeight);
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // The SZ_KS project-info control loaded with one bid method and then another (as when a second
+        // project is opened): the tab of the method now chosen is shown, not an empty tab strip.
+        [Fact]
+        public void SwitchingTheLoadedBidMethodShowsItsTab()
+        {
+            using (ProjectInfoUCtl_SZ_KS uctl = new ProjectInfoUCtl_SZ_KS())
+            {
+                TabControl tabs = (TabControl)uctl.Controls.Find("tabBidMethod", true)[0];
+
+                uctl.ZBBidMethod = new ZBBidMethod_SZ_KS { BidMethod = MideVan.ConstSetting.ZBMethod.ZDPBJ };
+                Assert.Equal(MideVan.ConstSetting.ZBMethod.ZDPBJ, Assert.Single(tabs.TabPages.Cast<TabPage>()).Text);
+
+                uctl.ZBBidMethod = new ZBBidMethod_SZ_KS { BidMethod = MideVan.ConstSetting.ZBMethod.ZHPG, MethodItem = "评标定标" };
+                Assert.Equal("评标定标", Assert.Single(tabs.TabPages.Cast<TabPage>()).Text);
+            }
+        }
+
+        // The host hands the control its own settings object and then loads the saved project: the
+        // saved values land in that object, which the grid shows and the host saves later.
+        [Fact]
+        public void SavedProjectInfoLoadsIntoTheSettingsTheHostGave()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "projectinfo_" + Guid.NewGuid().ToString("N"));
+            string structDir = Path.Combine(Path.Combine(dir, "ZB"), "Struct") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(structDir);
+            try
+            {
+                ProjectInfoSetting_SZ_HW saved = new ProjectInfoSetting_SZ_HW();
+                saved.ProjectName = "示例货物采购项目";
+                XmlFile xmlFile = new XmlFile();
+                xmlFile.SaveXml(structDir + "ProjectInfoSetting_SZ_HW.xml", saved);
+                xmlFile.SaveXml(structDir + "ZBBidMethod_SZ_HW.xml", new ZBBidMethod_SZ_HW());
+
+                using (ProjectInfoUCtl_SZ_HW uctl = new ProjectInfoUCtl_SZ_HW())
+                {
+                    ProjectInfoSetting_SZ_HW hosts = new ProjectInfoSetting_SZ_HW();
+                    uctl.ProjectSettings = hosts;
+                    uctl.UserTempFilePath = dir;
+                    uctl.BindXml2Project();
+
+                    Assert.Equal("示例货物采购项目", hosts.ProjectName);
+                    Assert.Same(hosts, uctl.PropertyGridEx.SelectedObject);
                 }
             }
             finally
