@@ -120,7 +120,13 @@ namespace MideVan.BusiBidTool
                 //在操作系统中执行某个程序、打开或打印文档的特定任务时使用动词。执行某个程序时使用“runas”。  
                 startInfo.Verb = "runas";
                 //开始一个进程资源  
-                Process.Start(startInfo);
+                try
+                {
+                    Process.Start(startInfo);
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                }
                 // No message loop is running yet, so Main simply returns here and this process
                 // ends, leaving the elevated copy to run.
                 Application.Exit();

@@ -27,10 +27,9 @@ namespace MideVan.BidBookView
                     return "删除";
                 case DevExpress.XtraEditors.Controls.StringId.TextEditMenuSelectAll:
                     return "全选";
-                // Every other id returns an empty string rather than the default caption, so any
-                // unlisted text shows blank.
+                // Every other id returns the default caption.
                 default:
-                    return "";
+                    return base.GetLocalizedString(id);
             }
         }
     }
