@@ -317,13 +317,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             XmlElement xmlEle_TenderInfo = elementDWGC.SelectSingleNode("TenderInfo") as XmlElement;
             if (xmlEle_TenderInfo != null)
             {
-                double? totalPrice = total;
-                foreach (XmlNode tenderNode in xmlEle_TenderInfo.ChildNodes)
-                {
-                    XmlElement tenderItem = tenderNode as XmlElement;
-                    if (tenderItem != null && tenderItem.Name == "TenderInfoItem" && XmlUtility.ImportElement(tenderItem, "Name", "") == "工程总造价（元）")
-                        totalPrice = XmlUtility.ImportElement(tenderItem, "Value", 0d);
-                }
+                XmlElement tenderItem = xmlEle_TenderInfo.SelectSingleNode("TenderInfoItem[@Name='工程总造价（元）']") as XmlElement;
+                double? totalPrice = tenderItem != null ? XmlUtility.ImportElement(tenderItem, "Value", 0d) : total;
                 dicTemp["TotalPrice"] = Utility.GetSQLStringForNullable(totalPrice);
             }
             else

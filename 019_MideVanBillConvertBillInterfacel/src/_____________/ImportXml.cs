@@ -305,14 +305,8 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达江苏建设工程
             {
                 // A TenderInfo total, when present, replaces the Total element. The value is read
                 // from the TenderInfoItem whose Name is the price label.
-                double dTZJ = dTotalPrice ?? 0d;
-                foreach (XmlNode tenderInfoNode in tenderInfoElement.ChildNodes)
-                {
-                    XmlElement tenderInfoItem = tenderInfoNode as XmlElement;
-                    if (tenderInfoItem != null && tenderInfoItem.Name == "TenderInfoItem"
-                        && XmlUtility.ImportElement(tenderInfoItem, "Name", "") == "工程总造价（元）")
-                        dTZJ = XmlUtility.ImportElement(tenderInfoItem, "Value", 0d);
-                }
+                XmlElement tenderInfoItem = tenderInfoElement.SelectSingleNode("TenderInfoItem[@Name='工程总造价（元）']") as XmlElement;
+                double dTZJ = tenderInfoItem != null ? XmlUtility.ImportElement(tenderInfoItem, "Value", 0d) : dTotalPrice ?? 0d;
 
                 dicValue1["TotalPrice"] = Utility.GetSQLStringForNullable(dTZJ);
             }
