@@ -217,8 +217,8 @@ namespace MideVan.mivadex
                         BackgroundWorker worker = new BackgroundWorker();
                         worker.DoWork += new DoWorkEventHandler((o1, e1) =>
                         {
-                            // Errors are reported here, so the completion handler runs either way
-                            // and still deletes the old folder.
+                            // Errors are reported here and mark the work cancelled, so the
+                            // completion handler keeps the old folder.
                             try
                             {
                                 //源文件夹路径
@@ -228,6 +228,7 @@ namespace MideVan.mivadex
                             catch (Exception ex)
                             {
                                 FormMessageBoxEx.ShowMessage("文件夹移动失败:" + ex.Message);
+                                e1.Cancel = true;
                             }
                         });
                         // This runs on the UI thread, so controls can be touched here. The old
@@ -237,12 +238,14 @@ namespace MideVan.mivadex
                             this.Enabled = true;
                             this.lbl提示信息.Visible = false;
                             this.Close();
-                            MideVan.Common.CommonFunction.TryDeleteFolder(this.str旧目录);
+                            if (!e2.Cancelled)
+                                MideVan.Common.CommonFunction.TryDeleteFolder(this.str旧目录);
 
                         });
                         worker.RunWorkerAsync();
+                        return;
                     }
-                    // Runs right after the worker starts, without waiting for the move to finish.
+                    // When a move was started, the completion handler closes the form instead.
                     Funcs.SetRegistryValue("CacheFilePath", txt安装路径.Text.Trim());
                     this.Close();
                 }
