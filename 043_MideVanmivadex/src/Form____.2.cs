@@ -306,9 +306,7 @@ namespace MideVan.mivadex
                         // it must already hold the list object that gets filled.
                         while (!Funcs.Is是否已获取文件列表)
                         {
-                            flp下载软件.ResumeLayout();
                             Thread.Sleep(500);
-                            SplashScreen2.EndDisplay();
                         }
 
                         List<Tool> res = new List<Tool>();
@@ -374,7 +372,9 @@ namespace MideVan.mivadex
         {
             if (FilterManager.Enum软件类别 == Enum软件类别.市场价软件)
             {
-                ShowInfo(userPage1.GetPageData<Tool>(_TToos));
+                List<Tool> page = userPage1.GetPageData<Tool>(_TToos);
+                if (page != null && !page.Exists(t => flp下载软件.Controls.ContainsKey(t.Guid)))
+                    ShowInfo(page);
             }
         }
 
