@@ -43,7 +43,7 @@ namespace MideVan.mivadex
         {
             if (this.form公众号二维码 != null)
             {
-                this.form公众号二维码.Hide();
+                this.form公众号二维码.Dispose();
             }
             this.form公众号二维码 = new Form公众号二维码();
             this.form公众号二维码.SetImg(Resources.筑龙公众号二维码);
