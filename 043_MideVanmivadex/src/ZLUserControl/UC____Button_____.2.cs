@@ -61,9 +61,9 @@ namespace MideVan.mivadex.ZLUserControl
             }
 
             // cms卸载 must have been supplied through ContextMenuStrip first, or Show throws. With
-            // Location.Y 0 and height 32 the menu opens at y 22, over the lower 10 px of the
+            // height 32 the menu opens at y 22, over the lower 10 px of the
             // button.
-            cms卸载.Show(this, new Point(0, this.Location.Y + this.Size.Height - 10));
+            cms卸载.Show(this, new Point(0, this.Size.Height - 10));
         }
         ContextMenuStrip cms卸载;
         /// <summary>
