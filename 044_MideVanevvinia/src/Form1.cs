@@ -135,6 +135,14 @@ namespace MideVan.evvinia
             {
                 this.panelPDF.Controls.Clear();
             }));
+            if (check签章 == null)
+            {
+                string strNoCheck = "未找到签章控件！";
+                SendMeg(Enum签章界面检测.检测证书, strNoCheck);
+                Set按钮操作(false);
+                FormMessageBox.提示信息(Enum证书检测结果.检测失败, strNoCheck, this);
+                return;
+            }
             // If no driver is selected, nothing is reported to the parent.
             if (!check签章.检测签章_选择驱动(this)) { return; }
             string strMeg = str检测证书是否存在();
