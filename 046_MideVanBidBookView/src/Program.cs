@@ -101,13 +101,22 @@ namespace MideVan.BidBookView
 
                 processStartInfo.FileName = Application.ExecutablePath;
 
+                processStartInfo.Arguments = MainUI.MainUICommon.JoinArgs(args);
+
                 // 设置启动操作的动词
 
                 processStartInfo.Verb = "runas";
 
                 // 启动具有管理权限的进程
 
-                Process.Start(processStartInfo);
+                try
+                {
+                    Process.Start(processStartInfo);
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    // The elevation prompt was declined; this instance simply ends.
+                }
 
                 // 终止应用程序
 
