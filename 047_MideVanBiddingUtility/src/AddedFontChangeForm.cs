@@ -31,12 +31,13 @@ namespace MideVan.Bidding.Utility
         /// </summary>
         public bool RunTime()
         {
-            // GetIsDesignMode always returns true, so this always sets the non-public
-            // Control.DesignMode through reflection.
+            // GetIsDesignMode always returns true, so this sets the non-public
+            // Control.DesignMode through reflection whenever it has a setter.
             if (GetIsDesignMode())
             {
                 PropertyInfo propertyInfo = typeof(Control).GetProperty("DesignMode", BindingFlags.Instance | BindingFlags.NonPublic);
-                propertyInfo.SetValue(this, true, null);
+                if (propertyInfo.CanWrite)
+                    propertyInfo.SetValue(this, true, null);
             }
             return true;
         }
@@ -61,10 +62,11 @@ namespace MideVan.Bidding.Utility
                 // The title gets the user's 声音 and 登录号 column texts appended after full-width
                 // spaces.
                 this.Text = Text + "　　　" + MyDataForControl.User.i106UserInfo.Get列文本("声音") + "  " + MyDataForControl.User.i106UserInfo.Get列文本("登录号");
-                // These calls sit inside Debug.Assert, so a Release build drops them and the menu
-                // item is never added.
-                System.Diagnostics.Debug.Assert(sm.AppendSeparator());
-                System.Diagnostics.Debug.Assert(sm.AppendMenu(120, "最大化"));
+                // The calls run in every build; only the checks of their results are Debug-only.
+                bool separatorAdded = sm.AppendSeparator();
+                System.Diagnostics.Debug.Assert(separatorAdded);
+                bool menuAdded = sm.AppendMenu(120, "最大化");
+                System.Diagnostics.Debug.Assert(menuAdded);
             };
             base.OnLoad(e);
         }
