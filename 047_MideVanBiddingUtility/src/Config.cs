@@ -62,10 +62,9 @@ namespace MideVan.Bidding.Utility
             NormalErrorString = MethodResult.NormalErrorString;                             //数据操作正常错误信息
             strIIS_PDFFileServerWebUrl = ConfigurationManager.AppSettings["IIS_PDFFileServerWebUrl"];
             strIIS_ZBWJFileServerWebUrl = ConfigurationManager.AppSettings["IIS_ZBWJFileServerWebUrl"];
-            // Reads the same key as the line above, so this field and the ZBWJ one start equal;
-            // the IIS_TBWJWebUrl property further down reads its own key directly and can differ
-            // from this field.
-            strIIS_TBWJFileServerWebUrl = ConfigurationManager.AppSettings["IIS_ZBWJFileServerWebUrl"];
+            // Reads the bid-file key once; the IIS_TBWJWebUrl property further down reads the same
+            // key directly on each call.
+            strIIS_TBWJFileServerWebUrl = ConfigurationManager.AppSettings["IIS_TBWJFileServerWebUrl"];
             m_dictWebConfigVariable = null;
 
             // Both database types are fixed in code and not read from configuration, so
@@ -270,8 +269,8 @@ namespace MideVan.Bidding.Utility
         {
             get
             {
-                // Reads its own key, unlike IIS_TBWJFileServerWebUrl, which holds the ZBWJ value
-                // from the static constructor.
+                // Reads AppSettings each time, whereas IIS_TBWJFileServerWebUrl returns the value
+                // cached in the static constructor.
                 return ConfigurationManager.AppSettings["IIS_TBWJFileServerWebUrl"];
             }
         }
@@ -332,8 +331,7 @@ namespace MideVan.Bidding.Utility
         {
             get
             {
-                // The key uses the Chinese name, so it cannot be read through
-                // GetWebConfigVariable; it goes through AppSettings instead.
+                // The key uses the Chinese name and is read through AppSettings.
                 return ConfigurationManager.AppSettings["Enum_地区"];
             }
         }
@@ -460,10 +458,9 @@ namespace MideVan.Bidding.Utility
                     Match oRegexMatch;
 
 
-                    // Keys must start with a letter or underscore and hold only ASCII letters,
-                    // digits or underscores, so keys with Chinese characters never match here;
-                    // that is why those settings are still read through ConfigurationManager.
-                    string PattGetVariableName = @"<\s*add\s*key=""(?<VariableName>[A-Za-z_][0-9A-Za-z_]*)""\s*value=""";//变量名
+                    // Keys must start with a letter or underscore and hold only letters (including
+                    // non-ASCII ones), digits or underscores.
+                    string PattGetVariableName = @"<\s*add\s*key=""(?<VariableName>[\p{L}_]\w*)""\s*value=""";//变量名
 
                     oRegex = new Regex(PattGetVariableName);
                     oRegexMatch = oRegex.Match(sInputLine);
@@ -502,8 +499,7 @@ namespace MideVan.Bidding.Utility
             return strRet;
         }
         /// <summary>
-        /// These five are read from the hand parser, but their keys contain non-ASCII characters
-        /// that the parser's key pattern rejects, so as parsed they return null.
+        /// These five are read from the hand parser; their keys contain non-ASCII characters.
         /// </summary>
         public static string IIS_VelneBexWebServer_评标汇总信息回传{get{return GetWebConfigVariable("IIS_VelneBexWebServer_评标汇总信息回传");}}
         public static string IIS_VelneBexWebServer_资格预审和评标状态回传{get{return GetWebConfigVariable("IIS_VelneBexWebServer_资格预审和评标状态回传");}}
