@@ -41,7 +41,7 @@ namespace MideVan.Bidding.Utility
         }
 
         /// <summary>
-        /// On error or cancellation the dialog stays open with DialogResult unset; only a clean
+        /// On error or cancellation the dialog shows a message and closes without OK; only a clean
         /// finish sets OK and closes.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -50,10 +50,12 @@ namespace MideVan.Bidding.Utility
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
+                this.Close();
             }
             else if (e.Cancelled)
             {
                 MessageBox.Show(this, "下载文件已被用户取消。");
+                this.Close();
             }
             else
             {
