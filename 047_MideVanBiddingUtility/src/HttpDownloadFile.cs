@@ -131,6 +131,7 @@ namespace MideVan.Bidding.Utility
                     }
                     this.downloadedFileFullName = path;
                 }
+                targetFile = path;
             }
             catch (Exception exception1)
             {
