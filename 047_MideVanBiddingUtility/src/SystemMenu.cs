@@ -50,7 +50,8 @@ namespace MideVan.Bidding.Utility
         public bool InsertSeparator(int Pos)
         {
             // 1024 is MF_BYPOSITION, so Pos is a zero-based index rather than a command ID.
-            int flags = 1024;
+            // 2048 is MF_SEPARATOR.
+            int flags = 1024 | 2048;
             if (apiInsertMenu(m_SysMenu, Pos, flags, 0, "-") == 0)
             {
                 throw new Exception("Separator could not be inserted");
@@ -125,9 +126,10 @@ namespace MideVan.Bidding.Utility
 
         public void ResetSystemMenu(Form Frm)
         {
-            // A bReset of 1 restores the default menu. The local variable hides the field, so the
-            // stored handle is not refreshed.
-            IntPtr m_SysMenu = apiGetSystemMenu(Frm.Handle, 1);
+            // A bReset of 1 restores the default menu. The window menu is then obtained again so
+            // the stored handle stays valid.
+            apiGetSystemMenu(Frm.Handle, 1);
+            m_SysMenu = apiGetSystemMenu(Frm.Handle, 0);
         }
 
         public bool VerifyItemID(int ID)
