@@ -36,10 +36,10 @@ namespace MideVan.Bidding.Utility
         /// <param name="panel"></param>
         public static void 释放子窗体控件(Panel panel)
         {
-            // The search is recursive and matches on the control name "子窗体". An empty result makes
-            // controls[0] throw, so a panel with no such child is not handled.
+            // The search is recursive and matches on the control name "子窗体". An empty result
+            // returns without doing anything.
             Control[] controls = panel.Controls.Find("子窗体", true);
-            if (!(controls[0] is Form))
+            if (controls.Length == 0 || !(controls[0] is Form))
             {
                 return;
             }
@@ -129,8 +129,9 @@ namespace MideVan.Bidding.Utility
                 // Every failure, from the request through the write, comes back as false with no
                 // detail.
                 HttpWebRequest objRequest = (HttpWebRequest)HttpWebRequest.Create(str要下载文件的Url);
-                HttpWebResponse objResponse = (HttpWebResponse)objRequest.GetResponse();
-                Stream objStream = objResponse.GetResponseStream();
+                using (HttpWebResponse objResponse = (HttpWebResponse)objRequest.GetResponse())
+                using (Stream objStream = objResponse.GetResponseStream())
+                {
 
                 //将读取好的文件存到指定的目录下
                 System.Diagnostics.Debug.Assert(System.IO.Directory.Exists(str本地临时目录) == true, "");
@@ -138,10 +139,13 @@ namespace MideVan.Bidding.Utility
                 // needs a trailing backslash. For example "C:\tmp\" plus "a.zip" gives
                 // "C:\tmp\a.zip".
                 string str下载后保存到临时目录的名字 = str本地临时目录 + str下载到本地的文件命名;
-                System.IO.Stream stream写文件 = new System.IO.FileStream(str下载后保存到临时目录的名字, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-                // Neither the response nor the file stream is closed here.
+                using (System.IO.Stream stream写文件 = new System.IO.FileStream(str下载后保存到临时目录的名字, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+                {
+                // The response and the file stream are closed when these blocks end.
                 ZippedUtility.CopyStreamSyncDontCloseFirst(objStream, stream写文件);
+                }
                 return true;
+                }
             }
             catch
             {
