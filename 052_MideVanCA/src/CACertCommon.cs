@@ -344,7 +344,7 @@ namespace MideVan.CA.深圳
                 // separator. The instance overload below inserts "\\" itself.
                 str验签后文件 = str文件输出路径 + System.IO.Path.GetFileName(str验签文件);
                 // Adv_VerifyEx returning zero or less is treated as failure. The instance overload
-                // checks only for zero.
+                // does the same.
                 if (cpkicom.Adv_VerifyEx(str验签文件, str验签后文件) <= 0)
                 {
                     MideVanMessageBox.ShowMessage("验签失败!");
@@ -473,7 +473,7 @@ namespace MideVan.CA.深圳
             {
                 cpkicom = new szcapkicomClass();
                 cpkicom.Adv_Init();
-                if (cpkicom.Adv_VerifyEx(签名后文件, str验签后文件) == 0)
+                if (cpkicom.Adv_VerifyEx(签名后文件, str验签后文件) <= 0)
                 {
                     MideVanMessageBox.ShowMessage("验签失败!");
                 }
@@ -534,9 +534,13 @@ namespace MideVan.CA.深圳
             string str证书内容 = str证书信息.Substring(str证书信息.IndexOf(subject) + 3);
             if (!string.IsNullOrEmpty(str证书内容))
             {
-                // Keeps text up to the next comma, so the attribute must not be the last one in
-                // the DN; with no following comma IndexOf gives -1 and Substring throws.
-                str证书内容 = str证书内容.Substring(0, str证书内容.IndexOf(","));
+                // Keeps text up to the next comma, or to the end when the attribute is the last
+                // one in the DN.
+                int i逗号位置 = str证书内容.IndexOf(",");
+                if (i逗号位置 >= 0)
+                {
+                    str证书内容 = str证书内容.Substring(0, i逗号位置);
+                }
             }
             else
             {
@@ -614,13 +618,8 @@ namespace MideVan.CA.深圳
                     return false;
                 }
 
-                // The plaintext source and the plain key file are deleted before compressing, so
-                // the archive holds only Key.enc and Source.enc.
-                if (System.IO.File.Exists(str加密前的文件))
-                {
-                    System.IO.File.Delete(str加密前的文件);
-                }
-
+                // The plain key file is deleted before compressing, so the archive holds only
+                // Key.enc and Source.enc. The plaintext source is deleted once the archive exists.
                 if (System.IO.File.Exists(str密钥))
                 {
                     System.IO.File.Delete(str密钥);
@@ -630,6 +629,11 @@ namespace MideVan.CA.深圳
                 // folder.
                 CommonFunction.CompressRAR(strRar文件路径, strRAR文件夹路径, System.IO.Path.GetDirectoryName(str加密后的文件)
                     , System.IO.Path.GetFileNameWithoutExtension(str加密后的文件));
+
+                if (System.IO.File.Exists(str加密前的文件))
+                {
+                    System.IO.File.Delete(str加密前的文件);
+                }
 
                 CommonFunction.DeleteInDir(strRAR文件夹路径, 1);
 
