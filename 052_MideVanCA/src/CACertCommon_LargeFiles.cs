@@ -151,7 +151,7 @@ namespace MideVan.CA.深圳
 				FileStream fsSource = File.OpenRead(str验签文件);
 
 				//2: 验证签名文件类型
-				byte[] buffFileType = new byte[10];//MideVanCA
+				byte[] buffFileType = new byte[9];//MideVanCA
 				fsSource.Read(buffFileType, 0, buffFileType.Length);
 				string str文件类型 = (new UTF8Encoding()).GetString(buffFileType);
 
@@ -212,7 +212,7 @@ namespace MideVan.CA.深圳
 					i = i + 2;
 				}
 
-				int writeLen = Convert.ToInt32(fsSource.Length - 10L - 4L - signLen);
+				int writeLen = Convert.ToInt32(fsSource.Length - 9L - 4L - signLen);
 
 				byte[] buffFile = null;
 
@@ -298,7 +298,7 @@ namespace MideVan.CA.深圳
 				FileStream fsSource = File.OpenRead(str验签文件);
 
 				//2: 验证签名文件类型
-				byte[] buffFileType = new byte[10];//MideVanCA
+				byte[] buffFileType = new byte[9];//MideVanCA
 				fsSource.Read(buffFileType, 0, buffFileType.Length);
 				string str文件类型 = (new UTF8Encoding()).GetString(buffFileType);
 
@@ -359,7 +359,7 @@ namespace MideVan.CA.深圳
 					i = i + 2;
 				}
 
-				int writeLen = Convert.ToInt32(fsSource.Length - 10L - 4L - signLen);
+				int writeLen = Convert.ToInt32(fsSource.Length - 9L - 4L - signLen);
 
 				byte[] buffFile = null;
 
@@ -424,13 +424,14 @@ namespace MideVan.CA.深圳
 		public bool 验证签名数量(string str签名文件, int i签名数量)
 		{
 			bool b验签 = false;
+			FileStream fsSource = null;
 			try
 			{
 				//1: 读取签名文件
-				FileStream fsSource = File.OpenRead(str签名文件);
+				fsSource = File.OpenRead(str签名文件);
 				
 				//2: 验证签名文件类型
-				byte[] buffFileType = new byte[10];//MideVanCA
+				byte[] buffFileType = new byte[9];//MideVanCA
 				fsSource.Read(buffFileType, 0, buffFileType.Length);
 				string str文件类型 = (new UTF8Encoding()).GetString(buffFileType);
 
@@ -487,6 +488,13 @@ namespace MideVan.CA.深圳
 			catch (Exception ex)
 			{
 				MideVanMessageBox.ShowMessage("验签失败！" + Environment.NewLine + "错误信息：" + ex.Message);
+			}
+			finally
+			{
+				if (fsSource != null)
+				{
+					fsSource.Close();
+				}
 			}
 
 			return b验签;
