@@ -96,7 +96,7 @@ namespace MideVan.CA.HttpServer.CADriver
             result.wrap(new HT_SignResult(str签名Base64解密));
             result.结果代码 = ResultCode.成功; 
 
-            strUtil.assert( result.结果代码 != ResultCode.成功 && result.原始值.toStrBuilder().length()==0, "签名失败", "签名失败原始值为空！"); 
+            strUtil.assert( str签名Base64加密.isEmpty() || result.原始值.toStrBuilder().length()==0, "签名失败", "签名失败原始值为空！"); 
         }
 
         public void 字符串验签(ref HT_Command cmd, ref HT_CommandResult result)
@@ -380,7 +380,7 @@ namespace MideVan.CA.HttpServer.CADriver
             }
             if (result.isEmpty())
             {
-                return UUID.v4();
+                return "";
             }
             return result;
         }
