@@ -39,7 +39,7 @@ namespace MideVan.CA.HttpServer.CADriver
         ///        iFLYCA_E_UNKNOWN
         ///        iFLYCA_E_BUF_TOO_SMALL
         /// </returns> 
-        [DllImport(@"Lib\黄岛\iFlyCA_API00.dll")]  
+        [DllImport(@"Lib\黄岛\iFlyCA_API00.dll", CallingConvention = CallingConvention.Cdecl)]
         private static extern int iFlyCA_GetMyCertificatesCount(ref int num, byte[] commonname, ref int common_len);
         /// <summary>
         /// Retrieve a certificate by Type and CommonName.
@@ -231,9 +231,10 @@ namespace MideVan.CA.HttpServer.CADriver
                     switch (nRet)
                     {
                         case 0:
-                            // The full buffer is decoded as ASCII, not gb2312. certName stays as
+                            // Each 80-byte name is decoded as gb2312 and padded back to 80 characters,
+                            // so the caller still finds name i at i * 80. certName stays as
                             // passed in unless this second call succeeds.
-                            certName = Encoding.ASCII.GetString(buffer, 0, buffer.Length);
+                            certName = string.Concat(Enumerable.Range(0, buffer.Length / 80).Select(i => DefaultEncoding.GetString(buffer, i * 80, 80).PadRight(80, '\0')));
                             break;
                         default:
                             errorMessage = GetError(nRet);
@@ -628,13 +629,19 @@ namespace MideVan.CA.HttpServer.CADriver
             
             inLen = cPlainLen;
             // The output buffer is twice the plaintext byte length, so 100 bytes of gb2312 text
-            // gives a 200-byte buffer. Empty text gives a zero-length buffer.
+            // gives a 200-byte buffer. Empty text gives a zero-length buffer; when that is too small
+            // (80) the call is repeated with the length the driver reports.
             outBuffer = new byte[inLen * 2];
             outBuffer_len = (int)inLen * 2;
 
             // The import returns long, and the cast keeps only the low 32 bits. Any code within
             // int range survives unchanged.
             int nRet = (int)iFlyCA_EncMessage(cert, cert_len, cPlain, cPlainLen, outBuffer, ref outBuffer_len);
+            if (nRet == 80)
+            {
+                outBuffer = new byte[outBuffer_len];
+                nRet = (int)iFlyCA_EncMessage(cert, cert_len, cPlain, cPlainLen, outBuffer, ref outBuffer_len);
+            }
             switch (nRet)
             {
                 case 0:
