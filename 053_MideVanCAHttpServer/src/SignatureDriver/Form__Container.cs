@@ -86,10 +86,10 @@ namespace MideVan.CA.HttpServer.SignatureDriver
         public string AddSeal(CommonTypes.HT_Data_AddSeal data)
         {
             string str = "";
-            // This KeyID skips the signing launcher and uses a fixed sign string.
+            // This KeyID skips the signing launcher and no seal is made.
             if (data.KeyID == "写测试")
             {
-                str = "<TEST_SIGN_STRING>";
+                return this.ErrMsg(-3);
             }
             else
             {
@@ -103,9 +103,13 @@ namespace MideVan.CA.HttpServer.SignatureDriver
                     TagetSaveType = data.TagetPosType
                 };
                 HallowAll.LoadSignLauncher(lauchdata);
-                // When the launcher returns nothing, the ErrMsg(-3) text becomes the SignString
-                // and the seal is still made.
-                str = !string.IsNullOrEmpty(HallowAll.ReturnSignString) ? HallowAll.ReturnSignString : this.ErrMsg(-3);
+                // When the launcher returns nothing, the ErrMsg(-3) text is returned and no seal
+                // is made.
+                if (string.IsNullOrEmpty(HallowAll.ReturnSignString))
+                {
+                    return this.ErrMsg(-3);
+                }
+                str = HallowAll.ReturnSignString;
             }
             // SignString must be set before toSettingFolder builds the MakeSeal input.
             data.SignString = str;
