@@ -17,6 +17,7 @@ namespace MideVan.CA.HttpServer.UI
             this._Platform = Platform;
             this._lstCA = lstCa;
             this._ProjName = ProjName;
+            this._DisplayName = Platform + " - " + ProjName;
         }
 
         /// <summary>
