@@ -65,6 +65,7 @@ namespace MideVan.CA检查.Base
 
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
             
         }
 
