@@ -59,6 +59,11 @@ namespace MideVan.CA检查.Base
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>
