@@ -45,6 +45,11 @@ namespace MideVan.CA检查.Base
         }
         protected override void Dispose(Boolean disposing)
         {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
         }
         private void InitAxPDFReader()
         {
