@@ -28,7 +28,7 @@ namespace MideVan.Print.NPOI
         /// <summary>
         /// Style cache keyed by format text or by colour plus alignment. Reusing styles keeps the
         /// workbook under the .xls cell-style limit when many cells share a look. Cached styles are
-        /// shared objects, so later changing one through a cell changes every cell that uses it.
+        /// shared objects, so a change through one cell is made on a copy (see CloneCellStyle).
         /// </summary>
         private Dictionary<string, ICellStyle> dicCellStyle = new Dictionary<string, ICellStyle>();
 
@@ -231,11 +231,11 @@ namespace MideVan.Print.NPOI
                 case CellType.Formula:
                     try
                     {
-                        // EvaluateInCell replaces the formula with its result, so reading a
-                        // formula cell permanently changes it in the workbook.
+                        // The formula is evaluated and its result read; the formula itself stays
+                        // in the cell.
                         HSSFFormulaEvaluator e = new HSSFFormulaEvaluator(cell.Sheet.Workbook);
-                        e.EvaluateInCell(cell);
-                        strCellValue = cell.ToString();
+                        CellValue cv = e.Evaluate(cell);
+                        strCellValue = (cv.CellType == CellType.String) ? cv.StringValue : (cv.CellType == CellType.Numeric ? cv.NumberValue.ToString() : cv.FormatAsString());
                     }
                     catch
                     {
@@ -307,7 +307,7 @@ namespace MideVan.Print.NPOI
         }
 
         /// <summary>
-        /// Only built-in format strings are supported. The style is cached per format string, so
+        /// Built-in format strings use their built-in index; others are added as custom formats. The style is cached per format string, so
         /// any alignment, font or border set on the cell earlier is replaced by this shared style.
         /// </summary>
         public void SetDataFormat(int intSheetIndex, int intRowIndex, int intColIndex, string strDataFormat)
@@ -322,24 +322,22 @@ namespace MideVan.Print.NPOI
             else
             {
                 style = hssfWorkbook.CreateCellStyle();
-                // GetBuiltinFormat returns -1 for a string not in the built-in list, and the cell
-                // then gets that invalid index.
-                style.DataFormat = HSSFDataFormat.GetBuiltinFormat(strDataFormat);
+                // GetFormat returns the built-in index, or adds the string as a custom format.
+                style.DataFormat = hssfWorkbook.CreateDataFormat().GetFormat(strDataFormat);
                 dicCellStyle.Add(key, style);
             }
             cell.CellStyle = style;            
         }
 
         /// <summary>
-        /// Centres the top-left cell and merges the range. Only the first cell's style is changed,
-        /// and that style may be shared with other cells.
+        /// Centres the top-left cell and merges the range. Only the first cell's style is changed;
+        /// a shared one (the default or a cached style) is copied first.
         /// </summary>
         public void MergeCells(int intSheetIndex, int intStartRowIndex, int intStartColIndex, int intEndRowIndex, int intEndColIndex)
         {
             ICell cell = GetCell(intSheetIndex, intStartRowIndex, intStartColIndex);
-            // An existing cell style is changed in place. Since cells share styles, the alignment
-            // change can spread to other cells, including cells in the style cache.
-            ICellStyle iCellStyle = (cell.CellStyle != null) ? cell.CellStyle : hssfWorkbook.CreateCellStyle();
+            // A shared style is copied first, so cells sharing that style keep their look.
+            ICellStyle iCellStyle = CloneCellStyle(cell);
             iCellStyle.Alignment = HorizontalAlignment.Center;
             iCellStyle.VerticalAlignment = VerticalAlignment.Center;
             iCellStyle.WrapText = false;
@@ -352,7 +350,7 @@ namespace MideVan.Print.NPOI
         public void MergeCells(int intSheetIndex, int intStartRowIndex, int intStartColIndex, int intEndRowIndex, int intEndColIndex, NPOIEnums.EnumHorizontalAlignment enumHorizontalAlignment, NPOIEnums.EnumVerticalAlignment enumVerticalAlignment, bool bWrapText)
         {
             ICell cell = GetCell(intSheetIndex, intStartRowIndex, intStartColIndex);
-            ICellStyle iCellStyle = (cell.CellStyle != null) ? cell.CellStyle : hssfWorkbook.CreateCellStyle();
+            ICellStyle iCellStyle = CloneCellStyle(cell);
             iCellStyle.Alignment = NPOIUtility.GetHorizontalAlignment(enumHorizontalAlignment);
             iCellStyle.VerticalAlignment = NPOIUtility.GetVerticalAlignment(enumVerticalAlignment);
             iCellStyle.WrapText = bWrapText;
@@ -374,7 +372,7 @@ namespace MideVan.Print.NPOI
             iFont.Color = NPOIUtility.GetHSSFColorIndex(enumFontColorType);
             iFont.Boldweight = (short)NPOIUtility.GetFontBoldWeight(enumFontBoldWeight);
             ICell cell = GetCell(intSheetIndex, intRowIndex, intColIndex);
-            ICellStyle iCellStyle = (cell.CellStyle != null) ? cell.CellStyle : hssfWorkbook.CreateCellStyle();
+            ICellStyle iCellStyle = CloneCellStyle(cell);
             iCellStyle.SetFont(iFont);
             cell.CellStyle = iCellStyle;
         }
@@ -404,7 +402,7 @@ namespace MideVan.Print.NPOI
             IFont iFont = hssfWorkbook.CreateFont();
             iFont.Color = NPOIUtility.GetHSSFColorIndex(enumFontColorType);
             ICell cell = GetCell(intSheetIndex, intRowIndex, intColIndex);
-            ICellStyle iCellStyle = (cell.CellStyle != null) ? cell.CellStyle : hssfWorkbook.CreateCellStyle();
+            ICellStyle iCellStyle = CloneCellStyle(cell);
             iCellStyle.SetFont(iFont);
             cell.CellStyle = iCellStyle;
         }
@@ -445,7 +443,7 @@ namespace MideVan.Print.NPOI
         public void SetBordersEdge(int intSheetIndex, int intRowIndex, int intColIndex, NPOIEnums.EnumBordersEdge enumBordersEdge, NPOIEnums.EnumBordersLineStyle enumBordersLineStyle)
         {
             ICell cell = GetCell(intSheetIndex, intRowIndex, intColIndex);
-            ICellStyle iCellStyle = (cell.CellStyle != null) ? cell.CellStyle : hssfWorkbook.CreateCellStyle();
+            ICellStyle iCellStyle = CloneCellStyle(cell);
             BorderStyle borderStyle = NPOIUtility.GetBorderStyle(enumBordersLineStyle);
             switch (enumBordersEdge)
             {
@@ -484,7 +482,7 @@ namespace MideVan.Print.NPOI
         public void SetCellHorizontalAlignment(int intSheetIndex, int intRowIndex, int intColIndex, NPOIEnums.EnumHorizontalAlignment enumHorizontalAlignment)
         {
             ICell cell = GetCell(intSheetIndex, intRowIndex, intColIndex);
-            ICellStyle iCellStyle = (cell.CellStyle != null) ? cell.CellStyle : hssfWorkbook.CreateCellStyle();
+            ICellStyle iCellStyle = CloneCellStyle(cell);
             iCellStyle.Alignment = NPOIUtility.GetHorizontalAlignment(enumHorizontalAlignment);
             cell.CellStyle = iCellStyle;
         }
@@ -492,7 +490,7 @@ namespace MideVan.Print.NPOI
         public void SetCellVerticalAlignment(int intSheetIndex, int intRowIndex, int intColIndex, NPOIEnums.EnumVerticalAlignment enumVerticalAlignment)
         {
             ICell cell = GetCell(intSheetIndex, intRowIndex, intColIndex);
-            ICellStyle iCellStyle = (cell.CellStyle != null) ? cell.CellStyle : hssfWorkbook.CreateCellStyle();
+            ICellStyle iCellStyle = CloneCellStyle(cell);
             iCellStyle.VerticalAlignment = NPOIUtility.GetVerticalAlignment(enumVerticalAlignment);
             cell.CellStyle = iCellStyle;
         }
@@ -519,7 +517,7 @@ namespace MideVan.Print.NPOI
         public void SetCellWarp(int intSheetIndex, int intRowIndex, int intColIndex, bool isWrap)
         {
             ICell cell = GetCell(intSheetIndex, intRowIndex, intColIndex);
-            ICellStyle iCellStyle = (cell.CellStyle != null) ? cell.CellStyle : hssfWorkbook.CreateCellStyle();
+            ICellStyle iCellStyle = CloneCellStyle(cell);
             iCellStyle.WrapText = isWrap;
             cell.CellStyle = iCellStyle;
         }
@@ -674,15 +672,17 @@ namespace MideVan.Print.NPOI
         {
             iSheet = GetSheet(intSheetIndex);
             // isBefore=false shifts from the next row, so new rows go below intRowIndex. The true
-            // flag copies row heights with the shifted rows.
-            iSheet.ShiftRows(intRowIndex + (isBefore ? 0 : 1), iSheet.LastRowNum, intRowCount, true, false);
+            // flag copies row heights with the shifted rows. At the end of the sheet no row lies
+            // below, so nothing is shifted.
+            if (intRowIndex + (isBefore ? 0 : 1) <= iSheet.LastRowNum)
+                iSheet.ShiftRows(intRowIndex + (isBefore ? 0 : 1), iSheet.LastRowNum, intRowCount, true, false);
                         
             ICell oldCell = null;
             IRow newRow = null;
             ICell newCell = null;
             // After the shift the template row is the one pushed down (before) or the original row
-            // (after). If that row is empty it is null and the next line throws.
-            IRow sourceRow = iSheet.GetRow(isBefore ? (intRowIndex + intRowCount) : intRowIndex);
+            // (after). If that row is empty, an empty row is created there as the template.
+            IRow sourceRow = GetRow(iSheet, isBefore ? (intRowIndex + intRowCount) : intRowIndex);
             short intRowHeight = sourceRow.Height;
             ICellStyle rowStyle = sourceRow.RowStyle;
                         
@@ -798,15 +798,52 @@ namespace MideVan.Print.NPOI
 
                 if (bOnlyData)
                 {
-                    // Reading StringCellValue throws for numeric or formula source cells, so only
-                    // text cells copy.
-                    cell_To.SetCellValue(cell_From.StringCellValue);
+                    // The value is copied according to the source cell's type.
+                    CopyCellValue(cell_From, cell_To);
                 }
                 else
                 {
                     cell_To.CellStyle = cell_From.CellStyle;
-                    cell_To.SetCellValue(cell_From.StringCellValue);
+                    CopyCellValue(cell_From, cell_To);
                 }
+            }
+        }
+
+        /// <summary>
+        /// The workbook default style (index 15, which every new cell has) and the cached styles are
+        /// shared by many cells, so a copy of them is returned; a style of the cell's own is changed
+        /// in place, so repeated calls on one cell add no further styles.
+        /// </summary>
+        protected ICellStyle CloneCellStyle(ICell cell)
+        {
+            if (cell.CellStyle.Index != 15 && !dicCellStyle.ContainsValue(cell.CellStyle))
+            {
+                return cell.CellStyle;
+            }
+            ICellStyle iCellStyle = hssfWorkbook.CreateCellStyle();
+            iCellStyle.CloneStyleFrom(cell.CellStyle);
+            return iCellStyle;
+        }
+
+        private void CopyCellValue(ICell cellFrom, ICell cellTo)
+        {
+            switch (cellFrom.CellType)
+            {
+                case CellType.Numeric:
+                    cellTo.SetCellValue(cellFrom.NumericCellValue);
+                    break;
+                case CellType.Formula:
+                    cellTo.SetCellFormula(cellFrom.CellFormula);
+                    break;
+                case CellType.Boolean:
+                    cellTo.SetCellValue(cellFrom.BooleanCellValue);
+                    break;
+                case CellType.Error:
+                    cellTo.SetCellErrorValue(cellFrom.ErrorCellValue);
+                    break;
+                default:
+                    cellTo.SetCellValue(cellFrom.StringCellValue);
+                    break;
             }
         }
 
