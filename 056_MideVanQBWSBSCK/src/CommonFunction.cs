@@ -74,8 +74,7 @@ namespace MideVan.QBWS.BSCK
                 System.Diagnostics.Process p = new System.Diagnostics.Process();
                 p.StartInfo = StartInfo;
                 // For a UNC path to rar, ShellExecute is turned off and the streams are
-                // redirected. The output is never read, so a large amount of output could fill the
-                // pipe.
+                // redirected. The output is read to its end so that the pipe never fills.
                 if (rarRunPath.StartsWith(@"\\"))
                 {
                     p.StartInfo.UseShellExecute = false;
@@ -83,13 +82,15 @@ namespace MideVan.QBWS.BSCK
                     p.StartInfo.RedirectStandardOutput = true;  //由调用程序获取输出信息
                 }
                 p.Start();
+                if (p.StartInfo.RedirectStandardOutput)
+                    p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
+                int exitCode = p.ExitCode;
                 p.Close();
                 p.Dispose();
 
-                // Success is judged only by something existing in the target folder. The rar exit
-                // code is not checked.
-                if (Directory.GetDirectories(oldToPath).Length == 0 && Directory.GetFiles(oldToPath).Length == 0)
+                // Success needs a zero rar exit code and something existing in the target folder.
+                if (exitCode != 0 || (Directory.GetDirectories(oldToPath).Length == 0 && Directory.GetFiles(oldToPath).Length == 0))
                     return "当前路径无法打开文件，请修改文件路径再次打开！";
                 else
                     return string.Empty;
