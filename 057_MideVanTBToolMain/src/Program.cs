@@ -55,7 +55,14 @@ namespace MideVan.TBTool.Main
                 // "runas" asks Windows for elevation. The relaunched copy re-enters Main and takes
                 // the admin branch.
                 startInfo.Verb = "runas";
-                Process.Start(startInfo);
+                try
+                {
+                    Process.Start(startInfo);
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    // Elevation was declined; nothing more to start.
+                }
                 Application.Exit();
             }
         }
