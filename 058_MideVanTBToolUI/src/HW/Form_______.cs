@@ -203,9 +203,9 @@ namespace MideVan.TBTool.UI.HW
                     foreach (XmlNode node in doc.DocumentElement.ChildNodes)
                     {
                         sb.Append("<tr>");
-                        // 序号 is inserted as-is; every other cell passes through the entity
-                        // conversion before going into the document markup.
-                        sb.Append("<td class=\"TD5\" style=\"width:8%\"><P>" + node.Attributes["序号"].Value + "</P></td>");
+                        // Every cell passes through the entity conversion before going into the
+                        // document markup.
+                        sb.Append("<td class=\"TD5\" style=\"width:8%\"><P>" + XmlFile.转换XML特殊字符为实体(node.Attributes["序号"].Value) + "</P></td>");
                         sb.Append("<td class=\"TD5\" style=\"width:15%\"><P>" + XmlFile.转换XML特殊字符为实体(node.Attributes["货物编码"].Value) + "</P></td>");
                         sb.Append("<td class=\"TD5\" style=\"width:15%\"><P>" + XmlFile.转换XML特殊字符为实体(node.Attributes["货物名称"].Value) + "</P></td>");
                         sb.Append("<td class=\"TD5\" style=\"width:15%\"><P>" + XmlFile.转换XML特殊字符为实体(node.Attributes["规格型号"].Value) + "</P></td>");
@@ -492,6 +492,7 @@ namespace MideVan.TBTool.UI.HW
             {
                 switch (dgv投标报价一览表.Columns[colIndex].HeaderText)
                 {
+                    case "数量":
                     case "单价":
                         //计算合计分
                         this.计算合计分(this.dgv投标报价一览表.Rows[rowIndex]);
@@ -538,14 +539,13 @@ namespace MideVan.TBTool.UI.HW
             {
                 try
                 {
-                    // Any row whose 合价 does not parse resets the running sum to 0 and the loop
-                    // carries on, so the label holds only the total of the rows after the last bad
-                    // one, not a partial sum of all rows.
+                    // Any row whose 合价 does not parse is skipped and the loop carries on, so the
+                    // label holds the sum of all rows whose 合价 parses.
                     all += Convert.ToDecimal(gridRow.Cells[col_合价.Name].EditedFormattedValue);
                 }
                 catch
                 {
-                    all = 0;
+                    continue;
                 }
             }
             this.lbl投标总价.Text = all.ToString();
