@@ -182,6 +182,7 @@ namespace MideVan.TBTool.UI.KC
 				form处理中 = null;
 			}
 			this.ViewPDF(treeNode);
+			this.is是否保存 = true;
 		}
 		private void tsmiQuickImport_Click(Object sender, EventArgs e)
 		{
@@ -189,6 +190,7 @@ namespace MideVan.TBTool.UI.KC
 			Form快速导入 form = new Form快速导入(this.treeViewUCtl, this.userTempPathFullName);
 			form.Owner = this.MdiParent;
 			form.ShowDialog();
+			this.is是否保存 = true;
 			form.Dispose();	
 		}
 		private void tsmiPrint_Click(Object sender, EventArgs e)
@@ -661,9 +663,9 @@ namespace MideVan.TBTool.UI.KC
 				isChoosed = false;
 				foreach (DataGridViewRow dr in this.dgv人员业绩.Rows)
 				{
-					// Duplicate check compares the row's RYGUID against both the person's GUID and
-					// YJGCID in the same condition.
-					if (ryguid == CommonFunction.ObjectToString(dr.Cells[this.col5_RYGUID.Name].Value) && CommonFunction.ObjectToString(dr.Cells[this.col5_RYGUID.Name].Value) == abDataRowView["YJGCID"].ToString())
+					// Duplicate check compares the row's RYGUID against the person's GUID and the
+					// row's YJGCID column against the picked record's YJGCID.
+					if (ryguid == CommonFunction.ObjectToString(dr.Cells[this.col5_RYGUID.Name].Value) && CommonFunction.ObjectToString(dr.Cells[this.col5_YJGCID.Name].Value) == abDataRowView["YJGCID"].ToString())
 					{
 						isChoosed = true;
 						break;
