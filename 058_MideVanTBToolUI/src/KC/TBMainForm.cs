@@ -553,7 +553,7 @@ namespace MideVan.TBTool.UI.KC
 				case DialogResult.Yes:
 					if (!this.Interface保存投标文件(false))
 					{
-						e.Cancel = false;
+						e.Cancel = true;
 					}
 					break;
 				case DialogResult.Cancel:
