@@ -627,8 +627,8 @@ namespace MideVan.TBTool.UI.KC
                     return string.Empty;
                 }
 
-                // The returned name adds a "(投标)" prefix in the chosen folder. That file is not
-                // written here.
+                // The returned name adds a "(投标)" prefix in the chosen folder. That file is
+                // written here only when electronic signing is disabled.
                 var fileRarName = Path.GetDirectoryName(sfdTB.FileName) + "\\(投标)" + Path.GetFileName(sfdTB.FileName);
                 if (SettingClass.Entity地区系统设置.Is电子签名)
                 {
@@ -639,6 +639,10 @@ namespace MideVan.TBTool.UI.KC
                     var ff = new Form投标文件签名(rarRunNewTempPathFullName, sfdTB.FileName, "投标", sysConfig.AgenciesCode,
                         false, uiComm.PublicFunc查看投标文件, 2);
                     ff.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarRunNewTempPathFullName, fileRarName, true);
                 }
 
                 return fileRarName;
