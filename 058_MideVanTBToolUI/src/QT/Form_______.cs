@@ -29,6 +29,7 @@ namespace MideVan.TBTool.UI.QT
             XmlFile.BindXml2DataGridView(dgv投标报价一览表, str投标报价一览表Xml);
             //计算投标总价
             计算投标总价();
+            is是否需要保存 = false;
         }
         #region 点击保存按钮
         /// <summary>
@@ -175,6 +176,7 @@ namespace MideVan.TBTool.UI.QT
             }
             XmlFile.BindXml2DataGridView(dgv投标报价一览表, xmlExcelTemp);
             计算投标总价();
+            is是否需要保存 = true;
             
         }
         #endregion
@@ -189,9 +191,9 @@ namespace MideVan.TBTool.UI.QT
                 return;
             DataGridViewCell dgvCell = null;
             dgvCell = dgv投标报价一览表.SelectedCells[0];
-            // The form is marked unsaved only when exactly one cell is selected and its stored
-            // value differs from its edited text.
-            if(dgvCell.Value.ObjectToString() != dgvCell.EditedFormattedValue.ObjectToString())
+            // The form is marked unsaved only when exactly one cell is selected and a cell value
+            // has changed.
+            if(e.RowIndex >= 0)
             {
                 is是否需要保存 = true;
             }
