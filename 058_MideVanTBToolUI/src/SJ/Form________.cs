@@ -228,9 +228,9 @@ namespace MideVan.TBTool.UI.SJ
                 if (pdf != null) pdf.Dispose();
                 this.mainForm.Interface显示或隐藏进度条(false);
                 MideVan.Common.MideVanMessageBox.ShowError(ex.Message);
-                // Sets the event on failure so a later conversion does not find it left in a state
+                // Resets the event on failure so a later conversion does not find it left in a state
                 // from this attempt.
-                autoEvent.Set();
+                autoEvent.Reset();
                 return false;
             }
             return true;
@@ -462,12 +462,8 @@ namespace MideVan.TBTool.UI.SJ
             {
                 return;
             }
-            DataGridViewCell dgvc = dgv设计人员基本情况2.SelectedCells[0];
-            // Compares object references, not text.
-            if (dgvc.Value != dgvc.EditedFormattedValue)
-            {
-                m_OwnerForm.is是否保存 = true;
-            }
+            // This event fires only once a cell value has changed, so the edit is marked as unsaved.
+            m_OwnerForm.is是否保存 = true;
             DataGridViewRow dgvr = this.dgv设计人员基本情况2.Rows[e.RowIndex];
             人员业绩 _人员业绩 = Create临时人员业绩("2", dgvr);
             dgvr.Tag = _人员业绩;
