@@ -64,6 +64,7 @@ namespace MideVan.TBTool.UI.SJ
                 else
                 {
                     this.DialogResult = DialogResult.Cancel;
+                    return;
                 }
             }
             // The file is saved before conversion, which is given the file path as well as the
@@ -129,7 +130,7 @@ namespace MideVan.TBTool.UI.SJ
                 }
                 iMainForm.Interface显示或隐藏进度条(false);
                 MideVanMessageBox.ShowError(ex.Message);
-                autoEvent.Set();
+                autoEvent.Reset();
                 return false;
             }
             return true;
