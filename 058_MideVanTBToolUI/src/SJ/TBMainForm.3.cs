@@ -482,10 +482,11 @@ namespace MideVan.TBTool.UI.SJ
             sfdTB.Filter = "资审文件(*" + SettingClass.Entity地区系统设置.TBZ后缀 + ")|*" + SettingClass.Entity地区系统设置.TBZ后缀;
 
             DialogResult dr = sfdTB.ShowDialog();
-            if (dr != DialogResult.OK) { return string.Empty; }
+            if (dr != DialogResult.OK) { isCreateBidFile = false; return string.Empty; }
             if (CommonFunction.CheckFileName(sfdTB.FileName))
             {
                 MideVanMessageBox.ShowMessage("请输入正确的文件名！");
+                isCreateBidFile = false;
                 return string.Empty;
             }
 
@@ -509,6 +510,8 @@ namespace MideVan.TBTool.UI.SJ
 
                 if (!mp.合并PDF文件(tempFloderPath + "资格审查文件.pdf", xn, "资格审查文件", true, true))
                 {
+                    isCreateBidFile = false;
+                    mainForm.Interface显示或隐藏进度条(false);
                     return string.Empty;
                 }
 
@@ -604,11 +607,12 @@ namespace MideVan.TBTool.UI.SJ
             sfdTB.Title = "生成业绩文件";
             sfdTB.Filter = "业绩文件(*" + SettingClass.Entity地区系统设置.TBYJ后缀 + ")|*" + SettingClass.Entity地区系统设置.TBYJ后缀;
             DialogResult dr = sfdTB.ShowDialog();
-            if (dr != DialogResult.OK) { return string.Empty; }
+            if (dr != DialogResult.OK) { isCreateBidFile = false; return string.Empty; }
 
             if (CommonFunction.CheckFileName(sfdTB.FileName))
             {
                 MideVanMessageBox.ShowMessage("请输入正确的文件名！");
+                isCreateBidFile = false;
                 return string.Empty;
             }
             mainForm.Interface显示或隐藏进度条(true);
