@@ -542,7 +542,7 @@ namespace MideVan.TBTool.UI.SJ
                 {
                     case 1:
                         string webElementName = string.Empty;
-                        foreach (Word.Field wordField in _wordDocument.Fields)
+                        foreach (Word.Field wordField in _wordDocument.Fields.Cast<Word.Field>().ToList())
                         {
                             if (wordField.Type == Word.WdFieldType.wdFieldAutoText)
                             {
@@ -569,10 +569,10 @@ namespace MideVan.TBTool.UI.SJ
                             isBindSelectItems = true;
                         }
 
-                        // Deleting a bookmark's range while enumerating Bookmarks can shift the
-                        // collection. Every bookmark whose option does not match is removed, so
+                        // Deleting a bookmark's range shifts the Bookmarks collection, so the loop
+                        // walks a copy. Every bookmark whose option does not match is removed, so
                         // only the chosen option's text stays.
-                        foreach (Word.Bookmark wordBookmark in _wordDocument.Bookmarks)
+                        foreach (Word.Bookmark wordBookmark in _wordDocument.Bookmarks.Cast<Word.Bookmark>().ToList())
                         {
                             if (isBindSelectItems)//绑定旧标书模板选择项
                             {
@@ -792,8 +792,6 @@ namespace MideVan.TBTool.UI.SJ
         /// <returns></returns>
         public string Interface生成视频演示文件()
         {
-            // The flag is set before the existence check, and that early return leaves it set.
-            isCreateBidFile = true;
             // The video is never copied or repackaged here. The signing form gets the temp
             // DemoFile.avi directly, and only the output name is built.
             string demoFileName = userTempPathFullName + "DemoFile.avi";
@@ -807,6 +805,7 @@ namespace MideVan.TBTool.UI.SJ
 
             IMainForm mainForm = (IMainForm)MdiParent;
             mainForm.Interface显示或隐藏进度条(false);
+            isCreateBidFile = true;
             if (!this.Interface保存投标文件(false))
             {
                 mainForm.Interface显示或隐藏进度条(false);
