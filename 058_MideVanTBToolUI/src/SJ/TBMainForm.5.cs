@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.IO;
@@ -25,9 +26,6 @@ namespace MideVan.TBTool.UI.SJ
         /// </summary>
         public string Interface生成模型文件()
         {
-            // The flag is raised while the bid is saved for file creation, then lowered on every
-            // exit from this method.
-            this.isCreateBidFile = true;
             string filePath = this.userTempPathFullName + "SJModelFile.ifc";
             // The IFC model takes priority, and the RVT model is used only when no IFC model
             // exists.
@@ -45,6 +43,9 @@ namespace MideVan.TBTool.UI.SJ
             }
             IMainForm itptMIS_Program = (IMainForm)this.MdiParent;
             itptMIS_Program.Interface显示或隐藏进度条(false);
+            // The flag is raised while the bid is saved for file creation, then lowered on every
+            // exit from this method.
+            this.isCreateBidFile = true;
             // The bid is saved first, so that the signed file matches the saved state. If the save
             // fails, nothing is produced.
             if (!Interface保存投标文件(false))
@@ -126,7 +127,6 @@ namespace MideVan.TBTool.UI.SJ
         /// </summary>
         public string Interface生成图纸文件()
         {
-            this.isCreateBidFile = true;
             string filePath = userTempPathFullName + "TZFile\\";
             // Drawings are taken from the TZFile folder. If the folder is missing, no drawings
             // have been chosen yet.
@@ -139,6 +139,7 @@ namespace MideVan.TBTool.UI.SJ
             }
             IMainForm itptMIS_Program = (IMainForm)MdiParent;
             itptMIS_Program.Interface显示或隐藏进度条(false);
+            this.isCreateBidFile = true;
             if (!Interface保存投标文件(false))
             {
                 itptMIS_Program.Interface显示或隐藏进度条(false);
@@ -346,7 +347,7 @@ namespace MideVan.TBTool.UI.SJ
                 // Only AutoText fields are placeholders. The field's current result text is the id
                 // of the matching input element in the on-screen letter, so that text must stay
                 // unchanged in the template.
-                foreach (Microsoft.Office.Interop.Word.Field field in doc.Fields)//遍历word里的所有域
+                foreach (Microsoft.Office.Interop.Word.Field field in doc.Fields.Cast<Microsoft.Office.Interop.Word.Field>().ToList())//遍历word里的所有域
                 {
                     if (field.Type == Microsoft.Office.Interop.Word.WdFieldType.wdFieldAutoText)//选中占位域
                     {
@@ -394,10 +395,10 @@ namespace MideVan.TBTool.UI.SJ
                 {
                     isOldTemplate = true;
                 }
-                // Deleting a bookmark's range also removes the bookmark from the collection being
-                // walked. Bookmarks whose ranges nest or overlap can therefore vanish before their
-                // turn comes.
-                foreach (Bookmark bk in doc.Bookmarks)//遍历所有描点
+                // Deleting a bookmark's range also removes the bookmark from the document's
+                // collection, so the loop walks a copy taken beforehand. Bookmarks whose ranges nest
+                // or overlap can therefore vanish before their turn comes.
+                foreach (Bookmark bk in doc.Bookmarks.Cast<Bookmark>().ToList())//遍历所有描点
                 {
                     if (isOldTemplate)
                     {
