@@ -239,9 +239,9 @@ namespace MideVan.TBTool.UI.SJ
                     case DialogResult.Yes:
                         if (!Interface保存投标文件(false))
                         {
-                            // If saving fails, the close is not cancelled, so the form closes
-                            // without the data being saved.
-                            e.Cancel = false;
+                            // If saving fails, the close is cancelled, so the form stays open
+                            // with the data unsaved.
+                            e.Cancel = true;
                             return;
                         }
                         break;
