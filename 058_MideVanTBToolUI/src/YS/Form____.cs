@@ -18,8 +18,8 @@ namespace MideVan.TBTool.UI.YS
         private string str前缀 = string.Empty;
         private Dictionary<string, object> dict暗标样式=new Dictionary<string, object>();
         /// <summary>
-        /// Shared by every instance of this form. ConvertToPDF waits on it, and the saved handler
-        /// and the failure path signal it.
+        /// Shared by every instance of this form. ConvertToPDF waits on it, the saved handler
+        /// signals it and the failure path clears it.
         /// </summary>
         private static AutoResetEvent autoEvent = new AutoResetEvent(false);
         private bool bol是否暗标评审 = false;
@@ -141,7 +141,17 @@ namespace MideVan.TBTool.UI.YS
 
                     if (Path.GetExtension(strSourceFileName).ToLower() == ".pdf")
                     {
-                        File.Copy(strSourceFileName, strDestFileName, true);
+                        try
+                        {
+                            File.Copy(strSourceFileName, strDestFileName, true);
+                        }
+                        catch (Exception ex)
+                        {
+                            mainForm.Interface显示或隐藏进度条(false);
+                            base.Enabled = true;
+                            MideVanMessageBox.ShowError("文件可能已经打开，请先关闭" + Environment.NewLine + ex.Message);
+                            return;
+                        }
                     }
                     else
                     {
@@ -151,6 +161,7 @@ namespace MideVan.TBTool.UI.YS
                         if (!this.ConvertToPDF(strSourceFileName, strDestFileName))
                         {
                             mainForm.Interface显示或隐藏进度条(false);
+                            base.Enabled = true;
                             return;
                         }
 
@@ -273,7 +284,7 @@ namespace MideVan.TBTool.UI.YS
                 }
                 base.Enabled = true;
                 MideVanMessageBox.ShowError(ex.Message);
-                autoEvent.Set();
+                autoEvent.Reset();
                 return false;
             }
             return true;
