@@ -134,7 +134,8 @@ namespace MideVan.TBTool.UI.YS
                 switch (MideVanMessageBox.ShowConfirm("资格预审响应文件还未保存，是否要保存资格预审响应文件？"))
                 {
                     case DialogResult.Yes:
-                        Interface保存投标文件(false);
+                        isCloseForm = Interface保存投标文件(false);
+                        e.Cancel = !isCloseForm;
                         break;
                     case DialogResult.No:
                         // The main form reads isCloseForm through Interface获取是否关闭窗口 to decide
@@ -466,6 +467,7 @@ namespace MideVan.TBTool.UI.YS
                 }
             }
             ViewPDF(treeViewUCtl.TreeViewControl.SelectedNode);
+            isNeedSave = true;
             // Any change to a node makes the chapter's merged PDF out of date, so it is deleted
             // and rebuilt at generation time.
             删除已生成的签章文件();
@@ -479,6 +481,7 @@ namespace MideVan.TBTool.UI.YS
                                                        this.tab投标文件.SelectedTab.Name.Substring(2), null);
             f.Owner = MdiParent;
             f.ShowDialog();
+            isNeedSave = true;
             f.Dispose();
             删除已生成的签章文件();
         }
@@ -540,7 +543,7 @@ namespace MideVan.TBTool.UI.YS
                 {
                     // Leaves without an existing PDF are skipped, so printing covers only the
                     // nodes that were imported.
-                    f = GetFileName(childNode, this.tab投标文件.SelectedTab.Text.ToString(), ".pdf");
+                    f = GetFileName(childNode, ((XmlNode)treeViewUCtl.Tag).Attributes["name"].Value, ".pdf");
                     if (File.Exists(f))
                     {
                         importedFileFullName.Add(f);
@@ -585,9 +588,9 @@ namespace MideVan.TBTool.UI.YS
                     doc2PDF.Dispose();
                 mainForm.Interface显示或隐藏进度条(false);
                 MideVanMessageBox.ShowMessage(ex.Message);
-                // Leaves the event signalled on failure so no conversion step stays blocked on a
-                // save notice that will not come.
-                autoEvent.Set();
+                // Clears the event on failure so the next conversion does not pass its wait before
+                // its PDF is saved.
+                autoEvent.Reset();
                 return false;
             }
             // Only a successful conversion marks the project as needing a save.
@@ -615,7 +618,7 @@ namespace MideVan.TBTool.UI.YS
         {
             treeViewUCtl.PDFViewTitle = treeNode.Text;
             string pdfFullName = GetFileName(treeNode,
-                                             this.tab投标文件.SelectedTab.Text.ToString(), ".pdf");
+                                             ((XmlNode)treeViewUCtl.Tag).Attributes["name"].Value, ".pdf");
             try
             {
                 if (File.Exists(pdfFullName))
@@ -664,7 +667,7 @@ namespace MideVan.TBTool.UI.YS
         {
             if (treeNode == null) { MideVanMessageBox.ShowMessage("请先选择节点！"); return; }
             string doc = GetFileName(treeNode,
-                                         this.tab投标文件.SelectedTab.Text.ToString(), ".doc");
+                                         ((XmlNode)treeViewUCtl.Tag).Attributes["name"].Value, ".doc");
 
             try
             {
@@ -1111,8 +1114,8 @@ namespace MideVan.TBTool.UI.YS
                 mainForm.Interface显示或隐藏进度条(false);
                 return string.Empty;
             }
-            // This rebuilds the chosen path from its folder and file name. That path is returned
-            // whether or not signing ran.
+            // This rebuilds the chosen path from its folder and file name. Without signing the
+            // archive is copied there.
             string sourceTabaoFileFullName = System.IO.Path.GetDirectoryName(sfdTB.FileName) + "\\" + System.IO.Path.GetFileName(sfdTB.FileName);
             if (SettingClass.Entity地区系统设置.Is电子签名)
             {
@@ -1122,6 +1125,10 @@ namespace MideVan.TBTool.UI.YS
                 Form投标文件签名 fDigitalSigatureTbj = new 标书签名.深圳.Form投标文件签名(destFile, sfdTB.FileName,
                     "资格预审响应", sysConfig.AgenciesCode, false, fCommon.PublicFunc查看投标文件, false, 2);
                 fDigitalSigatureTbj.ShowDialog(MdiParent);
+            }
+            else
+            {
+                File.Copy(destFile, sourceTabaoFileFullName, true);
             }
             return sourceTabaoFileFullName;
         }
@@ -1143,11 +1150,11 @@ namespace MideVan.TBTool.UI.YS
                 foreach (TabPage tp in tab投标文件.TabPages)
                 {
                     // Only tree tabs are checked. Each leaf's expected PDF is looked up with the
-                    // tab's visible text as prefix.
+                    // catalogue name of the tree's XmlNode as prefix.
                     if (tp.Controls[0].GetType() == typeof(TreeViewUCtl))
                     {
                         t = (TreeViewUCtl)(tp.Controls[0]);
-                        GetNotExistsPDFFile(t.TreeViewControl.Nodes, tp.Text, ref lstNotExistsPDFFile);
+                        GetNotExistsPDFFile(t.TreeViewControl.Nodes, ((XmlNode)t.Tag).Attributes["name"].Value, ref lstNotExistsPDFFile);
                     }
                 }
             }
