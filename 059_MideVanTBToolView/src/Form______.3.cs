@@ -122,6 +122,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
                 if (extensionNode != null && extensionNode.InnerText != SettingClass.Entity地区系统设置.TBJ后缀.Replace(".", ""))
                 {
                     MideVanMessageBox.ShowWarning("投标文件扩展名不一致！");
+                    Dispose();
                     return;
                 }
 
@@ -234,14 +235,19 @@ namespace MideVan.TBTool.View.深圳.建设工程
 
                     strCheckSignResult = CACertCommon.验签(str签名文件路径, strTempDir, true);
                     // Line breaks are removed before the empty check, so a result made only of
-                    // line breaks counts as empty. Unlike the first check, an empty result here
-                    // does not close the form.
+                    // line breaks counts as empty. Like the first check, an empty result here
+                    // closes the form.
                     strCheckSignResult = strCheckSignResult.Replace("\r\n", "");
                     if (!string.IsNullOrEmpty(strCheckSignResult))
                     {
                         strCheckSignResult = string.Format(strCheckSignResult, SettingClass.Entity地区系统设置.Str投标文件签名内容).Replace("|", "\r\n");
                         MideVanMessageBox.ShowMessage(strCheckSignResult);
                         strAllCheckResult += strCheckSignResult;
+                    }
+                    else
+                    {
+                        Dispose();
+                        return;
                     }
                 }
                 #endregion
