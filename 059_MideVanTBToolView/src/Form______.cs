@@ -95,7 +95,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
             {
                 // Only .jpg and .pdf files directly in the extract folder are listed. The
                 // comparison is case-insensitive, and subfolders are not searched.
-                if(Path.GetExtension(strFile).Substring(1).ToLower() == "jpg" || Path.GetExtension(strFile).Substring(1).ToLower() == "pdf")
+                if(Path.GetExtension(strFile).ToLower() == ".jpg" || Path.GetExtension(strFile).ToLower() == ".pdf")
                 {
                     // The row number is the count before the add, plus one, so rows are numbered
                     // 1, 2, 3 in file order.
