@@ -165,14 +165,19 @@ namespace MideVan.TBTool.View.深圳.建设工程
                     //验证投标文件签名
                     str结果 = CACertCommon.验签(str已签名标书文件, str验签临时文件生成目录, true);
                     // Line breaks are removed before the emptiness test, so a result made only of
-                    // line breaks counts as empty. Unlike the first check, an empty result here
-                    // does not close the form.
+                    // line breaks counts as empty. As with the first check, an empty result here
+                    // closes the form.
                     str结果 = str结果.Replace("\r\n", "");
                     if (!string.IsNullOrEmpty(str结果))
                     {
                         str结果 = string.Format(str结果, SettingClass.Entity地区系统设置.Str投标文件签名内容).Replace("|", "\r\n");
                         MideVanMessageBox.ShowMessage(str结果);
                         str签名结果 += str结果;
+                    }
+                    else
+                    {
+                        this.Dispose();
+                        return;
                     }
 
                     
