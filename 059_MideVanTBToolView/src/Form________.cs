@@ -35,6 +35,11 @@ namespace MideVan.TBTool.View.深圳.建设工程
                 }
                 else return;
             }
+            else
+            {
+                Directory.CreateDirectory(tempFolder);
+                File.Copy(str方案演示文件, newFile, true);
+            }
 
             try
             {
