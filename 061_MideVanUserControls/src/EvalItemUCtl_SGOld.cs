@@ -171,6 +171,10 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                             {
                                 value = xmlFile.TransferToHtmlEntity(xn.Attributes[key].Value);
                             }
+                            else
+                            {
+                                value = string.Empty;
+                            }
 
                             // Only TRUE or FALSE, in any case, reach a check-box cell; anything
                             // else shows unchecked.
