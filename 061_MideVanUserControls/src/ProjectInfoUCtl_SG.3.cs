@@ -148,9 +148,10 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
         #region 其他方法
         private void RadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            // The template centre falls back to the city trading centre on every radio change,
-            // including unchecks, and is only kept when a centre button is the one being checked.
-            this.zbBidMethod.范本名称 = "市交易中心";
+            // The template centre defaults to the city trading centre while none has been chosen;
+            // checking a centre button replaces it.
+            if (string.IsNullOrEmpty(this.zbBidMethod.范本名称))
+                this.zbBidMethod.范本名称 = "市交易中心";
             RadioButton objRdoBtn = sender as RadioButton;
             // Each group change fires twice, once for the unchecked button; only the newly checked
             // one is acted on.
