@@ -332,13 +332,13 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                             }
                             if (!string.IsNullOrEmpty(value.票决定标))
                             {
-                                this.rdo信用商务定标1.Checked = value.票决定标 == "true" ? true : false;
+                                this.rdo信用商务定标2.Checked = value.票决定标 == "true" ? true : false;
                                 break;
                             }
                             if (!string.IsNullOrEmpty(value.前N名抽签定标))
                             {
-                                this.rdo信用商务定标1.Checked = value.前N名抽签定标 == "true" ? true : false;
-                                if (this.rdo信用商务定标1.Checked)
+                                this.rdo信用商务定标3.Checked = value.前N名抽签定标 == "true" ? true : false;
+                                if (this.rdo信用商务定标3.Checked)
                                 {
                                     // N is only restored when top-N by lot is the active choice.
                                     // Otherwise the text box keeps its previous content.
@@ -348,7 +348,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                             }
                             if (!string.IsNullOrEmpty(value.直接定标))
                             {
-                                this.rdo信用商务定标1.Checked = value.直接定标 == "true" ? true : false;
+                                this.rdo信用商务定标4.Checked = value.直接定标 == "true" ? true : false;
                                 break;
                             }
                             break;
