@@ -77,10 +77,13 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
         public void Load(string path)
         {
             this.path = path;
-            // The stream opened here is not closed in this method.
-            PdfFile PDFFile = new PdfFile(File.OpenRead(path));
-            PDFFile.Load();
-            MaxPage = PDFFile.PageCount;
+            // The stream opened here is closed when this method returns.
+            using (FileStream stream = File.OpenRead(path))
+            {
+                PdfFile PDFFile = new PdfFile(stream);
+                PDFFile.Load();
+                MaxPage = PDFFile.PageCount;
+            }
         }
     }
 }
