@@ -305,21 +305,21 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
             {
                 // Windows file names cannot contain " or <, so escaping & is enough to keep the
                 // double-quoted attribute well formed. Ord and PageCount are both the 1-based
-                // position of the file in this import.
+                // page the file gets in the PDF, after the pages it already has.
                 newStr.AppendFormat("<ZBItem 序号=\"\" 评审因素=\"{0}\" 评审标准=\"\"  Ord=\"{1}\" PageCount=\"{1}\" />", 
                     Path.GetFileNameWithoutExtension(files[index]).Replace("&", "&amp;").Replace("'", "&apos;"), 
-                    index + 1); 
+                    techBidPageCount + index + 1); 
                 
-                bitmap = new Bitmap(files[index]);
-
-                // This only lowers the stored DPI, not the pixel size. The tile and scale math
-                // below uses pixels.
-                if (bitmap.HorizontalResolution > this.resolution)
-                {
-                    bitmap.SetResolution(this.resolution, this.resolution);
-                }
                 try
                 {
+                    bitmap = new Bitmap(files[index]);
+
+                    // This only lowers the stored DPI, not the pixel size. The tile and scale math
+                    // below uses pixels.
+                    if (bitmap.HorizontalResolution > this.resolution)
+                    {
+                        bitmap.SetResolution(this.resolution, this.resolution);
+                    }
                     // Tiles are at most partSize pixels on a side. For example, a width of 12000
                     // gives 3 columns of 5000, 5000 and 2000.
                     clipSumWidth = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(bitmap.Width) / partSize));
@@ -399,6 +399,18 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                 }
                 catch (Exception ex)
                 {
+                    if (g != null) g.Dispose();
+                    if (tmpBitmap != null) tmpBitmap.Dispose();
+                    if (bitmapZoom != null) bitmapZoom.Dispose();
+                    if (bitmap != null) bitmap.Dispose();
+                    try
+                    {
+                        doc.Close();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    fileStream.Close();
                     MessageBox.Show(ex.Message);
                     if (this.OnProcessValueChanged != null)
                     {
