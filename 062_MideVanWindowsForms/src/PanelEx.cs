@@ -67,6 +67,7 @@ namespace MideVan.Windows.Forms
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            base.OnPaint(e);
             Graphics g = e.Graphics;
             // These settings apply only to the Graphics of this paint pass.
             g.SmoothingMode = SmoothingMode.AntiAlias;
