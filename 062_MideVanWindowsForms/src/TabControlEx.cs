@@ -357,6 +357,7 @@ namespace MideVan.Windows.Forms
         private void DrawTabPages(Graphics g)
         {
             using (SolidBrush sb = new SolidBrush(this._pageColor))
+            using (Pen pen = new Pen(this._borderColor))
             {
                 // The page area sits below the header strip. The border is 1 px smaller so its
                 // right and bottom edges stay inside the filled area.
@@ -364,7 +365,7 @@ namespace MideVan.Windows.Forms
                 int w = (this.Width - 2);
                 int h = (this.Height - this.ItemSize.Height);
                 g.FillRectangle(sb, x, y, w, h);
-                g.DrawRectangle(new System.Drawing.Pen(this._borderColor), x, y, w - 1, h - 1);
+                g.DrawRectangle(pen, x, y, w - 1, h - 1);
             }
 
             Rectangle tabTextArea = Rectangle.Empty;
@@ -377,9 +378,9 @@ namespace MideVan.Windows.Forms
                 tabTextArea = this.GetTabRect(i);
                 Image tabImage = null;
                 Image tabImageDown = null;
-                // Each tab starts at regular weight. Only the selected tab is switched to bold
+                // Each tab starts with the header font. Only the selected tab is switched to bold
                 // further down.
-                this._headerFont = new Font(this._headerFont.FontFamily, this._headerFont.Size, FontStyle.Regular, GraphicsUnit.Pixel, 134);
+                Font tabFont = this._headerFont;
 
                 if (this.SelectedIndex == i)
                 {
@@ -427,7 +428,7 @@ namespace MideVan.Windows.Forms
                             menu.Show(cmPostition);
                         }
                     }
-                    this._headerFont = new Font(this._headerFont.FontFamily, this._headerFont.Size, FontStyle.Bold, GraphicsUnit.Pixel, 134);
+                    tabFont = new Font(this._headerFont, this._headerFont.Style | FontStyle.Bold);
                     this.TabPages[i].ForeColor = Color.Black;
                 }
                 else if (tabTextArea.Contains(pt))
@@ -457,7 +458,9 @@ namespace MideVan.Windows.Forms
                         g.DrawImage(tabImageDown, _btnArrowRect);
                 }
                 // Text is drawn even when no skin image was obtained.
-                System.Windows.Forms.TextRenderer.DrawText(g, TabPages[i].Text, this._headerFont, tabTextArea, this.TabPages[i].ForeColor);
+                System.Windows.Forms.TextRenderer.DrawText(g, TabPages[i].Text, tabFont, tabTextArea, this.TabPages[i].ForeColor);
+                if (tabFont != this._headerFont)
+                    tabFont.Dispose();
             }
         }
 
