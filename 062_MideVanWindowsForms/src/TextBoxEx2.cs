@@ -213,7 +213,10 @@ namespace MideVan.Windows.Forms
                         g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                         // The placeholder is vertically centred across the whole window, in the
                         // control's Font and a fixed grey.
-                        g.DrawString(_maskedString, this.Font, new SolidBrush(Color.FromArgb(167, 166, 170)), new RectangleF(0, 0, this.Width, this.Height), sF);
+                        SolidBrush brush = new SolidBrush(Color.FromArgb(167, 166, 170));
+                        g.DrawString(_maskedString, this.Font, brush, new RectangleF(0, 0, this.Width, this.Height), sF);
+                        brush.Dispose();
+                        sF.Dispose();
                     }
 
                     if (this._isFocus)
@@ -241,6 +244,7 @@ namespace MideVan.Windows.Forms
                     // Width-1 and Height-1 keep the right and bottom lines inside the window.
                     g.DrawRectangle(p, 0, 0, this.Width - 1, this.Height - 1);
                     p.Dispose();
+                    g.Dispose();
                 }
                 m.Result = IntPtr.Zero;
                 if (isWindows)
