@@ -339,8 +339,8 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 System.Windows.Forms.WebBrowser wb = this.wbZBWJ;
                 if (wb != null && !wb.IsDisposed && wb.Document != null && this.tgvQUATERIXDetailedTable.Rows.Count >= wb.Document.GetElementById(divId).Children[0].Children.Count)
                 {
-                    // 执行添加行操作，传递对象divId及添加的行号参数
-                    wb.Document.InvokeScript("insertRow", new object[] { divId, rowIndex + 1 });
+                    // 执行添加行操作，传递对象divId及添加的行号、表格列数参数
+                    wb.Document.InvokeScript("insertRow", new object[] { divId, rowIndex + 1, this.tgvQUATERIXDetailedTable.Columns.Count });
                 }
             }
             this.hasChanges = true;
@@ -378,7 +378,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // the following rows up.
                 foreach (TreeGridNode child in node.Nodes)
                 {
-                    this.tgvQUATERIXDetailedTable.Nodes.Remove(child);
+                    node.Nodes.Remove(child);
 
                     System.Windows.Forms.WebBrowser wb = this.wbZBWJ;
                     if (wb != null && !wb.IsDisposed && wb.Document != null)

@@ -119,7 +119,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             //在表DIV中加入新的行
             if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null &&  this.tgvQUATERIXDetailedTable.Rows.Count >= this.wbZBWJ.Document.GetElementById(divID).Children[0].Children.Count)
             {
-                this.wbZBWJ.Document.InvokeScript("AddNewRow", new object[2] { divID, selectRowIndex + 1 });
+                this.wbZBWJ.Document.InvokeScript("AddNewRow", new object[3] { divID, selectRowIndex + 1, this.tgvQUATERIXDetailedTable.Columns.Count });
             }
             this.hasChanges = true;
         }
@@ -149,7 +149,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // shift up after every removal.
                 foreach (TreeGridNode childNode in selectedNode.Nodes) //将所有的分类的下级节点清除
                 {
-                    this.tgvQUATERIXDetailedTable.Nodes.Remove(childNode);
+                    selectedNode.Nodes.Remove(childNode);
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                     {
                         this.wbZBWJ.Document.InvokeScript("DeleteOneRow", new object[2] { divID, selectRowIndex + 1 });
