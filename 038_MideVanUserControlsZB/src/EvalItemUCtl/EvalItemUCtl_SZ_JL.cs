@@ -274,11 +274,11 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             TreeGridNode tgvRow = (TreeGridNode)this.treeGridView.Rows[rowIndex];
             if (tgvRow.HasChildren)
             {
-                // Children are removed through the grid's top-level collection before the node
+                // Children are removed through their parent's collection before the node
                 // itself is removed.
                 foreach (TreeGridNode row in tgvRow.Nodes)
                 {
-                    this.treeGridView.Nodes.Remove(row);
+                    tgvRow.Nodes.Remove(row);
                 }
             }
             // 如果不是父节点，则更改父节点的评审分值

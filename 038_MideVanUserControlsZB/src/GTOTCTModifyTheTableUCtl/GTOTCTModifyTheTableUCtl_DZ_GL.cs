@@ -160,7 +160,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 // into position rowindex + 1, and the same position is deleted each time.
                 foreach (TreeGridNode node1 in node.Nodes)
                 {
-                    this.tgvGTOTCTModifyTheTable.Nodes.Remove(node1);
+                    node.Nodes.Remove(node1);
                     if (!(wbZBWJ == null || wbZBWJ.IsDisposed || wbZBWJ.Document == null))
                     {
                         //删除行

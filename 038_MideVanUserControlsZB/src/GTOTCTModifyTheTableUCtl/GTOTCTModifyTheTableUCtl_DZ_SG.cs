@@ -240,7 +240,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 foreach (TreeGridNode node in treeGridNode.Nodes)
                 {
-                    this.tgvGTOTCTModifyTheTable.Nodes.Remove(node);
+                    treeGridNode.Nodes.Remove(node);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("deleteTableColumn", new object[] { tagName, index + 1 });

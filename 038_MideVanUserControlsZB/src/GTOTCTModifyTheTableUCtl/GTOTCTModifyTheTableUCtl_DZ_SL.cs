@@ -309,7 +309,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 // later page rows shift up.
                 foreach (TreeGridNode childNode in curNode.Nodes)
                 {
-                    this.GTOTCTModifyTheTableTreeGridView.Nodes.Remove(childNode);
+                    curNode.Nodes.Remove(childNode);
 
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {

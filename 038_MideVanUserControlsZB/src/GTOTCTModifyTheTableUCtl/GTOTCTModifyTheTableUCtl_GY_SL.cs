@@ -255,7 +255,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 foreach (TreeGridNode node in currentNode.Nodes)
                 {
-                    tgvGTOTCTModifyTheTable.Nodes.Remove(node);
+                    currentNode.Nodes.Remove(node);
 
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                     {

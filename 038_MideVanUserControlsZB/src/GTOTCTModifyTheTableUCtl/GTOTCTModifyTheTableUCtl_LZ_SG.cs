@@ -188,7 +188,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 				// row just after the parent's index.
 				foreach (TreeGridNode item in treeGridNodeParent.Nodes)
 				{
-					this.tgvGTOTCTModifyTheTable.Nodes.Remove(item);
+					treeGridNodeParent.Nodes.Remove(item);
 				    if (this.wbZBWJ != null &&
 				        !this.wbZBWJ.IsDisposed &&
 				        this.wbZBWJ.Document != null)

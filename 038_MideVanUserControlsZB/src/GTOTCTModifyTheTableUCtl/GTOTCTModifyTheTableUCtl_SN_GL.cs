@@ -332,7 +332,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 if (this.tgvGTOTCTModifyTheTable.Rows.Count >= this.wbZBWJ.Document.GetElementById(tatalStrId).Children[0].Children.Count)
                 {
-                    this.wbZBWJ.Document.InvokeScript("insertCell", new object[] { tatalStrId, selectedIndex + 1 });
+                    this.wbZBWJ.Document.InvokeScript("insertCell", new object[] { tatalStrId, selectedIndex + 1, this.tgvGTOTCTModifyTheTable.Columns.Count });
                 }
             }
 
@@ -367,7 +367,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 // because the remaining rows move up after each deletion.
                 foreach (TreeGridNode childNode in node.Nodes)
                 {
-                    this.tgvGTOTCTModifyTheTable.Nodes.Remove(childNode);
+                    node.Nodes.Remove(childNode);
 
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                     {

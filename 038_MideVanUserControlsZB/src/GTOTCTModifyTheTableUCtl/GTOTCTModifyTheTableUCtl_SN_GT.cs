@@ -157,7 +157,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 {
                     if (this.tgvGTOTCTModifyTheTable.Rows.Count >= this.wbZBWJ.Document.GetElementById("divContent").Children[0].Children.Count)
                     {
-                        this.wbZBWJ.Document.InvokeScript("fnCommonAppendTableRow", new object[] { id, index + 1 });
+                        this.wbZBWJ.Document.InvokeScript("fnCommonAppendTableRow", new object[] { id, index + 1, this.tgvGTOTCTModifyTheTable.Columns.Count });
                     }
                 }
             }
@@ -191,7 +191,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 foreach (TreeGridNode child in node.Nodes)
                 {                   
-                    this.tgvGTOTCTModifyTheTable.Nodes.Remove(child);
+                    node.Nodes.Remove(child);
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed)
                     {
                         if (this.wbZBWJ.Document != null)

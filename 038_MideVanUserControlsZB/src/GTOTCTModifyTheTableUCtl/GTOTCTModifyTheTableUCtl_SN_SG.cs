@@ -160,7 +160,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 wbZBWJ.Document != null &&
                 tgvGTOTCTModifyTheTable.Rows.Count >= wbZBWJ.Document.GetElementById("ctlTable_0").Children[0].Children.Count)
             {
-                wbZBWJ.Document.InvokeScript("insertTableTr", new object[] { "ctlTable_0", index + 1});
+                wbZBWJ.Document.InvokeScript("insertTableTr", new object[] { "ctlTable_0", index + 1, tgvGTOTCTModifyTheTable.Columns.Count });
             }
             hasChanges = true;
         }
@@ -188,7 +188,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             {
                 foreach (MideVan.Common.TreeGridNode node in selectedNode.Nodes)
                 {
-                    this.tgvGTOTCTModifyTheTable.Nodes.Remove(node);
+                    selectedNode.Nodes.Remove(node);
 
                     //更新界面表格
                     if (wbZBWJ != null &&

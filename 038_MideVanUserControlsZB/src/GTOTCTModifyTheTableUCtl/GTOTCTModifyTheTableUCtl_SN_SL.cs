@@ -107,7 +107,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 {
                     string dmCTlId = "FilledInCTl0";
                     if (tgvGTOTCTModifyTheTable.Rows.Count >= wbZBWJ.Document.GetElementById(dmCTlId).Children[0].Children.Count)
-                        wbZBWJ.Document.InvokeScript("setDmPointer", new object[] { dmCTlId, rowIndex + 1 }); //设置内部指针，新建行时要更改指针
+                        wbZBWJ.Document.InvokeScript("setDmPointer", new object[] { dmCTlId, rowIndex + 1, tgvGTOTCTModifyTheTable.Columns.Count }); //设置内部指针，新建行时要更改指针
                 }
             }
             hasChanges = true;
@@ -136,7 +136,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
                 foreach (TreeGridNode childNode in node.Nodes)
                 {
                     // 控件删除数据
-                    tgvGTOTCTModifyTheTable.Nodes.Remove(childNode);
+                    node.Nodes.Remove(childNode);
 
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                         wbZBWJ.Document.InvokeScript("deleteDMRecordById", new object[] { dmCTlId, rowIndex + 1 }); //HTML文件数据

@@ -148,7 +148,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // 删除所有下级节点
                 foreach (MideVan.Common.TreeGridNode childNode in thisNode.Nodes)
                 {
-                    this.tgvQUATERIXDetailedTable.Nodes.Remove(childNode);
+                    thisNode.Nodes.Remove(childNode);
 
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {

@@ -228,7 +228,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // loses as many rows as the grid.
                 foreach (TreeGridNode tgn in selectNode.Nodes)
                 {
-                    this.tgvQUATERIXDetailedTable.Nodes.Remove(tgn);
+                    selectNode.Nodes.Remove(tgn);
                     // 删除指定表格记录 - PDF
                     #region 实现PDF与表格的数据连动
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed &&

@@ -269,7 +269,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 foreach (TreeGridNode child in node.Nodes)
                 {
-                    this.tgvQUATERIXDetailedTable.Nodes.Remove(child);
+                    node.Nodes.Remove(child);
                     if (CanInvokeScript())
                     {
                         this.wbZBWJ.Document.InvokeScript(ScriptDeleteRow, new object[] { TableElementId, rowIndex + 1 });

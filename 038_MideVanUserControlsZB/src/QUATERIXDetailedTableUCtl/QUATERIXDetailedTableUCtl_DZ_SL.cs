@@ -289,7 +289,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // with n children therefore takes n + 1 removals at one position.
                 foreach (TreeGridNode chiNode in node.Nodes)
                 {
-                    this.tgvQUATERIXDetailedTable.Nodes.Remove(chiNode);
+                    node.Nodes.Remove(chiNode);
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("removeTableRow", new object[] { tableIdPrefix, rowIndex + 1 }); 

@@ -185,7 +185,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 foreach (TreeGridNode node in selNode.Nodes)
                 {
-                    this.tgvQUATERIXDetailedTable.Nodes.Remove(node);
+                    selNode.Nodes.Remove(node);
 
                     // 删除后更新展示
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)

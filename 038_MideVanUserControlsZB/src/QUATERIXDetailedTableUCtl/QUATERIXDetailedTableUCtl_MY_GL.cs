@@ -377,7 +377,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // itself. Each page delete uses the same position, rowIndex + 1.
                 foreach (TreeGridNode node in curNode.Nodes)
                 {
-                    tgvQUATERIXDetailedTable.Nodes.Remove(node);
+                    curNode.Nodes.Remove(node);
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
                         this.wbZBWJ.Document.InvokeScript("DeleteTableRows",
                                                           new object[] {tableID, rowIndex + 1});

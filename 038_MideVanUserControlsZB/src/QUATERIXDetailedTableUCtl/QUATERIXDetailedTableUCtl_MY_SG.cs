@@ -164,7 +164,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 HtmlElement htmlTbl = this.wbZBWJ.Document.GetElementById("QUATERIXDetailedTable");
                 if (this.tgvQUATERIXDetailedTable.Rows.Count >= htmlTbl.Children[0].Children.Count)
                 {
-                    this.wbZBWJ.Document.InvokeScript("addRow", new object[] { "QUATERIXDetailedTable", intRow + 1 });
+                    this.wbZBWJ.Document.InvokeScript("addRow", new object[] { "QUATERIXDetailedTable", intRow + 1, this.tgvQUATERIXDetailedTable.Columns.Count });
                 }
             }
             this.hasChanges = true;
@@ -196,7 +196,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
             {
                 foreach (TreeGridNode childTgn in tgn.Nodes)
                 {
-                    this.tgvQUATERIXDetailedTable.Nodes.Remove(childTgn);
+                    tgn.Nodes.Remove(childTgn);
                     if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed &&
                         this.wbZBWJ.Document != null)
                     {

@@ -139,7 +139,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
 
             if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null && tgvQUATERIXDetailedTable.Rows.Count >= wbZBWJ.Document.GetElementById(treeGridViewId).Children[0].Children.Count)
             {
-                wbZBWJ.Document.InvokeScript("scriptInsert", new object[] { treeGridViewId, rowIndex + 1 });
+                wbZBWJ.Document.InvokeScript("scriptInsert", new object[] { treeGridViewId, rowIndex + 1, tgvQUATERIXDetailedTable.Columns.Count });
             }
             this.hasChanges = true;
         }
@@ -177,7 +177,7 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
                 // two children, index 3 is deleted three times.
                 foreach (TreeGridNode temp in treeGridNode.Nodes)
                 {
-                    tgvQUATERIXDetailedTable.Nodes.Remove(temp);
+                    treeGridNode.Nodes.Remove(temp);
                     if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                     {
                         wbZBWJ.Document.InvokeScript("scriptDelete", new object[] { treeGridViewId, rowIndex + 1 });
