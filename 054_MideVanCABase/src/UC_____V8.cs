@@ -53,6 +53,7 @@ namespace MideVan.CA检查.Base
 
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
         }
 
         /// <summary>
