@@ -52,11 +52,13 @@ namespace MideVan.Print.NPOI
                 for (int j = intStartColIndex; j <= intEndColIndex; j++)
                 {
                     celTmp = GetCell(intSheetIndex, i, j);
-                    if (celTmp.CellStyle == null) celTmp.CellStyle = csBorders;
+                    // A new cell has the workbook default style (index 15), never null.
+                    if (celTmp.CellStyle.Index == 15) celTmp.CellStyle = csBorders;
                     else
                     {
-                        // This changes the cell's existing style object, so every other cell using
-                        // that same style also gets thin borders.
+                        // A cached style is copied first; a style of the cell's own gets the
+                        // borders in place.
+                        celTmp.CellStyle = CloneCellStyle(celTmp);
                         celTmp.CellStyle.BorderTop= global::NPOI.SS.UserModel.BorderStyle.Thin;
                         celTmp.CellStyle.BorderRight = global::NPOI.SS.UserModel.BorderStyle.Thin;
                         celTmp.CellStyle.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.Thin;
