@@ -385,6 +385,7 @@ namespace MideVan.TBTool.UI.HW
                 // Binding replaces all existing rows with the imported ones; from then on adds go
                 // through this DataTable.
                 this.dgv投标报价一览表.DataSource = dt;
+                this.is是否需要保存 = true;
             }
             this.计算投标总价();
             this.tag = 0;

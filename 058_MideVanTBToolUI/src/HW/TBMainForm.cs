@@ -122,7 +122,7 @@ namespace MideVan.TBTool.UI.HW
                         {
                             if (!this.Interface保存投标文件(false))
                             {
-                                e.Cancel = false;
+                                e.Cancel = true;
                             }
                         } break;
                     case DialogResult.Cancel:
@@ -955,6 +955,7 @@ namespace MideVan.TBTool.UI.HW
                 }
             }
             this.ViewPDF(tnSelect);
+            is是否保存 = true;
         }
         /// <summary>
         /// 导入模版菜单项。
@@ -965,6 +966,7 @@ namespace MideVan.TBTool.UI.HW
             Form快速导入 form快速导入 = new Form快速导入(treeViewUCtl, userTempPathFullName);
             form快速导入.Owner = this.MdiParent;
             form快速导入.ShowDialog();
+            is是否保存 = true;
             form快速导入.Dispose();
         }
         /// <summary>
@@ -1537,6 +1539,10 @@ namespace MideVan.TBTool.UI.HW
                     UICommon uiCommon = new UICommon();
                     标书签名.深圳.Form投标文件签名 form投标文件签名 = new 标书签名.深圳.Form投标文件签名(str压缩文件, this.sfdTB.FileName, "投标", this.sysConfig.AgenciesCode, false, new 标书签名.深圳.Form投标文件签名.View投标文件(uiCommon.PublicFunc查看投标文件), 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
+                }
+                else
+                {
+                    File.Copy(str压缩文件, str目标文件, true);
                 }
 
                 return str目标文件;

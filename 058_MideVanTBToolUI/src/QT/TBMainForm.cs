@@ -142,7 +142,7 @@ namespace MideVan.TBTool.UI.QT
                     case DialogResult.Yes:
                         if (!Interface保存投标文件(false))
                         {
-                            e.Cancel = false;
+                            e.Cancel = true;
                             return;
                         }
                         break;
@@ -686,6 +686,7 @@ namespace MideVan.TBTool.UI.QT
                 }
             }
             ViewPDF(treeNode);
+            is是否保存 = true;
         }
 
         private void tmsQuickImport_Click(object sender, EventArgs e)
@@ -694,6 +695,7 @@ namespace MideVan.TBTool.UI.QT
             Form快速导入 form快速导入 = new Form快速导入(this.treeViewUCtl, this.userTempPathFullName);
             form快速导入.Owner = this.MdiParent;
             form快速导入.ShowDialog();
+            is是否保存 = true;
             form快速导入.Dispose();
         }
 
@@ -1202,6 +1204,10 @@ namespace MideVan.TBTool.UI.QT
                     UICommon uiCommon = new UICommon();
                     Form投标文件签名 form投标文件签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "投标", sysConfig.AgenciesCode, false, uiCommon.PublicFunc查看投标文件, 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarFileName, strOutPutFileName, true);
                 }
                 return strOutPutFileName;
             }
