@@ -438,7 +438,7 @@ namespace MideVan.TBTool.UI.SJ
                 }
                 mainForm.Interface显示或隐藏进度条(false);
                 MideVanMessageBox.ShowMessage(ex.Message);
-                autoEvent.Set();
+                autoEvent.Reset();
                 return false;
             }
 
