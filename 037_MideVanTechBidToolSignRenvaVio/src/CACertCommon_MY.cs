@@ -571,15 +571,15 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
             streamWriterSymmKey.Flush();
             streamWriterSymmKey.Close();
             streamWriterSymmKey.Dispose();
-            if (File.Exists(sourceFileName))//可能没有进行数字签名
-            {
-                File.Delete(sourceFileName);
-            }
             if (File.Exists(gfkFile))
             {
                 File.Delete(gfkFile);
             }
             CommonFunction.CompressRAR(rarRunPath, tempDirPath, Path.GetDirectoryName(outFileFullName), Path.GetFileNameWithoutExtension(outFileFullName));
+            if (File.Exists(sourceFileName))//可能没有进行数字签名
+            {
+                File.Delete(sourceFileName);
+            }
             CommonFunction.DeleteInDir(tempDirPath, 1);                 //删除临时文件
             return true;
         }
