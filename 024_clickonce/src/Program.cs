@@ -38,7 +38,14 @@ namespace clickonce
             }
             else
             {
-                Config.管理员身份启动(args); //开始以管理员身份启动 
+                try
+                {
+                    Config.管理员身份启动(args); //开始以管理员身份启动 
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    // Elevation was declined; nothing more to start.
+                }
             }
         }
     }
