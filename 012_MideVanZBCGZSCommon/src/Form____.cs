@@ -121,10 +121,12 @@ namespace MideVan.ZBCGZS.Common
                                 this.Close();       //结束本窗口
                                 if (!e2.Cancelled && e2.Error == null)
                                 {
+                                    Set新路径(str新目录);
                                     CommonFunction.TryDeleteFolder(str旧目录);//删除旧的目录
                                 }
                             });
                             worker.RunWorkerAsync();
+                            return;//移动结束后由上面关闭本窗口
                         }
                         Set新路径(str新目录);
                         this.Close();
