@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using MideVan.ZTB.Common;
@@ -1691,6 +1692,10 @@ namespace MideVan.TBTool.UI.HW
                     标书签名.深圳.Form投标文件签名 form投标文件签名 = new 标书签名.深圳.Form投标文件签名(str压缩文件, this.sfdTB.FileName, "商务", this.sysConfig.AgenciesCode, false, new 标书签名.深圳.Form投标文件签名.View投标文件(uiCommon.PublicFunc查看投标文件), 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
                 }
+                else
+                {
+                    File.Copy(str压缩文件, str目标文件, true);
+                }
                 #endregion
                 return str目标文件;
             }
@@ -1801,6 +1806,10 @@ namespace MideVan.TBTool.UI.HW
                     标书签名.深圳.Form投标文件签名 form投标文件签名 = new 标书签名.深圳.Form投标文件签名(str压缩文件, this.sfdTB.FileName, "资审", this.sysConfig.AgenciesCode, false, new 标书签名.深圳.Form投标文件签名.View投标文件(uiCommon.PublicFunc查看投标文件), 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
                 }
+                else
+                {
+                    File.Copy(str压缩文件, str目标文件, true);
+                }
                 #endregion
                 return str目标文件;
             }
@@ -1907,6 +1916,10 @@ namespace MideVan.TBTool.UI.HW
                     标书签名.深圳.Form投标文件签名 form投标文件签名 = new 标书签名.深圳.Form投标文件签名(str压缩文件, this.sfdTB.FileName, "业绩", this.sysConfig.AgenciesCode, false, new 标书签名.深圳.Form投标文件签名.View投标文件(uiCommon.PublicFunc查看投标文件), 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
                 }
+                else
+                {
+                    File.Copy(str压缩文件, str目标文件, true);
+                }
                 #endregion
                 return str目标文件;
             }
@@ -1979,7 +1992,7 @@ namespace MideVan.TBTool.UI.HW
                 XmlNode xn = null;
                 xmlDoc.Load(userTempPathFullName + Path.GetFileNameWithoutExtension(wdFileName) + "Input.xml");
                 string strText = string.Empty;
-                foreach (Field field in doc.Fields)
+                foreach (Field field in doc.Fields.Cast<Field>().ToList())
                 {
                     if (field.Type == WdFieldType.wdFieldAutoText)
                     {
@@ -2514,7 +2527,7 @@ namespace MideVan.TBTool.UI.HW
                 string strValue = string.Empty;
                 int countZDY = 0;
                 int idocField = 9;
-                foreach (Field tmpField in doc.Fields)
+                foreach (Field tmpField in doc.Fields.Cast<Field>().ToList())
                 {
                     if (tmpField.Type == WdFieldType.wdFieldAutoText || tmpField.Type == WdFieldType.wdFieldRef)
                     {

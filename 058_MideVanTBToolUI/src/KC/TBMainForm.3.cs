@@ -139,8 +139,7 @@ namespace MideVan.TBTool.UI.KC
                 mainForm.Interface设置进度条的当前值(100);
                 mainForm.Interface显示或隐藏进度条(false);
                 // The returned name adds a "(业绩)" prefix to the chosen file name in the same
-                // directory. This method only computes that path; the file is not written under
-                // that name here.
+                // directory. That file is written here only when electronic signing is disabled.
                 string str新文件名 = Path.GetDirectoryName(sfdTB.FileName) + "\\(业绩)" + Path.GetFileName(sfdTB.FileName);
                 if (SettingClass.Entity地区系统设置.Is电子签名) //深圳市标书签名
                 {
@@ -149,6 +148,10 @@ namespace MideVan.TBTool.UI.KC
                     // value is the same whether or not signing runs or is cancelled.
                     Form投标文件签名 FrmSign = new Form投标文件签名(str压缩后文件路径, sfdTB.FileName, "业绩", sysConfig.AgenciesCode, false, objUiCommon.PublicFunc查看投标文件, 2);
                     FrmSign.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(str压缩后文件路径, str新文件名, true);
                 }
 
                 return str新文件名;
@@ -297,6 +300,10 @@ namespace MideVan.TBTool.UI.KC
                     UICommon objUiCommon = new UICommon();
                     Form投标文件签名 FrmSign = new Form投标文件签名(str压缩后文件路径, sfdTB.FileName, "资审", sysConfig.AgenciesCode, false, objUiCommon.PublicFunc查看投标文件, 2);
                     FrmSign.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(str压缩后文件路径, str新文件名, true);
                 }
                 return str新文件名;
             }
@@ -467,6 +474,10 @@ namespace MideVan.TBTool.UI.KC
                     UICommon objUiCommon = new UICommon();
                     Form投标文件签名 FrmSign = new Form投标文件签名(str压缩后文件路径, sfdTB.FileName, "商务", sysConfig.AgenciesCode, false, objUiCommon.PublicFunc查看投标文件, 2);
                     FrmSign.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(str压缩后文件路径, str新文件名, true);
                 }
                 return str新文件名;
             }

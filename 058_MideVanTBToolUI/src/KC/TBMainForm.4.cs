@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using MideVan.TBTool.BaseUI;
 using MideVan.Common;
@@ -239,7 +240,7 @@ namespace MideVan.TBTool.UI.KC
                 int cishu = 17;
                 strNameNumber = string.Empty;
                 HtmlElement he = null;
-                foreach (Microsoft.Office.Interop.Word.Field myMergeField in objDoc.Fields)
+                foreach (Microsoft.Office.Interop.Word.Field myMergeField in objDoc.Fields.Cast<Microsoft.Office.Interop.Word.Field>().ToList())
                 {
                     if (myMergeField.Type == WdFieldType.wdFieldAutoText)
                     {
@@ -337,7 +338,6 @@ namespace MideVan.TBTool.UI.KC
         }
         public string Interface生成模型文件()
         {
-            isCreateBidFile = true;
             string tBM_BidExportFile = userTempPathFullName + "JZModelFile.ifc";
             if (!File.Exists(tBM_BidExportFile))
             {
@@ -346,6 +346,7 @@ namespace MideVan.TBTool.UI.KC
                 tab投标文件.SelectedTab = tp建筑模型;
                 return string.Empty;
             }
+            isCreateBidFile = true;
             IMainForm mainForm = (IMainForm)MdiParent;
             mainForm.Interface显示或隐藏进度条(false);
             if (!Interface保存投标文件(false))
@@ -386,6 +387,10 @@ namespace MideVan.TBTool.UI.KC
                     UICommon objUICommon = new UICommon();
                     MideVan.标书签名.深圳.Form投标文件签名 frmBidFileSign = new MideVan.标书签名.深圳.Form投标文件签名(tBM_BidExportFile, fileXTDanWei, "模型", sysConfig.AgenciesCode, true, new MideVan.标书签名.深圳.Form投标文件签名.View投标文件(objUICommon.PublicFunc查看投标文件), 2);
                     frmBidFileSign.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(tBM_BidExportFile, fileXTDanWei, true);
                 }
                 isCreateBidFile = false;
                 return fileXTDanWei;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using AxPDFXCviewAxLib;
@@ -1347,6 +1348,10 @@ namespace MideVan.TBTool.UI.QT
                     Form投标文件签名 form投标文件签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "商务", sysConfig.AgenciesCode, false, uiCommon.PublicFunc查看投标文件, 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
                 }
+                else
+                {
+                    File.Copy(rarFileName, strOutPutFileName, true);
+                }
                 return strOutPutFileName;
             }
             catch (Exception err)
@@ -1452,6 +1457,10 @@ namespace MideVan.TBTool.UI.QT
                     Form投标文件签名 form投标文件签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "资审", sysConfig.AgenciesCode, false, uiCommon.PublicFunc查看投标文件, 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
                 }
+                else
+                {
+                    File.Copy(rarFileName, strOutPutFileName, true);
+                }
                 return strOutPutFileName;
             }
             catch (Exception err)
@@ -1548,6 +1557,10 @@ namespace MideVan.TBTool.UI.QT
                     UICommon uiCommon = new UICommon();
                     Form投标文件签名 form投标文件签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "业绩", sysConfig.AgenciesCode, false, uiCommon.PublicFunc查看投标文件, 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarFileName, strOutPutFileName, true);
                 }
                 return strOutPutFileName;
             }
@@ -1913,7 +1926,7 @@ namespace MideVan.TBTool.UI.QT
                 Object insertAsRows = false;
                 string fieldValue = string.Empty;
 
-                foreach (var objField in oWordDoc.Fields)
+                foreach (var objField in oWordDoc.Fields.Cast<Microsoft.Office.Interop.Word.Field>().ToList())
                 {
                     Microsoft.Office.Interop.Word.Field oField = objField as Microsoft.Office.Interop.Word.Field;
                     if (oField.Type == Microsoft.Office.Interop.Word.WdFieldType.wdFieldAutoText || oField.Type == Microsoft.Office.Interop.Word.WdFieldType.wdFieldRef)
@@ -2016,7 +2029,7 @@ namespace MideVan.TBTool.UI.QT
                 string fieldName = string.Empty;
                 int total = 0;
                 int realNumber = 3;
-                foreach (var objField in oWordDoc.Fields)
+                foreach (var objField in oWordDoc.Fields.Cast<Microsoft.Office.Interop.Word.Field>().ToList())
                 {
                     Microsoft.Office.Interop.Word.Field oField = objField as Microsoft.Office.Interop.Word.Field;
                     if (oField.Type == Microsoft.Office.Interop.Word.WdFieldType.wdFieldAutoText)

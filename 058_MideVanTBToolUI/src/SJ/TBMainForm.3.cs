@@ -426,8 +426,8 @@ namespace MideVan.TBTool.UI.SJ
                     return string.Empty;
                 }
 
-                // The returned path only prefixes the chosen file name with a tag. The path itself
-                // is built here, not by this method.
+                // The returned path prefixes the chosen file name with a tag. Without electronic
+                // signing the archive is copied there.
                 string newtbFileNamewithPath = Path.GetDirectoryName(sfdTB.FileName) + "\\(投标)" + Path.GetFileName(sfdTB.FileName);
                 //电子签名
                 if (SettingClass.Entity地区系统设置.Is电子签名)
@@ -439,6 +439,10 @@ namespace MideVan.TBTool.UI.SJ
                     Form投标文件签名 Form签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "投标", sysConfig.AgenciesCode, false,
                         new Form投标文件签名.View投标文件(uic.PublicFunc查看投标文件), true, 1);
                     Form签名.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarFileName, newtbFileNamewithPath, true);
                 }
 
                 return newtbFileNamewithPath;
@@ -556,6 +560,10 @@ namespace MideVan.TBTool.UI.SJ
                         new Form投标文件签名.View投标文件(uic.PublicFunc查看投标文件), 1);
                     Form签名.ShowDialog(MdiParent);
                 }
+                else
+                {
+                    File.Copy(rarFileName, newtbFileNamewithPath, true);
+                }
                 return newtbFileNamewithPath;
             }
             catch (Exception ex)
@@ -666,6 +674,10 @@ namespace MideVan.TBTool.UI.SJ
                     Form投标文件签名 Form签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "业绩", sysConfig.AgenciesCode, false,
                         new Form投标文件签名.View投标文件(uic.PublicFunc查看投标文件), 2);
                     Form签名.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarFileName, newtbFileNamewithPath, true);
                 }
                 return newtbFileNamewithPath;
             }

@@ -209,8 +209,7 @@ namespace MideVan.TBTool.UI.SJ
                 mainForm.Interface显示或隐藏进度条(false);
 
                 // The returned path prefixes "(商务)" to the chosen file name, e.g. D:\bid\A.tbs
-                // becomes D:\bid\(商务)A.tbs. Writing the file to that path is left to the signing
-                // form or the caller; this method itself never writes there.
+                // becomes D:\bid\(商务)A.tbs. Without electronic signing the archive is copied there.
                 string newFileName = Path.GetDirectoryName(sfdTB.FileName) + "\\(商务)" + Path.GetFileName(sfdTB.FileName);
                 //判断是否加载电子签名组件
                 if (SettingClass.Entity地区系统设置.Is电子签名)
@@ -218,6 +217,10 @@ namespace MideVan.TBTool.UI.SJ
                     UICommon uc = new UICommon();
                     Form投标文件签名 frmSign = new Form投标文件签名(TzysxZip, sfdTB.FileName, "商务", sysConfig.AgenciesCode, false, new Form投标文件签名.View投标文件(uc.PublicFunc查看投标文件), sysConfig.TemplateType, 1);
                     frmSign.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(TzysxZip, newFileName, true);
                 }
                 //返回商务标保存路径
                 return newFileName;
@@ -792,8 +795,8 @@ namespace MideVan.TBTool.UI.SJ
         /// <returns></returns>
         public string Interface生成视频演示文件()
         {
-            // The video is never copied or repackaged here. The signing form gets the temp
-            // DemoFile.avi directly, and only the output name is built.
+            // The video is not repackaged here. The signing form gets the temp DemoFile.avi
+            // directly; without electronic signing it is copied to the output name.
             string demoFileName = userTempPathFullName + "DemoFile.avi";
             if (!File.Exists(demoFileName))
             {
@@ -853,6 +856,10 @@ namespace MideVan.TBTool.UI.SJ
                     UICommon uc = new UICommon();
                     Form投标文件签名 frmSign = new Form投标文件签名(demoFileName, newFileName, "视频演示", sysConfig.AgenciesCode, true, new Form投标文件签名.View投标文件(uc.PublicFunc查看投标文件), sysConfig.TemplateType, 1);
                     frmSign.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(demoFileName, newFileName, true);
                 }
                 isCreateBidFile = false;
                 return newFileName;

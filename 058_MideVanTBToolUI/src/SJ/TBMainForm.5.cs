@@ -85,13 +85,16 @@ namespace MideVan.TBTool.UI.SJ
                 string signFileName = string.Format(@"{0}\(建筑模型文件){1}", Path.GetDirectoryName(this.sfdTB.FileName), Path.GetFileName(this.sfdTB.FileName));
                 itptMIS_Program.Interface设置进度条的当前值(100);
                 itptMIS_Program.Interface显示或隐藏进度条(false);
-                // Without electronic signing nothing is written, but the target path is still
-                // returned.
+                // Without electronic signing the model itself is copied to the target path.
                 if (SettingClass.Entity地区系统设置.Is电子签名)
                 {
                     UICommon uiCommon = new UICommon();
                     Form投标文件签名 frmSign = new Form投标文件签名(filePath, signFileName, "模型", this.sysConfig.AgenciesCode, true, uiCommon.PublicFunc查看投标文件, this.sysConfig.TemplateType, 1);
                     frmSign.ShowDialog(this.MdiParent);
+                }
+                else
+                {
+                    File.Copy(filePath, signFileName, true);
                 }
                 this.isCreateBidFile = false;
                 return signFileName;
@@ -195,6 +198,10 @@ namespace MideVan.TBTool.UI.SJ
                     UICommon uiCommon = new UICommon();
                     Form投标文件签名 frmSign = new Form投标文件签名(tempFile, signFileName, "图纸", this.sysConfig.AgenciesCode, true, uiCommon.PublicFunc查看投标文件, this.sysConfig.TemplateType, 1);
                     frmSign.ShowDialog(this.MdiParent);
+                }
+                else
+                {
+                    File.Copy(tempFile, signFileName, true);
                 }
                 this.isCreateBidFile = false;
                 return signFileName;

@@ -600,6 +600,7 @@ namespace MideVan.TBTool.UI.SJ
             // Clearing the name keeps the next import from offering the previous file.
             ofdTB.FileName = string.Empty;
             ViewPDF(treeViewUCtl.TreeViewControl.SelectedNode);
+            is是否保存 = true;
         }
 
         /// <summary>
@@ -611,6 +612,7 @@ namespace MideVan.TBTool.UI.SJ
             Form快速导入 quickImportForm = new Form快速导入(treeViewUCtl, userTempPathFullName);
             quickImportForm.Owner = MdiParent;
             quickImportForm.ShowDialog();
+            is是否保存 = true;
             quickImportForm.Dispose();
         }
 
