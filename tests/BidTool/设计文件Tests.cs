@@ -105,6 +105,44 @@ namespace MideVan.Tests
         }
 
         [Fact]
+        public void 关闭时选择保存_保存失败_窗体不关闭()
+        {
+            using (对话框应答 answers = new 对话框应答())
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
+            {
+                MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
+                form.is是否保存 = true;
+                answers.文件.Enqueue(dir + "投:标.SQTB");
+                form.Close();
+
+                Assert.Contains("请输入正确的文件名！", answers.消息);
+                Assert.False(form.IsDisposed);
+                form.is是否保存 = false;
+            }
+        }
+
+        [Fact]
+        public void 授权书节点导入PDF后关闭_提示保存()
+        {
+            using (对话框应答 answers = new 对话框应答())
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
+            {
+                MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
+                投标工程保存打开Tests.字段<TabControl>(form, "tabTB").SelectedTab = 投标工程保存打开Tests.字段<TabPage>(form, "tp编辑投标文件");
+                投标工程保存打开Tests.字段<TabControl>(form, "tab投标文件").SelectedTab = 投标工程保存打开Tests.字段<TabPage>(form, "tp投标函");
+                TreeView letter = 投标工程保存打开Tests.字段<MideVan.UserControls.Common.TreeViewUCtl>(form, "tv投标函").TreeViewControl;
+                letter.SelectedNode = letter.Nodes[1];
+                MergePDFTests.WritePdf(dir + "授权书.pdf", 1);
+                answers.文件.Enqueue(dir + "授权书.pdf");
+                投标工程保存打开Tests.点击(form, "tsmiAssignImport_Click");
+                answers.文件.Enqueue(dir + "投标一.SQTB");
+                form.Close();
+
+                Assert.Contains("投标文件还未保存，是否要保存投标文件？", answers.消息);
+            }
+        }
+
+        [Fact]
         public void 查看投标文件_不是压缩包_提示一次不再打开()
         {
             File.WriteAllText(dir + "坏.STBJ", "not an archive");

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text;
 using MideVan.服务CA签名工具;
 using Xunit;
 
@@ -51,6 +54,27 @@ namespace MideVan.Tests
             string str错误信息;
             new HRScanSignature().Do全国互认扫码签章("a.pdf", "标题", out str错误信息, true);
             Assert.False(string.IsNullOrEmpty(str错误信息));
+        }
+
+        // 052's 验签 (the viewers' check): the signer's DN reads "O=…, OU=…, CN=…", so CN is its last item.
+        [Fact]
+        public void 深圳CA验签_CN在主题末尾时给出签名者()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()) + "/";
+            Directory.CreateDirectory(dir);
+            try
+            {
+                Org.BouncyCastle.X509.X509Certificate cert;
+                File.WriteAllBytes(dir + "标书.p7s", 自签证书.签名(Encoding.UTF8.GetBytes("标书"), "CN=某投标人,OU=91110000123456789X,O=某公司", out cert));
+                string str错误信息;
+                string str签名者 = MideVan.CA.深圳.CACertCommon.验签(dir + "标书.p7s", dir + "out/", true, out str错误信息);
+                Assert.Equal("", str错误信息);
+                Assert.Equal("签名信息：【{0}：91110000123456789X， {1}：某投标人】|", str签名者);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using MideVan.Print.NPOI;
+using NPOI.SS.UserModel;
 using Xunit;
 
 namespace MideVan.Tests
@@ -35,6 +36,44 @@ namespace MideVan.Tests
             {
                 Directory.Delete(dir, true);
             }
+        }
+
+        [Fact]
+        public void 边框_只加在所设的单元格()
+        {
+            NPOIAccess access = new NPOIAccess();
+            access.SetBordersEdge(0, 0, 0, MideVan.Print.NPOI.NPOIEnums.EnumBordersEdge.xlTop);
+            Assert.Equal(BorderStyle.None, access.GetCell(0, 5, 5).CellStyle.BorderTop);
+            access.SetBordersEdge(1, 1, 1, 1, false);
+            Assert.Equal(BorderStyle.None, access.GetCell(0, 5, 5).CellStyle.BorderTop);
+            Assert.Equal(BorderStyle.Thin, access.GetCell(0, 1, 1).CellStyle.BorderLeft);
+        }
+
+        [Fact]
+        public void 自定义数字格式_按所给格式()
+        {
+            NPOIAccess access = new NPOIAccess();
+            access.SetDataFormat(0, 0, "0.000");
+            Assert.Equal("0.000", access.GetCell(0, 0, 0).CellStyle.GetDataFormatString());
+        }
+
+        [Fact]
+        public void 在空行旁和表尾插入行()
+        {
+            NPOIAccess access = new NPOIAccess();
+            access.SetCellText(3, 0, "合计");
+            access.InsertRow(1, false);
+            access.InsertRow(4, false);
+            Assert.Equal("合计", access.GetCellText(4, 0));
+        }
+
+        [Fact]
+        public void 复制数字单元格()
+        {
+            NPOIAccess access = new NPOIAccess();
+            access.SetCellText(0, 0, 1500.5m);
+            access.CopyRange(0, 0, 0, 1, 0, true);
+            Assert.Equal("1500.5", access.GetCellText(1, 0));
         }
     }
 }

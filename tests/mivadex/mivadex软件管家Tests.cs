@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
@@ -11,6 +12,7 @@ using System.Threading;
 using System.Web;
 using Microsoft.Win32;
 using MideVan.mivadex;
+using MideVan.mivadex.Command;
 using MideVan.驱动检查.Common;
 using Xunit;
 
@@ -147,6 +149,72 @@ namespace MideVan.Tests
             {
                 Funcs.SetRegistryValue("Province", str原省);
                 Funcs.SetRegistryValue("City", str原市);
+            }
+        }
+
+        /// <summary>
+        /// 设置 → 确定 → 是 with a new folder the move cannot finish (it already holds a.txt). Runs in a domain of its
+        /// own, where the move's end is posted to the window's thread; that thread pumps a while after the window closes.
+        /// </summary>
+        private static void 更改目录_移动失败()
+        {
+            string dir = (string)AppDomain.CurrentDomain.GetData("dir"), str原目录 = Funcs.GetRegistryValue("CacheFilePath");
+            typeof(Funcs).GetField("dict地区", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new Dictionary<string, List<Row地区>> { { "四川", new List<Row地区> { new Row地区 { CityName = "成都" } } } });
+            FilterManager.Province = "四川";
+            FilterManager.City = "成都";
+            Funcs.SetRegistryValue("CacheFilePath", Path.Combine(dir, "old"));
+            Thread thread = new Thread(() =>
+            {
+                FormSetting form = new FormSetting(System.Drawing.Point.Empty);
+                bool is已确定 = false;
+                EventHandler idle = (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.OfType<Form>().Where(f => f.Visible).ToList())
+                        if (box is MideVan.mivadex.BaseForm.FormMessageBoolBox) box.DialogResult = DialogResult.Yes;
+                        else if (box is MideVan.mivadex.BaseForm.FormMessageBox) box.DialogResult = DialogResult.OK;
+                    if (!is已确定 && form.Visible)
+                    {
+                        is已确定 = true;
+                        ((Control)typeof(FormSetting).GetField("txt安装路径", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = Path.Combine(dir, "new");
+                        typeof(FormSetting).GetMethod("btn确定_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    }
+                };
+                Application.Idle += idle;
+                try
+                {
+                    Application.Run(form);
+                    for (int i = 0; i < 50; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                }
+                catch (Exception ex) { AppDomain.CurrentDomain.SetData("error", ex.ToString()); }
+                finally { Application.Idle -= idle; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            AppDomain.CurrentDomain.SetData("error", thread.Join(60000) ? AppDomain.CurrentDomain.GetData("error") : "the window did not close");
+            Funcs.SetRegistryValue("CacheFilePath", str原目录);
+        }
+
+        // 设置: a folder move that fails keeps the old folder with the files not moved.
+        [Fact]
+        public void 设置_更改目录_移动失败_旧目录保留()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "mivadex_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "old"));
+            Directory.CreateDirectory(Path.Combine(dir, "new"));
+            File.WriteAllText(Path.Combine(dir, "old", "a.txt"), "旧");
+            File.WriteAllText(Path.Combine(dir, "new", "a.txt"), "新");
+            AppDomain domain = AppDomain.CreateDomain("mivadex设置", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+            try
+            {
+                domain.SetData("dir", dir);
+                domain.DoCallBack(更改目录_移动失败);
+                Assert.Null(domain.GetData("error"));
+                Assert.Equal("旧", File.ReadAllText(Path.Combine(dir, "old", "a.txt")));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Directory.Delete(dir, true);
             }
         }
 

@@ -52,5 +52,18 @@ namespace MideVan.Tests
                 Registry.CurrentUser.DeleteSubKeyTree(strKey, false);
             }
         }
+
+        // 签章检测 (044's window) with no seal control the job names: 检测证书 reports the failure instead of crashing.
+        [Fact]
+        public void 签章检测_无签章控件时检测证书_提示失败()
+        {
+            using (对话框应答 answers = new 对话框应答())
+            using (MideVan.evvinia.Form1 form = new MideVan.evvinia.Form1(new Class签章检测()))
+            {
+                form.Show();
+                投标工程保存打开Tests.点击(form, "btn检测证书_Click");
+                Assert.Equal(new[] { "未找到签章控件！" }, answers.消息);
+            }
+        }
     }
 }
