@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using AxPDFXCviewAxLib;
@@ -142,7 +143,7 @@ namespace MideVan.TBTool.UI.QT
                     case DialogResult.Yes:
                         if (!Interface保存投标文件(false))
                         {
-                            e.Cancel = false;
+                            e.Cancel = true;
                             return;
                         }
                         break;
@@ -686,6 +687,7 @@ namespace MideVan.TBTool.UI.QT
                 }
             }
             ViewPDF(treeNode);
+            is是否保存 = true;
         }
 
         private void tmsQuickImport_Click(object sender, EventArgs e)
@@ -694,6 +696,7 @@ namespace MideVan.TBTool.UI.QT
             Form快速导入 form快速导入 = new Form快速导入(this.treeViewUCtl, this.userTempPathFullName);
             form快速导入.Owner = this.MdiParent;
             form快速导入.ShowDialog();
+            is是否保存 = true;
             form快速导入.Dispose();
         }
 
@@ -1203,6 +1206,10 @@ namespace MideVan.TBTool.UI.QT
                     Form投标文件签名 form投标文件签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "投标", sysConfig.AgenciesCode, false, uiCommon.PublicFunc查看投标文件, 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
                 }
+                else
+                {
+                    File.Copy(rarFileName, strOutPutFileName, true);
+                }
                 return strOutPutFileName;
             }
             catch (Exception err)
@@ -1341,6 +1348,10 @@ namespace MideVan.TBTool.UI.QT
                     Form投标文件签名 form投标文件签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "商务", sysConfig.AgenciesCode, false, uiCommon.PublicFunc查看投标文件, 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
                 }
+                else
+                {
+                    File.Copy(rarFileName, strOutPutFileName, true);
+                }
                 return strOutPutFileName;
             }
             catch (Exception err)
@@ -1446,6 +1457,10 @@ namespace MideVan.TBTool.UI.QT
                     Form投标文件签名 form投标文件签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "资审", sysConfig.AgenciesCode, false, uiCommon.PublicFunc查看投标文件, 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
                 }
+                else
+                {
+                    File.Copy(rarFileName, strOutPutFileName, true);
+                }
                 return strOutPutFileName;
             }
             catch (Exception err)
@@ -1542,6 +1557,10 @@ namespace MideVan.TBTool.UI.QT
                     UICommon uiCommon = new UICommon();
                     Form投标文件签名 form投标文件签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "业绩", sysConfig.AgenciesCode, false, uiCommon.PublicFunc查看投标文件, 2);
                     form投标文件签名.ShowDialog(this.MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarFileName, strOutPutFileName, true);
                 }
                 return strOutPutFileName;
             }
@@ -1907,7 +1926,7 @@ namespace MideVan.TBTool.UI.QT
                 Object insertAsRows = false;
                 string fieldValue = string.Empty;
 
-                foreach (var objField in oWordDoc.Fields)
+                foreach (var objField in oWordDoc.Fields.Cast<Microsoft.Office.Interop.Word.Field>().ToList())
                 {
                     Microsoft.Office.Interop.Word.Field oField = objField as Microsoft.Office.Interop.Word.Field;
                     if (oField.Type == Microsoft.Office.Interop.Word.WdFieldType.wdFieldAutoText || oField.Type == Microsoft.Office.Interop.Word.WdFieldType.wdFieldRef)
@@ -2010,7 +2029,7 @@ namespace MideVan.TBTool.UI.QT
                 string fieldName = string.Empty;
                 int total = 0;
                 int realNumber = 3;
-                foreach (var objField in oWordDoc.Fields)
+                foreach (var objField in oWordDoc.Fields.Cast<Microsoft.Office.Interop.Word.Field>().ToList())
                 {
                     Microsoft.Office.Interop.Word.Field oField = objField as Microsoft.Office.Interop.Word.Field;
                     if (oField.Type == Microsoft.Office.Interop.Word.WdFieldType.wdFieldAutoText)

@@ -426,8 +426,8 @@ namespace MideVan.TBTool.UI.SJ
                     return string.Empty;
                 }
 
-                // The returned path only prefixes the chosen file name with a tag. The path itself
-                // is built here, not by this method.
+                // The returned path prefixes the chosen file name with a tag. Without electronic
+                // signing the archive is copied there.
                 string newtbFileNamewithPath = Path.GetDirectoryName(sfdTB.FileName) + "\\(投标)" + Path.GetFileName(sfdTB.FileName);
                 //电子签名
                 if (SettingClass.Entity地区系统设置.Is电子签名)
@@ -439,6 +439,10 @@ namespace MideVan.TBTool.UI.SJ
                     Form投标文件签名 Form签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "投标", sysConfig.AgenciesCode, false,
                         new Form投标文件签名.View投标文件(uic.PublicFunc查看投标文件), true, 1);
                     Form签名.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarFileName, newtbFileNamewithPath, true);
                 }
 
                 return newtbFileNamewithPath;
@@ -482,10 +486,11 @@ namespace MideVan.TBTool.UI.SJ
             sfdTB.Filter = "资审文件(*" + SettingClass.Entity地区系统设置.TBZ后缀 + ")|*" + SettingClass.Entity地区系统设置.TBZ后缀;
 
             DialogResult dr = sfdTB.ShowDialog();
-            if (dr != DialogResult.OK) { return string.Empty; }
+            if (dr != DialogResult.OK) { isCreateBidFile = false; return string.Empty; }
             if (CommonFunction.CheckFileName(sfdTB.FileName))
             {
                 MideVanMessageBox.ShowMessage("请输入正确的文件名！");
+                isCreateBidFile = false;
                 return string.Empty;
             }
 
@@ -509,6 +514,8 @@ namespace MideVan.TBTool.UI.SJ
 
                 if (!mp.合并PDF文件(tempFloderPath + "资格审查文件.pdf", xn, "资格审查文件", true, true))
                 {
+                    isCreateBidFile = false;
+                    mainForm.Interface显示或隐藏进度条(false);
                     return string.Empty;
                 }
 
@@ -552,6 +559,10 @@ namespace MideVan.TBTool.UI.SJ
                     Form投标文件签名 Form签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "资审", sysConfig.AgenciesCode, false,
                         new Form投标文件签名.View投标文件(uic.PublicFunc查看投标文件), 1);
                     Form签名.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarFileName, newtbFileNamewithPath, true);
                 }
                 return newtbFileNamewithPath;
             }
@@ -604,11 +615,12 @@ namespace MideVan.TBTool.UI.SJ
             sfdTB.Title = "生成业绩文件";
             sfdTB.Filter = "业绩文件(*" + SettingClass.Entity地区系统设置.TBYJ后缀 + ")|*" + SettingClass.Entity地区系统设置.TBYJ后缀;
             DialogResult dr = sfdTB.ShowDialog();
-            if (dr != DialogResult.OK) { return string.Empty; }
+            if (dr != DialogResult.OK) { isCreateBidFile = false; return string.Empty; }
 
             if (CommonFunction.CheckFileName(sfdTB.FileName))
             {
                 MideVanMessageBox.ShowMessage("请输入正确的文件名！");
+                isCreateBidFile = false;
                 return string.Empty;
             }
             mainForm.Interface显示或隐藏进度条(true);
@@ -662,6 +674,10 @@ namespace MideVan.TBTool.UI.SJ
                     Form投标文件签名 Form签名 = new Form投标文件签名(rarFileName, sfdTB.FileName, "业绩", sysConfig.AgenciesCode, false,
                         new Form投标文件签名.View投标文件(uic.PublicFunc查看投标文件), 2);
                     Form签名.ShowDialog(MdiParent);
+                }
+                else
+                {
+                    File.Copy(rarFileName, newtbFileNamewithPath, true);
                 }
                 return newtbFileNamewithPath;
             }
