@@ -688,7 +688,7 @@ namespace MideVan.TBTool.UI.KC
         /// For example, abc becomes 'abc', O'Neil becomes "O'Neil", and a'b"c becomes
         /// concat('a',"'",'b"c').
         /// </summary>
-        private static string ToXPathLiteral(string value)
+        internal static string ToXPathLiteral(string value)
         {
             if (!value.Contains("'"))
             {

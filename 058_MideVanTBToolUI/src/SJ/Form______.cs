@@ -168,7 +168,7 @@ namespace MideVan.TBTool.UI.SJ
                 {
                     // The search is a case-sensitive substring match on the trimmed text, against
                     // either the ID number or the name.
-                    string condition = ToXPathLiteral(txtCondition.Text.Trim());
+                    string condition = MideVan.TBTool.UI.KC.Form选择人员.ToXPathLiteral(txtCondition.Text.Trim());
                     list = xmlDoc.DocumentElement["personList"].SelectNodes("//person[contains(ID_NUMBER," + condition + ") or contains(NAME," + condition + ") ]");
                 }
                 foreach (XmlNode node in list)
@@ -243,22 +243,6 @@ namespace MideVan.TBTool.UI.SJ
         {
             // Only certificates with no policy errors are accepted.
             return errors == System.Net.Security.SslPolicyErrors.None;
-        }
-
-        /// <summary>
-        /// 将文本转换为 XPath 字符串字面量
-        /// </summary>
-        private static string ToXPathLiteral(string value)
-        {
-            if (!value.Contains("'"))
-            {
-                return "'" + value + "'";
-            }
-            if (!value.Contains("\""))
-            {
-                return "\"" + value + "\"";
-            }
-            return "concat('" + value.Replace("'", "',\"'\",'") + "')";
         }
     }  
 }
