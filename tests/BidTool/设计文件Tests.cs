@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -7,6 +8,7 @@ using System.Xml;
 using iTextSharp.text.pdf;
 using MideVan.Common;
 using MideVan.TBTool.UI;
+using MideVan.TBTool.View.深圳.建设工程;
 using Org.BouncyCastle.X509;
 using Xunit;
 
@@ -154,6 +156,35 @@ namespace MideVan.Tests
                 投标工程保存打开Tests.字段<ToolStrip>(main, "toolMain").Items["tool查看投标文件"].PerformClick();
 
                 Assert.StartsWith("解压文件坏.STBJ失败！", Assert.Single(answers.消息));
+            }
+        }
+
+        [Fact]
+        public void 查看投标文件_扩展名与本地区不一致_提示后不打开()
+        {
+            投标工程保存打开Tests.登录后的标书配置();
+            string file = 签名标书.生成(dir, "投标.SZBJ", "C=CN,O=示例CA,OU=X2,CN=某设计院", new Dictionary<string, string> { { "SysConfig.xml", "<TechBid/>" } });
+            using (对话框应答 answers = new 对话框应答())
+            {
+                // The caller shows the viewer only when it has not disposed itself.
+                Assert.True(new Form查看投标文件(file, "Rar.exe").IsDisposed);
+                Assert.Equal(new[] { "投标文件扩展名不一致！" }, answers.消息);
+            }
+        }
+
+        [Fact]
+        public void 查看图纸文件_含无扩展名的文件_列出图纸()
+        {
+            Directory.CreateDirectory(dir + "图纸");
+            File.WriteAllText(dir + "图纸/1.pdf", 签名标书.PDF);
+            File.WriteAllText(dir + "图纸/说明", "");
+            CommonFunction.CompressRAR("Rar.exe", dir + "图纸", dir, "图纸");
+            Org.BouncyCastle.X509.X509Certificate cert;
+            File.WriteAllBytes(dir + "图纸.STBT", 自签证书.签名(File.ReadAllBytes(dir + "图纸.rar"), "C=CN,O=示例CA,OU=X2,CN=某设计院", out cert));
+            using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "Form查看图纸文件" })
+            {
+                Assert.True(new UICommon().PublicFunc查看投标文件(dir + "图纸.STBT", "图纸", "Rar.exe", null), string.Join(" | ", answers.消息));
+                Assert.Equal(1, 投标工程保存打开Tests.字段<DataGridView>(Assert.Single(answers.关闭的窗体), "dgv图纸文件").Rows.Count);
             }
         }
     }

@@ -8,8 +8,11 @@ namespace MideVan.Tests
 {
     public class Form进度条Tests
     {
-        [Fact]
-        public void 下载失败时提示后关闭()
+        /// <summary>
+        /// Runs in a domain of its own, where Mono's Windows Forms posts the worker's end to this thread (its marshaling
+        /// control belongs to the first thread that made a control in the domain).
+        /// </summary>
+        private static void 下载失败()
         {
             string dir = Path.Combine(Path.GetTempPath(), "progress-" + Guid.NewGuid().ToString("N"));
             bool 超时 = false;
@@ -20,10 +23,24 @@ namespace MideVan.Tests
                 timer.Tick += (s, e) => { 超时 = true; form.Close(); };
                 timer.Start();
                 form.ShowDialog();
-                Assert.False(超时, "the progress dialog stayed open after the download failed");
-                Assert.Single(应答.消息);
+                AppDomain.CurrentDomain.SetData("结果", 超时 ? "the progress dialog stayed open after the download failed" : 应答.消息.Count + " message");
             }
             Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void 下载失败时提示后关闭()
+        {
+            AppDomain domain = AppDomain.CreateDomain("Form进度条", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+            try
+            {
+                domain.DoCallBack(下载失败);
+                Assert.Equal("1 message", domain.GetData("结果"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
         }
     }
 }
