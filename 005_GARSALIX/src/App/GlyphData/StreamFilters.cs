@@ -753,38 +753,16 @@ namespace App.GlyphData
                             switch (predictor)
                             {
                                 case 0:
-                                    {
-                                        byte packed = data[row * rowLength + index];
-                                        // The written count stops the padding nibble in the last
-                                        // byte of an odd-length row from being emitted.
-                                        if (written < columns * colors)
-                                        {
-                                            if (position < result.Length)
-                                            {
-                                                result[position] = (byte)(packed >> 4 & 15);
-                                            }
-                                            position++;
-                                            written++;
-                                        }
-                                        if (written < columns * colors)
-                                        {
-                                            if (position < result.Length)
-                                            {
-                                                result[position] = (byte)(packed & 15);
-                                            }
-                                            position++;
-                                            written++;
-                                        }
-                                        break;
-                                    }
                                 case 1:
                                     {
                                         int bytesPerPixel = (colors * 4 + 7) / 8;
                                         int packed = (int)data[row * rowLength + index];
-                                        if (index > bytesPerPixel)
+                                        if (predictor == 1 && index > bytesPerPixel)
                                         {
                                             packed += (int)StreamFilters.ByteAt(result, position - 2 * bytesPerPixel) << 4 | (int)StreamFilters.ByteAt(result, position - 2 * bytesPerPixel + 1);
                                         }
+                                        // The written count stops the padding nibble in the last
+                                        // byte of an odd-length row from being emitted.
                                         if (written < columns * colors)
                                         {
                                             if (position < result.Length)

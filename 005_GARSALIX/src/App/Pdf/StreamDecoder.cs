@@ -740,27 +740,11 @@ namespace App.Pdf
 								// result.
 								continue;
 							case 0:
-							{
-								byte packed = data[row * encodedRowLength + m];
-								if (samplesInRow < columns * colors && outputIndex < result.Length)
-								{
-									result[outputIndex] = (byte)(packed >> 4 & 15);
-									outputIndex++;
-									samplesInRow++;
-								}
-								if (samplesInRow < columns * colors && outputIndex < result.Length)
-								{
-									result[outputIndex] = (byte)(packed & 15);
-									outputIndex++;
-									samplesInRow++;
-								}
-								continue;
-							}
 							case 1:
 							{
 								int bytesPerPixel = (colors * 4 + 7) / 8;
 								int packed = (int)data[row * encodedRowLength + m];
-								if (m > bytesPerPixel)
+								if (predictor == 1 && m > bytesPerPixel)
 								{
 									packed += (int)StreamDecoder.ByteAt(result, outputIndex - 2 * bytesPerPixel) << 4 | (int)StreamDecoder.ByteAt(result, outputIndex - 2 * bytesPerPixel + 1);
 								}
