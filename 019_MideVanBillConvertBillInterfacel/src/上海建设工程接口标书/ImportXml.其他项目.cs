@@ -80,7 +80,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
 
             // Every insert starts from the table's NOT NULL columns filled with their defaults, so
             // columns this importer never sets still satisfy the schema.
-            System.Collections.Generic.Dictionary<string, string> dicSqlite = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            System.Collections.Generic.Dictionary<string, string> dicSqlite = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             // UIIndex and Ord both take the running row number, so display order follows import
             // order across all other-item types.
             dicSqlite["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
@@ -140,7 +140,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
 
             int unit_id = m_dic单位工程对应新ID字典[elementDWGC];
 
-            System.Collections.Generic.Dictionary<string, string> dicSqlite = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            System.Collections.Generic.Dictionary<string, string> dicSqlite = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             dicSqlite["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
             dicSqlite["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
             dicSqlite["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -190,7 +190,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
 
             int unit_id = m_dic单位工程对应新ID字典[elementDWGC];
 
-            System.Collections.Generic.Dictionary<string, string> dicSqlite = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            System.Collections.Generic.Dictionary<string, string> dicSqlite = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             dicSqlite["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
             dicSqlite["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
             dicSqlite["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -253,7 +253,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
 
             int unit_id = m_dic单位工程对应新ID字典[elementDWGC];
 
-            System.Collections.Generic.Dictionary<string, string> dicSqlite = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            System.Collections.Generic.Dictionary<string, string> dicSqlite = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             dicSqlite["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
             dicSqlite["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
             dicSqlite["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -314,7 +314,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
                 int unit_id = m_dic单位工程对应新ID字典[elementDWGC];
 
                 #region SQLite 的 Item_Other_Detail 表添加数据
-                System.Collections.Generic.Dictionary<string, string> dicSqlite = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                System.Collections.Generic.Dictionary<string, string> dicSqlite = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 dicSqlite["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
                 dicSqlite["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
                 dicSqlite["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -366,7 +366,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
                 int unit_id = m_dic单位工程对应新ID字典[elementDWGC];
 
                 #region SQLite 的 Item_Other_Detail 表添加数据
-                System.Collections.Generic.Dictionary<string, string> dicSqlite = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                System.Collections.Generic.Dictionary<string, string> dicSqlite = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 dicSqlite["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
                 dicSqlite["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
                 dicSqlite["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -423,7 +423,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
                 int unit_id = m_dic单位工程对应新ID字典[elementDWGC];
 
                 #region SQLite 的 Item_Other_Detail 表添加数据
-                System.Collections.Generic.Dictionary<string, string> dicSqlite = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                System.Collections.Generic.Dictionary<string, string> dicSqlite = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 dicSqlite["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
                 dicSqlite["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
                 dicSqlite["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -468,7 +468,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
 
             // One summary group named for fees and taxes is created per unit project, and every
             // fee row below belongs to it.
-            System.Collections.Generic.Dictionary<string, string> dicSqlite = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            System.Collections.Generic.Dictionary<string, string> dicSqlite = m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             dicSqlite["ID"] = DbUtility.GetSQLStringForNullable(m_int计价程序分组表临时ID);
             dicSqlite["Unit_ID"] = DbUtility.GetSQLStringForNullable(unit_id);
             // The project ID is fixed at 1 because the local database holds a single project.

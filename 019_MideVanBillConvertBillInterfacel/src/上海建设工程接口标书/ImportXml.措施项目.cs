@@ -91,7 +91,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
             double? QDSJJ = MideVan.BillConvert.API.Utility.ImportElement_Double(itemmainElement, "TaxRate");
             int _unitid = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> nvcL_MEASURE = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            Dictionary<string, string> nvcL_MEASURE = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
 
             #region 生成要保存的SQL语句
 
@@ -235,7 +235,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
             decimal? decMeasureUnitCount = null;
 
             int _unitid = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> nvcL = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            Dictionary<string, string> nvcL = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
 
             #region 生成要保存的SQL语句
             nvcL["ITEMTYPE"] = Utility.GetSQLStringForNullable(1);
@@ -538,7 +538,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
             if (ntType == NodeType.不可预见费用) decimalPrice = 0.0M;
 
             int _unitid = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> nvcL = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other");
+            Dictionary<string, string> nvcL = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other");
             // UIIndex and ID both take the current counter; callers advance it after each call.
             nvcL["UIIndex"] = Utility.GetSQLStringForNullable(m_int其他项目临时ID);
             nvcL["ID"] = Utility.GetSQLStringForNullable(m_int其他项目临时ID);
@@ -608,7 +608,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
             string strQuFeiJiSu = MideVan.BillConvert.API.Utility.ImportElement(dataElement, "取费基数");
 
             int _unitid = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> nvcL = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            Dictionary<string, string> nvcL = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             // UIIndex and Ord use the running XH sequence, which restarts at 1 after each
             // other-item section.
             nvcL["UIIndex"] = Utility.GetSQLStringForNullable(m_XH);

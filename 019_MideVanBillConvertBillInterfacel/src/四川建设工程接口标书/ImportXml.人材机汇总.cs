@@ -34,7 +34,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             // missing.
             int dwGCID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> col_value = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_JGCL");
+            Dictionary<string, string> col_value = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_JGCL");
             col_value["UIIndex"] = Utility.GetSQLStringForNullable(m_int发包人供应材料临时ID);
             col_value["ID"] = Utility.GetSQLStringForNullable(m_int发包人供应材料临时ID);
             col_value["Unit_ID"] = Utility.GetSQLStringForNullable(dwGCID);
@@ -141,7 +141,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
 
             int dwGCID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> col_value = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ");
+            Dictionary<string, string> col_value = m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ");
             // Both maps must be filled before the insert is queued, because the mix-component pass
             // looks up parents by element and resources by material code; a repeated material code
             // in one unit project overwrites the earlier entry, so later mix components point at
@@ -229,7 +229,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             }
 
             int dwGCID = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> col_value = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ_PB");
+            Dictionary<string, string> col_value = m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ_PB");
             col_value["UIIndex"] = Utility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);
             col_value["Ord"] = Utility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);
             col_value["ID"] = Utility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);
@@ -291,7 +291,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             string strRemark = Api.ImportElement(itemdataElement, "备注");
 
             int dwGCID = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> col_value = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("AnShiJiShuanFei");
+            Dictionary<string, string> col_value = m_sqliteDatabase.GetNotNullColWithDefaulValue("AnShiJiShuanFei");
             col_value["UIIndex"] = Utility.GetSQLStringForNullable(m_int按实计算费用临时ID);
             col_value["ID"] = Utility.GetSQLStringForNullable(m_int按实计算费用临时ID);
             col_value["Unit_ID"] = Utility.GetSQLStringForNullable(dwGCID);
@@ -338,7 +338,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 int dwGCID = m_dic单位工程对应新ID字典[elementDWGC];
 
                 //编制：需評審材料及設備的清單
-                Dictionary<string, string> col_value = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("需评审材料及设备的清单");
+                Dictionary<string, string> col_value = m_sqliteDatabase.GetNotNullColWithDefaulValue("需评审材料及设备的清单");
                 col_value["ID"] = Utility.GetSQLStringForNullable(m_int需评审材料及设备的清单消耗量临时ID);
                 col_value["UIIndex"] = Utility.GetSQLStringForNullable(m_int需评审材料及设备的清单消耗量临时ID);
                 col_value["Unit_ID"] = Utility.GetSQLStringForNullable(dwGCID);
@@ -405,7 +405,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             int dwGCID = m_dic单位工程对应新ID字典[elementDWGC];
 
             //需評審材料及設備的清單消耗量表
-            Dictionary<string, string> col_value = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("需评审材料及设备的清单消耗量");
+            Dictionary<string, string> col_value = m_sqliteDatabase.GetNotNullColWithDefaulValue("需评审材料及设备的清单消耗量");
 
             col_value["UIIndex"] = Utility.GetSQLStringForNullable(m_int需评审材料及设备的清单消耗量明细临时ID);
             col_value["ID"] = Utility.GetSQLStringForNullable(m_int需评审材料及设备的清单消耗量明细临时ID);

@@ -41,7 +41,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 price = 0;
             }
             var BIDUNITPROJ_ID = m_dic单位工程对应新ID字典[elementDWGC];
-            var jzMap = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other");
+            var jzMap = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other");
             
             // The master ID counter is not incremented here, so the caller has to advance it;
             // otherwise the next master row would reuse this ID.
@@ -191,7 +191,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             var ItemRemark = Utility.ImportElement(dataElement, "备注");
             var sResExplainNo = Utility.ImportElement(dataElement, "取费基数");
             var BIDUNITPROJ_ID = m_dic单位工程对应新ID字典[elementDWGC];
-            var jzMap = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            var jzMap = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
 
             // UIIndex and Ord share the running sequence m_XH across all detail kinds, so display
             // order follows the order of insertion.
@@ -318,7 +318,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 var price = Utility.ImportElement_Double(itemdataChildElement, "金额");
 
                 var BIDUNITPROJ_ID = m_dic单位工程对应新ID字典[elementDWGC];
-                var jzMap = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                var jzMap = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 jzMap["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
                 jzMap["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
                 jzMap["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -370,7 +370,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
 
                 var CostKind = 2;
                 var BIDUNITPROJ_ID = m_dic单位工程对应新ID字典[elementDWGC];
-                var jzMap = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                var jzMap = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 jzMap["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
                 jzMap["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
                 jzMap["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -424,7 +424,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 var BasePrice =  Utility.ImportElement_Double(itemdataChildElement, "暂估金额");
 
                 var BIDUNITPROJ_ID = m_dic单位工程对应新ID字典[elementDWGC];
-                var jzMap = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                var jzMap = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 jzMap["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
                 jzMap["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
                 jzMap["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
@@ -499,7 +499,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             var QDXMJZ = Utility.ImportElement_Double(datachild, "项目价值");
             var price = Utility.ImportElement_Double(datachild, "金额");
             var BIDUNITPROJ_ID = m_dic单位工程对应新ID字典[elementDWGC];
-            var jzMap = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            var jzMap = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             jzMap["UIIndex"] = DbUtility.GetSQLStringForNullable(m_XH);
             jzMap["Ord"] = DbUtility.GetSQLStringForNullable(m_XH);
             jzMap["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);

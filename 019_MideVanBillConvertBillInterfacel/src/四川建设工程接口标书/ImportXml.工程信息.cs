@@ -386,7 +386,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             if (int初始序号 != null)
                 sisa序号 = (int)int初始序号;
 
-            Dictionary<string, string> dicNewValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("工程信息");
+            Dictionary<string, string> dicNewValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("工程信息");
             dicNewValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int接口工程信息表临时IID);
             dicNewValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(sisa序号);
             dicNewValue["Name"] = DataBase.Utility.GetSQLStringForNullable((string)baseinfoOne.Name); //属性名字 
@@ -420,7 +420,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
 
             foreach (XmlAttribute xml in baseinfoOne.Attributes)
             {
-                Dictionary<string, string> dicNewValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("工程信息");
+                Dictionary<string, string> dicNewValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("工程信息");
                 dicNewValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int接口工程信息表临时IID);
                 dicNewValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_XH);
                 dicNewValue["Name"] = DataBase.Utility.GetSQLStringForNullable((string)xml.Name); //属性名字 中文名　
@@ -511,7 +511,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 string name = API.Utility.ImportElement(xml, strNameField);
                 string strValue = API.Utility.ImportElement(xml, valueField);
 
-                Dictionary<string, string> dicNewValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("工程信息");
+                Dictionary<string, string> dicNewValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("工程信息");
                 dicNewValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int接口工程信息表临时IID);
                 dicNewValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_XH);
                 dicNewValue["Name"] = DataBase.Utility.GetSQLStringForNullable(name); //属性名字 中文名　
@@ -600,7 +600,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             int int工程类别 = 1;  //清单计价中
 
             int intUnit_ID = (int)m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> dicNewValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> dicNewValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             dicNewValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int计价程序分组表临时ID);
             dicNewValue["Unit_ID"] = DataBase.Utility.GetSQLStringForNullable(intUnit_ID);//单位工程ID
             dicNewValue["ProjectID"] = DataBase.Utility.GetSQLStringForNullable(int工程类别);
@@ -672,7 +672,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
 
             int intUnit_ID = (int)m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicNewValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> dicNewValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
             dicNewValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             dicNewValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             dicNewValue["GroupID"] = DataBase.Utility.GetSQLStringForNullable(int计价程序分组);

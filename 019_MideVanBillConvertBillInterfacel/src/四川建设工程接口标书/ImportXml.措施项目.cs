@@ -68,7 +68,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             int iUnitGC_ID = m_dic单位工程对应新ID字典[elementDWGC];
             #endregion
             //利用预留列保存相关数据
-            var earch_saveitheminfo = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            var earch_saveitheminfo = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
             #region 人材机计算
             // Without a cost breakdown node, every cost column keeps the default supplied by
             // GetNotNullColWithDefaulValue.
@@ -294,7 +294,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 enumprice_type = 组价方式.按照子目人工材料费计算;
             #endregion
             int iUnitGC_ID = m_dic单位工程对应新ID字典[elementDWGC];
-            var earch_saveitheminfo = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            var earch_saveitheminfo = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
             // The element is mapped to the current ID here, and the caller advances the ID only
             // after this method returns.
             m_dic单位工程技术组织措施新ID字典[itemmainElement] = m_int技术组织措施临时ID;

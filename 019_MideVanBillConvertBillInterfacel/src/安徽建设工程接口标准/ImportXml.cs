@@ -116,12 +116,12 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             if (OpenXmlFile(strFileName))
             {
-                if (m_sqliteDatabase != null) { ((IDatabase)m_sqliteDatabase).CloseConnection(); }
+                if (m_sqliteDatabase != null) { m_sqliteDatabase.CloseConnection(); }
                 return 0;
             }
             else
             {
-                if (m_sqliteDatabase != null) { ((IDatabase)m_sqliteDatabase).CloseConnection(); }
+                if (m_sqliteDatabase != null) { m_sqliteDatabase.CloseConnection(); }
                 return 1;
             }
         }
@@ -151,7 +151,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
                 SaveBidStructure(rootElement);
 
-                ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
 
                 //导入单位工程相关数据
                 if (!ImportAllDWGCData())
@@ -160,7 +160,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                     return;
                 }
 
-                ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
 
                 if (!UpdateProjectData_BaseInfo(rootElement))
                 {
@@ -168,7 +168,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                     return;
                 }
 
-                ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, true);
+                this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, true);
             }
             catch (Exception ex)
             {
@@ -300,7 +300,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             // removed.
             m_dic单位工程对应新ID字典[elementDWGC] = m_int临时ID;
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("BIDUNITPROJ");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("BIDUNITPROJ");
             // UIIndex, ID, ZB_ID and Unit_ID all carry the same counter value.
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int临时ID);
@@ -486,7 +486,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             if (m_emun清单文件类型 == Enum大采购文件类型.工程量清单报价文件
                 || m_emun清单文件类型 == Enum大采购文件类型.工程量清单招标控制价文件)
             {
-                DataTable item_MainTable = ((IDatabase)this.m_sqliteDatabase).GetTableBySQL("select sum(TotalPrice) as TotalPrice"
+                DataTable item_MainTable = this.m_sqliteDatabase.GetTableBySQL("select sum(TotalPrice) as TotalPrice"
                            + " from[BIDUNITPROJ] where itemtype = 2", false);
                 if (item_MainTable.Rows.Count > 0)
                 {
@@ -548,7 +548,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                     resourceMap.Clear();
                     ImportUnitProjectData_RCJHZ(elementDWGC, qdData);                    
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
             }
 
@@ -560,7 +560,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                     m_XH = 1;
                     ImportUnitProjectData_Item_Main(elementDWGC, qdData);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
                 else if (qdData.Name == "MeasureTable")
                 {
@@ -573,7 +573,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                 {
                     ImportUnitProjectData_Item_Other(elementDWGC, qdData);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
                 else if (qdData.Name == "TemporaryListCost")
                 {
@@ -582,46 +582,46 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                     // ImportUnitProjectData_Item_Other_Detail throws.
                     ImportUnitProjectData_Item_Other_Detail(elementDWGC, qdData, 其他项目.NodeType._专业工程暂估价);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
                 else if (qdData.Name == "ContractorServiceCost")
                 {
                     ImportUnitProjectData_Item_Other_Detail(elementDWGC, qdData, 其他项目.NodeType._总承包服务费);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
                 else if (qdData.Name == "DayWorkTable")
                 {
                     ImportUnitProjectData_Item_Other_DayWork(elementDWGC, qdData);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
                 else if (qdData.Name == "MaterialTemporaryRate")
                 {
                     ImportUnitProjectData_Item_Other_Detail(elementDWGC, qdData, 其他项目.NodeType._材料暂估价);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
                 else if (qdData.Name == "EmployerExamMaterial")
                 {
                     // 发包人供应甲供材料表Item_JGCL
                     ImportUnitProjectData_JGCL(elementDWGC, qdData);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
                 else if (qdData.Name == "LawfeeAndTaxCost")
                 {
                     // 规费、税金
                     ImportProjectData_Item_GFSJ(elementDWGC, qdData);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
                 else if (qdData.Name == "Summary")
                 {
                     // 单位工程汇总表ProjectPrice
                     ImportProjectData_Item_Summary(elementDWGC, qdData);
 
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(this.m_listSqlite, false);
+                    this.m_sqliteDatabase.FlushPool2(this.m_listSqlite, false);
                 }
             }
 
@@ -760,7 +760,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Main");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Main");
 
             // The ID is registered before the ITEM_MAIN_GCNR rows are written, because
             // ImportUnitProjectData_Item_Main_GCNR looks it up by this element.
@@ -942,7 +942,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             // registered by SaveBidStructure.
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int清单定额子目分析表临时ID);
             dicTemp["Ord"] = Utility.GetSQLStringForNullable(m_int清单定额子目分析表临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int清单定额子目分析表临时ID);
@@ -1042,7 +1042,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_RCJ");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_RCJ");
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int清单工料分析表临时ID);
             dicTemp["Ord"] = Utility.GetSQLStringForNullable(m_int清单工料分析表临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int清单工料分析表临时ID);
@@ -1085,7 +1085,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                 {
                     int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-                    Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
+                    Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
                     dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int清单定额子目含量分析表临时ID);
                     dicTemp["Ord"] = Utility.GetSQLStringForNullable(m_int清单定额子目含量分析表临时ID);
                     dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int清单定额子目含量分析表临时ID);
@@ -1237,7 +1237,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
 
             // Registered before the norm import runs, because ImportUnitProjectData_Item_Main_GCNR
             // with type 1 reads it by indexer.
@@ -1356,7 +1356,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
 
             m_dic单位工程技术组织措施新ID字典[itemmainElement] = m_int技术组织措施临时ID;
 
@@ -1534,7 +1534,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
                 int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-                Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other");
+                Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other");
 
                 m_dic单位工程其他项目新ID字典[dataElement] = m_int其他项目临时ID;
                 if (!m_dic单位工程其他项目类型字典.ContainsKey(elementDWGC))
@@ -1651,7 +1651,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
             dicTemp["Unit_ID"] = Utility.GetSQLStringForNullable(int单位工程ID);
@@ -1743,7 +1743,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
                 int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-                Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["Unit_ID"] = Utility.GetSQLStringForNullable(int单位工程ID);
@@ -1790,7 +1790,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
                 int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-                Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["Unit_ID"] = Utility.GetSQLStringForNullable(int单位工程ID);
@@ -1837,7 +1837,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
                 int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-                Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["Unit_ID"] = Utility.GetSQLStringForNullable(int单位工程ID);
@@ -1880,7 +1880,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
                 int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-                Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["Unit_ID"] = Utility.GetSQLStringForNullable(int单位工程ID);
@@ -1926,7 +1926,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
                 int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-                Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 dicTemp["Unit_ID"] = Utility.GetSQLStringForNullable(int单位工程ID);
@@ -1964,7 +1964,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             // Writes one 计价程序组_汇总 group row per fee-and-tax table and hangs every item under it.
             // The group counter is global, so each unit project's group gets a new ID.
-            Dictionary<string, string> dicTempGroup = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> dicTempGroup = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             dicTempGroup["ID"] = Utility.GetSQLStringForNullable(m_int计价程序分组表临时ID);
             dicTempGroup["Unit_ID"] = Utility.GetSQLStringForNullable(单位工程ID);
             dicTempGroup["ProjectID"] = Utility.GetSQLStringForNullable(inGFSJ计算规则);
@@ -2040,7 +2040,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             dicTemp["GroupID"] = Utility.GetSQLStringForNullable(int计价程序分组);
@@ -2071,7 +2071,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             int inGFSJ计算规则 = 1;
             int 单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTempGroup = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> dicTempGroup = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             dicTempGroup["ID"] = Utility.GetSQLStringForNullable(m_int计价程序分组表临时ID);
             dicTempGroup["Unit_ID"] = Utility.GetSQLStringForNullable(单位工程ID);
             dicTempGroup["ProjectID"] = Utility.GetSQLStringForNullable(inGFSJ计算规则);
@@ -2171,7 +2171,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
 
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
@@ -2299,7 +2299,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             string priceSource = XmlUtility.ImportElement(itemdataElement, "PriceSource");
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("MAINMATERIAL");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("MAINMATERIAL");
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int主材材料临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int主材材料临时ID);
             dicTemp["Unit_ID"] = Utility.GetSQLStringForNullable(int单位工程ID);
@@ -2366,7 +2366,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_JGCL");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_JGCL");
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int发包人供应材料临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int发包人供应材料临时ID);
             dicTemp["Unit_ID"] = Utility.GetSQLStringForNullable(int单位工程ID);
@@ -2411,7 +2411,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             string remark = XmlUtility.ImportElement(itemdataElement, "Remark");
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("EquipmentDutyFree");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("EquipmentDutyFree");
             dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int不计税设备费表临时ID);
             dicTemp["Ord"] = Utility.GetSQLStringForNullable(m_int不计税设备费表临时ID);
             dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int不计税设备费表临时ID);
@@ -2487,7 +2487,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
 
             int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ");
+            Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ");
 
             m_dic人材机汇总表新ID[resourceElement] = m_int人材机汇总表临时IID;
 
@@ -2561,7 +2561,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                 {
                     int int单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
 
-                    Dictionary<string, string> dicTemp = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ_PB");
+                    Dictionary<string, string> dicTemp = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ_PB");
                     dicTemp["UIIndex"] = Utility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);
                     dicTemp["Ord"] = Utility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);
                     dicTemp["ID"] = Utility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);

@@ -72,7 +72,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             {
                 if (m_sqliteDatabase != null)
                 {
-                    ((IDatabase)m_sqliteDatabase).CloseConnection();
+                    m_sqliteDatabase.CloseConnection();
                 }
 
                 return 0;
@@ -80,7 +80,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
 
             if (m_sqliteDatabase != null)
             {
-                ((IDatabase)m_sqliteDatabase).CloseConnection();
+                m_sqliteDatabase.CloseConnection();
             }
 
             return 1;
@@ -109,21 +109,21 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 string sql = "Delete From BIDUNITPROJ";
                 m_listSqlite.Add(sql);
                 SaveBidStructure(rootElement);
-                ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 if (!ImportAllDWGCData())
                 {
                     m_readxmlFileSucc = false;
                     return;
                 }
 
-                ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 if (!UpdateProjectData_BaseInfo(rootElement))
                 {
                     m_readxmlFileSucc = false;
                     return;
                 }
 
-                ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, true);
+                m_sqliteDatabase.FlushPool2(m_listSqlite, true);
             }
             catch (Exception ex)
             {
@@ -285,7 +285,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             int domainType = ApiUtility.ImportElement(elementDWGC, "DomainType", 1);
             double? total = ApiUtility.ImportElement_Double(elementDWGC, "Total");
             double? noncompetitiveCost = ApiUtility.ImportElement_Double(elementDWGC, "NoncompetitiveCost");
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("BIDUNITPROJ");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("BIDUNITPROJ");
             // The XML element itself is the key, compared by reference. Later lookups must pass
             // the same element instance, not a copy or a re-parsed node.
             m_dic单位工程对应新ID字典[elementDWGC] = m_int临时ID;
@@ -399,7 +399,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 // projects (ItemType 2) already in the database. It also goes onto the root row
                 // (ItemType 0). The earlier flushes must have run so the query sees the inserted
                 // rows.
-                DataTable table = ((IDatabase)m_sqliteDatabase).GetTableBySQL("select sum(TotalPrice) as TotalPrice from[BIDUNITPROJ] where itemtype = 2", false);
+                DataTable table = m_sqliteDatabase.GetTableBySQL("select sum(TotalPrice) as TotalPrice from[BIDUNITPROJ] where itemtype = 2", false);
                 if (table.Rows.Count > 0)
                 {
                     totalPrice = Convert.ToDouble(table.Rows[0]["TotalPrice"]);
@@ -473,7 +473,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 if (element.Name == "Resource")
                 {
                     ImportUnitProjectData_RCJHZ(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
             }
 
@@ -484,50 +484,50 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                     // m_XH restarts for each priced table. Every other ID counter keeps running.
                     m_XH = 1;
                     ImportUnitProjectData_Item_Main(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "Measure2Table")
                 {
                     m_XH = 1;
                     m_Prompt = false;
                     ImportUnitProjectData_Item_Measure(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "Measure1Table")
                 {
                     m_XH = 1;
                     ImportUnitProjectData_Item_Measure_Other(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "OtherTable")
                 {
                     ImportUnitProjectData_Item_Other(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "ProvisionalPriceTable")
                 {
                     ImportUnitProjectData_Item_Other_Detail(elementDWGC, element, 其他项目.NodeType.暂列金额);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "MaterialProvisionalPriceTable")
                 {
                     ImportUnitProjectData_Item_Other_Detail(elementDWGC, element, 其他项目.NodeType.材料暂估价);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "EquipmentProvisionalPriceTable")
                 {
                     ImportUnitProjectData_Item_Other_Detail(elementDWGC, element, 其他项目.NodeType.设备暂估价);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "ProjProvisionalPriceTable")
                 {
                     ImportUnitProjectData_Item_Other_Detail(elementDWGC, element, 其他项目.NodeType.专业工程暂估价);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "HeadContractorServiceFeeTable")
                 {
                     ImportUnitProjectData_Item_Other_Detail(elementDWGC, element, 其他项目.NodeType.总承包服务费);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "DayWorkTable")
                 {
@@ -538,17 +538,17 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 else if (element.Name == "EmployerMaterialTable")
                 {
                     ImportUnitProjectData_JGCL(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "MainMaterialTable")
                 {
                     ImportUnitProjectData_MainMaterial(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "EquipmentDutyFreeTable")
                 {
                     ImportUnitProjectData_EquipmentDutyFree(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
                 else if (element.Name == "RegulateTaxTable")
                 {
@@ -557,13 +557,13 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                     if (elementDWGC.Name == "UnitProject")
                     {
                         ImportProjectData_Item_GFSJ(elementDWGC, element);
-                        ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                        m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                     }
                 }
                 else if (element.Name == "Summary")
                 {
                     ImportProjectData_Item_Summary(elementDWGC, element);
-                    ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                    m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 }
             }
 
@@ -672,7 +672,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             // The unit must already be in the structure map. This holds because SaveBidStructure
             // runs and records every node before any item import.
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Main");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Main");
             m_dic单位工程分项分项新ID字典[itemmainElement] = m_int分部分项临时ID;
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int分部分项临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int分部分项临时ID);
@@ -812,7 +812,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             double? qtcsRate = ApiUtility.ImportElement_Double(normElement, "QTCSRate");
             string remark = ApiUtility.ImportElement(normElement, "Remark");
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int清单定额子目分析表临时ID);
             values["Ord"] = DbUtility.GetSQLStringForNullable(m_int清单定额子目分析表临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int清单定额子目分析表临时ID);
@@ -878,7 +878,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
 
             string remark = ApiUtility.ImportElement(resourceElement, "Remark");
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_RCJ");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_RCJ");
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int清单工料分析表临时ID);
             values["Ord"] = DbUtility.GetSQLStringForNullable(m_int清单工料分析表临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int清单工料分析表临时ID);
@@ -921,7 +921,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             if (resourceIds.ContainsKey(resourceId))
             {
                 int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
+                Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
                 values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int清单定额子目含量分析表临时ID);
                 values["Ord"] = DbUtility.GetSQLStringForNullable(m_int清单定额子目含量分析表临时ID);
                 values["ID"] = DbUtility.GetSQLStringForNullable(m_int清单定额子目含量分析表临时ID);
@@ -1030,7 +1030,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             double? qtcsRate = ApiUtility.ImportElement_Double(itemmainElement, "QTCSRate");
             double? lsssRate = ApiUtility.ImportElement_Double(itemmainElement, "LSSSRate");
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
             m_dic单位工程技术组织措施新ID字典[itemmainElement] = m_int技术组织措施临时ID;
             // ITEMTYPE 0 marks rows from Measure2Table. Measure1Table rows use 1. Both share
             // ITEM_MEASURE and one ID counter.
@@ -1131,7 +1131,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             // hold the same value.
             double? unitPrice = ApiUtility.ImportElement_Double(itemmainElement, "Total");
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
             m_dic单位工程技术组织措施新ID字典[itemmainElement] = m_int技术组织措施临时ID;
             values["ITEMTYPE"] = DbUtility.GetSQLStringForNullable(1);
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int技术组织措施临时ID);
@@ -1272,7 +1272,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             }
 
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other");
             m_dic单位工程其他项目新ID字典[dataElement] = m_int其他项目临时ID;
             if (!m_dic单位工程其他项目类型字典.ContainsKey(elementDWGC))
             {
@@ -1372,7 +1372,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             }
 
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
             values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
@@ -1463,7 +1463,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 string remark = ApiUtility.ImportElement(element, "Remark");
                 double? price = ApiUtility.ImportElement_Double(element, "Price");
                 int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
@@ -1505,7 +1505,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 // table keeps null instead.
                 int costKind = ApiUtility.ImportElement(element, "CostKind", 2);
                 int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
@@ -1546,7 +1546,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 double? total = ApiUtility.ImportElement_Double(element, "Total");
                 int? costKind = ApiUtility.ImportElementInt(element, "CostKind");
                 int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
@@ -1583,7 +1583,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 double? price = ApiUtility.ImportElement_Double(element, "Price");
                 double? basePrice = ApiUtility.ImportElement_Double(element, "BasePrice");
                 int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
@@ -1622,7 +1622,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
                 double? projectValue = ApiUtility.ImportElement_Double(element, "XMJZ");
                 double? total = ApiUtility.ImportElement_Double(element, "Total");
                 int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["ID"] = DbUtility.GetSQLStringForNullable(m_int其他项目明细项临时ID);
                 values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
@@ -1653,7 +1653,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             // Each fee table gets its own group row, and XH restarts at 1 within it.
             int serialNumber = 1;
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int计价程序分组表临时ID);
             values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
             values["ProjectID"] = DbUtility.GetSQLStringForNullable(1);
@@ -1711,7 +1711,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             }
 
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             values["GroupID"] = DbUtility.GetSQLStringForNullable(int计价程序分组);
@@ -1736,7 +1736,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
         {
             int serialNumber = 1;
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int计价程序分组表临时ID);
             values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
             // ProjectID is always written as 1.
@@ -1820,7 +1820,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             }
 
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int计价程序明细表临时ID);
             values["GroupID"] = DbUtility.GetSQLStringForNullable(int计价程序分组);
@@ -1966,7 +1966,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             string resourceCode = ApiUtility.ImportElement(itemdataElement, "RCJCode");
             string priceSource = ApiUtility.ImportElement(itemdataElement, "PriceSource");
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("MAINMATERIAL");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("MAINMATERIAL");
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int主材材料临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int主材材料临时ID);
             values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
@@ -2025,7 +2025,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             string deliveryMode = ApiUtility.ImportElement(itemdataElement, "JHFS");
             string deliveryPlace = ApiUtility.ImportElement(itemdataElement, "SDDD");
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_JGCL");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_JGCL");
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int发包人供应材料临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int发包人供应材料临时ID);
             values["Unit_ID"] = DbUtility.GetSQLStringForNullable(unitId);
@@ -2067,7 +2067,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             double? total = ApiUtility.ImportElement_Double(itemdataElement, "Total");
             string remark = ApiUtility.ImportElement(itemdataElement, "Remark");
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("EquipmentDutyFree");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("EquipmentDutyFree");
             values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int不计税设备费表临时ID);
             values["Ord"] = DbUtility.GetSQLStringForNullable(m_int不计税设备费表临时ID);
             values["ID"] = DbUtility.GetSQLStringForNullable(m_int不计税设备费表临时ID);
@@ -2129,7 +2129,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             string normLibrary = ApiUtility.ImportElement(resourceElement, "NormLibrary");
             bool isMainMaterial = ApiUtility.ImportElement(resourceElement, "IsMainMaterial", false);
             int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ");
+            Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ");
             m_dic人材机汇总表新ID[resourceElement] = m_int人材机汇总表临时IID;
             if (!m_dic单位工程人材机汇总表新旧ID字典.ContainsKey(elementDWGC))
             {
@@ -2198,7 +2198,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.筑龙建设工程接口标
             if (resourceIds.ContainsKey(resourceId))
             {
                 int unitId = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> values = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ_PB");
+                Dictionary<string, string> values = m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ_PB");
                 values["UIIndex"] = DbUtility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);
                 values["Ord"] = DbUtility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);
                 values["ID"] = DbUtility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);

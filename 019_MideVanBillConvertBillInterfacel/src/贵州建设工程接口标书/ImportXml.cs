@@ -135,7 +135,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             {
                 if (m_sqliteDatabase != null)
                 {
-                    ((IDatabase)m_sqliteDatabase).CloseConnection();
+                    m_sqliteDatabase.CloseConnection();
                 }
                 return 0;
             }
@@ -143,7 +143,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             {
                 if (m_sqliteDatabase != null)
                 {
-                    ((IDatabase)m_sqliteDatabase).CloseConnection();
+                    m_sqliteDatabase.CloseConnection();
                 }
                 return 1;
             }
@@ -290,7 +290,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 string sql = "Delete From BIDUNITPROJ";
                 this.m_listSqlite.Add(sql);
                 this.SaveBidStructure(rootElement);
-                ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+                this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
                 #endregion
 
                 #region 导入工程结构
@@ -301,7 +301,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                     m_readxmlFileSucc = false;
                     return;
                 }
-                ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                this.m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 #endregion
                 #region 标段基本信息导入
                 if (UpdateProjectData_BaseInfo(rootElement) == false)
@@ -309,7 +309,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                     m_readxmlFileSucc = false;
                     return;
                 }
-                ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,true);
+                this.m_sqliteDatabase.FlushPool2(m_listSqlite,true);
                 #endregion
             }
             catch (Exception e)
@@ -432,7 +432,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             Dictionary<string, string> dic存储值;
             //添加标记
             this.m_dic单位工程对应新ID字典[elementDWGC] = m_int临时ID;
-            dic存储值 = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("BIDUNITPROJ");
+            dic存储值 = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("BIDUNITPROJ");
             dic存储值["UIIndex"] = Utility.GetSQLStringForNullable(m_int临时ID);
             dic存储值["ID"] = Utility.GetSQLStringForNullable(m_int临时ID);
             dic存储值["ZB_ID"] = Utility.GetSQLStringForNullable(m_int临时ID);
@@ -629,7 +629,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             int nXH = 1;
             foreach (XmlAttribute item in baseinfoOne.Attributes)
             {
-                Dictionary<string, string> dic存储值 = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("工程信息");
+                Dictionary<string, string> dic存储值 = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("工程信息");
                 dic存储值["ID"] = Utility.GetSQLStringForNullable(this.m_int接口工程信息表临时IID);
                 dic存储值["UIIndex"] = Utility.GetSQLStringForNullable(nXH);
                 dic存储值["Name"] = Utility.GetSQLStringForNullable(item.Name);
@@ -715,7 +715,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             {
                 this.ImportUnitProjectData_单位工程附加信息表(elementDWGC, elementDWGC);
             }
-            ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+            this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
             #endregion
             #region 单位工程数据导入
             // This is a separate first pass, so resources are imported even when 人材机汇总 comes after
@@ -726,7 +726,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 {
                     this.m_XH = 1;
                     this.ImportUnitProjectData_RCJHZ(elementDWGC, item);
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+                    this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
                 }
             }
 
@@ -736,7 +736,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 {
                     this.m_XH = 1;
                     this.ImportUnitProjectData_Item_Main(elementDWGC, item);
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+                    this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
                 }
                 else if (item.Name == "措施项目")
                 {
@@ -744,10 +744,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                     // Technical and organisational measures both read the same 措施项目 element. Each
                     // pass keeps only its own element names and shares the measure ID counter.
                     this.ImportUnitProjectData_Item_Measure(elementDWGC, item);
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+                    this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
                     this.m_XH = 1;
                     this.ImportUnitProjectData_Item_Measure_Other(elementDWGC, item);
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+                    this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
                 }
                 else if (item.Name == "其他项目")
                 {
@@ -756,13 +756,13 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                     // up master IDs in m_dic单位工程其他项目新ID字典.
                     this.ImportUnitProjectData_Item_Other(elementDWGC, item);
                     this.ImportUnitProjectData_Item_Other_Detail(elementDWGC, item);
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+                    this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
                 }
                 else if (item.Name == "甲供材料表")
                 {
                     this.m_XH = 1;
                     this.ImportUnitProjectData_JGCL(elementDWGC, item);
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+                    this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
                 }
                 else if (item.Name == "费用汇总表")
                 {
@@ -771,10 +771,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                     if (elementDWGC.Name == "单位工程")
                     {
                         this.ImportProjectData_Item_GFSJ(elementDWGC, item);
-                        ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                        this.m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                     }
                     this.ImportProjectData_Item_Summary(elementDWGC, item);
-                    ((IDatabase)this.m_sqliteDatabase).FlushPool2(m_listSqlite,false);
+                    this.m_sqliteDatabase.FlushPool2(m_listSqlite,false);
                 }
             }
             #endregion
@@ -892,7 +892,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             double? unitzgj = ApiUtility.ImportElement_Double(itemmainElement, "材料暂估价");
             string remark = ApiUtility.ImportElement(itemmainElement, "备注");
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Main");
+            Dictionary<string, string> notNullColWithDefaulValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Main");
             // The ID is registered before the children are imported, because
             // ImportUnitProjectData_Item_Main_GCNR throws if the element is not in the map.
             this.m_dic单位工程分项分项新ID字典[itemmainElement] = this.m_int分部分项临时ID;
@@ -1024,7 +1024,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             double? unitzgj = ApiUtility.ImportElement_Double(normElement, "材料暂估价");
             string normRemark = ApiUtility.ImportElement(normElement, "备注");
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目分析表临时ID);
             notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(nXH);
             notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目分析表临时ID);
@@ -1079,7 +1079,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             double? Number = ApiUtility.ImportElement_Double(resourceElement, "含量");
             string remark = ApiUtility.ImportElement(resourceElement, "备注");
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_ITEM_MAIN_MainCLAnalyse");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_ITEM_MAIN_MainCLAnalyse");
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单工料分析表临时ID);
             notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(nXH);
             notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int清单工料分析表临时ID);
@@ -1119,7 +1119,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             if (temp_dictionary.ContainsKey(nPid))
             {
                 int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
+                Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
                 notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目含量分析表临时ID);
                 // Ord uses the running ID, so it keeps counting across parents.
                 notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目含量分析表临时ID);
@@ -1233,7 +1233,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
 
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
             this.m_dic单位工程技术组织措施新ID字典[itemmainElement] = this.m_int技术组织措施临时ID;
             notNullColWithDefaulValue["ITEMTYPE"] = Utility.GetSQLStringForNullable(0);
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
@@ -1341,7 +1341,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             int? costNameID = ApiUtility.ImportElementInt(itemmainElement, "费用代码");
 
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
             this.m_dic单位工程技术组织措施新ID字典[itemmainElement] = this.m_int技术组织措施临时ID;
             notNullColWithDefaulValue["ITEMTYPE"] = Utility.GetSQLStringForNullable(1);
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
@@ -1481,7 +1481,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
 
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other");
 
             this.m_dic单位工程其他项目新ID字典[dataElement] = this.m_int其他项目临时ID;
             if (!this.m_dic单位工程其他项目类型字典.ContainsKey(elementDWGC))
@@ -1619,7 +1619,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 name = ApiUtility.ImportElement(dataElement, "名称");
             }
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             // UIIndex and Ord use m_XH, which is reset to 1 before the day-work table.
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_XH);
             notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(this.m_XH);
@@ -1752,7 +1752,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 int nMasterID = this.m_dic单位工程其他项目新ID字典[theMasterNode];
 
                 int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
                 notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
                 notNullColWithDefaulValue["Unit_ID"] = Utility.GetSQLStringForNullable(nParent);
@@ -1839,7 +1839,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 string remark = ApiUtility.ImportElement(itemdata, "备注");
                 double? baseprice = ApiUtility.ImportElement_Double(itemdata, "暂定金额");
                 int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_XH);
                 notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(this.m_XH);
                 notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
@@ -1893,7 +1893,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 int costKind = 2;
 
                 int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_XH);
                 notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(this.m_XH);
                 notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
@@ -1948,7 +1948,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 double? total = ApiUtility.ImportElement_Double(itemdata, "Total");
                 int? costKind = ApiUtility.ImportElementInt(itemdata, "CostKind");
                 int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_XH);
                 notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(this.m_XH);
                 notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
@@ -1998,7 +1998,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 double? baseprice = ApiUtility.ImportElement_Double(itemdata, "金额");
                 double? total = ApiUtility.ImportElement_Double(itemdata, "金额");
                 int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_XH);
                 notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(this.m_XH);
                 notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
@@ -2060,7 +2060,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             double? xmjz = ApiUtility.ImportElement_Double(itemdataElement, "计算基数金额");
             double? total = ApiUtility.ImportElement_Double(itemdataElement, "金额");
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_XH);
             notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(this.m_XH);
             notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
@@ -2101,7 +2101,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             int intParentID = 0;
             int n序号 = 1;
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> st = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> st = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             st["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序分组表临时ID);
             st["Unit_ID"] = Utility.GetSQLStringForNullable(nParent);
             st["ProjectID"] = Utility.GetSQLStringForNullable(1);
@@ -2160,7 +2160,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
                 strFYDH = "SJ";
 
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> st = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> st = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
             st["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
             st["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
             st["GroupID"] = Utility.GetSQLStringForNullable(int计价程序分组);
@@ -2191,7 +2191,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             int intParentID = 0;
             int n序号 = 1;
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> st = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> st = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             st["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序分组表临时ID);
             st["Unit_ID"] = Utility.GetSQLStringForNullable(nParent);
             st["ProjectID"] = Utility.GetSQLStringForNullable(1);
@@ -2274,7 +2274,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             if (strFYLB == "7")
                 strFYDH = "ZJJ";
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> st = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> st = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
             st["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
             st["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
             st["GroupID"] = Utility.GetSQLStringForNullable(int计价程序分组);
@@ -2394,7 +2394,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             string priceSrc = "";
 
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("MAINMATERIAL");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("MAINMATERIAL");
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
             notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
             notNullColWithDefaulValue["Unit_ID"] = Utility.GetSQLStringForNullable(nParent);
@@ -2467,7 +2467,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             double? quantity = ApiUtility.ImportElement_Double(itemdataElement, "数量");
 
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("承包人提供材料（价格指数差额）");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("承包人提供材料（价格指数差额）");
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
             notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
             notNullColWithDefaulValue["Unit_ID"] = Utility.GetSQLStringForNullable(nParent);
@@ -2520,7 +2520,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             string bgClCode = ApiUtility.ImportElement(itemdataElement, "关联人材机编号", "");
 
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_JGCL");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_JGCL");
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int发包人供应材料临时ID);
             notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int发包人供应材料临时ID);
             notNullColWithDefaulValue["Unit_ID"] = Utility.GetSQLStringForNullable(nParent);
@@ -2598,7 +2598,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             MideVan.BillConvert.API.QuantityItemType aFrmType = (MideVan.BillConvert.API.QuantityItemType)nCategory.Value;
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ");
 
             m_dic人材机汇总表新ID[resourceElement] = m_int人材机汇总表临时IID;
 
@@ -2679,7 +2679,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             if (temp_dictionary.ContainsKey(aTmpAnResourceID))
             {
                 int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-                Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ_PB");
+                Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ_PB");
                 notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
                 notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
                 notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
@@ -2728,7 +2728,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             int? fl = ApiUtility.ImportElementInt(itemmainElement, "类别");
             string remark = ApiUtility.ImportElement(itemmainElement, "备注", "");
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("需评审的材料及设备汇总");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("需评审的材料及设备汇总");
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(nXH);
             notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(nXH);
             notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int评审材料设备表临时ID);
@@ -2784,7 +2784,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.贵州建设工程接口标
             int? nfrom = ApiUtility.ImportElementInt(itemmainElement, "来源");
             string codeDW = ApiUtility.ImportElement(itemmainElement, "所属单位工程编号", "");
             int nParent = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> notNullColWithDefaulValue = ((IDatabase)this.m_sqliteDatabase).GetNotNullColWithDefaulValue("EvalBillItems");
+            Dictionary<string, string> notNullColWithDefaulValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("EvalBillItems");
             notNullColWithDefaulValue["UIIndex"] = Utility.GetSQLStringForNullable(nXH);
             notNullColWithDefaulValue["Ord"] = Utility.GetSQLStringForNullable(nXH);
             notNullColWithDefaulValue["ID"] = Utility.GetSQLStringForNullable(this.m_int评审清单措施表临时ID);

@@ -33,13 +33,13 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             if (OpenXmlFile(strFileName))
             {
                 if (m_sqliteDatabase != null)
-                    ((IDatabase)m_sqliteDatabase).CloseConnection();
+                    m_sqliteDatabase.CloseConnection();
                 return 0;
             }
             else
             {
                 if (m_sqliteDatabase != null)
-                    ((IDatabase)m_sqliteDatabase).CloseConnection();
+                    m_sqliteDatabase.CloseConnection();
                 return 1;
             }
         }
@@ -155,7 +155,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
                 // The tree must be built and flushed before unit data is imported, because
                 // ImportAllDWGCData iterates the element-to-ID dictionary filled here.
                 SaveBidStructure(rootElement);
-                ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                m_sqliteDatabase.FlushPool2(m_listSqlite, false);
 
                 // A failed step returns before its batch is flushed. Statements already flushed by
                 // earlier FlushPool2 calls are not undone by this method.
@@ -164,13 +164,13 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
                     m_readxmlFileSucc = false;
                     return;
                 }
-                ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, false);
+                m_sqliteDatabase.FlushPool2(m_listSqlite, false);
                 if (!UpdateProjectData_BaseInfo(rootElement))
                 {
                     m_readxmlFileSucc = false;
                     return;
                 }
-                ((IDatabase)m_sqliteDatabase).FlushPool2(m_listSqlite, true);
+                m_sqliteDatabase.FlushPool2(m_listSqlite, true);
             }
             catch (Exception err)
             {
@@ -295,7 +295,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             // Starting from the non-null columns with their default values means columns not set
             // below still get a value in the INSERT.
-            Dictionary<string, string> dicCol = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("BIDUNITPROJ");
+            Dictionary<string, string> dicCol = m_sqliteDatabase.GetNotNullColWithDefaulValue("BIDUNITPROJ");
 
             // The dictionary maps each XML element to its new ID. ImportAllDWGCData later walks it
             // and Import附加信息表Sql reads it, so this entry must exist before either runs for that
@@ -536,7 +536,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             // attributes writes nothing. Only attributes are read here, not child elements.
             foreach (XmlAttribute attr属性 in baseinfoOne.Attributes)
             {
-                Dictionary<string, string> dicCol = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("工程信息");
+                Dictionary<string, string> dicCol = m_sqliteDatabase.GetNotNullColWithDefaulValue("工程信息");
                 // The row ID comes from a counter shared across all calls, so IDs stay unique
                 // across nodes, while the per-node sequence restarts at 1 unless a start value is
                 // given.

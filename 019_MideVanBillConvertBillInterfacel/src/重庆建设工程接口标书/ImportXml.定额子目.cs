@@ -31,7 +31,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             // The row starts from every non-null column with its default value, so any column not
             // set below still satisfies the table's NOT NULL rules.
-            Dictionary<string, string> colList = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
+            Dictionary<string, string> colList = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
             XmlElement elementFee = normElement.SelectSingleNode("费用组成") as XmlElement;
             // When 费用组成 is absent, all the fee columns keep those defaults instead of being
             // written as NULL.
@@ -180,7 +180,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             string strRemark = API.Utility.ImportElement(resourceElement, "备注");
             int int所属单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> colList = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_ITEM_MAIN_MainCLAnalyse");
+            Dictionary<string, string> colList = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_ITEM_MAIN_MainCLAnalyse");
             colList["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int清单工料分析表临时ID);
             colList["Ord"] = DataBase.Utility.GetSQLStringForNullable(nXH);
             colList["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int清单工料分析表临时ID);
@@ -242,7 +242,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             int int所属单位工程ID = m_dic单位工程对应新ID字典[elementDWGC];
             int int人材机ID = dic工程人材机新旧ID字典[strRcjNewCode];
-            Dictionary<string, string> colList = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
+            Dictionary<string, string> colList = m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
             colList["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int清单定额子目含量分析表临时ID);
             // Ord reuses the running ID rather than the nXH argument, so order follows import
             // sequence across the whole file.

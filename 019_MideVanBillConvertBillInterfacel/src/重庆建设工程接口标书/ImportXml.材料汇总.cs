@@ -36,7 +36,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             // Seeding from the table's NOT NULL columns and their defaults means that any column
             // not set below still gets a value, so the insert does not fail on a required column.
-            Dictionary<string, string> nameValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("增值税进项税额表");
+            Dictionary<string, string> nameValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("增值税进项税额表");
             // UIIndex and ID share one running counter, so IDs stay unique across every row this
             // importer writes to the table. Only the increment at the end advances it.
             nameValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int进项税汇临时ID);
@@ -113,7 +113,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             int typeID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> nameValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("评标材料表");
+            Dictionary<string, string> nameValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("评标材料表");
             nameValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int评标材料表临时ID);
             nameValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int评标材料表临时ID);
             nameValue["Unit_ID"] = DataBase.Utility.GetSQLStringForNullable(typeID);
@@ -176,7 +176,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             int typeID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> nameValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("需评审的材料及设备汇总");
+            Dictionary<string, string> nameValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("需评审的材料及设备汇总");
             nameValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int需评审的材料及设备汇总临时ID);
             nameValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int需评审的材料及设备汇总临时ID);
             nameValue["Unit_ID"] = DataBase.Utility.GetSQLStringForNullable(typeID);
@@ -247,7 +247,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             int typeID = m_dic单位工程对应新ID字典[elementDWGC];
 
 
-            Dictionary<string, string> nameValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("主要清单汇总");
+            Dictionary<string, string> nameValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("主要清单汇总");
             nameValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int主要清单汇总临时ID);
             nameValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int主要清单汇总临时ID);
             nameValue["Unit_ID"] = DataBase.Utility.GetSQLStringForNullable(typeID);
@@ -310,7 +310,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             int typeID = m_dic单位工程对应新ID字典[elementDWGC];
 
 
-            Dictionary<string, string> nameValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_JGCL");
+            Dictionary<string, string> nameValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_JGCL");
             nameValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int发包人供应材料临时ID);
             nameValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int发包人供应材料临时ID);
             nameValue["Unit_ID"] = DataBase.Utility.GetSQLStringForNullable(typeID);
@@ -440,7 +440,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             int typeID = m_dic单位工程对应新ID字典[elementDWGC];
 
 
-            Dictionary<string, string> nameValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ");
+            Dictionary<string, string> nameValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ");
 
 
             // Remembers which summary row this XML element became, so the second pass can give its
@@ -545,7 +545,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             int typeID = m_dic单位工程对应新ID字典[elementDWGC];
 
 
-            Dictionary<string, string> nameValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("RCJHZ_PB");
+            Dictionary<string, string> nameValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ_PB");
             nameValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int人材机汇总配材料消耗表临时IID);
             // Ord reuses the running ratio-table ID, so it numbers ratio rows across all units
             // rather than within one parent. The nXH parameter is not used.

@@ -35,7 +35,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
                 int int单位工程 = m_dic单位工程对应新ID字典[elementDWGC];
                 // Starts from every NOT NULL column filled with its default, so columns not set
                 // below still satisfy the table's constraints.
-                Dictionary<string, string> colValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("Item_Other_Detail");
+                Dictionary<string, string> colValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
 
                 // m_XH sets both UIIndex and Ord and is not reset here, so numbering carries on
                 // across calls for different parent items.
@@ -93,7 +93,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             int singleUnitProjID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> colValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> colValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             // This group ID is written before the counter moves on, so the counter must only
             // change here and in the matching summary method; the value captured after the
             // increment below is this same ID.
@@ -192,7 +192,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
 
             int int单位工程 = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> colValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> colValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
 
             //主键
             colValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int计价程序明细表临时ID); //传递此ID，则必须保证ID的顺序
@@ -242,7 +242,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
             int singleUnitProjID = m_dic单位工程对应新ID字典[elementDWGC];
 
-            Dictionary<string, string> colValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("计价程序组_汇总");
+            Dictionary<string, string> colValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
             colValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int计价程序分组表临时ID); //传递此ID，则必须保证ID的顺序
             colValue["Unit_ID"] = DataBase.Utility.GetSQLStringForNullable(singleUnitProjID);
             colValue["ProjectID"] = DataBase.Utility.GetSQLStringForNullable(1);
@@ -342,7 +342,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
 
 
             int int单位工程 = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> colValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("ProjPrice");
+            Dictionary<string, string> colValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
 
             //主键
             colValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int计价程序明细表临时ID); //传递此ID，则必须保证ID的顺序
@@ -472,7 +472,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             string strQUOMATCODE = str编码;
 
             int int单位工程 = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> colValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("MAINMATERIAL");
+            Dictionary<string, string> colValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("MAINMATERIAL");
 
             colValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int主材材料临时ID);
             colValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int主材材料临时ID);
@@ -568,7 +568,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.重庆建设工程接口标
             string str备注 = Utility.ImportElement(itemdataElement, "备注");
 
             int int单位工程 = m_dic单位工程对应新ID字典[elementDWGC];
-            Dictionary<string, string> colValue = ((IDatabase)m_sqliteDatabase).GetNotNullColWithDefaulValue("承包人提供材料（价格指数差额）");
+            Dictionary<string, string> colValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("承包人提供材料（价格指数差额）");
 
             colValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_int承包人提供材料价格指数差额临时ID);
             colValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int承包人提供材料价格指数差额临时ID);
