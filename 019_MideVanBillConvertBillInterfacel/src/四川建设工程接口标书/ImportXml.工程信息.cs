@@ -389,9 +389,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             Dictionary<string, string> dicNewValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("工程信息");
             dicNewValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int接口工程信息表临时IID);
             dicNewValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(sisa序号);
-            dicNewValue["Name"] = DataBase.Utility.GetSQLStringForNullable((string)baseinfoOne.Name); //属性名字 
+            dicNewValue["Name"] = DataBase.Utility.GetSQLStringForNullable(baseinfoOne.Name); //属性名字 
             dicNewValue["Type"] = DataBase.Utility.GetSQLStringForNullable(0);  //数据类型 该属性1表示扩展属性 0表示原生属性		
-            dicNewValue["VarName"] = DataBase.Utility.GetSQLStringForNullable((string)baseinfoOne.Name); //属性名字
+            dicNewValue["VarName"] = DataBase.Utility.GetSQLStringForNullable(baseinfoOne.Name); //属性名字
             dicNewValue["Unit_ID"] = DataBase.Utility.GetSQLStringForNullable(intUnit_ID); //单位工程ID
             dicNewValue["ParentNodeID"] = DataBase.Utility.GetSQLStringForNullable(intParentNodeID); //父节点ID
             // ZTB is the file-type enum value minus one, the same formula used for the default
@@ -423,7 +423,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 Dictionary<string, string> dicNewValue = m_sqliteDatabase.GetNotNullColWithDefaulValue("工程信息");
                 dicNewValue["ID"] = DataBase.Utility.GetSQLStringForNullable(m_int接口工程信息表临时IID);
                 dicNewValue["UIIndex"] = DataBase.Utility.GetSQLStringForNullable(m_XH);
-                dicNewValue["Name"] = DataBase.Utility.GetSQLStringForNullable((string)xml.Name); //属性名字 中文名　
+                dicNewValue["Name"] = DataBase.Utility.GetSQLStringForNullable(xml.Name); //属性名字 中文名　
                 string strValue = xml.Value;
                 // FormatString holds readable text for these coded attributes while Value keeps
                 // the raw code. A code that is not listed keeps its raw text in both columns.
@@ -475,9 +475,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 }
 
                 dicNewValue["FormatString"] = DataBase.Utility.GetSQLStringForNullable(strValue);
-                dicNewValue["Value"] = DataBase.Utility.GetSQLStringForNullable((string)xml.Value); //值
+                dicNewValue["Value"] = DataBase.Utility.GetSQLStringForNullable(xml.Value); //值
                 dicNewValue["Type"] = DataBase.Utility.GetSQLStringForNullable(0);  //数据类型 该属性1表示扩展属性 0表示原生属性		
-                dicNewValue["VarName"] = DataBase.Utility.GetSQLStringForNullable((string)xml.Name); //属性名字
+                dicNewValue["VarName"] = DataBase.Utility.GetSQLStringForNullable(xml.Name); //属性名字
                 dicNewValue["Unit_ID"] = DataBase.Utility.GetSQLStringForNullable(intUnit_ID); //单位工程ID
                 dicNewValue["ParentNodeID"] = DataBase.Utility.GetSQLStringForNullable(intParentNodeID); //父节点ID
                 dicNewValue["ZTB"] = DataBase.Utility.GetSQLStringForNullable((int)m_emun清单文件类型 - 1);// 清单的文件类型-1-标底文件 1特殊文件类型
