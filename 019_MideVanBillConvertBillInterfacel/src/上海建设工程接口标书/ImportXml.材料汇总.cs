@@ -94,7 +94,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
 
             dic["关联材料代码"] = Utility.GetSQLStringForNullable(str分部工料机主键);
             // The linked material number is written both as the link code and as the tender code.
-            dic["招标编码"] = Utility.GetSQLStringForNullable(str分部工料机主键);   //bug 199047 【单价文件应用】选项中打开我们接口生成的标准xml，应该显示明确的材料号，现在显示的是系统的自动编号
+            dic["招标编码"] = Utility.GetSQLStringForNullable(str分部工料机主键);   //【单价文件应用】打开本接口生成的标准xml时，显示这个明确的材料号，而不是系统的自动编号
             dic["材料名称"] = Utility.GetSQLStringForNullable(str材料名称);
             dic["规格型号"] = Utility.GetSQLStringForNullable(str规格);
             dic["材料单价"] = Utility.GetSQLStringForNullable(dou单价);
@@ -126,7 +126,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.上海建设工程接口标
         {
             // The value becomes Ord and may be null.
             int? int行号    = Utility.ImportElementInt(itemdataElement, "序号");
-            string str材料编码           = Utility.ImportElement(itemdataElement, "招标编码");          //bug 199083 【单价文件应用】选项中打开我们接口生成的标准xml，评标材料表的材料号不对
+            string str材料编码           = Utility.ImportElement(itemdataElement, "招标编码");          //材料号取自招标编码，【单价文件应用】打开本接口生成的标准xml时，评标材料表显示的即是它
             string str分部工料机主键     = Utility.ImportElement(itemdataElement, "关联材料代码");
             string str材料名称           = Utility.ImportElement(itemdataElement, "材料名称");
             string str规格               = Utility.ImportElement(itemdataElement, "规格型号");
