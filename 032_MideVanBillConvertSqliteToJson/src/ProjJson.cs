@@ -62,8 +62,7 @@ namespace MideVan.BillConvert.SqliteToJson
         }
         public static String GetFileNameAndExtension()
         {
-            String strName = GetFileName() + ".json";
-            return strName;
+            return GetFileName() + ".json";
         }
 
         public static void SaveFile(String strPath, ProjJsonTree proJson)

@@ -48,8 +48,7 @@ namespace MideVan.BillConvert.SqliteToJson
         {
             if (!dic查询列.ContainsKey(StrID)) { dic查询列.Add(StrID, ""); }
             if (!dic查询列.ContainsKey(StrPID)) { dic查询列.Add(StrPID, ""); }
-            DataTable dt = GetDataTable(StrTableName, dic查询列, StrWhere条件(str父节点标识ID));
-            return dt;
+            return GetDataTable(StrTableName, dic查询列, StrWhere条件(str父节点标识ID));
         }
         #endregion
         /// <summary>

@@ -75,9 +75,7 @@ namespace MideVan.BillConvert.SqliteToJson
             }
             // Calls the base overload that takes the table name and where clause, not this
             // one-argument version.
-            System.Data.DataTable tableData = this.GetDataTable(this.StrTableName, dic查询列, this.StrWhere条件);
-            
-            return tableData;
+            return this.GetDataTable(this.StrTableName, dic查询列, this.StrWhere条件);
         }
 
         /// <summary>

@@ -35,8 +35,7 @@ namespace MideVan.BillConvert.SqliteToJson
             if (!dic查询列.ContainsKey(StrPID)) { dic查询列.Add(StrPID, ""); }
             // ITEMTYPE is forced into the query because the child-tab mapping below keys on it.
             if (!dic查询列.ContainsKey("ITEMTYPE")) { dic查询列.Add("ITEMTYPE", ""); }
-            DataTable dt = GetDataTable(StrTableName, dic查询列, StrWhere条件);
-            return dt;
+            return GetDataTable(StrTableName, dic查询列, StrWhere条件);
         }
         #endregion
 

@@ -90,9 +90,7 @@ namespace MideVan.BillConvert.SqliteToJson
             {
                 dic查询列.Add(this.Str关联ID, "");
             }
-            System.Data.DataTable tableData = this.GetDataTable(this.StrTableName, dic查询列, this.StrWhere条件);
-
-            return tableData;
+            return this.GetDataTable(this.StrTableName, dic查询列, this.StrWhere条件);
         }
 
         /// <summary>

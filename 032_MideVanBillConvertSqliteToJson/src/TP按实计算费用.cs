@@ -74,9 +74,7 @@ namespace MideVan.BillConvert.SqliteToJson
                 dic查询列.Add(this.StrPID, "");
             }
             // Goes to the base overload that takes a table name and a where clause.
-            System.Data.DataTable tableData = this.GetDataTable(this.StrTableName, dic查询列, this.StrWhere条件);
-
-            return tableData;
+            return this.GetDataTable(this.StrTableName, dic查询列, this.StrWhere条件);
         }
 
         /// <summary>

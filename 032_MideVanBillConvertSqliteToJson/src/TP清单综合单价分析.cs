@@ -39,8 +39,7 @@ namespace MideVan.BillConvert.SqliteToJson
             if (!dic查询列.ContainsKey(StrID)) { dic查询列.Add(StrID, ""); }
             if (!dic查询列.ContainsKey(Str关联ID)) { dic查询列.Add(Str关联ID, ""); }
             if (!dic查询列.ContainsKey(Str分类ID)) { dic查询列.Add(Str分类ID, ""); }
-            DataTable dt = GetDataTable(StrTableName, dic查询列, StrWhere条件);
-            return dt;
+            return GetDataTable(StrTableName, dic查询列, StrWhere条件);
         }
         /// <summary>
         /// Grouped first by LX, then by ITEM_MAINID; filled once together with dic关系列.

@@ -45,8 +45,7 @@ namespace MideVan.BillConvert.SqliteToJson
             if (!dic查询列.ContainsKey(StrPID)) { dic查询列.Add(StrPID, ""); }
             if (!dic查询列.ContainsKey(Str关联ID)) { dic查询列.Add(Str关联ID, ""); }
             if (!dic查询列.ContainsKey(Str分类ID)) { dic查询列.Add(Str分类ID, ""); }
-            DataTable dt = GetDataTable(StrTableName, dic查询列, StrWhere条件);
-            return dt;
+            return GetDataTable(StrTableName, dic查询列, StrWhere条件);
         }
 
         Dictionary<int, Dictionary<int, List<RowNode>>> dic分类数据 = null;

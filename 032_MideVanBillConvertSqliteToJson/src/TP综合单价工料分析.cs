@@ -83,9 +83,7 @@ namespace MideVan.BillConvert.SqliteToJson
             {
                 dic查询列.Add(Str分类ID, "");
             }
-            DataTable dic = GetDataTable(StrTableName, dic查询列, StrWhere条件);
-
-            return dic;
+            return GetDataTable(StrTableName, dic查询列, StrWhere条件);
         }
 
         /// <summary>

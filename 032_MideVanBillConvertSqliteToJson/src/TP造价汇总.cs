@@ -59,9 +59,7 @@ namespace MideVan.BillConvert.SqliteToJson
                 from [ProjPrice] as A 
                 inner join 计价程序组_汇总 as B
                 where A.Unit_ID={0} AND A.GroupID = B.ID  AND B.Name = '' order by UIIndex ", m_nodeUnitProject.DBID);
-            DataTable dic = ProjectDatabase.GetTableBySQL(strSql.ToString(), false);
-
-            return dic;
+            return ProjectDatabase.GetTableBySQL(strSql.ToString(), false);
         }
 
         private void Init初始化数据()

@@ -53,9 +53,7 @@ namespace MideVan.BillConvert.SqliteToJson
             {
                 dic查询列.Add(StrPID, "");
             }
-            DataTable dic = GetDataTable(StrTableName, dic查询列, StrWhere条件);
-
-            return dic;
+            return GetDataTable(StrTableName, dic查询列, StrWhere条件);
         }
 
         private void Init初始化数据()

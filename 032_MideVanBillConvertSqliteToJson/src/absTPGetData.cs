@@ -466,9 +466,7 @@ namespace MideVan.BillConvert.SqliteToJson
             // after SELECT and produce invalid SQL.
             sb.Remove(sb.Length - 1, 1);
             sb.Append(" FROM [").Append(strTableName.Replace("]", "]]")).Append("] ").Append(str查询条件);
-            var dt = this.ProjectDatabase.GetTableBySQL(sb.ToString(), false);
-
-            return dt;
+            return this.ProjectDatabase.GetTableBySQL(sb.ToString(), false);
         }
 
         /// <summary>
