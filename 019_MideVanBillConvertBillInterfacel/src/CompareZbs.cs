@@ -458,9 +458,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("IsTitle = 0 ", databaseZbs, "Item_Main", "Unit_ID,UIIndex");
             DataTable dtPrice = GetItemByCondition("IsTitle = 0 ", databasePrice, "Item_Main", "Unit_ID,UIIndex");
 
-            string strError = CompareCommon(dtZbs, dtPrice, strUnitId_Field, arr查找字段, "分部分项清单");
-
-            return strError;
+            return CompareCommon(dtZbs, dtPrice, strUnitId_Field, arr查找字段, "分部分项清单");
         }
 
         /// <summary>
@@ -474,9 +472,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("IsTitle = 0 and ITEMTYPE=1 ", databaseZbs, "Item_Measure", "Unit_ID,UIIndex");
             DataTable dtPrice = GetItemByCondition("IsTitle = 0 and ITEMTYPE=1 ", databasePrice, "Item_Measure", "Unit_ID,UIIndex");
 
-            string strError = CompareCommon(dtZbs, dtPrice, strUnitId_Field, arr查找字段, "总价措施项目");
-
-            return strError;
+            return CompareCommon(dtZbs, dtPrice, strUnitId_Field, arr查找字段, "总价措施项目");
         }
 
         /// <summary>
@@ -491,9 +487,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("IsTitle = 0 and ITEMTYPE=0 ", databaseZbs, "Item_Measure", "Unit_ID,UIIndex");
             DataTable dtPrice = GetItemByCondition("IsTitle = 0 and ITEMTYPE=0 ", databasePrice, "Item_Measure", "Unit_ID,UIIndex");
 
-            string strError = CompareCommon(dtZbs, dtPrice, strUnitId_Field, arr查找字段, "单价措施项目");
-
-            return strError;
+            return CompareCommon(dtZbs, dtPrice, strUnitId_Field, arr查找字段, "单价措施项目");
         }
 
         /// <summary>
@@ -509,9 +503,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "Item_Other", "Unit_ID,UIIndex");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "Item_Other", "Unit_ID,UIIndex");
 
-            string strError = CompareCommon(dtZbs,dtPrice, strUnitId_Field, arr查找字段, "其他项目");
-
-            return strError;
+            return CompareCommon(dtZbs,dtPrice, strUnitId_Field, arr查找字段, "其他项目");
         }
 
         /// <summary>
@@ -528,9 +520,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "需评审的材料及设备汇总", "Unit_ID,UIIndex");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "需评审的材料及设备汇总", "Unit_ID,UIIndex");
 
-            string strError = CompareCommon(dtZbs, dtPrice, strUnitId_Field, arr查找字段, "需要评审的材料及设备汇总");
-
-            return strError;
+            return CompareCommon(dtZbs, dtPrice, strUnitId_Field, arr查找字段, "需要评审的材料及设备汇总");
         }
 
         /// <summary>
@@ -546,9 +536,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "BIDUNITPROJ", "ParentNodeID,UIIndex");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "BIDUNITPROJ", "ParentNodeID,UIIndex");
 
-            string strError = CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "安全文明施工费", true);
-
-            return strError;
+            return CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "安全文明施工费", true);
         }
 
 
@@ -564,9 +552,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "BIDUNITPROJ", "ParentNodeID,UIIndex");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "BIDUNITPROJ", "ParentNodeID,UIIndex");
 
-            string strError = CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "专业工程暂估价", true);
-
-            return strError;
+            return CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "专业工程暂估价", true);
         }
 
         /// <summary>
@@ -580,9 +566,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "BIDUNITPROJ", "ParentNodeID,UIIndex");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "BIDUNITPROJ", "ParentNodeID,UIIndex");
 
-            string strError = CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "暂列金额", true);
-
-            return strError;
+            return CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "暂列金额", true);
         }
 
         protected string CompareBidUnitProj创优质工程奖补偿奖励费()
@@ -593,9 +577,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "BIDUNITPROJ", "ParentNodeID,UIIndex");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "BIDUNITPROJ", "ParentNodeID,UIIndex");
 
-            string strError = CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "创优质工程奖补偿奖励费", true);
-
-            return strError;
+            return CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "创优质工程奖补偿奖励费", true);
         }
 
 
@@ -712,9 +694,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "BidFile", "ID");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "BidFile", "ID");
 
-            string strError = CompareBidFileOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "安全文明施工费");
-
-            return strError;
+            return CompareBidFileOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "安全文明施工费");
         }
 
 
@@ -730,9 +710,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "BidFile", "ID");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "BidFile", "ID");
 
-            string strError = CompareBidFileOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "专业工程暂估价");
-
-            return strError;
+            return CompareBidFileOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "专业工程暂估价");
         }
 
         /// <summary>
@@ -746,9 +724,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "BidFile", "ID");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "BidFile", "ID");
 
-            string strError = CompareBidFileOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "暂列金额");
-
-            return strError;
+            return CompareBidFileOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "暂列金额");
         }
 
         protected string CompareBidFile创优质工程奖补偿奖励费()
@@ -759,9 +735,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition("", databaseZbs, "BidFile", "ID");
             DataTable dtPrice = GetItemByCondition("", databasePrice, "BidFile", "ID");
 
-            string strError = CompareBidFileOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "创优质工程奖补偿奖励费");
-
-            return strError;
+            return CompareBidFileOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "创优质工程奖补偿奖励费");
         }
 
 
@@ -843,9 +817,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
                 return "控制价文件中总价措施项目-安全文明施工费不止一条";
             }
 
-            string strError = CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "总价措施项目-安全文明施工费", true);
-
-            return strError;
+            return CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "总价措施项目-安全文明施工费", true);
         }
 
         /// <summary>
@@ -861,9 +833,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition(string.Format(" ItemType = {0}", (int)(其他项目.NodeType.暂列金额)), databaseZbs, "Item_Other", "Unit_ID,UIIndex");
             DataTable dtPrice = GetItemByCondition(string.Format(" ItemType = {0}", (int)(其他项目.NodeType.暂列金额)), databasePrice, "Item_Other", "Unit_ID,UIIndex");
 
-            string strError = CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "其他项目-暂列金额", true);
-
-            return strError;
+            return CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "其他项目-暂列金额", true);
         }
 
         /// <summary>
@@ -878,9 +848,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite
             DataTable dtZbs = GetItemByCondition(string.Format(" ItemType = {0} ", (int)(其他项目.NodeType.专业工程暂估价)), databaseZbs, "Item_Other", "Unit_ID,UIIndex");
             DataTable dtPrice = GetItemByCondition(string.Format(" ItemType = {0} ", (int)(其他项目.NodeType.专业工程暂估价)), databasePrice, "Item_Other", "Unit_ID,UIIndex");
 
-            string strError = CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "其他项目-专业工程暂估价", true);
-
-            return strError;
+            return CompareOneFieldCommon(dtZbs, dtPrice, strUnitId_Field, str查找字段, "其他项目-专业工程暂估价", true);
         }
 
         /// <summary>

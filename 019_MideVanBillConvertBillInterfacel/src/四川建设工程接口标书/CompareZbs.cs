@@ -28,8 +28,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
 
             // Only the AQWMSGF amount is compared. Differences are reported under the label
             // 安全文明施工费.
-            string message = CompareOneFieldCommon(ZbsDataTable, bqdDataTable, columns, timeStampField, "安全文明施工费",true);
-            return message;
+            return CompareOneFieldCommon(ZbsDataTable, bqdDataTable, columns, timeStampField, "安全文明施工费",true);
         }
         /// <summary>
         /// Runs each comparison in turn and returns the first non-empty message, so only the

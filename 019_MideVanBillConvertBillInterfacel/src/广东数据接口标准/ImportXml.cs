@@ -437,8 +437,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广东数据接口标准
             // 将字符串转换为字节数组
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(data);
             // 编码
-            string encodedText = System.Convert.ToBase64String(bytes);
-            return encodedText;
+            return System.Convert.ToBase64String(bytes);
         }
         /// <summary>
         /// Builds one update for BidFile and one for Bid_InviteShow, both with an empty condition

@@ -20,8 +20,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             // position when compared.
             DataTable dtBidUnitProjZbs = GetItemByCondition("", databaseZbs, "BIDUNITPROJ", "ParentNodeID,UIIndex");
             DataTable dtBidUnitProjPrice = GetItemByCondition("", databasePrice, "BIDUNITPROJ", "ParentNodeID,UIIndex");
-            string strMsg = CompareOneFieldCommon(dtBidUnitProjZbs, dtBidUnitProjPrice, propName, columnName, "安全文明施工费", true);
-            return strMsg;
+            return CompareOneFieldCommon(dtBidUnitProjZbs, dtBidUnitProjPrice, propName, columnName, "安全文明施工费", true);
         }
 
         /// <summary>

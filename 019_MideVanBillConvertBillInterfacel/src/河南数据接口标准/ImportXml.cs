@@ -459,8 +459,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.河南数据接口标准
         {
             //说明：UTF-8兼容大多数系统的编码，推荐使用
             byte[] decbuff = System.Text.Encoding.UTF8.GetBytes(data);
-            string encode = System.Convert.ToBase64String(decbuff);
-            return encode;
+            return System.Convert.ToBase64String(decbuff);
         }
 
         /// <summary>

@@ -66,8 +66,7 @@ namespace MideVan.BillConvert.DataBase
 
             // Title rows (IsTitle = 0 excluded) are headings, so only real line items are summed
             // per unit.
-            DataTable dt = GetItemGroupByCondition(arr查询字段, "IsTitle = 0 ", database, "Item_Main");
-            return dt;
+            return GetItemGroupByCondition(arr查询字段, "IsTitle = 0 ", database, "Item_Main");
         }
 
 
@@ -77,16 +76,14 @@ namespace MideVan.BillConvert.DataBase
 
             // ITEMTYPE=1 selects total-price measure items, and ITEMTYPE=0 below selects
             // unit-price ones.
-            DataTable dt = GetItemGroupByCondition(arr查询字段,"IsTitle = 0  and ITEMTYPE=1 ", database, "Item_Measure");
-            return dt;
+            return GetItemGroupByCondition(arr查询字段,"IsTitle = 0  and ITEMTYPE=1 ", database, "Item_Measure");
         }
 
         public static DataTable GetItemMeasure单价SumCorrectedPrice(IDatabase database)
         {
             string[] arr查询字段 = { "corrected_price" };
 
-            DataTable dt = GetItemGroupByCondition(arr查询字段, "IsTitle = 0  and ITEMTYPE=0 ", database, "Item_Measure");
-            return dt;
+            return GetItemGroupByCondition(arr查询字段, "IsTitle = 0  and ITEMTYPE=0 ", database, "Item_Measure");
         }
     }
 }
