@@ -49,9 +49,8 @@ namespace MideVan.Bidding.Utility
 
         public bool InsertSeparator(int Pos)
         {
-            // 1024 is MF_BYPOSITION, so Pos is a zero-based index rather than a command ID.
-            // 2048 is MF_SEPARATOR.
-            int flags = 1024 | 2048;
+            // MF_BYPOSITION makes Pos a zero-based index rather than a command ID.
+            int flags = (int)(ItemFlags.mfByPosition | ItemFlags.mfSeparator);
             if (apiInsertMenu(m_SysMenu, Pos, flags, 0, "-") == 0)
             {
                 throw new Exception("Separator could not be inserted");
@@ -64,7 +63,7 @@ namespace MideVan.Bidding.Utility
         {
             //Inserts a menu item with default MF_STRING flag
             if (!VerifyItemID(ID)) throw new ArgumentException("Invalid menu item ID");
-            int flags = 1024;
+            int flags = (int)ItemFlags.mfByPosition;
             if (apiInsertMenu(m_SysMenu, Pos, flags, ID, Item) == 0)
             {
                 throw new Exception("Menu could not be inserted");
@@ -77,9 +76,9 @@ namespace MideVan.Bidding.Utility
         {
             //Inserts a menu with  flags depending on the flags
             if (!VerifyItemID(ID)) throw new ArgumentException("Invalid menu item ID");
-            // The extra flags are added to MF_BYPOSITION. Flags that already include 1024 would
+            // The extra flags are added to MF_BYPOSITION. Flags that already include it would
             // change the result.
-            int flags = (int)(1024 + Flags);
+            int flags = (int)(ItemFlags.mfByPosition + (int)Flags);
             if (apiInsertMenu(m_SysMenu, Pos, flags, ID, Item) == 0)
             {
                 throw new Exception("Menu could not be inserted");
@@ -90,8 +89,7 @@ namespace MideVan.Bidding.Utility
 
         public bool AppendSeparator()
         {
-            // 2048 is MF_SEPARATOR.
-            if (apiAppendMenu(m_SysMenu, 2048, 0, "-") == 0)
+            if (apiAppendMenu(m_SysMenu, (int)ItemFlags.mfSeparator, 0, "-") == 0)
             {
                 throw new Exception("Sepearator could not be inserted");
             }
@@ -103,8 +101,8 @@ namespace MideVan.Bidding.Utility
         {
             //Appends a menu item with default MF_STRING flag
             if (!VerifyItemID(ID)) throw new ArgumentException("Invalid menu item ID");
-            // Flags of 0 means MF_STRING, so Item is used as the text.
-            if (apiAppendMenu(m_SysMenu, 0, ID, Item) == 0)
+            // MF_STRING: Item is used as the text.
+            if (apiAppendMenu(m_SysMenu, (int)ItemFlags.mfString, ID, Item) == 0)
             {
                 throw new Exception("Menu could not be appended");
             }
@@ -150,16 +148,15 @@ namespace MideVan.Bidding.Utility
             if (!VerifyItemID(ID)) throw new ArgumentException("Invalid menu item ID");
             //Checks a menu item if the isChecked arguement is true
             //Unchecks a menu item if the isChecked arguement is false
-            int flags = 0;
+            int flags = (int)ItemFlags.mfUnchecked;
             if (isChecked)
             {
-                // 8 is MF_CHECKED and 0 is MF_UNCHECKED. CheckMenuItem returns -1 when the item
-                // does not exist.
-                flags = 8;
+                // CheckMenuItem returns -1 when the item does not exist.
+                flags = (int)ItemFlags.mfChecked;
             }
             else
             {
-                flags = 0;
+                flags = (int)ItemFlags.mfUnchecked;
             }
             if (-1 == apiCheckMenuItem(m_SysMenu, ID, flags))
             {
