@@ -242,7 +242,7 @@ namespace MideVan.mivadex
         private void Panel1_MouseWheel(object sender, MouseEventArgs e)
         {
             if (e.Delta < 0 && userPage1.btnNext.Enabled &&
-                GetScrollPos((IntPtr)flp下载软件.Handle, (int)Orientation.Vertical) ==
+                GetScrollPos(flp下载软件.Handle, (int)Orientation.Vertical) ==
                 flp下载软件.VerticalScroll.Maximum - flp下载软件.VerticalScroll.LargeChange + 1)
             {
                 userPage1.btnNext.PerformClick();
