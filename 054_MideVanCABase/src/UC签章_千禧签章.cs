@@ -16,7 +16,7 @@ namespace MideVan.CA检查.Base
         {
             // SetWindow takes its first argument as the control's Height and its second as its
             // Width, so this call makes the seal control fill this user control.
-            this.SetWindow((double)this.Height, (double)this.Width);
+            this.SetWindow(this.Height, this.Width);
         }
         public void SetWindow(double width, double height)
         {
