@@ -291,13 +291,13 @@ namespace MideVan.QBWS.BSCK
             string strRegPath = GetRegPath;
             string strKey = "AreaFilter";
 
-            object obj = null;
+            object regValue = null;
             RegistryKey reg = Registry.CurrentUser.OpenSubKey(strRegPath); //HKEY_CURRENT_USER
             try
             {
                 if (reg != null)
                 {
-                    obj = reg.GetValue(strKey);
+                    regValue = reg.GetValue(strKey);
                 }
             }
             finally
@@ -307,9 +307,9 @@ namespace MideVan.QBWS.BSCK
                     reg.Close();
                 }
             }
-            if (obj != null)
+            if (regValue != null)
             {
-                strValue = obj.ToString();
+                strValue = regValue.ToString();
                 if (strValue.Length > 0 && Config.Is招标标助手)
                 {
                     strValue = EncryptDecrypt.Dec(strValue);
@@ -385,11 +385,11 @@ namespace MideVan.QBWS.BSCK
 
         public static SortedDictionary<string, string> GetIcoFile()
         {
-            SortedDictionary<string, string> list = new SortedDictionary<string, string>();
+            SortedDictionary<string, string> icoFiles = new SortedDictionary<string, string>();
             string[] types = new string[] { "mb", "BDS", "TBJ", "TBS", "TBZ", "ZBJ", "ZBS" };
-            string[] types2 = new string[] { "BDS", "TBS", "ZBS" };
-            List<string> list2 = new List<string>();
-            list2.AddRange(types2);
+            string[] reusedTypes = new string[] { "BDS", "TBS", "ZBS" };
+            List<string> reusedTypeList = new List<string>();
+            reusedTypeList.AddRange(reusedTypes);
 
             string icoPath = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, @"标书图标");
             string webPath = "http://files.example/tools/标书图标/";
@@ -408,20 +408,20 @@ namespace MideVan.QBWS.BSCK
                 // A failed download leaves no file, so that type is just left out of the result.
                 if (File.Exists(icoFile))
                 {
-                    list[type] = icoFile;
+                    icoFiles[type] = icoFile;
                     // The BDS, TBS and ZBS icons are reused for the GL, SL, GT and TD prefixed
                     // types. For example, TBS also fills GLTBS, SLTBS, GTTBS and TDTBS.
-                    if (list2.Contains(type))
+                    if (reusedTypeList.Contains(type))
                     {
-                        list["GL" + type] = icoFile;
-                        list["SL" + type] = icoFile;
-                        list["GT" + type] = icoFile;
-                        list["TD" + type] = icoFile;
+                        icoFiles["GL" + type] = icoFile;
+                        icoFiles["SL" + type] = icoFile;
+                        icoFiles["GT" + type] = icoFile;
+                        icoFiles["TD" + type] = icoFile;
                     }
                 }
             }
 
-            return list;
+            return icoFiles;
         }
 
         public static void 管理员身份启动(string[] args)
