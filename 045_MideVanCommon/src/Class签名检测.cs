@@ -52,8 +52,8 @@ namespace MideVan.驱动检查.Common
                     Str检测异常说明 = "签名组件中不存在类：" + Str调用类;
                     return;
                 }
-                object obj = Activator.CreateInstance(type);
-                string strMeg = obj is ICheck驱动 ? ((ICheck驱动)obj).检测驱动() : "";
+                object instance = Activator.CreateInstance(type);
+                string strMeg = instance is ICheck驱动 ? ((ICheck驱动)instance).检测驱动() : "";
                 enum签名检测 = string.IsNullOrEmpty(strMeg) ? Enum签名检测结果.检测通过 : Enum签名检测结果.检测不通过;
                 Str检测异常说明 = strMeg ?? "";
             }
