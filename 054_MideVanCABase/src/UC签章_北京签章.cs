@@ -28,9 +28,7 @@ namespace MideVan.CA检查.Base
         /*********************** 统计PDF签章数量 ****************/
         public int IGetSignatureCount()
         {
-            int res = -1;
-            res = this.axBJCAPdfSeal1.GetSignatureCount();
-            return res;
+            return this.axBJCAPdfSeal1.GetSignatureCount();
         }
 
         /********************* 打开PDF文档 *********************/

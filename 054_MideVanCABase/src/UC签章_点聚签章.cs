@@ -97,20 +97,16 @@ namespace MideVan.CA检查.Base
         #region iSignature_Control_用户自定义控件接口定义(必须实现接口)
         public void IOpenPdf(string strPdf文件名称)
         {
-            int dref = 0;
-            dref = this.axHWPostil1.OpenFile(strPdf文件名称);
+            this.axHWPostil1.OpenFile(strPdf文件名称);
         }
         public void ISaveAsPdf(string strPdf文件名称)
         {
-            int dref = 0;
-            dref = this.axHWPostil1.SaveFileAs(strPdf文件名称);
+            this.axHWPostil1.SaveFileAs(strPdf文件名称);
         }
         public int IGetSignatureCount()
         {
-            int dref = 0;
             // The count reported here is the document's outline count from the vendor control.
-            dref = this.axHWPostil1.DocumentOutlineCount();
-            return dref;
+            return this.axHWPostil1.DocumentOutlineCount();
         }
         public void IClosePdf()
         {
