@@ -21,8 +21,7 @@ namespace MideVan.mivadex
         #region DataGridViewColumn基本要求重写的方法
         public override object Clone()
         {
-            TextAndImageColumn c = base.Clone() as TextAndImageColumn;
-            return c;
+            return base.Clone() as TextAndImageColumn;
         }
         private TextAndImageCell TextAndImageCellTemplate
         {

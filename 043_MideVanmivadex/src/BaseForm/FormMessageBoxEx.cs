@@ -14,10 +14,8 @@ namespace MideVan.mivadex.BaseForm
         {
             // The wired FormMessageBox handlers leave DialogResult unset, so this normally returns
             // Cancel, not OK.
-            DialogResult d = DialogResult.OK;
             FormMessageBox frmMessageBox = new FormMessageBox(message);
-            d = frmMessageBox.ShowDialog();
-            return d;
+            return frmMessageBox.ShowDialog();
         }
 
         public static bool ShowBooleanConfirm(string confirm)
