@@ -860,8 +860,7 @@ namespace MideVan.CA.深圳
         public string 对文本签名(string 待签名文本)
         {
 
-            string str返回 = szcapkia.AxSign(待签名文本);
-            return str返回;
+            return szcapkia.AxSign(待签名文本);
         }
         /// <summary>
         /// Returns the subject (DN) captured by the last successful 浏览数字证书 call, or an empty string
