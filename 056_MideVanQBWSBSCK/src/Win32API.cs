@@ -107,8 +107,7 @@ namespace MideVan.QBWS.BSCK
                 proc.Verb = "runas";  //设置动词用于我们启动进程。
             // With shell execute this can be null when no new process is started, so callers must
             // check for null.
-            Process Process = Process.Start(proc);
-            return Process;
+            return Process.Start(proc);
         }
 
 
