@@ -61,28 +61,28 @@ namespace MideVan.mivadex
             if (!DesignMode) Icon = Funcs.GetProgramIcon();
 
             #region 选择要创建文件夹的本地磁盘默认路径
-            long curCompare = 0;
-            long maxNum = 0;
+            long freeSpace = 0;
+            long maxFreeSpace = 0;
             String PathStr = string.Empty; // 可用空间最大分区默认路径
             // Mono has no WMI (Get throws NotImplementedException): then no disk is chosen and PathStr stays empty.
             try
             {
                 ManagementObjectSearcher objSearcher = new ManagementObjectSearcher("SELECT * From  Win32_LogicalDisk");
                 ManagementObjectCollection objCollection = objSearcher.Get();
-                foreach (ManagementObject obj in objCollection)
+                foreach (ManagementObject disk in objCollection)
                 {
                     // DriveType 3 is a local fixed disk in WMI; USB disks that report as fixed are
                     // filtered out separately.
-                    if (int.Parse(obj["DriveType"].ToString()) == 3 &&
-                        !USB.IsUsbDriver(obj["DeviceID"].ToString()))
+                    if (int.Parse(disk["DriveType"].ToString()) == 3 &&
+                        !USB.IsUsbDriver(disk["DeviceID"].ToString()))
                     {
-                        curCompare = Funcs.GetHardDiskFreeSpace(obj["DeviceID"].ToString());
+                        freeSpace = Funcs.GetHardDiskFreeSpace(disk["DeviceID"].ToString());
                         // Strictly greater, so on a tie the first disk listed wins and a disk with
                         // zero free space is never picked. If no disk qualifies, PathStr stays empty.
-                        if (curCompare > maxNum)
+                        if (freeSpace > maxFreeSpace)
                         {
-                            maxNum = curCompare;
-                            PathStr = obj["DeviceID"].ToString();
+                            maxFreeSpace = freeSpace;
+                            PathStr = disk["DeviceID"].ToString();
                         }
                     }
                 }
