@@ -30,15 +30,15 @@ namespace MideVan.mivadex.环境检测
             // so the row stays centred.
             if (lbl易证通.Text != StrAPP名称)
             {
-                int old = lbl易证通.Width;
+                int oldWidth = lbl易证通.Width;
                 lbl易证通.Text = StrAPP名称;
-                int new1 = lbl易证通.Width;
+                int newWidth = lbl易证通.Width;
                 // Half the growth goes to each side. For example, 92 → 112 gives 10: the prefix
                 // and name move 10 left, and the description moves 10 right.
-                int width = (new1-old)/2; 
-                lbAPP前缀.Left -= width;
-                lbl易证通.Left -= width;
-                lbAPP描述.Left += width; 
+                int shift = (newWidth-oldWidth)/2; 
+                lbAPP前缀.Left -= shift;
+                lbl易证通.Left -= shift;
+                lbAPP描述.Left += shift; 
             }
             // A height of 0 hides the result panel until Set检测结果 restores it.
             panel检测结果.Height = 0;
