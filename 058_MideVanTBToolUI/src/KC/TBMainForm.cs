@@ -581,14 +581,10 @@ namespace MideVan.TBTool.UI.KC
 			xmlDocument.Load(this.xml接口数据);
 			XmlNode xmlNode = xmlDocument.DocumentElement["项目信息"];
 			HtmlDocument document = this.wb投标函.Document;
-			HtmlElement htmlElement = document.GetElementById("input1");
-			htmlElement.SetAttribute("value", xmlNode.Attributes["招标人"].Value);
-			HtmlElement htmlElement2 = document.GetElementById("input2");
-			htmlElement2.SetAttribute("value", xmlNode.Attributes["项目名称"].Value);
-			HtmlElement htmlElement3 = document.GetElementById("input6");
-			htmlElement3.SetAttribute("value", xmlNode.Attributes["合同签订期限"].Value);
-			HtmlElement htmlElement4 = document.GetElementById("input7");
-			htmlElement4.SetAttribute("value", xmlNode.Attributes["合同承包范围"].Value);
+			document.GetElementById("input1").SetAttribute("value", xmlNode.Attributes["招标人"].Value);
+			document.GetElementById("input2").SetAttribute("value", xmlNode.Attributes["项目名称"].Value);
+			document.GetElementById("input6").SetAttribute("value", xmlNode.Attributes["合同签订期限"].Value);
+			document.GetElementById("input7").SetAttribute("value", xmlNode.Attributes["合同承包范围"].Value);
 			// The price comes from the saved bid info, except for a new project. A new project has
 			// no bid yet, so it starts from 勘察费 in the project info.
 			string text = xmlDocument.DocumentElement["投标信息"].Attributes["投标报价"].Value;
@@ -612,61 +608,41 @@ namespace MideVan.TBTool.UI.KC
 				{
 				case "0":
 				{
-					HtmlElement element = document.GetElementById("spn固定总价");
-					element.Style = "display:block;";
-					HtmlElement element2 = document.GetElementById("spn基准总价的");
-					element2.Style = "display:none;";
-					HtmlElement element3 = document.GetElementById("spn不高于");
-					element3.Style = "display:none;";
-					HtmlElement element4 = document.GetElementById("spn不高于基准总价的");
-					element4.Style = "display:none;";
-					HtmlElement htmlElement13 = document.GetElementById("input16");
-					htmlElement13.SetAttribute("value", text);
+					document.GetElementById("spn固定总价").Style = "display:block;";
+					document.GetElementById("spn基准总价的").Style = "display:none;";
+					document.GetElementById("spn不高于").Style = "display:none;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
+					document.GetElementById("input16").SetAttribute("value", text);
 					this.str投标函ID = "input16";
 					break;
 				}
 				case "1":
 				{
-					HtmlElement element5 = document.GetElementById("spn固定总价");
-					element5.Style = "display:none;";
-					HtmlElement element6 = document.GetElementById("spn基准总价的");
-					element6.Style = "display:block;";
-					HtmlElement element7 = document.GetElementById("spn不高于");
-					element7.Style = "display:none;";
-					HtmlElement element8 = document.GetElementById("spn不高于基准总价的");
-					element8.Style = "display:none;";
-					HtmlElement htmlElement12 = document.GetElementById("input17");
-					htmlElement12.SetAttribute("value", text);
+					document.GetElementById("spn固定总价").Style = "display:none;";
+					document.GetElementById("spn基准总价的").Style = "display:block;";
+					document.GetElementById("spn不高于").Style = "display:none;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
+					document.GetElementById("input17").SetAttribute("value", text);
 					this.str投标函ID = "input17";
 					break;
 				}
 				case "2":
 				{
-					HtmlElement element9 = document.GetElementById("spn固定总价");
-					element9.Style = "display:none;";
-					HtmlElement element10 = document.GetElementById("spn基准总价的");
-					element10.Style = "display:none;";
-					HtmlElement element11 = document.GetElementById("spn不高于");
-					element11.Style = "display:block;";
-					HtmlElement element12 = document.GetElementById("spn不高于基准总价的");
-					element12.Style = "display:none;";
-					HtmlElement htmlElement11 = document.GetElementById("input18");
-					htmlElement11.SetAttribute("value", text);
+					document.GetElementById("spn固定总价").Style = "display:none;";
+					document.GetElementById("spn基准总价的").Style = "display:none;";
+					document.GetElementById("spn不高于").Style = "display:block;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
+					document.GetElementById("input18").SetAttribute("value", text);
 					this.str投标函ID = "input18";
 					break;
 				}
 				case "3":
 				{
-					HtmlElement element13 = document.GetElementById("spn固定总价");
-					element13.Style = "display:none;";
-					HtmlElement element14 = document.GetElementById("spn基准总价的");
-					element14.Style = "display:none;";
-					HtmlElement element15 = document.GetElementById("spn不高于");
-					element15.Style = "display:none;";
-					HtmlElement element16 = document.GetElementById("spn不高于基准总价的");
-					element16.Style = "display:block;";
-					HtmlElement htmlElement10 = document.GetElementById("input19");
-					htmlElement10.SetAttribute("value", text);
+					document.GetElementById("spn固定总价").Style = "display:none;";
+					document.GetElementById("spn基准总价的").Style = "display:none;";
+					document.GetElementById("spn不高于").Style = "display:none;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:block;";
+					document.GetElementById("input19").SetAttribute("value", text);
 					this.str投标函ID = "input19";
 					break;
 				}
@@ -681,86 +657,56 @@ namespace MideVan.TBTool.UI.KC
 				{
 				case "0":
 				{
-					HtmlElement element17 = document.GetElementById("spn固定总价");
-					element17.Style = "display:block;";
-					HtmlElement element18 = document.GetElementById("spn基准总价的");
-					element18.Style = "display:none;";
-					HtmlElement element19 = document.GetElementById("spn不高于");
-					element19.Style = "display:none;";
-					HtmlElement element20 = document.GetElementById("spn不高于基准总价的");
-					element20.Style = "display:none;";
-					HtmlElement element21 = document.GetElementById("spn其他");
-					element21.Style = "display:none;";
-					HtmlElement htmlElement9 = document.GetElementById("input16");
-					htmlElement9.SetAttribute("value", text);
+					document.GetElementById("spn固定总价").Style = "display:block;";
+					document.GetElementById("spn基准总价的").Style = "display:none;";
+					document.GetElementById("spn不高于").Style = "display:none;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
+					document.GetElementById("spn其他").Style = "display:none;";
+					document.GetElementById("input16").SetAttribute("value", text);
 					this.str投标函ID = "input16";
 					break;
 				}
 				case "1":
 				{
-					HtmlElement element22 = document.GetElementById("spn固定总价");
-					element22.Style = "display:none;";
-					HtmlElement element23 = document.GetElementById("spn基准总价的");
-					element23.Style = "display:block;";
-					HtmlElement element24 = document.GetElementById("spn不高于");
-					element24.Style = "display:none;";
-					HtmlElement element25 = document.GetElementById("spn不高于基准总价的");
-					element25.Style = "display:none;";
-					HtmlElement element26 = document.GetElementById("spn其他");
-					element26.Style = "display:none;";
-					HtmlElement htmlElement8 = document.GetElementById("input17");
-					htmlElement8.SetAttribute("value", text);
+					document.GetElementById("spn固定总价").Style = "display:none;";
+					document.GetElementById("spn基准总价的").Style = "display:block;";
+					document.GetElementById("spn不高于").Style = "display:none;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
+					document.GetElementById("spn其他").Style = "display:none;";
+					document.GetElementById("input17").SetAttribute("value", text);
 					this.str投标函ID = "input17";
 					break;
 				}
 				case "2":
 				{
-					HtmlElement element27 = document.GetElementById("spn其他");
-					element27.Style = "display:block;";
-					HtmlElement element28 = document.GetElementById("spn固定总价");
-					element28.Style = "display:none;";
-					HtmlElement element29 = document.GetElementById("spn基准总价的");
-					element29.Style = "display:none;";
-					HtmlElement element30 = document.GetElementById("spn不高于");
-					element30.Style = "display:none;";
-					HtmlElement element31 = document.GetElementById("spn不高于基准总价的");
-					element31.Style = "display:none;";
-					HtmlElement htmlElement7 = document.GetElementById("input20");
-					htmlElement7.SetAttribute("value", text);
+					document.GetElementById("spn其他").Style = "display:block;";
+					document.GetElementById("spn固定总价").Style = "display:none;";
+					document.GetElementById("spn基准总价的").Style = "display:none;";
+					document.GetElementById("spn不高于").Style = "display:none;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
+					document.GetElementById("input20").SetAttribute("value", text);
 					this.str投标函ID = "input20";
 					break;
 				}
 				case "3":
 				{
-					HtmlElement element32 = document.GetElementById("spn固定总价");
-					element32.Style = "display:none;";
-					HtmlElement element33 = document.GetElementById("spn基准总价的");
-					element33.Style = "display:none;";
-					HtmlElement element34 = document.GetElementById("spn不高于");
-					element34.Style = "display:block;";
-					HtmlElement element35 = document.GetElementById("spn不高于基准总价的");
-					element35.Style = "display:none;";
-					HtmlElement element36 = document.GetElementById("spn其他");
-					element36.Style = "display:none;";
-					HtmlElement htmlElement6 = document.GetElementById("input18");
-					htmlElement6.SetAttribute("value", text);
+					document.GetElementById("spn固定总价").Style = "display:none;";
+					document.GetElementById("spn基准总价的").Style = "display:none;";
+					document.GetElementById("spn不高于").Style = "display:block;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
+					document.GetElementById("spn其他").Style = "display:none;";
+					document.GetElementById("input18").SetAttribute("value", text);
 					this.str投标函ID = "input18";
 					break;
 				}
 				case "4":
 				{
-					HtmlElement element37 = document.GetElementById("spn固定总价");
-					element37.Style = "display:none;";
-					HtmlElement element38 = document.GetElementById("spn基准总价的");
-					element38.Style = "display:none;";
-					HtmlElement element39 = document.GetElementById("spn不高于");
-					element39.Style = "display:none;";
-					HtmlElement element40 = document.GetElementById("spn不高于基准总价的");
-					element40.Style = "display:block;";
-					HtmlElement element41 = document.GetElementById("spn其他");
-					element41.Style = "display:none;";
-					HtmlElement htmlElement5 = document.GetElementById("input19");
-					htmlElement5.SetAttribute("value", text);
+					document.GetElementById("spn固定总价").Style = "display:none;";
+					document.GetElementById("spn基准总价的").Style = "display:none;";
+					document.GetElementById("spn不高于").Style = "display:none;";
+					document.GetElementById("spn不高于基准总价的").Style = "display:block;";
+					document.GetElementById("spn其他").Style = "display:none;";
+					document.GetElementById("input19").SetAttribute("value", text);
 					this.str投标函ID = "input19";
 					break;
 				}
