@@ -274,11 +274,11 @@ namespace MideVan.TBTool.UI.KC
         /// </summary>
         private void AutoReordering(DataGridView dataGridView)
         {
-            int num = 0;
+            int rowNumber = 0;
             foreach (DataGridViewRow row in (IEnumerable)dataGridView.Rows)
             {
-                num++;
-                row.Cells[1].Value = num.ToString();
+                rowNumber++;
+                row.Cells[1].Value = rowNumber.ToString();
             }
         }
 
@@ -383,12 +383,12 @@ namespace MideVan.TBTool.UI.KC
             {
                 // EditedFormattedValue is read because the checkbox value is not yet committed to
                 // the cell when this event fires.
-                string text1 = MideVan.Common.CommonFunction.ObjectToString(dgvItem.Rows[e.RowIndex].Cells[0].EditedFormattedValue).ToLower();
-                if (text1 != null)
+                string checkedText = MideVan.Common.CommonFunction.ObjectToString(dgvItem.Rows[e.RowIndex].Cells[0].EditedFormattedValue).ToLower();
+                if (checkedText != null)
                 {
-                    if (!(text1 == "true"))
+                    if (!(checkedText == "true"))
                     {
-                        if (text1 != "false")
+                        if (checkedText != "false")
                         {
                             return;
                         }
@@ -1114,19 +1114,19 @@ namespace MideVan.TBTool.UI.KC
             // included.
             this.Validate();
             this.ChoosedRows.Clear();
-            foreach (DataGridViewRow row2 in (IEnumerable)this.dgvItem.Rows)
+            foreach (DataGridViewRow row in (IEnumerable)this.dgvItem.Rows)
             {
                 // EditedFormattedValue also counts a box ticked in the last click, before that
                 // value is committed.
-                if (MideVan.Common.CommonFunction.ObjectToString(row2.Cells[0].EditedFormattedValue).ToLower() == "true")
+                if (MideVan.Common.CommonFunction.ObjectToString(row.Cells[0].EditedFormattedValue).ToLower() == "true")
                 {
                     if (this.dgvItem.Columns.Contains("col_NRGW"))
                     {
-                        this.ChoosedRows.Add(new object[] { row2.DataBoundItem, MideVan.Common.CommonFunction.ObjectToString(row2.Cells["col_NRGW"].Value) });
+                        this.ChoosedRows.Add(new object[] { row.DataBoundItem, MideVan.Common.CommonFunction.ObjectToString(row.Cells["col_NRGW"].Value) });
                     }
                     else
                     {
-                        this.ChoosedRows.Add(new object[] { row2.DataBoundItem, string.Empty });
+                        this.ChoosedRows.Add(new object[] { row.DataBoundItem, string.Empty });
                     }
                 }
             }

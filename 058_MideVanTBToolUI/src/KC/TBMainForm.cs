@@ -587,19 +587,19 @@ namespace MideVan.TBTool.UI.KC
 			document.GetElementById("input7").SetAttribute("value", xmlNode.Attributes["合同承包范围"].Value);
 			// The price comes from the saved bid info, except for a new project. A new project has
 			// no bid yet, so it starts from 勘察费 in the project info.
-			string text = xmlDocument.DocumentElement["投标信息"].Attributes["投标报价"].Value;
+			string str投标报价 = xmlDocument.DocumentElement["投标信息"].Attributes["投标报价"].Value;
 			if (this.is是否新建工程)
 			{
-				text = xmlNode.Attributes["勘察费"].Value;
+				str投标报价 = xmlNode.Attributes["勘察费"].Value;
 			}
 			this.str报价方式 = xmlNode.Attributes["报价方式"].Value;
 			// Version compares component by component. For example, 2.1.2.150901 is lower than
 			// 2.1.2.151012 and takes the older layout, while 2.1.2.160101 takes the newer one.
 			Version version = new Version(this.sysConfig.FileVersion);
-			Version value = new Version("2.1.2.151012");
+			Version newLayoutVersion = new Version("2.1.2.151012");
 			// In the older layout there is no spn其他 span. Codes 0 to 3 map to input16, input17,
 			// input18 and input19 in that order.
-			if (version.CompareTo(value) < 0)
+			if (version.CompareTo(newLayoutVersion) < 0)
 			{
 				// Exactly one span is shown per pricing mode. The id of the filled input is kept
 				// in str投标函ID. Any other code leaves the spans untouched and str投标函ID at its
@@ -612,7 +612,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn基准总价的").Style = "display:none;";
 					document.GetElementById("spn不高于").Style = "display:none;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
-					document.GetElementById("input16").SetAttribute("value", text);
+					document.GetElementById("input16").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input16";
 					break;
 				}
@@ -622,7 +622,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn基准总价的").Style = "display:block;";
 					document.GetElementById("spn不高于").Style = "display:none;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
-					document.GetElementById("input17").SetAttribute("value", text);
+					document.GetElementById("input17").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input17";
 					break;
 				}
@@ -632,7 +632,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn基准总价的").Style = "display:none;";
 					document.GetElementById("spn不高于").Style = "display:block;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
-					document.GetElementById("input18").SetAttribute("value", text);
+					document.GetElementById("input18").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input18";
 					break;
 				}
@@ -642,7 +642,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn基准总价的").Style = "display:none;";
 					document.GetElementById("spn不高于").Style = "display:none;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:block;";
-					document.GetElementById("input19").SetAttribute("value", text);
+					document.GetElementById("input19").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input19";
 					break;
 				}
@@ -662,7 +662,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn不高于").Style = "display:none;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
 					document.GetElementById("spn其他").Style = "display:none;";
-					document.GetElementById("input16").SetAttribute("value", text);
+					document.GetElementById("input16").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input16";
 					break;
 				}
@@ -673,7 +673,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn不高于").Style = "display:none;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
 					document.GetElementById("spn其他").Style = "display:none;";
-					document.GetElementById("input17").SetAttribute("value", text);
+					document.GetElementById("input17").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input17";
 					break;
 				}
@@ -684,7 +684,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn基准总价的").Style = "display:none;";
 					document.GetElementById("spn不高于").Style = "display:none;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
-					document.GetElementById("input20").SetAttribute("value", text);
+					document.GetElementById("input20").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input20";
 					break;
 				}
@@ -695,7 +695,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn不高于").Style = "display:block;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:none;";
 					document.GetElementById("spn其他").Style = "display:none;";
-					document.GetElementById("input18").SetAttribute("value", text);
+					document.GetElementById("input18").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input18";
 					break;
 				}
@@ -706,7 +706,7 @@ namespace MideVan.TBTool.UI.KC
 					document.GetElementById("spn不高于").Style = "display:none;";
 					document.GetElementById("spn不高于基准总价的").Style = "display:block;";
 					document.GetElementById("spn其他").Style = "display:none;";
-					document.GetElementById("input19").SetAttribute("value", text);
+					document.GetElementById("input19").SetAttribute("value", str投标报价);
 					this.str投标函ID = "input19";
 					break;
 				}
@@ -874,7 +874,7 @@ namespace MideVan.TBTool.UI.KC
 			this.pdfXCviewer.CloseDocument(this.pv资格审查文件);
 			// The target name is taken from the tab text, so every import replaces the previous
 			// qualification document instead of adding to it.
-			string text = this.userTempPathFullName + this.tp资格审查文件.Text + ".pdf";
+			string pdfFileName = this.userTempPathFullName + this.tp资格审查文件.Text + ".pdf";
 			// Contains is used, so any extension containing "pdf" is treated as a PDF.
 			if (Path.GetExtension(this.ofdTB.FileName).ToLower().Contains("pdf"))
 			{
@@ -888,34 +888,34 @@ namespace MideVan.TBTool.UI.KC
 				}
 				// The read-only flag is cleared so that File.Copy can overwrite the target. The
 				// copy carries the source attributes, so they are reset again afterwards.
-				if (File.Exists(text))
+				if (File.Exists(pdfFileName))
 				{
-					File.SetAttributes(text, FileAttributes.Normal);
+					File.SetAttributes(pdfFileName, FileAttributes.Normal);
 				}
-				File.Copy(this.ofdTB.FileName, text, true);
-				File.SetAttributes(text, FileAttributes.Normal);
+				File.Copy(this.ofdTB.FileName, pdfFileName, true);
+				File.SetAttributes(pdfFileName, FileAttributes.Normal);
 			}
 			else
 			{
 				// The Word source is copied beside the target under a .doc extension, including
 				// .docx files, and converted from that copy.
-				string text2 = Path.ChangeExtension(text, ".doc");
-				if (File.Exists(text2))
+				string wordCopyFileName = Path.ChangeExtension(pdfFileName, ".doc");
+				if (File.Exists(wordCopyFileName))
 				{
-					File.SetAttributes(text2, FileAttributes.Normal);
+					File.SetAttributes(wordCopyFileName, FileAttributes.Normal);
 				}
-				File.Copy(this.ofdTB.FileName, text2, true);
-				File.SetAttributes(text2, FileAttributes.Normal);
+				File.Copy(this.ofdTB.FileName, wordCopyFileName, true);
+				File.SetAttributes(wordCopyFileName, FileAttributes.Normal);
 				try
 				{
-					TechBidCommon.Word转PDF(text2, text);
+					TechBidCommon.Word转PDF(wordCopyFileName, pdfFileName);
 				}
 				catch
 				{
 					return;
 				}
 			}
-			this.pdfXCviewer.OpenPDF(this.pv资格审查文件, text, 1);
+			this.pdfXCviewer.OpenPDF(this.pv资格审查文件, pdfFileName, 1);
 		}
 	}
 }
