@@ -275,7 +275,7 @@ namespace MideVan.TBTool.UI.KC
         private void AutoReordering(DataGridView dataGridView)
         {
             int rowNumber = 0;
-            foreach (DataGridViewRow row in (IEnumerable)dataGridView.Rows)
+            foreach (DataGridViewRow row in dataGridView.Rows)
             {
                 rowNumber++;
                 row.Cells[1].Value = rowNumber.ToString();
@@ -1114,7 +1114,7 @@ namespace MideVan.TBTool.UI.KC
             // included.
             this.Validate();
             this.ChoosedRows.Clear();
-            foreach (DataGridViewRow row in (IEnumerable)this.dgvItem.Rows)
+            foreach (DataGridViewRow row in this.dgvItem.Rows)
             {
                 // EditedFormattedValue also counts a box ticked in the last click, before that
                 // value is committed.
