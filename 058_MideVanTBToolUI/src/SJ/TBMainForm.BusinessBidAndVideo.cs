@@ -296,7 +296,7 @@ namespace MideVan.TBTool.UI.SJ
                     // A protection type of -1 (wdNoProtection) means the document is editable.
                     // Reading layout is turned off first because newer Word versions may open
                     // protected documents in that view.
-                    if ((int)_wordApplication.ActiveDocument.ProtectionType != -1)
+                    if (_wordApplication.ActiveDocument.ProtectionType != Word.WdProtectionType.wdNoProtection)
                     {
                         if (CommonFunction.WordVersion != "2003")
                         {
@@ -329,7 +329,7 @@ namespace MideVan.TBTool.UI.SJ
                     _wordDocument = _wordApplication.Documents.Open(ref path, ref missing, ref missing, ref missing,
                         ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
                         ref missing, ref missing, ref missing, ref missing, ref missing);
-                    if ((int)_wordApplication.ActiveDocument.ProtectionType != -1)
+                    if (_wordApplication.ActiveDocument.ProtectionType != Word.WdProtectionType.wdNoProtection)
                     {
                         if (CommonFunction.WordVersion != "2003")
                         {
@@ -372,7 +372,7 @@ namespace MideVan.TBTool.UI.SJ
                         _wordDocument = _wordApplication.Documents.Open(ref path, ref missing, ref missing, ref missing,
                             ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
                             ref missing, ref missing, ref missing, ref missing, ref missing);
-                        if ((int)_wordApplication.ActiveDocument.ProtectionType != -1)
+                        if (_wordApplication.ActiveDocument.ProtectionType != Word.WdProtectionType.wdNoProtection)
                         {
                             if (CommonFunction.WordVersion != "2003")
                             {
@@ -434,7 +434,7 @@ namespace MideVan.TBTool.UI.SJ
                                 ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
                                 ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
                                 ref missing);
-                            if ((int)_wordApplication.ActiveDocument.ProtectionType != -1)
+                            if (_wordApplication.ActiveDocument.ProtectionType != Word.WdProtectionType.wdNoProtection)
                             {
                                 if (CommonFunction.WordVersion != "2003")
                                 {
