@@ -359,7 +359,7 @@ namespace MideVan.TBTool.UI.KC
                     break;
 
                 case System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill:
-                    column.FillWeight = (float)colWidth;
+                    column.FillWeight = colWidth;
                     break;
             }
             column.AutoSizeMode = colMode;
