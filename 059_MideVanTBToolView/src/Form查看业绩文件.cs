@@ -163,7 +163,7 @@ namespace MideVan.TBTool.View.深圳.建设工程
                 oIMainForm.Interface设置状态栏标书类型(string.Empty);
                 // Both status bar fields are cleared on close, even though only the type was set
                 // on open.
-                oIMainForm.Interface设置状态栏工程信息((object)string.Empty);
+                oIMainForm.Interface设置状态栏工程信息(string.Empty);
             }
             //释放pdf控件
             if (!this.pv业绩文件.IsDisposed)
