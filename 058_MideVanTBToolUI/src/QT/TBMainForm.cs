@@ -576,7 +576,7 @@ namespace MideVan.TBTool.UI.QT
                     return;
                 }
             }
-            this.pdfXCviewer.OpenPDF(this.pv资格审查文件, xmlFileName, (byte)1);
+            this.pdfXCviewer.OpenPDF(this.pv资格审查文件, xmlFileName, 1);
         }
         /// <summary>
         /// 导入业绩文件
@@ -623,7 +623,7 @@ namespace MideVan.TBTool.UI.QT
                     return;
                 }
             }
-            this.pdfXCviewer.OpenPDF(this.pv业绩文件, xmlFileName, (byte)1);
+            this.pdfXCviewer.OpenPDF(this.pv业绩文件, xmlFileName, 1);
         }
         /// <summary>
         /// 修改
@@ -773,7 +773,7 @@ namespace MideVan.TBTool.UI.QT
             {
                 if (File.Exists(strPdf))
                 {
-                    this.pdfXCviewer.OpenPDF(treeViewUCtl.AxCoPDFXCviewControl, strPdf, (byte)1);
+                    this.pdfXCviewer.OpenPDF(treeViewUCtl.AxCoPDFXCviewControl, strPdf, 1);
                 }
                 else
                 {
@@ -1642,7 +1642,7 @@ namespace MideVan.TBTool.UI.QT
             {
                 if (File.Exists(userTempPathFullName + "YJXX.pdf"))
                 {
-                    pdfXCviewer.OpenPDF(this.pv业绩文件, userTempPathFullName + "YJXX.pdf", (byte)2);
+                    pdfXCviewer.OpenPDF(this.pv业绩文件, userTempPathFullName + "YJXX.pdf", 2);
                 }
             }
             else
@@ -1662,18 +1662,18 @@ namespace MideVan.TBTool.UI.QT
             BindTreeView();
             iTBMainForm.Interface设置进度条的当前值(60);
             //打开招标文件
-            pdfXCviewer.OpenPDF(this.pv招标文件, userTempPathFullName + "ZBWJ.pdf", (byte)2);
+            pdfXCviewer.OpenPDF(this.pv招标文件, userTempPathFullName + "ZBWJ.pdf", 2);
             //打开资审文件
             string strCheckFileName = userTempPathFullName + SettingClass.Str资格审查文件 + ".pdf";
             if (File.Exists(strCheckFileName))
             {
-                pdfXCviewer.OpenPDF(this.pv资格审查文件, strCheckFileName, (byte)2);
+                pdfXCviewer.OpenPDF(this.pv资格审查文件, strCheckFileName, 2);
             }
             //打开投标函
             string strTbhFileName = userTempPathFullName + SettingClass.Str投标函 + ".pdf";
             if (File.Exists(strTbhFileName))
             {
-                pdfXCviewer.OpenPDF(this.pv资格审查文件, strTbhFileName, (byte)2);
+                pdfXCviewer.OpenPDF(this.pv资格审查文件, strTbhFileName, 2);
             }
             iTBMainForm.Interface设置进度条的当前值(100);
             iTBMainForm.Interface显示或隐藏进度条(false);
