@@ -655,18 +655,18 @@ namespace MideVan.ZBTool.View.深圳.建设工程
             // both the inner tab caption and the tab Name ("tp" + name).
             XmlNode vedForPro = xmlDoc接口数据.DocumentElement["评审项目"];
             TabPage newTabpage = null;
-            string str2 = string.Empty;
+            string str评审项目名称 = string.Empty;
 
             foreach (XmlNode node in vedForPro.ChildNodes)
             {
-                str2 = node.Attributes["name"].Value;
+                str评审项目名称 = node.Attributes["name"].Value;
 
                 Control control = CreateControl(string.Format("MideVan.UserControls标书编制工具.深圳.建设工程.EvalItemUCtl_{0}", bidType), tp评审项目, "evalItemUCtl");
                 if (control != null)
                 {
                     newTabpage = new TabPage();
-                    newTabpage.Text = str2;
-                    newTabpage.Name = "tp" + str2;
+                    newTabpage.Text = str评审项目名称;
+                    newTabpage.Name = "tp" + str评审项目名称;
 
                     control.Dock = DockStyle.Fill;
                     // The XML node is kept in Tag so the control can reach its own item later. The
