@@ -61,8 +61,8 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
         {
             this.InitializeComponent();
             this.BindProjectSettings();
-            Control obj2 = this.pgProjectInfo.Controls[2];
-            Type controlType = obj2.GetType();
+            Control propertyGridView = this.pgProjectInfo.Controls[2];
+            Type controlType = propertyGridView.GetType();
             controlType.GetField("edit", BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             this.pgProjectInfo.SplitterWidth = 230;
         }
