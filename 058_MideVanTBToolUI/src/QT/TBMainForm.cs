@@ -649,7 +649,7 @@ namespace MideVan.TBTool.UI.QT
             if (result != DialogResult.OK)
                 return;
             AxPdfDispose();
-            XmlNode xnTag = ((Control)treeViewUCtl).Tag as XmlNode;
+            XmlNode xnTag = treeViewUCtl.Tag as XmlNode;
             string strPdf = GetFileName(treeNode, xnTag.Attributes["name"].Value, ".pdf");
             if (Path.GetExtension(this.ofdTB.FileName).ToLower().Contains("pdf"))
             {
