@@ -2228,8 +2228,7 @@ namespace MideVan.TBTool.UI.HW
                 SysRootPath,
                 iTextSharp.text.pdf.BaseFont.IDENTITY_H,
                 iTextSharp.text.pdf.BaseFont.NOT_EMBEDDED);
-            iTextSharp.text.Font f小四加粗 = new iTextSharp.text.Font(font需要使用的字体, fFontSize);
-            return f小四加粗;
+            return new iTextSharp.text.Font(font需要使用的字体, fFontSize);
         }
         #endregion
 
