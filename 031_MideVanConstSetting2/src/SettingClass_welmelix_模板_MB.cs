@@ -20,7 +20,9 @@ namespace MideVan.ConstSetting2
 			{
 				// StrLic验证地址 is set explicitly to an empty string, while version checking stays
 				// off.
-				SettingClassInfo Info = new SettingClassInfo()
+				// Int证书平台Id 87 and the Guid below are values specific to this platform. They are
+				// not shared with the other template classes.
+				return new SettingClassInfo()
 				{
 					Int登陆方式 = 1,
 					Str地区代码 = "XiaoXiangJiaoYiYun",
@@ -53,9 +55,6 @@ namespace MideVan.ConstSetting2
 					QMB后缀 = ".qmb",
 					Str模板系统Guid = "20365fc1793b43789bcff0559e90b5c4",
 				};
-				// Int证书平台Id 87 and the Guid below are values specific to this platform. They are
-				// not shared with the other template classes.
-				return Info;
 			}
 		}
 

@@ -20,7 +20,9 @@ namespace MideVan.ConstSetting2
 			{
 				// Only this class in the file set sets TBY and TBT suffixes. All suffixes carry
 				// the ZC prefix.
-				SettingClassInfo Info = new SettingClassInfo()
+				// Tender version 1.0.5.210120 and bid version 1.0.3.201217 differ. Both are
+				// validated when version checking is on.
+				return new SettingClassInfo()
 				{
 					Int登陆方式 = 1,
 					Str地区代码 = "LinFen",
@@ -77,9 +79,6 @@ namespace MideVan.ConstSetting2
 					D投标文件大小最大限制 = 200,
 					Str备案系统名称 = "",
 				};
-				// Tender version 1.0.5.210120 and bid version 1.0.3.201217 differ. Both are
-				// validated when version checking is on.
-				return Info;
 			}
 		}
 

@@ -20,7 +20,9 @@ namespace MideVan.ConstSetting2
 			{
 				// Str行业名称 is derived from Enum行业.模板.ToString(), so renaming the enum member
 				// changes this value.
-				SettingClassInfo Info = new SettingClassInfo()
+				// Certificate platform Id 29 pairs with 内江 as the CA region. The webservice
+				// endpoint is the same as Linfen's.
+				return new SettingClassInfo()
 				{
 					Int登陆方式 = 1,
 					Str地区代码 = "NeiJiang",
@@ -52,9 +54,6 @@ namespace MideVan.ConstSetting2
 					MB后缀 = ".mb",
 					QMB后缀 = ".qmb",
 				};
-				// Certificate platform Id 29 pairs with 内江 as the CA region. The webservice
-				// endpoint is the same as Linfen's.
-				return Info;
 			}
 		}
 

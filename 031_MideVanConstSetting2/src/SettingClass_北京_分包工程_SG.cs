@@ -10,7 +10,7 @@ namespace MideVan.ConstSetting2
         {
             get
             {
-                SettingClassInfo entity = new SettingClassInfo()
+                return new SettingClassInfo()
                 {
                     Int登陆方式 = 1,
 
@@ -91,8 +91,6 @@ namespace MideVan.ConstSetting2
                     Is是否显示刻录 = true,
                     Is是否显示导出施工平面图 = true,
                 };
-
-                return entity;
             }
         }
     }

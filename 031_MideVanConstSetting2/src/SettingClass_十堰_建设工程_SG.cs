@@ -22,7 +22,9 @@ namespace MideVan.ConstSetting2
 				// Properties not set here keep the defaults of SettingClassInfo. Adding a field to
 				// that class therefore leaves this region on the default value until a line is
 				// added here.
-				SettingClassInfo s = new SettingClassInfo()
+				// The business-bid tender, bid and control-price tools all use version
+				// 1.0.2.161008. The technical tender and bid tools use 1.0.1.160919.
+				return new SettingClassInfo()
 				{
 					#region 基础标准设置 - 地区&行业&专业
 
@@ -134,9 +136,6 @@ namespace MideVan.ConstSetting2
 
 					Int商务标投标报表页眉页脚 = 0
 				};
-				// The business-bid tender, bid and control-price tools all use version
-				// 1.0.2.161008. The technical tender and bid tools use 1.0.1.160919.
-				return s;
 			}
 		}
 

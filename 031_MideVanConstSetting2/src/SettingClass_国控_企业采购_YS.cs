@@ -20,7 +20,9 @@ namespace MideVan.ConstSetting2
 			{
 				// ZBS and TBS suffixes are not set, so they keep their defaults. The tender
 				// signature lists only the organisation code and name.
-				SettingClassInfo Info = new SettingClassInfo()
+				// Is是否强制升级 is true, yet version checking is false. The two flags are independent
+				// values.
+				return new SettingClassInfo()
 				{
 					Int登陆方式 = 1,
 					Str地区代码 = "GuoKong",
@@ -63,9 +65,6 @@ namespace MideVan.ConstSetting2
 					D投标文件大小最大限制 = 50,
 					Is支持消息 = true,
 				};
-				// Is是否强制升级 is true, yet version checking is false. The two flags are independent
-				// values.
-				return Info;
 			}
 		}
 

@@ -20,7 +20,9 @@ namespace MideVan.ConstSetting2
 			{
 				// Str行业名称 comes from the enum name, so renaming the enum member changes the stored
 				// text.
-				SettingClassInfo Info = new SettingClassInfo()
+				// The version suffix 260130 is newer than the release time text. The two fields
+				// are set separately. The bid size limit is 200, against 50 in older regions.
+				return new SettingClassInfo()
 				{
 					Is是否筑龙版本 = false,
 					Int登陆方式 = 1,
@@ -86,9 +88,6 @@ namespace MideVan.ConstSetting2
 					TBZ后缀 = ".TBZ",
 					D投标文件大小最大限制 = 200,
 				};
-				// The version suffix 260130 is newer than the release time text. The two fields
-				// are set separately. The bid size limit is 200, against 50 in older regions.
-				return Info;
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace MideVan.ConstSetting2
             get
             {
                 bool is筑龙版本 = false;
-                SettingClassInfo entity = new SettingClassInfo()
+                return new SettingClassInfo()
                 {
                     Is是否筑龙版本 = is筑龙版本,
                     Int登陆方式 = 1,
@@ -117,8 +117,6 @@ namespace MideVan.ConstSetting2
                     Str商务标招标控制价文件签名内容 = new string[] {"机构代码", "机构名称", "法定代表人或负责人代码","法定代表人或负责人姓名", "造价工程师代码", "造价工程师姓名" },
                     Int商务标招标控制价报表页眉页脚=0
                 };
-
-                return entity;
             }
         }
     }

@@ -10,7 +10,7 @@ namespace MideVan.ConstSetting2
         {
             get
             {
-                SettingClassInfo entity = new SettingClassInfo()
+                return new SettingClassInfo()
                 {
                     Is是否筑龙版本 = false,
                     Int登陆方式 = 1,
@@ -117,8 +117,6 @@ namespace MideVan.ConstSetting2
 
 
                 };
-
-                return entity;
             }
         }
     }

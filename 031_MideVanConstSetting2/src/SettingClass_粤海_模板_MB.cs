@@ -20,7 +20,9 @@ namespace MideVan.ConstSetting2
 			{
 				// Only template-tool fields are set here. Every tender and bid field keeps the
 				// SettingClassInfo default.
-				SettingClassInfo Info = new SettingClassInfo()
+				// Version checking is turned off for this region, so the version number here is
+				// not compared on start-up.
+				return new SettingClassInfo()
 				{
 					Int登陆方式 = 1,
 					Str地区代码 = "YueHai",
@@ -42,9 +44,6 @@ namespace MideVan.ConstSetting2
 					QMB后缀 = ".qmb",
 					Str模板系统Guid = "eb05e90fd609405094134799c60c7d10",
 				};
-				// Version checking is turned off for this region, so the version number here is
-				// not compared on start-up.
-				return Info;
 			}
 		}
 

@@ -21,7 +21,9 @@ namespace MideVan.ConstSetting2
 			{
 				// 评标系统名称 names a different prefecture from this class. The business-bid signature
 				// arrays list 造价工程师 fields, while Shiyan lists 造价人员 fields.
-				SettingClassInfo Info = new SettingClassInfo()
+				// The business-bid tender tool is dated 181129 and the bid tool 181206. The two
+				// versions are kept as separate values.
+				return new SettingClassInfo()
 				{
 					#region 基础标准设置 - 地区&行业&专业
 
@@ -110,9 +112,6 @@ namespace MideVan.ConstSetting2
 					Str商务标投标文件签名内容 = new[] { "机构代码", "机构名称", "法定代表人代码", "法定代表人姓名", "造价工程师代码", "造价工程师姓名" },
 					#endregion 商务标投标文件编制系统
 				};
-				// The business-bid tender tool is dated 181129 and the bid tool 181206. The two
-				// versions are kept as separate values.
-				return Info;
 			}
 		}
 

@@ -15,7 +15,14 @@ namespace MideVan.ConstSetting2
             get
             {
                 // Unset properties keep the SettingClassInfo defaults.
-                var o = new SettingClassInfo
+                // The technical bid file suffix .TDTBS is also used as the commercial bid document
+                // suffix. Likewise .TDZBS serves both the technical and commercial tender
+                // documents, so both kinds of document produce the same extension. The commercial
+                // signature arrays add two cost-engineer fields to the four organisation fields,
+                // giving six. On the bid side those two fields also accept a cost clerk. The
+                // commercial tender report header/footer mode is 2 and the bid mode is 0, so the
+                // two reports are laid out differently.
+                return new SettingClassInfo
                 {
                     Int登陆方式 = 1,
                     Str地区代码 = "TengChong",
@@ -112,15 +119,6 @@ namespace MideVan.ConstSetting2
                     Int商务标投标报表页眉页脚 = 0
                     //-----------------------------------------
                 };
-
-                // The technical bid file suffix .TDTBS is also used as the commercial bid document
-                // suffix. Likewise .TDZBS serves both the technical and commercial tender
-                // documents, so both kinds of document produce the same extension. The commercial
-                // signature arrays add two cost-engineer fields to the four organisation fields,
-                // giving six. On the bid side those two fields also accept a cost clerk. The
-                // commercial tender report header/footer mode is 2 and the bid mode is 0, so the
-                // two reports are laid out differently.
-                return o;
             }
         }
     }

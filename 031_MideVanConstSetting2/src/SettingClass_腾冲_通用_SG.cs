@@ -19,7 +19,9 @@ namespace MideVan.ConstSetting2
             {
                 // Str行业代码 is "shigong" in lower case, while the other presets use forms such as
                 // "JianShe". Any lookup by this code must match this exact text.
-                var o = new SettingClassInfo
+                // Str服务QQ holds a number here. Other presets put a chat link in the same field, so
+                // code reading it must accept either form.
+                return new SettingClassInfo
                 {
                     Int登陆方式 = 1,
                     Str地区代码 = "TengChong",
@@ -69,10 +71,6 @@ namespace MideVan.ConstSetting2
                     Str评标系统版本号 = "1.0.0.1",
                     Str评标系统版本发布时间 = "2013-05-31"
                 };
-
-                // Str服务QQ holds a number here. Other presets put a chat link in the same field, so
-                // code reading it must accept either form.
-                return o;
             }
         }
     }

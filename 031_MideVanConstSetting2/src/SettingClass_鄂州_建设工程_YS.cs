@@ -21,7 +21,10 @@ namespace MideVan.ConstSetting2
                 // Is是否自定义验证地址 is true, and StrLic验证地址 here holds a text message rather than an
                 // address. Code that reads this value must check the flag before treating it as a
                 // URL.
-                var o = new SettingClassInfo
+                // The tender tool is at 1.0.9.190521 and the bid tool at 1.0.8.190521. Each number
+                // is the basis for updating and constraining its own tool, so they do not have to
+                // match.
+                return new SettingClassInfo
                 {
                     Is是否筑龙版本 = false,
                     Int登陆方式 = 1,
@@ -84,11 +87,6 @@ namespace MideVan.ConstSetting2
                     Str评标系统版本号 = "1.0.0.1",
                     Str评标系统版本发布时间 = "2013-05-31"
                 };
-
-                // The tender tool is at 1.0.9.190521 and the bid tool at 1.0.8.190521. Each number
-                // is the basis for updating and constraining its own tool, so they do not have to
-                // match.
-                return o;
             }
         }
     }

@@ -10,7 +10,7 @@ namespace MideVan.ConstSetting2
         {
             get
             {
-                SettingClassInfo entity= new SettingClassInfo()
+                return new SettingClassInfo()
                 {
                     Int登陆方式 = 1,
 
@@ -74,8 +74,6 @@ namespace MideVan.ConstSetting2
                     Str评标系统版本号 = "1.0.0.1",
                     Str评标系统版本发布时间 = "2014-06-18",
                 };
-
-                return entity;
             }
         }
     }

@@ -10,7 +10,7 @@ namespace MideVan.ConstSetting2
         {
             get
             {
-                SettingClassInfo entity = new SettingClassInfo()
+                return new SettingClassInfo()
                 {
                     Int登陆方式 = 1,
 
@@ -154,8 +154,6 @@ namespace MideVan.ConstSetting2
                     Int商务标投标报表页眉页脚=0,
                     
                 };
-
-                return entity;
             }
         }
     }

@@ -23,7 +23,11 @@ namespace MideVan.ConstSetting2
             {
                 // The two signature arrays differ in length. The tender document signs two fields
                 // and the application signs four, adding the legal representative's code and name.
-                SettingClassInfo o = new SettingClassInfo
+                // The tender and bid tools both carry version 1.0.8.201221 and interface version
+                // 1.0. Changing one without the other lets the two tools disagree on the file
+                // version rule. The suffixes .ZGY/.QZGY and .ZGS/.QZGS are used here instead of
+                // the usual ZBJ/TBJ names.
+                return new SettingClassInfo
                 {
                     Int登陆方式 = 1,
                     Str地区代码 = "CalviVia",
@@ -70,11 +74,6 @@ namespace MideVan.ConstSetting2
                     Is支持消息 = true,
                     Str投标系统Guid = "1e2338ac91034649b910f0c1de278f78",
                 };
-                // The tender and bid tools both carry version 1.0.8.201221 and interface version
-                // 1.0. Changing one without the other lets the two tools disagree on the file
-                // version rule. The suffixes .ZGY/.QZGY and .ZGS/.QZGS are used here instead of
-                // the usual ZBJ/TBJ names.
-                return o;
             }
         }
 

@@ -14,7 +14,16 @@ namespace MideVan.ConstSetting2
             {
                 // Properties left out of this initializer keep the defaults of SettingClassInfo.
                 // Leaving a line out is not the same as setting it to false or empty.
-                var o = new SettingClassInfo
+                // The technical tender and bid documents use the plain suffixes .ZBJ/.TBJ. The
+                // commercial documents use .KZB/.KTB/.KBD, so both kinds can sit in one folder
+                // without their extensions clashing. The tender tool version is 1.1.11.210401 and
+                // the bid tool version is 1.0.10.210401. Their last parts match, but the two
+                // numbers are compared separately for each tool. The commercial interface suffixes
+                // are one string holding several patterns separated by ";*.". That is why only the
+                // first entry has no leading "*". The commercial signature arrays add four
+                // cost-engineer fields to the four organisation fields used by the technical
+                // documents, giving eight fields in total.
+                return new SettingClassInfo
                 {
                     Is是否筑龙版本 = false,
                     Int登陆方式 = 1,
@@ -117,16 +126,6 @@ namespace MideVan.ConstSetting2
                     //----------------------------------------------
                     Int商务标投标报表页眉页脚 = 0,
                 };
-                // The technical tender and bid documents use the plain suffixes .ZBJ/.TBJ. The
-                // commercial documents use .KZB/.KTB/.KBD, so both kinds can sit in one folder
-                // without their extensions clashing. The tender tool version is 1.1.11.210401 and
-                // the bid tool version is 1.0.10.210401. Their last parts match, but the two
-                // numbers are compared separately for each tool. The commercial interface suffixes
-                // are one string holding several patterns separated by ";*.". That is why only the
-                // first entry has no leading "*". The commercial signature arrays add four
-                // cost-engineer fields to the four organisation fields used by the technical
-                // documents, giving eight fields in total.
-                return o;
             }
         }
     }
