@@ -20,56 +20,56 @@ namespace MideVan.ConstSetting2
             get
             {
                 // A new instance is built per read.
-                SettingClassInfo ET = new SettingClassInfo();
+                SettingClassInfo entity = new SettingClassInfo();
 
-                ET.Int登陆方式 = 1;///标志表示新项目（地区无关）；
+                entity.Int登陆方式 = 1;///标志表示新项目（地区无关）；
 
                 //////地区信息；
                 //地区代码
-                ET.Str地区代码 = "EZhou";
+                entity.Str地区代码 = "EZhou";
                 //区域
-                ET.Int地区序号 = Convert.ToInt32(Enum地区序号.鄂州);
+                entity.Int地区序号 = Convert.ToInt32(Enum地区序号.鄂州);
                 //行业
-                ET.Str行业代码 = "MoBan";
-                ET.Str行业名称 = "模板";
+                entity.Str行业代码 = "MoBan";
+                entity.Str行业名称 = "模板";
                 //专业
-                ET.Str专业代码 = Enum专业.MB.ToString();
-                ET.Str专业名称 = "模板";
+                entity.Str专业代码 = Enum专业.MB.ToString();
+                entity.Str专业名称 = "模板";
 
 
 
                 //////单机版系列；
                 //服务电话；
-                ET.Str服务电话 = "010-00000000";
+                entity.Str服务电话 = "010-00000000";
 
                 //电话QQ类型
                 //Enum电话QQ类型
                 //服务QQ；
-                ET.Str服务QQ = "https://meldetra.udesk.cn/im_client/?web_plugin_id=PLUGIN_ID&group_id=GROUP_ID&language=zh-cn";
-                ET.StrLic验证地址 = "http://www.meldetra.com.cn/";
-                ET.StrLic下载地址 = "http://www.meldetra.com.cn/FileVersion/XinZhou/";
+                entity.Str服务QQ = "https://meldetra.udesk.cn/im_client/?web_plugin_id=PLUGIN_ID&group_id=GROUP_ID&language=zh-cn";
+                entity.StrLic验证地址 = "http://www.meldetra.com.cn/";
+                entity.StrLic下载地址 = "http://www.meldetra.com.cn/FileVersion/XinZhou/";
                 //隔离服务器;
-                ET.Str交易系统编制工具WebService = "http://203.0.113.20:8082/ez-jsgc-jy-fuwu/services/JYFuWuWebService?wsdl";
-                ET.Is是否验证系统版本 = false;
-                ET.Is是否显示调用模板 = false;
-                ET.Is是否启用智能客服 = true;
+                entity.Str交易系统编制工具WebService = "http://203.0.113.20:8082/ez-jsgc-jy-fuwu/services/JYFuWuWebService?wsdl";
+                entity.Is是否验证系统版本 = false;
+                entity.Is是否显示调用模板 = false;
+                entity.Is是否启用智能客服 = true;
 
                 // Driver version checking is off. No certificate platform id or seal type is set
                 // in this profile.
-                ET.Is驱动版本号验证 = false;
+                entity.Is驱动版本号验证 = false;
                 #region 模板编制系统；
-                ET.Str模板编制系统名称 = "模板文件编制工具";
+                entity.Str模板编制系统名称 = "模板文件编制工具";
                 //版本；
-                ET.Str模板编制系统版本号 = "1.1.5.200706";
+                entity.Str模板编制系统版本号 = "1.1.5.200706";
                 // Template suffixes are lower-case, unlike the upper-case suffixes used in the
                 // other profiles.
-                ET.MB后缀 = ".mb";
-                ET.QMB后缀 = ".qmb";
+                entity.MB后缀 = ".mb";
+                entity.QMB后缀 = ".qmb";
                 #endregion
 
 
                 // Tender and bid tool fields stay at their defaults.
-                return ET;
+                return entity;
             }
         }
 
