@@ -79,7 +79,7 @@ namespace MideVan.ConstSetting2
                 entity.TBY后缀 = ".TBY";
                 entity.TBT后缀 = ".TBT";
                 // Given as a decimal, 200; no unit is set here.
-                entity.D投标文件大小最大限制 = (decimal)200;
+                entity.D投标文件大小最大限制 = 200;
                 entity.Is支持消息 = true;
                 entity.Str投标系统Guid = "10f696a730d041fe9fcbe63420f8d70a";
                 //商务标招标文件基本信息

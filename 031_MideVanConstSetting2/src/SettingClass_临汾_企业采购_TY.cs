@@ -59,8 +59,8 @@ namespace MideVan.ConstSetting2
                 // Tender and bid logins both use certificate login combined with
                 // mobile-certificate mutual recognition, set through the enum fields rather than
                 // Int登陆方式 alone.
-                settingEntity.Enum招标登录方式 = (Enum登录方式)Enum登录方式.证书登录加移动数字证书互认登录;
-                settingEntity.Enum投标登录方式 = (Enum登录方式)Enum登录方式.证书登录加移动数字证书互认登录;
+                settingEntity.Enum招标登录方式 = Enum登录方式.证书登录加移动数字证书互认登录;
+                settingEntity.Enum投标登录方式 = Enum登录方式.证书登录加移动数字证书互认登录;
                 // This assignment comes after the one on line 161. The returned object therefore
                 // holds the mobile-certificate mutual-recognition subject type.
                 settingEntity.Str二维码主体类型 = Enum二维码主体类型.移动数字证书互认.ToString();
