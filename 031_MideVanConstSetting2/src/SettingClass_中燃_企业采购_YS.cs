@@ -20,7 +20,7 @@ namespace MideVan.ConstSetting2
                 info.Str地区代码 = "ZhongRan";
                 info.Int地区序号 = Convert.ToInt32(Enum地区序号.中燃);
                 info.Str行业代码 = "QiYeCaiGou";
-                info.Str专业代码 = "" + Enum专业.YS + "";
+                info.Str专业代码 = Enum专业.YS.ToString();
                 info.Str专业名称 = "预审";
                 info.Str服务电话 = "400-0000-004";
                 info.Str服务QQ = "4000000004";
@@ -46,7 +46,7 @@ namespace MideVan.ConstSetting2
 
                 info.Str签章操作视频地址 = "http://www.vendor.example/serve/viedo.html?fileGuid=YOUR_FILE_GUID&fuWuPingTaiName=YOUR_PLATFORM_NAME&fuWuPingTaiGuid=YOUR_PLATFORM_GUID";
 
-                info.Str签章类型 = "" + (Enum签章类型.金格电子签章) + "";
+                info.Str签章类型 = Enum签章类型.金格电子签章.ToString();
 
                 info.Str招标编制系统名称 = "中燃预审文件编制工具";
                 info.Str招标编制系统版本号 = "1.0.1.190801";

@@ -117,12 +117,8 @@ namespace MideVan.ConstSetting2
                 entity.Str投标编制系统名称 = "云南省土地开发整理项目技术标投标文件编制系统";
                 entity.Str投标编制系统版本号 = @"1.0.15.251222";
                 entity.Str投标编制系统版本发布时间 = "2015-12-17 18:00";
-                // The empty-string concatenations reduce to ".TDTBJ".
-                entity.TBJ后缀 = "" +
-                    "" +
-                    ".TDTBJ";
-                entity.QTB后缀 ="" +
-                    ".TDQTB";
+                entity.TBJ后缀 = ".TDTBJ";
+                entity.QTB后缀 = ".TDQTB";
                 entity.TBS后缀 = ".TDTBS";
                 entity.TBZ后缀 = ".TDTBZ";
                

@@ -21,8 +21,8 @@ namespace MideVan.ConstSetting2
                 info.Int地区序号 = Convert.ToInt32(Enum地区序号.云南);
                 info.Str行业代码 = "JianShe";
                 // This takes the name of the enum member, "建设工程", rather than a literal string.
-                info.Str行业名称 = "" + Enum行业.建设工程 + "";
-                info.Str专业代码 = "" + Enum专业.JL + "";
+                info.Str行业名称 = Enum行业.建设工程.ToString();
+                info.Str专业代码 = Enum专业.JL.ToString();
                 info.Str专业名称 = "监理";
                 info.Str服务电话 = "020-12345678";
                 info.Str服务QQ = "https://vendor.udesk.cn/im_client/?web_plugin_id=YOUR_WEB_PLUGIN_ID";
@@ -56,11 +56,11 @@ namespace MideVan.ConstSetting2
                 info.Str服务CA所属地区 = "云南";
                 info.Int证书平台Id = 13;
                 info.Is显示扫码功能 = true;
-                info.Str签章类型 = "" + (Enum签章类型.金格电子签章) + "";
+                info.Str签章类型 = Enum签章类型.金格电子签章.ToString();
                 info.Str驱动下载地址 = "https://trade.province-b.example/ynggfwpt-home-api/u/file/downloadFile?fileId=YOUR_FILE_ID";
                 info.Str驱动名称 = "云南省招投标系列文件驱动程序安装包";
 
-                info.Str标书结构类型 = "" + (Enum标书结构类型.标书结构30) + "";
+                info.Str标书结构类型 = Enum标书结构类型.标书结构30.ToString();
 
                 info.Is显示同时加密不加密选择框 = true;
 
@@ -88,7 +88,7 @@ namespace MideVan.ConstSetting2
                 info.Enum招标登录方式 = Enum登录方式.证书登录加移动数字证书互认登录;
                 info.Enum投标登录方式 = Enum登录方式.证书登录加移动数字证书互认登录;
 
-                info.Str二维码主体类型 = "" + (Enum二维码主体类型.移动数字证书互认) + "";
+                info.Str二维码主体类型 = Enum二维码主体类型.移动数字证书互认.ToString();
 
                 // The signature now covers the legal representative or person in charge as well as
                 // the organisation, four fields in all.

@@ -28,7 +28,7 @@ namespace MideVan.ConstSetting2
                 entity.Str地区代码 = "YunNan";
                 entity.Int地区序号 = Convert.ToInt32(Enum地区序号.云南);
                 entity.Str行业代码 = "ZhengFuCaiGou";
-                entity.Str专业代码 = "" + Enum专业.HW;
+                entity.Str专业代码 = Enum专业.HW.ToString();
                 entity.Str专业名称 = "货物";
                 entity.Str服务电话 = "020-00000000";
                 // This field is named for a QQ number but holds a web chat link in this profile,
@@ -66,10 +66,10 @@ namespace MideVan.ConstSetting2
 				entity.Int证书平台Id = 13;
 				entity.Is显示扫码功能 = true;
 
-				entity.Str签章类型 = "" + Enum签章类型.金格电子签章;
+				entity.Str签章类型 = Enum签章类型.金格电子签章.ToString();
                 entity.Str驱动下载地址 = "https://ggzy.yn.gov.cn/ynggfwpt-home-api/u/file/downloadFile?fileId=335fa7d1e93741129588ae6589ae0dd7";
 				entity.Str驱动名称 = "云南省招投标系列文件驱动程序安装包";
-				entity.Str标书结构类型 = "" + Enum标书结构类型.标书结构30;
+				entity.Str标书结构类型 = Enum标书结构类型.标书结构30.ToString();
 				entity.Is显示同时加密不加密选择框 = true;
 				entity.Is是否显示加密证书提示 = true;
 
@@ -96,7 +96,7 @@ namespace MideVan.ConstSetting2
                 // subject type set just below.
                 entity.Enum招标登录方式 = Enum登录方式.证书登录加移动数字证书互认登录;
                 entity.Enum投标登录方式 = Enum登录方式.证书登录加移动数字证书互认登录;
-                entity.Str二维码主体类型 = "" + Enum二维码主体类型.移动数字证书互认;
+                entity.Str二维码主体类型 = Enum二维码主体类型.移动数字证书互认.ToString();
 
                 entity.Str招标编制系统名称 = "云南省政府采购招标文件编制系统";
                 entity.Str招标编制系统版本号 = "1.2.16.251225";

@@ -130,12 +130,8 @@ namespace MideVan.ConstSetting2
                 entity.Str投标编制系统版本号 = @"1.2.32.251218";
                 entity.Str投标文件接口版本号 = "1.0";
                 entity.Str投标编制系统版本发布时间 = "2016-05-05 17:00";
-                // Joining with the empty string leaves the value as ".BTBJ". The same holds for
-                // the next extension.
-                entity.TBJ后缀 ="" +
-                    ".BTBJ";
-                entity.QTB后缀 ="" +
-                    ".BQTB";
+                entity.TBJ后缀 = ".BTBJ";
+                entity.QTB后缀 = ".BQTB";
                 entity.TBS后缀 = ".BTBS";
                 entity.TBZ后缀 = ".BTBZ";
                 // 调配比

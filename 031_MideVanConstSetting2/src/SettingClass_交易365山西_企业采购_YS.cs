@@ -29,16 +29,16 @@ namespace MideVan.ConstSetting2
                 entity.Int地区序号 = Convert.ToInt32(Enum地区序号.交易365山西);
                 entity.Int实际地区序号 = Convert.ToInt32(Enum地区序号.交易365山西);
                 entity.Str行业代码 = "QiYeCaiGou";
-                // The string concatenation turns the enum member into its name, so the stored code
+                // ToString turns the enum member into its name, so the stored code
                 // is the member name as text, not its numeric value.
-                entity.Str专业代码 = "" + Enum专业.YS;
+                entity.Str专业代码 = Enum专业.YS.ToString();
                 entity.Str专业名称 = "预审";
                 entity.Str服务电话 = "010-00000002";
                 entity.Enum电话QQ类型 = Enum电话QQ类型.企业类;
                 entity.Is是否筑龙版本 = false;
                 entity.Is是否显示客服联系方式 = false;
-                entity.Str签章类型 = "" + Enum签章类型.北京电子签章;
-                entity.Str标书结构类型 = "" + Enum标书结构类型.标书结构30;
+                entity.Str签章类型 = Enum签章类型.北京电子签章.ToString();
+                entity.Str标书结构类型 = Enum标书结构类型.标书结构30.ToString();
                 // Login rules differ by role: the tendering side accepts certificate or account
                 // login, while the bidding side accepts certificate login only.
                 entity.Enum招标登录方式 = Enum登录方式.证书登录加帐号登录;

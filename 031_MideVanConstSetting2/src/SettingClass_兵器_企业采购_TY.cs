@@ -23,7 +23,7 @@ namespace MideVan.ConstSetting2
                 info.Int实际地区序号 = Convert.ToInt32(Enum地区序号.兵器);
                 info.Str行业代码 = "QiYeCaiGou";
                 info.Str行业名称 = "企业采购";
-                info.Str专业代码 = "" + Enum专业.TY + "";
+                info.Str专业代码 = Enum专业.TY.ToString();
                 info.Str专业名称 = "通用";
                 info.Str服务电话 = "4000-000-002";
                 info.Str服务QQ = "4000000003";

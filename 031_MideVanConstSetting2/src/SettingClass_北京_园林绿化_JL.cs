@@ -20,7 +20,7 @@ namespace MideVan.ConstSetting2
                 info.Str地区代码 = "BeiJing";
                 info.Int地区序号 = Convert.ToInt32(Enum地区序号.北京);
                 info.Str行业代码 = "YuanLinLvHua";
-                info.Str专业代码 = "" + Enum专业.JL + "";
+                info.Str专业代码 = Enum专业.JL.ToString();
                 info.Str专业名称 = "监理";
                 info.Str服务电话 = "010-12345678";
                 info.Str服务QQ = "10000001、10000002";

@@ -26,7 +26,7 @@ namespace MideVan.ConstSetting2
                 entity.Int地区序号 = Convert.ToInt32(Enum地区序号.四川);
                 entity.Str行业代码 = "ZhengFuCaiGou";
                 entity.Str行业名称 = "政府采购";
-                entity.Str专业代码 = "" + Enum专业.HW;
+                entity.Str专业代码 = Enum专业.HW.ToString();
                 entity.Str专业名称 = "货物";
                 entity.Str服务电话 = "010-00000000";
                 entity.Str服务QQ = "https://meldetra.udesk.cn/im_client/?web_plugin_id=81391&group_id=102513&language=zh-cn";
@@ -41,7 +41,7 @@ namespace MideVan.ConstSetting2
                 // region name 阿坝.
                 entity.StrLic验证网站 = "阿坝藏族羌族自治州招标投标交易网";
                 entity.Str驱动名称 = "阿坝州招投标系列文件驱动程序安装包";
-                entity.Str签章类型 = "" + Enum签章类型.四川省中心电子签章;
+                entity.Str签章类型 = Enum签章类型.四川省中心电子签章.ToString();
 
                 entity.Enum投标登录方式 = Enum登录方式.证书登录;
 
@@ -60,7 +60,7 @@ namespace MideVan.ConstSetting2
                 entity.Is显示扫码功能 = false;
                 entity.Is投标文件必须加密 = true;
 
-                entity.Str标书结构类型 = "" + Enum标书结构类型.标书结构30;
+                entity.Str标书结构类型 = Enum标书结构类型.标书结构30.ToString();
                 // This is a separate final-file size limit for business bids (100). It sits
                 // alongside the general bid file limit of 200 set further down.
                 entity.D标书最终文件大小限制_商务标投标 = 100;
@@ -71,7 +71,7 @@ namespace MideVan.ConstSetting2
                 entity.Is是否启用智能客服 = true;
                 entity.Is是否使用7Z压缩 = true;
                 // The bid structure type is assigned a second time with the same value.
-                entity.Str标书结构类型 = "" + Enum标书结构类型.标书结构30;
+                entity.Str标书结构类型 = Enum标书结构类型.标书结构30.ToString();
                 entity.Is保存标书设置SQLite无密码 = true;
                 entity.Is保存标书加密SQLite文件头 = true;
                 entity.Is包含PDF格式招标文件 = true;

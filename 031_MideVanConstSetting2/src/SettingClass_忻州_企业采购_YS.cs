@@ -20,7 +20,7 @@ namespace MideVan.ConstSetting2
                 info.Int地区序号 = Convert.ToInt32(Enum地区序号.忻州);
                 info.Str行业代码 = "QiYeCaiGou";
                 info.Str行业名称 = "企业采购";
-                info.Str专业代码 = "" + Enum专业.YS + "";
+                info.Str专业代码 = Enum专业.YS.ToString();
                 info.Str专业名称 = "预审";
                 info.Str服务电话 = "010-12345678";
                 info.Str服务QQ = "4000000001";
@@ -49,13 +49,13 @@ namespace MideVan.ConstSetting2
                 info.Is显示扫码功能 = false;
                 // This value is overwritten a few lines below, so the signature type that takes
                 // effect is 点聚电子签章.
-                info.Str签章类型 = "" + (Enum签章类型.北京电子签章) + "";
+                info.Str签章类型 = Enum签章类型.北京电子签章.ToString();
                 info.Str驱动名称 = "招投标系列文件驱动程序安装包";
 
                 info.Enum电话QQ类型 = Enum电话QQ类型.政府类;
-                info.Str签章类型 = "" + (Enum签章类型.点聚电子签章) + "";
+                info.Str签章类型 = Enum签章类型.点聚电子签章.ToString();
 
-                info.Str标书结构类型 = "" + (Enum标书结构类型.标书结构30) + "";
+                info.Str标书结构类型 = Enum标书结构类型.标书结构30.ToString();
 
                 info.Str招标编制系统名称 = "资格预审文件编制系统";
                 info.Str招标编制系统版本号 = "1.0.3.200825";

@@ -23,9 +23,9 @@ namespace MideVan.ConstSetting2
                 info.Int地区序号 = Convert.ToInt32(Enum地区序号.攀枝花);
                 info.Str行业代码 = "GongLu";
                 info.Str行业名称 = "公路";
-                // Concatenating with empty strings stores the enum member's name, here "KC", and
+                // ToString stores the enum member's name, here "KC", and
                 // not its number.
-                info.Str专业代码 = "" + Enum专业.KC + "";
+                info.Str专业代码 = Enum专业.KC.ToString();
                 info.Str专业名称 = "勘察";
                 info.Str服务电话 = "010-12345678";
                 info.Str服务QQ = "https://vendor.udesk.cn/im_client/?web_plugin_id=YOUR_WEB_PLUGIN_ID&group_id=YOUR_GROUP_ID&language=zh-cn";
@@ -51,7 +51,7 @@ namespace MideVan.ConstSetting2
                 info.Is显示扫码功能 = false;
                 // Stores the member name of the signature enum as text, so renaming that member
                 // changes the stored value.
-                info.Str签章类型 = "" + (Enum签章类型.点聚电子签章) + "";
+                info.Str签章类型 = Enum签章类型.点聚电子签章.ToString();
                 info.Str驱动名称 = "攀枝花招投标系列文件驱动程序安装包";
                 info.Str驱动下载地址 = "http://trade.city-a.example/pzh-control-center/qudong/qudongDownload.html";
                 info.Is验证机构证书和加密证书一致 = true;

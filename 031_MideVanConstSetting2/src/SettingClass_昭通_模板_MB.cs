@@ -28,7 +28,7 @@ namespace MideVan.ConstSetting2
                 entity.Int地区序号 = Convert.ToInt32(Enum地区序号.云南);
                 entity.Str行业代码 = "MoBan";
                 entity.Str行业名称 = "模板";
-                entity.Str专业代码 = "" + Enum专业.MB;
+                entity.Str专业代码 = Enum专业.MB.ToString();
                 entity.Str专业名称 = "模板";
                 entity.Str服务电话 = "010-00000000";
                 entity.Enum电话QQ类型 = Enum电话QQ类型.政府类;

@@ -26,7 +26,7 @@ namespace MideVan.ConstSetting2
                 // licence validation runs under the provincial region.
                 entity.IntLic验证时地区序号 = Convert.ToInt32(Enum地区序号.四川);
                 entity.Str行业代码 = "ZhengFuCaiGou";
-                entity.Str专业代码 = "" + Enum专业.HW;
+                entity.Str专业代码 = Enum专业.HW.ToString();
                 entity.Str专业名称 = "货物";
                 entity.Str服务电话 = "010-00000000";
                 entity.Str服务QQ = "https://meldetra.udesk.cn/im_client/?web_plugin_id=148381";
@@ -51,7 +51,7 @@ namespace MideVan.ConstSetting2
                 entity.Str招标系统Guid = "664da0014e3d4e4c8ca6b4d131760d87";
                 entity.Str投标系统Guid = "2bd5b62091624eb4a25194335779ac37";
 
-                entity.Str签章类型 = "" + Enum签章类型.四川省中心电子签章;
+                entity.Str签章类型 = Enum签章类型.四川省中心电子签章.ToString();
 				entity.Str驱动名称 = "攀枝花招投标系列文件驱动程序安装包";
                 entity.Str驱动下载地址 = "http://ggzy.panzhihua.gov.cn/pzh-control-center/qudong/qudongDownload.html";
                 entity.Is验证机构证书和加密证书一致 = true;
