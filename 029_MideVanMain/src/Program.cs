@@ -49,23 +49,20 @@ namespace MideVan.标书查看.Main
             //优先下载再说
             if (!string.IsNullOrEmpty(queryString))
             {        
-                string s = queryString;
-                int i = s.IndexOf("DownloadPageUrl=");
-                string webpage = string.Empty;
+                int i = queryString.IndexOf("DownloadPageUrl=");
                 string destinationpath = string.Empty;
                 string destinationfilename = string.Empty;
                 string fileName = string.Empty;
 
                 if (i > 0)
                 {
-                    webpage = s.Substring(i + 16);
-                    fileName = webpage;
+                    fileName = queryString.Substring(i + 16);
                     if (fileName.IndexOf("https://") != 0)
                     {
                         fileName = "https://" + fileName;
                     }
-                    Http h = new Http();
-                    destinationfilename = h.GetFileName(fileName);
+                    Http http = new Http();
+                    destinationfilename = http.GetFileName(fileName);
                     string downloadDirectory = CommonFunction.GetUserTempPath() + Guid.NewGuid().ToString();
                     bool fileOK = false;
                     try
@@ -93,9 +90,8 @@ namespace MideVan.标书查看.Main
                 else
                 {
                     
-                    i = s.IndexOf("LocalFile=");
-                    webpage = s.Substring(i + 10);
-                    fileName = webpage;
+                    i = queryString.IndexOf("LocalFile=");
+                    fileName = queryString.Substring(i + 10);
                     Http http = new Http();
                     destinationfilename = http.GetUrlName(fileName);
                     destinationpath = destinationfilename; 
@@ -116,11 +112,11 @@ namespace MideVan.标书查看.Main
 
                 if (Path.GetExtension(destinationpath).ToUpper() == SettingClass.Entity地区系统设置.ZBJ后缀)
                 {
-                    Form查看招标文件 f1 = new Form查看招标文件(destinationpath, rarPath, Enum标书类型.电子);
-                    if (f1.IsDisposed) return;
-                    f1.ShowInTaskbar = true;
-                    f1.ShowDialog();
-                    f1.Dispose();
+                    Form查看招标文件 f = new Form查看招标文件(destinationpath, rarPath, Enum标书类型.电子);
+                    if (f.IsDisposed) return;
+                    f.ShowInTaskbar = true;
+                    f.ShowDialog();
+                    f.Dispose();
                     Application.Exit();
                 }
                 else if (Path.GetExtension(destinationpath).ToUpper() == SettingClass.Entity地区系统设置.ZBS后缀)
@@ -185,8 +181,7 @@ namespace MideVan.标书查看.Main
                 #endregion
 
                 #region 类型设置
-                string extension = fileType;
-                if (extension == ".ZGY" || extension == ".ZGS")
+                if (fileType == ".ZGY" || fileType == ".ZGS")
                 {
                     SettingClass.专业 = Enum专业.市政道路;
                 }
