@@ -115,8 +115,8 @@ namespace MideVan.BusiBidTool.BidBookView
                         Type type = assembly.GetType(typeName, true, false);
                         // The single false argument is passed to the form's constructor, so the
                         // type must expose a constructor taking one bool.
-                        object obj = Activator.CreateInstance(type, new object[] { false });
-                        if (obj is IMainForm)
+                        object form = Activator.CreateInstance(type, new object[] { false });
+                        if (form is IMainForm)
                         {
                             Enum清单文件类型 eBidType = Enum清单文件类型.无效类型;
                             // The extension is matched case-insensitively on the last three
@@ -128,7 +128,7 @@ namespace MideVan.BusiBidTool.BidBookView
                                 eBidType = Enum清单文件类型.投标文件;
                             else if (strBook.ToUpper().EndsWith("BDS")) 
                                 eBidType = Enum清单文件类型.标底文件;
-                            IMainForm mform = obj as IMainForm;
+                            IMainForm mform = form as IMainForm;
                             mform.ShowBidBook(strBook, eBidType);
                         }
                         return;
