@@ -43,12 +43,12 @@ namespace MideVan.BidBookView
 
             WindowsIdentity self = WindowsIdentity.GetCurrent();
             WindowsPrincipal principal = new WindowsPrincipal(self);
-            bool AppRuning = false;
+            bool createdNew = false;
 
-            // AppRuning is true only when this process created the mutex, so only the first
+            // createdNew is true only when this process created the mutex, so only the first
             // instance opens the main form. The static field keeps the mutex alive for the life of
             // the process.
-            mutex = new System.Threading.Mutex(true, ConfigInfo.查看工具名称, out AppRuning);
+            mutex = new System.Threading.Mutex(true, ConfigInfo.查看工具名称, out createdNew);
 
             if (principal.IsInRole(WindowsBuiltInRole.Administrator))
             {
@@ -75,7 +75,7 @@ namespace MideVan.BidBookView
                         Environment.Exit(1);
                     }
                 }
-                else if (AppRuning)
+                else if (createdNew)
                 {
                     // The update check is skipped when there is no network connection, so the tool
                     // still opens offline.
