@@ -19,17 +19,17 @@ namespace MideVan.TBTool.Main
         [STAThread]
         static void Main()
         {           
-            bool ret = false;
-            // The mutex is named by product name, so any second copy of this program gets ret
+            bool createdNew = false;
+            // The mutex is named by product name, so any second copy of this program gets createdNew
             // false. Creating it before the admin check means an unelevated copy also holds it
             // briefly.
-            Mutex mutex = new Mutex(true, Application.ProductName, out ret);
+            Mutex mutex = new Mutex(true, Application.ProductName, out createdNew);
             WindowsIdentity current = WindowsIdentity.GetCurrent();
             WindowsPrincipal principal = new WindowsPrincipal(current);
 
             if (principal.IsInRole(WindowsBuiltInRole.Administrator))
             {
-                if (ret)
+                if (createdNew)
                 {                   
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
