@@ -48,8 +48,8 @@ namespace MideVan.BidBookView
         {
             // The add-in must sit next to the executable and expose a public parameterless
             // constructor.
-            Assembly a = Assembly.LoadFrom(Path.GetDirectoryName(Application.ExecutablePath) + "//MideVan.BidBookView.Local.dll");
-            Type DelegateType = a.GetType("MideVan.BidBookView.Local.DelegateMethod", true, false);
+            Assembly assembly = Assembly.LoadFrom(Path.GetDirectoryName(Application.ExecutablePath) + "//MideVan.BidBookView.Local.dll");
+            Type DelegateType = assembly.GetType("MideVan.BidBookView.Local.DelegateMethod", true, false);
             // If the type does not implement IDelegate, the cast yields null and the next call
             // throws.
             IDelegate delegateForm = DelegateType.GetConstructor(Type.EmptyTypes).Invoke(null) as IDelegate;
@@ -66,8 +66,7 @@ namespace MideVan.BidBookView
         public static string GetExecutingAssemblyDirectoryName()
         {
             // This is the directory used to save the downloaded FileVersion.lic.
-            string path = Assembly.GetExecutingAssembly().Location;//this will get the full path, including the file name
-            return Path.GetDirectoryName(path);//this returns the directory path only
+            return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         }
 
         /// <summary>
