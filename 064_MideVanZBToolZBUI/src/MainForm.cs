@@ -423,8 +423,7 @@ namespace MideVan.ZBTool.ZBUI
         private void tool生成招标文件_OnClick(object sender, EventArgs e)
         {
             // Works on the active child, else the first child. With no child it does nothing.
-            Form frm = null;
-            frm = ActiveMdiChild;
+            Form frm = ActiveMdiChild;
             if (frm == null)
             {
                 frm = MdiChildren.Length > 0 ? MdiChildren[0] : null;
@@ -785,11 +784,9 @@ namespace MideVan.ZBTool.ZBUI
         /// <returns></returns>
         private Form PrivateFunc显示MDI子窗体()
         {
-            Form form = null;
-
             // Null means no ZBMainForm exists for this professional code. The callers treat that
             // as "not implemented".
-            form = FormFactory.CreateForm("MideVan.ZBTool.UI", "ZBMainForm", SettingClass.Entity地区系统设置.Str专业代码);
+            Form form = FormFactory.CreateForm("MideVan.ZBTool.UI", "ZBMainForm", SettingClass.Entity地区系统设置.Str专业代码);
             if (form != null)
             {
                 form.MdiParent = this;
