@@ -746,31 +746,31 @@ namespace MideVan.ZBTool.ZBUI
         {
             // Returns true when no child with this name exists, or when the child agreed to close;
             // in that case the child is also disposed. Returns false when the child stayed open.
-            bool have = false;
+            bool found = false;
             Form frm = null;
 
             foreach (Form f in MdiChildren)
             {
                 if (f.Name == formName)
                 {
-                    have = true;
+                    found = true;
                     frm = f;
                     break;
                 }
             }
 
-            if (have)
+            if (found)
             {
                 // Close runs the child's own closing logic, which may prompt for saving. Its
                 // answer is then read back.
                 frm.Close();
-                bool bol = ((IZBMainForm)frm).Interface获取是否关闭窗口();
+                bool isClosed = ((IZBMainForm)frm).Interface获取是否关闭窗口();
 
-                if (bol)
+                if (isClosed)
                 {
                     frm.Dispose();
                 }
-                return bol;
+                return isClosed;
             }
             else
             {
@@ -852,10 +852,10 @@ namespace MideVan.ZBTool.ZBUI
             }
             // Numbers are separated by '、' and one is picked at random. Next's upper bound is
             // exclusive, so "A、B" gives index 0 or 1.
-            string[] ss = value.Split('、');
-            Random num = new Random();
-            int i = num.Next(0, ss.Length);
-            System.Diagnostics.Process.Start("IEXPLORE.EXE", string.Format(@"http://wpa.qq.com/msgrd?v=3&uin={0}&site=qq&menu=yes", ss[i]));
+            string[] qqNumbers = value.Split('、');
+            Random random = new Random();
+            int i = random.Next(0, qqNumbers.Length);
+            System.Diagnostics.Process.Start("IEXPLORE.EXE", string.Format(@"http://wpa.qq.com/msgrd?v=3&uin={0}&site=qq&menu=yes", qqNumbers[i]));
         }
 
         private void statusQQ_MouseEnter(object sender, EventArgs e)
