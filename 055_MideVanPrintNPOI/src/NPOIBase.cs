@@ -314,17 +314,16 @@ namespace MideVan.Print.NPOI
         {
             ICell cell = GetCell(intSheetIndex, intRowIndex, intColIndex);
             ICellStyle style;
-            string key = strDataFormat;
-            if (dicCellStyle.ContainsKey(key))
+            if (dicCellStyle.ContainsKey(strDataFormat))
             {
-                style = dicCellStyle[key];
+                style = dicCellStyle[strDataFormat];
             }
             else
             {
                 style = hssfWorkbook.CreateCellStyle();
                 // GetFormat returns the built-in index, or adds the string as a custom format.
                 style.DataFormat = hssfWorkbook.CreateDataFormat().GetFormat(strDataFormat);
-                dicCellStyle.Add(key, style);
+                dicCellStyle.Add(strDataFormat, style);
             }
             cell.CellStyle = style;            
         }
