@@ -580,9 +580,9 @@ namespace MideVan.Print.NPOI
         private void AutoSizeColumns(int intSheetIndex)
         {
             IRow row = GetRow(intSheetIndex, 0);
-            int temp = row.LastCellNum;
+            int columnCount = row.LastCellNum;
 
-            for (int i = 0; i < temp; i++)
+            for (int i = 0; i < columnCount; i++)
             {
                 iSheet.AutoSizeColumn(i);
             }
