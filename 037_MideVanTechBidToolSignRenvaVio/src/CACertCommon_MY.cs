@@ -61,8 +61,7 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
         /// <returns>代理机构组织机构代码</returns>
         private static string GetAgenciesCode(string subject)
         {
-            string strResult = string.Empty;
-            strResult = subject.Substring(subject.IndexOf("OU") + 3);
+            string strResult = subject.Substring(subject.IndexOf("OU") + 3);
             if (!string.IsNullOrEmpty(strResult))
             {
                 return strResult.Substring(0, strResult.IndexOf("@"));
