@@ -232,18 +232,18 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
         public string SignStrVerify(string certType)
         {
             CertificateClass certCls = null;
-            string str = string.Empty;
+            string certInfo = string.Empty;
             try
             {
                 certCls = (CertificateClass)iTrusPTA.VerifySignature(fileHash, signString, OPTION.PKCS7Data);
-                str = "备案类型：" + certType + "\r\n机构代码：" + GetAgenciesCode(certCls.Subject) + "\r\n备案类型：" + certType + "\r\n机构名称：" + certCls.CommonName;
+                certInfo = "备案类型：" + certType + "\r\n机构代码：" + GetAgenciesCode(certCls.Subject) + "\r\n备案类型：" + certType + "\r\n机构名称：" + certCls.CommonName;
             }
             catch
             { 
                 MideVanMessageBox.ShowWarning("数字签名验证时发生错误，请重新尝试该操作");
-                str = string.Empty;
+                certInfo = string.Empty;
             }
-            return str;
+            return certInfo;
         }
 
         /// <summary>
