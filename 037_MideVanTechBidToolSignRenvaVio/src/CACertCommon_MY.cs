@@ -615,10 +615,10 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
             }
             CCertificateClass certDES = new CCertificateClass();
             //依次读取那两个文件，解密
-            StreamReader sw = new StreamReader(originalKeyFile);
-            string encryptedKey = sw.ReadToEnd();
-            sw.Close();
-            sw.Dispose();
+            StreamReader keyReader = new StreamReader(originalKeyFile);
+            string encryptedKey = keyReader.ReadToEnd();
+            keyReader.Close();
+            keyReader.Dispose();
             string originalKey = certDES.DecryptMessage(encryptedKey);
 
             StreamWriter symmKeyWrite = new StreamWriter(gfkFile, false);
