@@ -29,9 +29,8 @@ namespace MideVan.BidTool.MainUI
             string signResult = string.Empty;
             if (SettingClass.IsSign)
             {
-                string tempPath = userTempPathFullName;
                 // 防止被伪造签名。
-                signResult = CACertCommon_MY.SignFileVerify(fileName, tempPath, true);
+                signResult = CACertCommon_MY.SignFileVerify(fileName, userTempPathFullName, true);
                 // An empty result means verification failed. With signing on, the form is then
                 // never built.
                 if (!string.IsNullOrEmpty(signResult))
