@@ -82,8 +82,8 @@ namespace MideVan.BidTool.MainUI
             // 解密
             if (isEncrypted)
             {
-                CACertCommon_MY ZJCA = new CACertCommon_MY();
-                if (!ZJCA.DoCADecrypt(axSZCAPKIA1, rarPath, fileName, decryptZBFileName))
+                CACertCommon_MY caCert = new CACertCommon_MY();
+                if (!caCert.DoCADecrypt(axSZCAPKIA1, rarPath, fileName, decryptZBFileName))
                 {
                     this.Dispose();
                     return;
