@@ -126,8 +126,7 @@ namespace MideVan.evvinia
         }
         private string str检测证书是否存在()
         {
-            string strMeg = check签章.检测签章_检测证书();
-            return strMeg;
+            return check签章.检测签章_检测证书();
         }
         private void btn检测证书_Click(object sender, EventArgs e)
         {
@@ -208,7 +207,7 @@ namespace MideVan.evvinia
                 Check环境 ZJC = Common.GetICheck环境();
                 if (ZJC != null)
                 {
-                    string strMeg = ZJC.检测驱动();
+                    ZJC.检测驱动();
                     ZJC.GetCheck签章();
                 }
             }
