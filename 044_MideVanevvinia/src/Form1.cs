@@ -97,19 +97,19 @@ namespace MideVan.evvinia
         {
             // Each call gets a new GUID name, so temp files never collide. The path is returned
             // even if the copy failed, so callers must check File.Exists.
-            string str = Path.Combine(GetTempPath(), Guid.NewGuid().ToString() + ".pdf");
+            string strTempPdf = Path.Combine(GetTempPath(), Guid.NewGuid().ToString() + ".pdf");
             if (File.Exists(str源文件))
             {
                 try
                 {
-                    File.Copy(str源文件, str, true);
+                    File.Copy(str源文件, strTempPdf, true);
                 }
                 catch (Exception ex)
                 {
                     Common.Writelog(string.Format("环境检测_签章检测【{0}】【{1}】", "复制PDF出现异常", str源文件), Common.GetExMessage(ex));
                 }
             }
-            return str;
+            return strTempPdf;
         }
         private void SendMeg(Enum签章界面检测 _enum, string strMeg)
         {
