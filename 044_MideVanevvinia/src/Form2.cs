@@ -53,8 +53,7 @@ namespace MideVan.evvinia
 
             // The process ends here whether or not the checks succeeded. A failure is only logged,
             // so the result file may be absent.
-            Process p = Process.GetCurrentProcess();
-            p.Kill();
+            Process.GetCurrentProcess().Kill();
         }
     }
 }
