@@ -17,11 +17,11 @@ namespace MideVan.筑龙签名检测工具
            if (args.Length==0) { return;}
            string Json文件=args[0];
             if (!File.Exists(Json文件)) { return; }
-            Class签名检测 A=Class签名检测.ReadJsonDate(Json文件);
-            A.Check签名检测();
+            Class签名检测 job=Class签名检测.ReadJsonDate(Json文件);
+            job.Check签名检测();
             // Results overwrite the same job file, so saving before the check runs would write it
             // back without results.
-            A.SaveJson(Json文件);
+            job.SaveJson(Json文件);
         }
         /// <summary>
         /// "G:\\筑龙软件\\筑龙招标采购助手\\HJJCPZ\\QMJC_20210204_113735_431.json"
