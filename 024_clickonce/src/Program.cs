@@ -26,9 +26,7 @@ namespace clickonce
                         }
                         else
                         {
-                            string strParam = args[0];
-
-                            BDFileList.StartExeByArea(strParam);
+                            BDFileList.StartExeByArea(args[0]);
 
                             Environment.Exit(0);
                         }
