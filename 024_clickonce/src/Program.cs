@@ -9,8 +9,8 @@ namespace clickonce
         static void Main(string[] args)
         {
             WindowsIdentity wi = WindowsIdentity.GetCurrent();//得到登录用户的windows用户标识
-            WindowsPrincipal pricipal = new WindowsPrincipal(wi);
-            if (pricipal.IsInRole(WindowsBuiltInRole.Administrator)) //判断一个 Windows 用户组是否具有指定的 Windows 用户标识
+            WindowsPrincipal principal = new WindowsPrincipal(wi);
+            if (principal.IsInRole(WindowsBuiltInRole.Administrator)) //判断一个 Windows 用户组是否具有指定的 Windows 用户标识
             {
 
                 if (args.Length > 0)
