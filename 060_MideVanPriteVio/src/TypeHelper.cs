@@ -116,7 +116,7 @@ namespace MideVan.PriteVio
         /// </summary>
         public static string DecimalsToIntString(decimal decimalNum) {
             // Truncate drops the fraction toward zero: 3.9 gives "3" and -3.9 gives "-3".
-            return decimal.Truncate((decimal)decimalNum).ToString();
+            return decimal.Truncate(decimalNum).ToString();
         }
 
         /// <summary>
