@@ -1067,16 +1067,16 @@ namespace MideVan.AsposeCells
 
                 // A maxColumn of 0 means every column the sheet reports. Any other value fixes the
                 // width, even past the last column holding data.
-                int legnth = maxColumn;
+                int columnCount = maxColumn;
                 if (maxColumn == 0)
-                    legnth = sheet.Cells.Columns.Count;
+                    columnCount = sheet.Cells.Columns.Count;
 
                 string colSort = string.Empty;
 
 
                 //添加DataTable列
                 dataTable = new DataTable();
-                for (int j = 0; j < legnth; j++)
+                for (int j = 0; j < columnCount; j++)
                     dataTable.Columns.Add("Column" + j.ToString());
 
                 DataRow newRow = null;
@@ -1086,7 +1086,7 @@ namespace MideVan.AsposeCells
                 for (int i = 0; i <= cells.MaxDataRow; i++)
                 {
                     newRow = dataTable.NewRow();
-                    for (int j = 0; j < legnth; j++)
+                    for (int j = 0; j < columnCount; j++)
                     {
                         newRow[j] = CommonFunction.ObjectToString(cells[i, j].Value);
                     }
