@@ -1071,7 +1071,6 @@ namespace MideVan.AsposeCells
                 if (maxColumn == 0)
                     columnCount = sheet.Cells.Columns.Count;
 
-                string colSort = string.Empty;
 
 
                 //添加DataTable列
@@ -1161,7 +1160,6 @@ namespace MideVan.AsposeCells
                     return dataTable;
                 }
 
-                string colSort = string.Empty;
 
                 //添加DataTable列
                 dataTable = new DataTable();
@@ -1248,7 +1246,6 @@ namespace MideVan.AsposeCells
                     errorInfo = "当前导入的Excel没有数据";
                     return dataTable;
                 }            
-                string colSort = string.Empty;            
 
                 //添加DataTable列
                 dataTable = new DataTable();
