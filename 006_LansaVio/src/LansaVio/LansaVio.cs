@@ -133,8 +133,7 @@ namespace LansaVio
             }
             // Backslashes must be escaped before quotes. Reversing the order would double the
             // backslash added in front of each quote.
-            String cmd = "epTools.openFile('" + webpath.Replace("\\", "\\\\").Replace("'", "\\'") + "')";
-            evalScript(cmd);
+            evalScript("epTools.openFile('" + webpath.Replace("\\", "\\\\").Replace("'", "\\'") + "')");
         }
 
         /// <summary>
@@ -142,8 +141,7 @@ namespace LansaVio
         /// </summary>
         public void exitFullScreen()
         {
-            String cmd = "document.webkitExitFullscreen()";
-            evalScript(cmd);
+            evalScript("document.webkitExitFullscreen()");
         }
 
         //获取已打开pdf的路径
@@ -157,8 +155,7 @@ namespace LansaVio
         public void closeFile()
         {
 
-            String cmd = "epTools.closeFile()";
-            evalScript(cmd);
+            evalScript("epTools.closeFile()");
         }
         /// <summary>
         /// pdf阅读器工具条按钮设置
@@ -167,10 +164,8 @@ namespace LansaVio
         /// <param name="bShow">true:显示;false:隐藏</param>
         public void showToolBarButton(int btns, Boolean bShow)
         {
-            String cmd = "";
             // C# prints booleans as "True"/"False", which are not JavaScript literals.
-            cmd = "epTools.showToolBarButton(" + btns + "," + bShow.ToString().ToLower() + ");";
-            evalScript(cmd);
+            evalScript("epTools.showToolBarButton(" + btns + "," + bShow.ToString().ToLower() + ");");
         }
 
         public void getSignCount(Action<String> callback)
@@ -216,8 +211,7 @@ namespace LansaVio
 
         public void print(String filPath)
         {
-            String[] s=filPath.Split('?');
-            filPath = s[0];
+            filPath = filPath.Split('?')[0];
             
             filPath = switchPath(filPath,false);
             PDFFile printPFile = PDFFile.Open(filPath);
@@ -225,8 +219,7 @@ namespace LansaVio
             pDia.AllowSomePages = true;
             pDia.ShowHelp = false;
             pDia.AllowSelection = false;
-            DialogResult diaR = pDia.ShowDialog();
-            if (System.Windows.Forms.DialogResult.OK == diaR)
+            if (System.Windows.Forms.DialogResult.OK == pDia.ShowDialog())
             {
                 PrinterSettings printsSettings = pDia.PrinterSettings;
                 PDFPrintSettings settings = new PDFPrintSettings(printsSettings);
