@@ -60,9 +60,9 @@ namespace LansaVio
             // The page calls onInit, onSignDown and onDelDown through the name jsEvent.
             wb.RegisterJsObject("jsEvent", e);
             webbrowser = wb;
-            Uri u = new Uri(wb.Address);
-            BASE_URL = u.Scheme + "://" + u.Host + ":" + u.Port;
-            BASE_PORT = u.Port.ToString();
+            Uri uri = new Uri(wb.Address);
+            BASE_URL = uri.Scheme + "://" + uri.Host + ":" + uri.Port;
+            BASE_PORT = uri.Port.ToString();
 
             //设置F5刷新功能
             wb.KeyboardHandler = new KeyboardHandler();
@@ -127,9 +127,9 @@ namespace LansaVio
                 }
                 // Only the file name is kept, so a same-named file from another folder overwrites
                 // the earlier copy.
-                String orPath = (ROOT_PATH + "/" + PDF_SPACE + "/" + System.IO.Path.GetFileName(path));
-                System.IO.File.Copy(path, orPath, true);
-                webpath = switchPath(orPath, true);
+                String workspacePath = (ROOT_PATH + "/" + PDF_SPACE + "/" + System.IO.Path.GetFileName(path));
+                System.IO.File.Copy(path, workspacePath, true);
+                webpath = switchPath(workspacePath, true);
             }
             // Backslashes must be escaped before quotes. Reversing the order would double the
             // backslash added in front of each quote.
@@ -214,25 +214,25 @@ namespace LansaVio
             filPath = filPath.Split('?')[0];
             
             filPath = switchPath(filPath,false);
-            PDFFile printPFile = PDFFile.Open(filPath);
-            PrintDialog pDia = new PrintDialog();
-            pDia.AllowSomePages = true;
-            pDia.ShowHelp = false;
-            pDia.AllowSelection = false;
-            if (System.Windows.Forms.DialogResult.OK == pDia.ShowDialog())
+            PDFFile pdfFile = PDFFile.Open(filPath);
+            PrintDialog printDialog = new PrintDialog();
+            printDialog.AllowSomePages = true;
+            printDialog.ShowHelp = false;
+            printDialog.AllowSelection = false;
+            if (System.Windows.Forms.DialogResult.OK == printDialog.ShowDialog())
             {
-                PrinterSettings printsSettings = pDia.PrinterSettings;
-                PDFPrintSettings settings = new PDFPrintSettings(printsSettings);
+                PrinterSettings printerSettings = printDialog.PrinterSettings;
+                PDFPrintSettings settings = new PDFPrintSettings(printerSettings);
                 settings.PageScaling = GARSALIX.Components.PDFRender4NET.Printing.PageScaling.AutoRotate;
 
                 try
                 {
                     // The window must exist before Print, because BeforePrintPage reads
                     // progressFm.
-                    initPdfPrint(printPFile.PageCount, Path.GetFileName(filPath), printsSettings.PrinterName);
-                    printPFile.BeforePrintPage += printDocument_BeforePrintPage;
-                    printPFile.AfterPrintPage += printDocument_PrintPage;
-                    printPFile.Print(settings);
+                    initPdfPrint(pdfFile.PageCount, Path.GetFileName(filPath), printerSettings.PrinterName);
+                    pdfFile.BeforePrintPage += printDocument_BeforePrintPage;
+                    pdfFile.AfterPrintPage += printDocument_PrintPage;
+                    pdfFile.Print(settings);
                     // Resetting to zero makes the next initPdfPrint create a fresh window.
                     printedPageCount = 0;
                 }
@@ -242,7 +242,7 @@ namespace LansaVio
                 }
                 finally
                 {
-                    printPFile.Dispose();
+                    pdfFile.Dispose();
                     // A cancel in BeforePrintPage may already have disposed the window.
                     if (!progressFm.IsDisposed)
                     {
