@@ -118,7 +118,7 @@ namespace MideVan.ZTB.Common
 
         private void txt密码_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 btn登录_Click(null, null);
             }
