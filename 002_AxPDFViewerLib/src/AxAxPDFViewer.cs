@@ -202,14 +202,13 @@ namespace AxPDFViewerLib
             paramsArray[1] = x;
             paramsArray[2] = y;
             paramsArray[3] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             // The method is found by name, which works only while the interface has a single
             // member called SignFile_KeyImage; a second overload would make GetMethod throw
             // AmbiguousMatchException. Errors raised by the viewer come back wrapped in
             // TargetInvocationException, unlike the direct interface calls in the other overloads.
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("SignFile_KeyImage");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -247,10 +246,9 @@ namespace AxPDFViewerLib
             paramsArray[6] = fOffset;
             paramsArray[7] = bDuplex;
             paramsArray[8] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("SignCrossPageSeal");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -275,8 +273,7 @@ namespace AxPDFViewerLib
             }
             // The count comes straight from the viewer. Valid indexes for GetSigFieldName are
             // whatever range the viewer accepts.
-            int pVal = this.ocx.GetSigFieldCount();
-            return pVal;
+            return this.ocx.GetSigFieldCount();
         }
 
         public virtual string GetSigFieldName(int nIndex)
@@ -285,8 +282,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSigFieldName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.GetSigFieldName(nIndex);
-            return pVal;
+            return this.ocx.GetSigFieldName(nIndex);
         }
 
         /// <summary>
@@ -302,10 +298,9 @@ namespace AxPDFViewerLib
             paramsArray[0] = strFieldName;
             paramsArray[1] = strText1;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("SignField_Text");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -341,10 +336,9 @@ namespace AxPDFViewerLib
             object[] paramsArray = new object[2];
             paramsArray[0] = strFieldName;
             paramsArray[1] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("SignField_KeyImage");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -364,8 +358,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetSignatureCount();
-            return pVal;
+            return this.ocx.GetSignatureCount();
         }
 
         public virtual PDFViewerLib.PDFSignature VerifySignature(int nIndex)
@@ -374,8 +367,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFViewerLib.PDFSignature pVal = this.ocx.VerifySignature(nIndex);
-            return pVal;
+            return this.ocx.VerifySignature(nIndex);
         }
 
         public virtual void RemoveLastSignature()
@@ -406,8 +398,7 @@ namespace AxPDFViewerLib
             }
             // Returns the viewer's count of matches. GetFindResult reads individual matches by
             // index.
-            int pVal = this.ocx.FindKeyword(strKeyword, bSensitive);
-            return pVal;
+            return this.ocx.FindKeyword(strKeyword, bSensitive);
         }
 
         public virtual PDFViewerLib.FindResult GetFindResult(int nIndex)
@@ -416,8 +407,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFindResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFViewerLib.FindResult pVal = this.ocx.GetFindResult(nIndex);
-            return pVal;
+            return this.ocx.GetFindResult(nIndex);
         }
 
         public virtual string GetDefaultPrinter()
@@ -426,8 +416,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDefaultPrinter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.GetDefaultPrinter();
-            return pVal;
+            return this.ocx.GetDefaultPrinter();
         }
 
         /// <summary>
@@ -443,10 +432,9 @@ namespace AxPDFViewerLib
             object[] paramsArray = new object[2];
             paramsArray[0] = System.Reflection.Missing.Value;
             paramsArray[1] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("PrintFile");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -470,8 +458,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllPrinters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.GetAllPrinters(nFlags);
-            return pVal;
+            return this.ocx.GetAllPrinters(nFlags);
         }
 
         public virtual string GetVersion()
@@ -480,8 +467,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.GetVersion();
-            return pVal;
+            return this.ocx.GetVersion();
         }
 
         public virtual string GetLastErrorDesc()
@@ -490,8 +476,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastErrorDesc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.GetLastErrorDesc();
-            return pVal;
+            return this.ocx.GetLastErrorDesc();
         }
 
         public virtual void GoToBookmark(string strTitle)
@@ -541,8 +526,7 @@ namespace AxPDFViewerLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ZoomValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The viewer's value is cast to float, so any extra precision it carries is dropped.
-            float pVal = ((float)(this.ocx.ZoomValue()));
-            return pVal;
+            return ((float)(this.ocx.ZoomValue()));
         }
 
         public virtual void ViewRotateLeft()
@@ -571,8 +555,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewRotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetViewRotation();
-            return pVal;
+            return this.ocx.GetViewRotation();
         }
 
         public virtual void DuplicateDocToExtendScreen()
@@ -601,8 +584,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetExtendScreenWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetExtendScreenWidth();
-            return pVal;
+            return this.ocx.GetExtendScreenWidth();
         }
 
         public virtual int GetExtendScreenHeight()
@@ -611,8 +593,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetExtendScreenHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetExtendScreenHeight();
-            return pVal;
+            return this.ocx.GetExtendScreenHeight();
         }
 
         public virtual void SetHandwritingDialogPosition(int x, int y, int nWidth, int nHeight)
@@ -641,8 +622,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenHandwritingDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.OpenHandwritingDialog(nPenWidth);
-            return pVal;
+            return this.ocx.OpenHandwritingDialog(nPenWidth);
         }
 
         public virtual string GetHandwritingData()
@@ -651,8 +631,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHandwritingData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.GetHandwritingData();
-            return pVal;
+            return this.ocx.GetHandwritingData();
         }
 
         public virtual void SelectSignCert(string strSubjectFilter, string strIssuerFilter, string strCertSN, string strAlgorithm)
@@ -681,8 +660,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.GetSignCertInfo(strType);
-            return pVal;
+            return this.ocx.GetSignCertInfo(strType);
         }
 
         /// <summary>
@@ -698,10 +676,9 @@ namespace AxPDFViewerLib
             paramsArray[0] = strSignAlg;
             paramsArray[1] = System.Reflection.Missing.Value;
             paramsArray[2] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("SetUseExternalSigner");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -734,11 +711,9 @@ namespace AxPDFViewerLib
             paramsArray[2] = strBase64Hash;
             paramsArray[3] = bAttached;
             paramsArray[4] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("SignHashPKCS7");
-            object pVal = ((string)(M.Invoke(this.ocx, pars)));
-            return ((string)(pVal));
+            return ((string)(M.Invoke(this.ocx, paramsArray)));
         }
 
         public virtual string SignHashPKCS7(string strSignAlg, string strHashAlg, string strBase64Hash, bool bAttached, object strUserParam)
@@ -747,8 +722,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignHashPKCS7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.SignHashPKCS7(strSignAlg, strHashAlg, strBase64Hash, bAttached, strUserParam);
-            return pVal;
+            return this.ocx.SignHashPKCS7(strSignAlg, strHashAlg, strBase64Hash, bAttached, strUserParam);
         }
 
         public virtual void DragToPlaceSignature()
@@ -770,10 +744,9 @@ namespace AxPDFViewerLib
             // Missing.Value fills the single optional argument, the cursor image.
             object[] paramsArray = new object[1];
             paramsArray[0] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("ClickToPlaceSignature");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -813,10 +786,9 @@ namespace AxPDFViewerLib
             paramsArray[3] = System.Reflection.Missing.Value;
             paramsArray[4] = System.Reflection.Missing.Value;
             paramsArray[5] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("AddSignaturePosition");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -836,8 +808,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignaturePositionCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetSignaturePositionCount();
-            return pVal;
+            return this.ocx.GetSignaturePositionCount();
         }
 
         public virtual PDFViewerLib.PreviewSignature GetSignaturePosition(int nIndex)
@@ -846,8 +817,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignaturePosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            PDFViewerLib.PreviewSignature pVal = this.ocx.GetSignaturePosition(nIndex);
-            return pVal;
+            return this.ocx.GetSignaturePosition(nIndex);
         }
 
         public virtual void RemoveAllSignaturePositions()
@@ -870,11 +840,9 @@ namespace AxPDFViewerLib
             // SignHashPKCS7.
             object[] paramsArray = new object[1];
             paramsArray[0] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("ReadKeyImage");
-            object pVal = ((string)(M.Invoke(this.ocx, pars)));
-            return ((string)(pVal));
+            return ((string)(M.Invoke(this.ocx, paramsArray)));
         }
 
         public virtual string ReadKeyImage(object strSealName)
@@ -883,8 +851,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadKeyImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.ReadKeyImage(strSealName);
-            return pVal;
+            return this.ocx.ReadKeyImage(strSealName);
         }
 
         public virtual void SignFile_Invisible()
@@ -915,10 +882,9 @@ namespace AxPDFViewerLib
             paramsArray[4] = y1;
             paramsArray[5] = strText1;
             paramsArray[6] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("SignFile_Text");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -1124,10 +1090,9 @@ namespace AxPDFViewerLib
             object[] paramsArray = new object[2];
             paramsArray[0] = strURL;
             paramsArray[1] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("OpenWebFile");
-            M.Invoke(this.ocx, pars);
+            M.Invoke(this.ocx, paramsArray);
             return;
         }
 
@@ -1154,11 +1119,9 @@ namespace AxPDFViewerLib
             object[] paramsArray = new object[2];
             paramsArray[0] = strURL;
             paramsArray[1] = System.Reflection.Missing.Value;
-            object[] pars = paramsArray;
             System.Type T = typeof(PDFViewerLib.IAxPDFViewer);
             System.Reflection.MethodInfo M = T.GetMethod("UploadCurrentFile");
-            object pVal = ((string)(M.Invoke(this.ocx, pars)));
-            return ((string)(pVal));
+            return ((string)(M.Invoke(this.ocx, paramsArray)));
         }
 
         public virtual string UploadCurrentFile(string strURL, object strCookie)
@@ -1167,8 +1130,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurrentFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.UploadCurrentFile(strURL, strCookie);
-            return pVal;
+            return this.ocx.UploadCurrentFile(strURL, strCookie);
         }
 
         public virtual string GetFilePath()
@@ -1177,8 +1139,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pVal = this.ocx.GetFilePath();
-            return pVal;
+            return this.ocx.GetFilePath();
         }
 
         public virtual void CloseFile()
@@ -1217,8 +1178,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetPageCount();
-            return pVal;
+            return this.ocx.GetPageCount();
         }
 
         public virtual int GetCurrentPageNo()
@@ -1227,8 +1187,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCurrentPageNo();
-            return pVal;
+            return this.ocx.GetCurrentPageNo();
         }
 
         public virtual float GetPageWidth(int nPageNo)
@@ -1239,8 +1198,7 @@ namespace AxPDFViewerLib
             }
             // Page size is cast to float as in ZoomValue. Page numbering is whatever the viewer
             // uses; this wrapper passes it through unchanged.
-            float pVal = ((float)(this.ocx.GetPageWidth(nPageNo)));
-            return pVal;
+            return ((float)(this.ocx.GetPageWidth(nPageNo)));
         }
 
         public virtual float GetPageHeight(int nPageNo)
@@ -1249,8 +1207,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float pVal = ((float)(this.ocx.GetPageHeight(nPageNo)));
-            return pVal;
+            return ((float)(this.ocx.GetPageHeight(nPageNo)));
         }
 
         public virtual void GoToPage(int nPageNo)
