@@ -525,8 +525,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ZoomValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The viewer's value is cast to float, so any extra precision it carries is dropped.
-            return ((float)(this.ocx.ZoomValue()));
+            return this.ocx.ZoomValue();
         }
 
         public virtual void ViewRotateLeft()
@@ -1196,9 +1195,8 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Page size is cast to float as in ZoomValue. Page numbering is whatever the viewer
-            // uses; this wrapper passes it through unchanged.
-            return ((float)(this.ocx.GetPageWidth(nPageNo)));
+            // Page numbering is whatever the viewer uses; this wrapper passes it through unchanged.
+            return this.ocx.GetPageWidth(nPageNo);
         }
 
         public virtual float GetPageHeight(int nPageNo)
@@ -1207,7 +1205,7 @@ namespace AxPDFViewerLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ((float)(this.ocx.GetPageHeight(nPageNo)));
+            return this.ocx.GetPageHeight(nPageNo);
         }
 
         public virtual void GoToPage(int nPageNo)
