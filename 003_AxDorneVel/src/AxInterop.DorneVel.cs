@@ -357,7 +357,7 @@ namespace AxDorneVel
             {
                 throw new AxHost.InvalidActiveXStateException("getZoomRadio", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ((float)(ocx.getZoomRadio()));
+            return ocx.getZoomRadio();
         }
         
         public virtual void setZoomMode(int iMode)
@@ -541,7 +541,7 @@ namespace AxDorneVel
             {
                 throw new AxHost.InvalidActiveXStateException("GetPageSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return ((double)(ocx.GetPageSize(lPageNo, lIndex)));
+            return ocx.GetPageSize(lPageNo, lIndex);
         }
         
         public virtual int GotoBookMark(string strName)
