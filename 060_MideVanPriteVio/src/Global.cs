@@ -154,11 +154,9 @@ namespace MideVan.PriteVio
         /// <summary>
         /// 带操作符构造函数
         /// </summary>
-        public ConditionEntity(string fileName, string paramName, string paramValue, string oper)
+        public ConditionEntity(string fieldName, string paramName, string paramValue, string oper)
         {
-            // The fileName parameter fills FiledName; the two names differ but hold the same
-            // value.
-            this.FiledName = fileName;
+            this.FiledName = fieldName;
             this.ParamName = paramName;
             this.ParamValue = paramValue;
             this.Oper = oper;
