@@ -9,7 +9,7 @@ namespace LansaVio
     public class JsEvent
     {
         ChromiumWebBrowser webbrowser;
-        IQzEvent exe;
+        IQzEvent qzEvent;
         string _dognum;
         string _unitorgnum;
         string _licenseKey;
@@ -20,7 +20,7 @@ namespace LansaVio
         public JsEvent(ChromiumWebBrowser wb, IQzEvent e, string dognum, string unitorgnum,string licenseKey,string pdfType,string caType,string signMode)
         {
             webbrowser = wb;
-            exe = e;
+            qzEvent = e;
             _dognum = dognum;
             _unitorgnum = unitorgnum;
             _licenseKey = licenseKey;
@@ -33,7 +33,7 @@ namespace LansaVio
         public JsEvent(ChromiumWebBrowser wb, IQzEvent e, string dognum, string unitorgnum, string licenseKey, string pdfType, string caType, string signMode,string name)
         {
             webbrowser = wb;
-            exe = e;
+            qzEvent = e;
             _dognum = dognum;
             _unitorgnum = unitorgnum;
             _licenseKey = licenseKey;
@@ -55,7 +55,7 @@ namespace LansaVio
             webbrowser.GetBrowser().MainFrame.EvaluateScriptAsync(initMsg);
             // Runs after the config script is sent, not after it has finished, because the
             // evaluation is not awaited.
-            exe.init();
+            qzEvent.init();
             return "";
         }
 
@@ -65,13 +65,13 @@ namespace LansaVio
         /// </summary>
         public string onSignDown(string filepath)
         {
-            exe.afterSignPDF(filepath);
+            qzEvent.afterSignPDF(filepath);
             return "";
         }
         
 
         public string onDelDown(string filepath){
-            exe.afterDelSignature(filepath);
+            qzEvent.afterDelSignature(filepath);
             return "";
         }
         
