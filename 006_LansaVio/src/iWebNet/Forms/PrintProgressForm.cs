@@ -12,7 +12,7 @@ namespace iWebNet.Forms
     {
         public bool isCancelPrint = false;
 
-        private ProgressBar progrssBar;
+        private ProgressBar progressBar;
 
         public PrintProgressForm(int startPos, int pageCount, string printFileName, string printerName)
         {
@@ -21,10 +21,10 @@ namespace iWebNet.Forms
             ClientSize = new Size(454, 130);
             Label lblCurrentFileName = new Label { Location = new Point(12, 16), AutoSize = true, Text = "正在  打印：" + printFileName };
             Label lblPrinterName = new Label { Location = new Point(12, 41), AutoSize = true, Text = "使用打印机：" + printerName };
-            progrssBar = new ProgressBar { Location = new Point(3, 66), Size = new Size(445, 25), Minimum = startPos, Maximum = pageCount, Value = startPos };
+            progressBar = new ProgressBar { Location = new Point(3, 66), Size = new Size(445, 25), Minimum = startPos, Maximum = pageCount, Value = startPos };
             Button btnCancel = new Button { Location = new Point(346, 95), Size = new Size(102, 30), Text = "取消" };
             btnCancel.Click += (object sender, EventArgs e) => isCancelPrint = true;
-            Controls.AddRange(new Control[] { lblCurrentFileName, lblPrinterName, progrssBar, btnCancel });
+            Controls.AddRange(new Control[] { lblCurrentFileName, lblPrinterName, progressBar, btnCancel });
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace iWebNet.Forms
         /// </summary>
         public void setPos(int pos)
         {
-            progrssBar.Value = Math.Min(pos, progrssBar.Maximum);
+            progressBar.Value = Math.Min(pos, progressBar.Maximum);
             Application.DoEvents();
         }
     }
