@@ -157,10 +157,10 @@ namespace iWebNet.Forms
                         pdfFile.Print(settings);
                         
                     }
-                    catch (Exception print)
+                    catch (Exception ex)
                     {
                         isPrinting = false;
-                        MessageBox.Show(print.Message, "错误");
+                        MessageBox.Show(ex.Message, "错误");
                         this.Close();
                         return;
                     }
