@@ -61,8 +61,7 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
         /// <returns>代理机构组织机构代码</returns>
         private static string GetAgenciesCode(string subject)
         {
-            string strResult = string.Empty;
-            strResult = subject.Substring(subject.IndexOf("OU") + 3);
+            string strResult = subject.Substring(subject.IndexOf("OU") + 3);
             if (!string.IsNullOrEmpty(strResult))
             {
                 return strResult.Substring(0, strResult.IndexOf("@"));
@@ -233,18 +232,18 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
         public string SignStrVerify(string certType)
         {
             CertificateClass certCls = null;
-            string str = string.Empty;
+            string certInfo = string.Empty;
             try
             {
                 certCls = (CertificateClass)iTrusPTA.VerifySignature(fileHash, signString, OPTION.PKCS7Data);
-                str = "备案类型：" + certType + "\r\n机构代码：" + GetAgenciesCode(certCls.Subject) + "\r\n备案类型：" + certType + "\r\n机构名称：" + certCls.CommonName;
+                certInfo = "备案类型：" + certType + "\r\n机构代码：" + GetAgenciesCode(certCls.Subject) + "\r\n备案类型：" + certType + "\r\n机构名称：" + certCls.CommonName;
             }
             catch
             { 
                 MideVanMessageBox.ShowWarning("数字签名验证时发生错误，请重新尝试该操作");
-                str = string.Empty;
+                certInfo = string.Empty;
             }
-            return str;
+            return certInfo;
         }
 
         /// <summary>
@@ -616,10 +615,10 @@ namespace MideVan.TechBidTool.Sign.RenvaVio
             }
             CCertificateClass certDES = new CCertificateClass();
             //依次读取那两个文件，解密
-            StreamReader sw = new StreamReader(originalKeyFile);
-            string encryptedKey = sw.ReadToEnd();
-            sw.Close();
-            sw.Dispose();
+            StreamReader keyReader = new StreamReader(originalKeyFile);
+            string encryptedKey = keyReader.ReadToEnd();
+            keyReader.Close();
+            keyReader.Dispose();
             string originalKey = certDES.DecryptMessage(encryptedKey);
 
             StreamWriter symmKeyWrite = new StreamWriter(gfkFile, false);

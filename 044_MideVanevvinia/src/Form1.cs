@@ -97,19 +97,19 @@ namespace MideVan.evvinia
         {
             // Each call gets a new GUID name, so temp files never collide. The path is returned
             // even if the copy failed, so callers must check File.Exists.
-            string str = Path.Combine(GetTempPath(), Guid.NewGuid().ToString() + ".pdf");
+            string strTempPdf = Path.Combine(GetTempPath(), Guid.NewGuid().ToString() + ".pdf");
             if (File.Exists(str源文件))
             {
                 try
                 {
-                    File.Copy(str源文件, str, true);
+                    File.Copy(str源文件, strTempPdf, true);
                 }
                 catch (Exception ex)
                 {
                     Common.Writelog(string.Format("环境检测_签章检测【{0}】【{1}】", "复制PDF出现异常", str源文件), Common.GetExMessage(ex));
                 }
             }
-            return str;
+            return strTempPdf;
         }
         private void SendMeg(Enum签章界面检测 _enum, string strMeg)
         {
@@ -126,8 +126,7 @@ namespace MideVan.evvinia
         }
         private string str检测证书是否存在()
         {
-            string strMeg = check签章.检测签章_检测证书();
-            return strMeg;
+            return check签章.检测签章_检测证书();
         }
         private void btn检测证书_Click(object sender, EventArgs e)
         {
@@ -208,7 +207,7 @@ namespace MideVan.evvinia
                 Check环境 ZJC = Common.GetICheck环境();
                 if (ZJC != null)
                 {
-                    string strMeg = ZJC.检测驱动();
+                    ZJC.检测驱动();
                     ZJC.GetCheck签章();
                 }
             }

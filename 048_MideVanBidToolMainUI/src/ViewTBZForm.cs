@@ -29,9 +29,8 @@ namespace MideVan.BidTool.MainUI
             string signResult = string.Empty;
             if (SettingClass.IsSign)
             {
-                string tempPath = userTempPathFullName;
                 // 防止被伪造签名。
-                signResult = CACertCommon_MY.SignFileVerify(fileName, tempPath, true);
+                signResult = CACertCommon_MY.SignFileVerify(fileName, userTempPathFullName, true);
                 // An empty result means verification failed. With signing on, the form is then
                 // never built.
                 if (!string.IsNullOrEmpty(signResult))
@@ -75,8 +74,8 @@ namespace MideVan.BidTool.MainUI
             // 解密
             if (isEncrypted)
             {
-                CACertCommon_MY ZJCA = new CACertCommon_MY();
-                if (!ZJCA.DoCADecrypt(axSZCAPKIA1, rarPath, fileName, decryptZBFileName))
+                CACertCommon_MY caCert = new CACertCommon_MY();
+                if (!caCert.DoCADecrypt(axSZCAPKIA1, rarPath, fileName, decryptZBFileName))
                 {
                     this.Dispose();
                     return;

@@ -314,17 +314,16 @@ namespace MideVan.Print.NPOI
         {
             ICell cell = GetCell(intSheetIndex, intRowIndex, intColIndex);
             ICellStyle style;
-            string key = strDataFormat;
-            if (dicCellStyle.ContainsKey(key))
+            if (dicCellStyle.ContainsKey(strDataFormat))
             {
-                style = dicCellStyle[key];
+                style = dicCellStyle[strDataFormat];
             }
             else
             {
                 style = hssfWorkbook.CreateCellStyle();
                 // GetFormat returns the built-in index, or adds the string as a custom format.
                 style.DataFormat = hssfWorkbook.CreateDataFormat().GetFormat(strDataFormat);
-                dicCellStyle.Add(key, style);
+                dicCellStyle.Add(strDataFormat, style);
             }
             cell.CellStyle = style;            
         }
@@ -581,9 +580,9 @@ namespace MideVan.Print.NPOI
         private void AutoSizeColumns(int intSheetIndex)
         {
             IRow row = GetRow(intSheetIndex, 0);
-            int temp = row.LastCellNum;
+            int columnCount = row.LastCellNum;
 
-            for (int i = 0; i < temp; i++)
+            for (int i = 0; i < columnCount; i++)
             {
                 iSheet.AutoSizeColumn(i);
             }
