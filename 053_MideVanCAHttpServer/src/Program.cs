@@ -82,21 +82,20 @@ namespace MideVan.CA.HttpServer
                     {
                     }
                 }
-                bool flag = false;
+                bool isInstallRun = false;
                 if (args.Length > 0)
                 {
-                    string str = args[0].ToLower();
+                    string firstArg = args[0].ToLower();
                     // Skips three characters from the first "-": "-s:install" gives "install".
                     // With no "-", IndexOf returns -1, so two characters are skipped.
-                    string str2 = str.Substring(str.IndexOf("-") + 3).Trim();
-                    string str3 = str2;
-                    if (str3 != null)
+                    string action = firstArg.Substring(firstArg.IndexOf("-") + 3).Trim();
+                    if (action != null)
                     {
                         // An install run may meet an instance that is already running without
                         // pinging it or exiting with code 1.
-                        if ((str3 == "install") || (str3 == "install-restart"))
+                        if ((action == "install") || (action == "install-restart"))
                         {
-                            flag = true;
+                            isInstallRun = true;
                         }
                     }
                 }
@@ -111,7 +110,7 @@ namespace MideVan.CA.HttpServer
                     createdNew = createdNew && !ServerSetting.已有实例运行();
                     if (!createdNew)
                     {
-                        if (!flag)
+                        if (!isInstallRun)
                         {
                             // Tells the running copy on port 9000 before exiting with code 1. If
                             // that request fails, it throws before Exit.

@@ -103,16 +103,16 @@ namespace MideVan.CA.HttpServer.CADriver
         {
             {// 与深圳ca一致
                 jitVCTK.LoadCert(false, cmd.证书证件编码, cmd.证书密码, "smart");
-                string flag = "smart";
+                string usage = "smart";
                 if (cmd.证书类型.toEnum<CertUsage>() == CertUsage.签名证书)
                 {
-                    flag = "smart";
+                    usage = "smart";
                 }
                 else
                 {
-                    flag = "encrypt";
+                    usage = "encrypt";
                 }
-                jitVCTK.LoadCert(false, cmd.证书证件编码, cmd.证书密码, flag);
+                jitVCTK.LoadCert(false, cmd.证书证件编码, cmd.证书密码, usage);
 
                 if (cmd.CA厂商.strEquals("吉大正元"))
                 {

@@ -85,7 +85,7 @@ namespace MideVan.CA.HttpServer.SignatureDriver
 
         public string AddSeal(CommonTypes.HT_Data_AddSeal data)
         {
-            string str = "";
+            string signString = "";
             // This KeyID skips the signing launcher and no seal is made.
             if (data.KeyID == "写测试")
             {
@@ -109,10 +109,10 @@ namespace MideVan.CA.HttpServer.SignatureDriver
                 {
                     return this.ErrMsg(-3);
                 }
-                str = HallowAll.ReturnSignString;
+                signString = HallowAll.ReturnSignString;
             }
             // SignString must be set before toSettingFolder builds the MakeSeal input.
-            data.SignString = str;
+            data.SignString = signString;
             return this.axMakeSealV61.MakeSeal(Program.toSettingFolder(data));
         }
 
