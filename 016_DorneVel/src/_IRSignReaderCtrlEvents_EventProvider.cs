@@ -63,14 +63,14 @@ namespace DorneVel {
                 int cookie = 0;
                 // Advise hands back the cookie for this connection. If it throws, the helper never
                 // reaches the list, but the connection point found by Init stays held.
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // Stored on the helper because remove_OnOpen must pass this exact cookie to
                 // Unadvise.
                 helper.m_dwCookie = cookie;
                 helper.m_OnOpenDelegate = handler;
                 // The helper is listed only after Advise succeeded, so every helper in the list
                 // has a live cookie.
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -129,10 +129,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnSaveDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -172,10 +172,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnSaveDoneDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -214,10 +214,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnSaveAsDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -256,10 +256,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnSaveAsDoneDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -298,10 +298,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnCloseDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -340,10 +340,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnModifyChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -382,10 +382,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnZoomChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -424,10 +424,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnAddSignatureDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -466,10 +466,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnDelSignatureDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -508,10 +508,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnPageNoChangeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -550,10 +550,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnPrintStartDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -592,10 +592,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnPrintEndDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -634,10 +634,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnPulginCreatedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -676,10 +676,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnFileDownloadFinishedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
@@ -718,10 +718,10 @@ namespace DorneVel {
                 }
                 _IRSignReaderCtrlEvents_SinkHelper helper = new _IRSignReaderCtrlEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnFileUploadFinishedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
         
