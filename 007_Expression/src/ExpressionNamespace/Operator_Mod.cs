@@ -29,7 +29,7 @@ namespace ExpressionNamespace
                 throw new ExpressionException();
             }
 
-            return (double)(((double)((long)dLeft)) % ((double)((long)dRight)));
+            return ((double)((long)dLeft)) % ((double)((long)dRight));
         }
 
         public string GetOperatorString()
