@@ -819,7 +819,7 @@ namespace SybeLor
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 
             // This is the event interface's IID written as raw bytes. It has to match the source
             // interface the control exposes, or FindConnectionPoint fails.
@@ -829,8 +829,8 @@ namespace SybeLor
                                  0x43, 0x5b, 0x6a, 0x52, 0xbc, 0xbe, 0xb9, 0x43, 0xa2, 0x3d, 0xaf, 0x1a, 0x2d, 0xef,
                                  0xf5, 0xbd
                              });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_DActiveX_SumatrapdfEvents, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_DActiveX_SumatrapdfEvents, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A fresh list goes with each new connection point, because removing the last sink
             // sets the list to null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

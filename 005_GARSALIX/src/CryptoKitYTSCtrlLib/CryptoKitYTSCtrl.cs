@@ -63,7 +63,7 @@ namespace CryptoKitYTSCtrlLib {
         /// lazily, on the first add.
         /// </summary>
         private void Init() {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             byte[] iid_bytes = new byte[16];
             iid_bytes[0] = ((byte)(227));
             iid_bytes[1] = ((byte)(243));
@@ -84,8 +84,8 @@ namespace CryptoKitYTSCtrlLib {
             // Guid(byte[]) needs exactly 16 bytes. The first eight bytes are read in little-endian
             // field order.
             Guid iid = new Guid(iid_bytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // The list is created only here, so a removal before any add finds it null and
             // returns.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

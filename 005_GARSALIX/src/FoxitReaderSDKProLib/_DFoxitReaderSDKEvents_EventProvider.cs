@@ -33,15 +33,15 @@ namespace FoxitReaderSDKProLib
 		/// </summary>
 		private void  Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Interface id of the event source interface this provider listens on; it must match
 			// the interface the sink helper implements, or FindConnectionPoint will not find it.
 			System.Guid iid = new System.Guid(new byte[]{69, 93, 199, 163, 101, 237, 91, 72, 190, 223, 104, 190, 24, 162, 211, 199});
 			// Throws a COMException if the control does not expose this interface. In that case
 			// m_ConnectionPoint stays null and the calling add method fails before creating a
 			// sink.
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			// The list is created here and not in the constructor, so that the list and the
 			// connection point are always created and cleared together.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -66,17 +66,17 @@ namespace FoxitReaderSDKProLib
 				}
 				// Each helper carries exactly one delegate. The other event fields stay null, so
 				// this sink forwards only BeforeDraw.
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
 				// If Advise throws, the helper is never added to the list, so no cookie is kept
 				// for a sink the control did not accept.
-				m_ConnectionPoint.Advise(tmp, out cookie);
+				m_ConnectionPoint.Advise(helper, out cookie);
 				// The cookie is the only handle Unadvise accepts, so it has to be stored before
 				// the helper can be found again on removal.
-				tmp.m_dwCookie = cookie;
-				tmp.m_BeforeDrawDelegate = h;
+				helper.m_dwCookie = cookie;
+				helper.m_BeforeDrawDelegate = h;
 				// The list order is the search order that the matching remove method uses.
-				m_aEventSinkHelpers.Add(tmp);
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -102,11 +102,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0;  i < count;  ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper) m_aEventSinkHelpers[i];
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper) m_aEventSinkHelpers[i];
 						// Matches on delegate equality, which for a single-method delegate means
 						// the same target and method. Sinks for other events have this field null
 						// and are skipped.
-						if ((tmp.m_BeforeDrawDelegate != null) && (tmp.m_BeforeDrawDelegate.Equals(h) == true))
+						if ((helper.m_BeforeDrawDelegate != null) && (helper.m_BeforeDrawDelegate.Equals(h) == true))
 						{
 							// The helper is taken out of the list before Unadvise. If Unadvise
 							// throws, the helper is already gone from the list and the exception
@@ -114,7 +114,7 @@ namespace FoxitReaderSDKProLib
 							m_aEventSinkHelpers.RemoveAt(i);
 							// Stops the control from calling this helper; the cookie is the one
 							// Advise returned for it.
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							// Count was read before RemoveAt, so 1 here means the list is now
 							// empty. For example, count 1 becomes 0 items, and the connection
 							// point is released.
@@ -150,12 +150,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_AfterDrawDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_AfterDrawDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -177,11 +177,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0;  i < count;  ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if ((tmp.m_AfterDrawDelegate != null) && (tmp.m_AfterDrawDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if ((helper.m_AfterDrawDelegate != null) && (helper.m_AfterDrawDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							// Count is from before the removal, so 1 means no sinks remain for any
 							// event.
 							if (count <= 1)
@@ -213,12 +213,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnZoomChangeDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnZoomChangeDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -239,11 +239,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0;  i < count;  ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper) m_aEventSinkHelpers[i];
-						if ((tmp.m_OnZoomChangeDelegate != null) && (tmp.m_OnZoomChangeDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper) m_aEventSinkHelpers[i];
+						if ((helper.m_OnZoomChangeDelegate != null) && (helper.m_OnZoomChangeDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -273,12 +273,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnPageChangeDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnPageChangeDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -300,11 +300,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnPageChangeDelegate != null) && (tmp.m_OnPageChangeDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnPageChangeDelegate != null) && (helper.m_OnPageChangeDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -334,12 +334,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnOpenPasswordDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnOpenPasswordDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -360,11 +360,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnOpenPasswordDelegate != null) && (tmp.m_OnOpenPasswordDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnOpenPasswordDelegate != null) && (helper.m_OnOpenPasswordDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -394,12 +394,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnSearchProgressDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnSearchProgressDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -421,11 +421,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnSearchProgressDelegate != null) && (tmp.m_OnSearchProgressDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnSearchProgressDelegate != null) && (helper.m_OnSearchProgressDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -455,12 +455,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnOpenDocumentDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnOpenDocumentDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -482,11 +482,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnOpenDocumentDelegate != null) && (tmp.m_OnOpenDocumentDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnOpenDocumentDelegate != null) && (helper.m_OnOpenDocumentDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -516,12 +516,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_CustomFileGetSizeDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_CustomFileGetSizeDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -542,11 +542,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_CustomFileGetSizeDelegate != null) && (tmp.m_CustomFileGetSizeDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_CustomFileGetSizeDelegate != null) && (helper.m_CustomFileGetSizeDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -576,12 +576,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_CustomFileGetBlockDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_CustomFileGetBlockDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -602,11 +602,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_CustomFileGetBlockDelegate != null) && (tmp.m_CustomFileGetBlockDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_CustomFileGetBlockDelegate != null) && (helper.m_CustomFileGetBlockDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -636,12 +636,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnContextMenuIndexDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnContextMenuIndexDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -662,11 +662,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnContextMenuIndexDelegate != null) && (tmp.m_OnContextMenuIndexDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnContextMenuIndexDelegate != null) && (helper.m_OnContextMenuIndexDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -696,12 +696,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnDocumentChangeDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnDocumentChangeDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -722,11 +722,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnDocumentChangeDelegate != null) && (tmp.m_OnDocumentChangeDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnDocumentChangeDelegate != null) && (helper.m_OnDocumentChangeDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -756,12 +756,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnClickDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnClickDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -782,11 +782,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnClickDelegate != null) && (tmp.m_OnClickDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnClickDelegate != null) && (helper.m_OnClickDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -816,12 +816,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnDbClickDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnDbClickDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -842,11 +842,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnDbClickDelegate != null) && (tmp.m_OnDbClickDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnDbClickDelegate != null) && (helper.m_OnDbClickDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -876,12 +876,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnRButtonClickDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnRButtonClickDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -902,11 +902,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnRButtonClickDelegate != null) && (tmp.m_OnRButtonClickDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnRButtonClickDelegate != null) && (helper.m_OnRButtonClickDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -936,12 +936,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnCloseDocumentDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnCloseDocumentDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -962,11 +962,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnCloseDocumentDelegate != null) && (tmp.m_OnCloseDocumentDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnCloseDocumentDelegate != null) && (helper.m_OnCloseDocumentDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -996,12 +996,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnOpenFileDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnOpenFileDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1022,11 +1022,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnOpenFileDelegate != null) && (tmp.m_OnOpenFileDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnOpenFileDelegate != null) && (helper.m_OnOpenFileDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1056,12 +1056,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnDownLoadFinishDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnDownLoadFinishDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1082,11 +1082,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnDownLoadFinishDelegate != null) && (tmp.m_OnDownLoadFinishDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnDownLoadFinishDelegate != null) && (helper.m_OnDownLoadFinishDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1116,12 +1116,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_FormFieldErrorDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_FormFieldErrorDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1142,11 +1142,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_FormFieldErrorDelegate != null) && (tmp.m_FormFieldErrorDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_FormFieldErrorDelegate != null) && (helper.m_FormFieldErrorDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1176,12 +1176,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnFilePathInvalidateDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnFilePathInvalidateDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1202,11 +1202,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnFilePathInvalidateDelegate != null) && (tmp.m_OnFilePathInvalidateDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnFilePathInvalidateDelegate != null) && (helper.m_OnFilePathInvalidateDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1236,12 +1236,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnShowSavePromptDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnShowSavePromptDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1262,11 +1262,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnShowSavePromptDelegate != null) && (tmp.m_OnShowSavePromptDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnShowSavePromptDelegate != null) && (helper.m_OnShowSavePromptDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1296,12 +1296,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnErrorOccurredDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnErrorOccurredDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1322,11 +1322,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnErrorOccurredDelegate != null) && (tmp.m_OnErrorOccurredDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnErrorOccurredDelegate != null) && (helper.m_OnErrorOccurredDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1356,12 +1356,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnUploadFinishDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnUploadFinishDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1382,11 +1382,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnUploadFinishDelegate != null) && (tmp.m_OnUploadFinishDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnUploadFinishDelegate != null) && (helper.m_OnUploadFinishDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1416,12 +1416,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnIsDirectSignDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnIsDirectSignDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1442,11 +1442,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnIsDirectSignDelegate != null) && (tmp.m_OnIsDirectSignDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnIsDirectSignDelegate != null) && (helper.m_OnIsDirectSignDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1476,12 +1476,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnIsShowPromptDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnIsShowPromptDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1502,11 +1502,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnIsShowPromptDelegate != null) && (tmp.m_OnIsShowPromptDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnIsShowPromptDelegate != null) && (helper.m_OnIsShowPromptDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1536,12 +1536,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnEStampAfterSignDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnEStampAfterSignDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1562,11 +1562,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnEStampAfterSignDelegate != null) && (tmp.m_OnEStampAfterSignDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnEStampAfterSignDelegate != null) && (helper.m_OnEStampAfterSignDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1596,12 +1596,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnEStampAfterDeleteSignDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnEStampAfterDeleteSignDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1622,11 +1622,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnEStampAfterDeleteSignDelegate != null) && (tmp.m_OnEStampAfterDeleteSignDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnEStampAfterDeleteSignDelegate != null) && (helper.m_OnEStampAfterDeleteSignDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1656,12 +1656,12 @@ namespace FoxitReaderSDKProLib
 				{
 					Init();
 				}
-				_DFoxitReaderSDKEvents_SinkHelper tmp = new _DFoxitReaderSDKEvents_SinkHelper();
+				_DFoxitReaderSDKEvents_SinkHelper helper = new _DFoxitReaderSDKEvents_SinkHelper();
 				int cookie = 0;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_OnAfterUpLoadFileDelegate = h;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnAfterUpLoadFileDelegate = h;
+				m_aEventSinkHelpers.Add(helper);
 			}
 			finally
 			{
@@ -1683,11 +1683,11 @@ namespace FoxitReaderSDKProLib
 					int count = m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; ++i)
 					{
-						_DFoxitReaderSDKEvents_SinkHelper tmp = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((tmp.m_OnAfterUpLoadFileDelegate != null) && (tmp.m_OnAfterUpLoadFileDelegate.Equals(h) == true))
+						_DFoxitReaderSDKEvents_SinkHelper helper = (_DFoxitReaderSDKEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if ((helper.m_OnAfterUpLoadFileDelegate != null) && (helper.m_OnAfterUpLoadFileDelegate.Equals(h) == true))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
-							m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 							if (count <= 1)
 							{
 								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

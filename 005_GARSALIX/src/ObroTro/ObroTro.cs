@@ -35,7 +35,7 @@ namespace ObroTro {
         /// be the object passed to the constructor.
         /// </summary>
         private void Init() {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             byte[] iid_bytes = new byte[16];
             iid_bytes[0] = ((byte)(244));
             iid_bytes[1] = ((byte)(128));
@@ -56,8 +56,8 @@ namespace ObroTro {
             // Guid(byte[]) requires exactly 16 bytes; the first eight are read in little-endian
             // field order.
             Guid iid = new Guid(iid_bytes);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmp);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
