@@ -23,7 +23,7 @@ namespace MideVan.SOLSAVIO.UI
           {
             Control parent = Form环境检测_结果页.thisFrom.Parent;
             if (parent != null)
-              parent.Controls.Remove((Control) Form环境检测_结果页.thisFrom);
+              parent.Controls.Remove(Form环境检测_结果页.thisFrom);
             Form环境检测_结果页.thisFrom.Dispose();
             Form环境检测_结果页.thisFrom = (Form环境检测_结果页) null;
           }
@@ -171,22 +171,22 @@ namespace MideVan.SOLSAVIO.UI
           {
             this.label2.Text = Form环境检测_结果页.Dict["检测到异常项"];
             this.lb异常总数.Text = this.int检测异常项数量.ToString();
-            this.pictureBox1.Image = (Image) Resources.异常;
+            this.pictureBox1.Image = Resources.异常;
           }
           else
           {
             if (Is修复完成)
             {
               this.label2.Text = Form环境检测_结果页.Dict["修复_安装完成"];
-              this.pictureBox1.Image = (Image) Resources.修复完成;
+              this.pictureBox1.Image = Resources.修复完成;
             }
             else
             {
               this.label2.Text = Form环境检测_结果页.Dict["检测结果正常"];
-              this.pictureBox1.Image = (Image) Resources.检查完成;
+              this.pictureBox1.Image = Resources.检查完成;
             }
             this.label1.Text = Form环境检测_结果页.Dict["检测到您的驱动正常"];
-            this.label1.MouseHover += (EventHandler) ((sender, e) => Form环境检测_结果页.toolTip1.SetToolTip((Control) this.label1, this.label1.Text));
+            this.label1.MouseHover += (sender, e) => Form环境检测_结果页.toolTip1.SetToolTip(this.label1, this.label1.Text);
             this.label1.Text = this.label1.Text.Length > 41 ? this.label1.Text.Substring(0, 41) + "..." : this.label1.Text;
           }
           this.btn平台环境检测.Text = Form环境检测_结果页.Dict["重新检测"];
@@ -199,7 +199,7 @@ namespace MideVan.SOLSAVIO.UI
         {
           try
           {
-            row.Cells[this.uc表格.ColName.Index].Value = (object) base配置项.名称;
+            row.Cells[this.uc表格.ColName.Index].Value = base配置项.名称;
             this.str说明项 = base配置项.说明;
             switch (this.str说明项)
             {
@@ -219,38 +219,38 @@ namespace MideVan.SOLSAVIO.UI
                 this.str说明项 = Form环境检测_结果页.Dict["WPS组件"];
                 break;
             }
-            row.Cells[this.uc表格.ColRemark.Index].Value = (object) this.str说明项;
-            row.Cells[this.uc表格.Col修复图标.Index].Value = (object) Resources.透明图片占位;
-            row.Cells[this.uc表格.ColVersion.Index].Value = (object) base配置项.版本号;
-            row.Cells[this.uc表格.Col操作.Index].Value = (object) "";
+            row.Cells[this.uc表格.ColRemark.Index].Value = this.str说明项;
+            row.Cells[this.uc表格.Col修复图标.Index].Value = Resources.透明图片占位;
+            row.Cells[this.uc表格.ColVersion.Index].Value = base配置项.版本号;
+            row.Cells[this.uc表格.Col操作.Index].Value = "";
             if (base配置项.Is初始化检测项())
             {
               Base检查 baseCheck = base配置项.GetBase检查实例();
               this.RefreshdgvRow(baseCheck, row);
-              row.Tag = (object) baseCheck;
+              row.Tag = baseCheck;
               return baseCheck;
             }
-            row.Tag = (object) null;
+            row.Tag = null;
             row.Cells[this.uc表格.ColResult.Index].Style.ForeColor = Color.FromArgb(byte.MaxValue, 169, 64);
             row.Cells[this.uc表格.ColResult.Index].Style.SelectionForeColor = Color.FromArgb(byte.MaxValue, 169, 64);
             row.Cells[this.uc表格.Col操作.Index].Style.ForeColor = Color.FromArgb(51, 51, 51);
             row.Cells[this.uc表格.Col操作.Index].Style.SelectionForeColor = Color.FromArgb(51, 51, 51);
             ((TextAndImageCell) row.Cells[this.uc表格.ColResult.Index]).Image = Resources.驱动检测_警告;
-            row.Cells[this.uc表格.ColResult.Index].Value = (object) Form环境检测_结果页.Dict["加载检测dll失败"];
+            row.Cells[this.uc表格.ColResult.Index].Value = Form环境检测_结果页.Dict["加载检测dll失败"];
           }
           catch (Exception ex)
           {
-            Common.Common.Writelog(string.Format("环境检测_显示出现异常【{0}】【{1}】", (object) base配置项.名称, (object) base配置项.说明), Common.Common.GetExMessage(ex));
+            Common.Common.Writelog(string.Format("环境检测_显示出现异常【{0}】【{1}】", base配置项.名称, base配置项.说明), Common.Common.GetExMessage(ex));
           }
-          return (Base检查) null;
+          return null;
         }
 
         private void RefreshdgvRow(Base检查 base检查, DataGridViewRow row, bool isNew = false, string 错误信息 = "")
         {
           if (isNew)
-            base检查.Check((Control) this);
-          row.Cells[this.uc表格.Col修复图标.Index].Value = (object) Resources.透明图片占位;
-          row.Cells[this.uc表格.ColVersion.Index].Value = (object) (string.IsNullOrEmpty(base检查.Version) ? base检查.Get后台配置Version() : base检查.Version);
+            base检查.Check(this);
+          row.Cells[this.uc表格.Col修复图标.Index].Value = Resources.透明图片占位;
+          row.Cells[this.uc表格.ColVersion.Index].Value = (string.IsNullOrEmpty(base检查.Version) ? base检查.Get后台配置Version() : base检查.Version);
           this.str检测结果 = base检查.CheckResult;
           if (!this.is中文)
           {
@@ -266,10 +266,10 @@ namespace MideVan.SOLSAVIO.UI
           }
           bool flag = this.str检测结果 == Form环境检测_结果页.Dict["通过"];
           ((TextAndImageCell) row.Cells[this.uc表格.ColResult.Index]).Image = UC表格.Get操作Image(flag);
-          row.Cells[this.uc表格.ColResult.Index].Value = (string.IsNullOrEmpty(错误信息) || flag ? (object) this.str检测结果 : (object) 错误信息);
+          row.Cells[this.uc表格.ColResult.Index].Value = (string.IsNullOrEmpty(错误信息) || flag ? this.str检测结果 : 错误信息);
           if (!flag)
           {
-            row.Cells[this.uc表格.Col操作.Index].Value = (object) Form环境检测_结果页.Dict["修复"];
+            row.Cells[this.uc表格.Col操作.Index].Value = Form环境检测_结果页.Dict["修复"];
             row.Cells[this.uc表格.ColResult.Index].Style.ForeColor = Color.FromArgb(227, 105, 105);
             row.Cells[this.uc表格.ColResult.Index].Style.SelectionForeColor = Color.FromArgb(227, 105, 105);
             row.Cells[this.uc表格.Col操作.Index].Style.ForeColor = Color.FromArgb(12, 110, 232);
@@ -279,7 +279,7 @@ namespace MideVan.SOLSAVIO.UI
           {
             row.Cells[this.uc表格.ColResult.Index].Style.ForeColor = Color.FromArgb(12, 110, 232);
             row.Cells[this.uc表格.ColResult.Index].Style.SelectionForeColor = Color.FromArgb(12, 110, 232);
-            row.Cells[this.uc表格.Col操作.Index].Value = (object) (base检查.Command == "重装" ? Form环境检测_结果页.Dict["重新安装"] : "");
+            row.Cells[this.uc表格.Col操作.Index].Value = (base检查.Command == "重装" ? Form环境检测_结果页.Dict["重新安装"] : "");
             row.Cells[this.uc表格.Col操作.Index].Style.ForeColor = base检查.Command == "重装" ? Color.FromArgb(210, 105, 30) : Color.FromArgb(51, 51, 51);
             row.Cells[this.uc表格.Col操作.Index].Style.SelectionForeColor = base检查.Command == "重装" ? Color.FromArgb(210, 105, 30) : Color.FromArgb(51, 51, 51);
           }
@@ -293,7 +293,7 @@ namespace MideVan.SOLSAVIO.UI
           {
             this.label2.Text = $"{Form环境检测_结果页.Dict["正在修复"]}...";
             this.label2.Top = 31;
-            this.pictureBox1.Image = (Image) Resources.过程中;
+            this.pictureBox1.Image = Resources.过程中;
             this.btn一键修复.Text = Form环境检测_结果页.Dict["取消"];
             this.btn一键修复.DefaultBackColor = Color.White;
             this.btn一键修复.ActiveBackColor = Color.WhiteSmoke;
@@ -306,7 +306,7 @@ namespace MideVan.SOLSAVIO.UI
           {
             this.label2.Top = 16;
             this.label2.Text = Form环境检测_结果页.Dict["已取消驱动环境修复_安装"];
-            this.pictureBox1.Image = (Image) Resources.异常;
+            this.pictureBox1.Image = Resources.异常;
             this.btn一键修复.Text = Form环境检测_结果页.Dict["一键修复"];
             this.btn一键修复.DefaultBackColor = Color.FromArgb(15, 99, 235);
             this.btn一键修复.ActiveBackColor = Color.FromArgb(23, 94, 208);
@@ -333,7 +333,7 @@ namespace MideVan.SOLSAVIO.UI
                 {
                   IsBackground = true
                 };
-                thread.Start((object) index);
+                thread.Start(index);
                 while ((thread.ThreadState & ThreadState.Stopped) == ThreadState.Running && Form环境检测_结果页.is修复)
                   Thread.Sleep(300);
               }
@@ -403,11 +403,11 @@ namespace MideVan.SOLSAVIO.UI
           this.lstLoading.Add(index);
           try
           {
-            baseCheck.Action(baseCheck.Command, (object) null);
+            baseCheck.Action(baseCheck.Command, null);
           }
           catch (Exception ex)
           {
-            Common.Common.Writelog(string.Format("环境检测_异常修复【{0}】【{1}】", (object) baseCheck.Name, (object) baseCheck.Command), Common.Common.GetExMessage(ex));
+            Common.Common.Writelog(string.Format("环境检测_异常修复【{0}】【{1}】", baseCheck.Name, baseCheck.Command), Common.Common.GetExMessage(ex));
           }
           this.lstLoading.Remove(index);
           str错误信息 = !(str错误信息 == baseCheck.CheckResult) && !(this.str检测结果 == Form环境检测_结果页.Dict["通过"]) ? baseCheck.CheckResult : "";
@@ -424,7 +424,7 @@ namespace MideVan.SOLSAVIO.UI
             return;
           foreach (int index in this.lstLoading.ToArray())
           {
-            this.uc表格.dgv检查结果.Rows[index].Cells[this.uc表格.Col修复图标.Index].Value = (object) this.picLoading.Image;
+            this.uc表格.dgv检查结果.Rows[index].Cells[this.uc表格.Col修复图标.Index].Value = this.picLoading.Image;
             this.uc表格.dgv检查结果.InvalidateCell(this.uc表格.Col修复图标.Index, index);
           }
         }
@@ -439,7 +439,7 @@ namespace MideVan.SOLSAVIO.UI
           new Thread(new ParameterizedThreadStart(this.ProcessAction))
           {
             IsBackground = true
-          }.Start((object) rowIndex);
+          }.Start(rowIndex);
         }
 
         private void panShow_MouseDown(object sender, MouseEventArgs e)
@@ -484,8 +484,8 @@ namespace MideVan.SOLSAVIO.UI
           this.panel修复.SuspendLayout();
           this.SuspendLayout();
           this.panShow.BackColor = Color.Transparent;
-          this.panShow.Controls.Add((Control) this.picLoading);
-          this.panShow.Controls.Add((Control) this.uc表格);
+          this.panShow.Controls.Add(this.picLoading);
+          this.panShow.Controls.Add(this.uc表格);
           this.panShow.Dock = DockStyle.Fill;
           this.panShow.Location = new Point(0, 95);
           this.panShow.Name = "panShow";
@@ -493,7 +493,7 @@ namespace MideVan.SOLSAVIO.UI
           this.panShow.Size = new Size(772, 374);
           this.panShow.TabIndex = 0;
           this.panShow.MouseDown += new MouseEventHandler(this.panShow_MouseDown);
-          this.picLoading.Image = (Image) Resources.loading;
+          this.picLoading.Image = Resources.loading;
           this.picLoading.Location = new Point(0, 63);
           this.picLoading.Name = "picLoading";
           this.picLoading.Size = new Size(33, 32);
@@ -511,23 +511,23 @@ namespace MideVan.SOLSAVIO.UI
           this.tmr动图.Interval = 300;
           this.tmr动图.Tick += new EventHandler(this.tmr动图_Tick);
           this.panel1.BackColor = Color.Transparent;
-          this.panel1.BackgroundImage = (Image) Resources.bg2;
+          this.panel1.BackgroundImage = Resources.bg2;
           this.panel1.BackgroundImageLayout = ImageLayout.Center;
-          this.panel1.Controls.Add((Control) this.panel说明);
-          this.panel1.Controls.Add((Control) this.panel重新检测);
-          this.panel1.Controls.Add((Control) this.label2);
-          this.panel1.Controls.Add((Control) this.pictureBox1);
-          this.panel1.Controls.Add((Control) this.panel修复);
-          this.panel1.Controls.Add((Control) this.panel2);
+          this.panel1.Controls.Add(this.panel说明);
+          this.panel1.Controls.Add(this.panel重新检测);
+          this.panel1.Controls.Add(this.label2);
+          this.panel1.Controls.Add(this.pictureBox1);
+          this.panel1.Controls.Add(this.panel修复);
+          this.panel1.Controls.Add(this.panel2);
           this.panel1.Dock = DockStyle.Top;
           this.panel1.Location = new Point(0, 10);
           this.panel1.Name = "panel1";
           this.panel1.Size = new Size(772, 85);
           this.panel1.TabIndex = 12;
           this.panel说明.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-          this.panel说明.Controls.Add((Control) this.label4);
-          this.panel说明.Controls.Add((Control) this.lb异常总数);
-          this.panel说明.Controls.Add((Control) this.label1);
+          this.panel说明.Controls.Add(this.label4);
+          this.panel说明.Controls.Add(this.lb异常总数);
+          this.panel说明.Controls.Add(this.label1);
           this.panel说明.Location = new Point(130, 44);
           this.panel说明.Name = "panel说明";
           this.panel说明.Padding = new Padding(4, 1, 4, 1);
@@ -577,14 +577,14 @@ namespace MideVan.SOLSAVIO.UI
           this.label2.Size = new Size(129, 20);
           this.label2.TabIndex = 22;
           this.label2.Text = "检测到异常项";
-          this.pictureBox1.Image = (Image) Resources.异常;
+          this.pictureBox1.Image = Resources.异常;
           this.pictureBox1.Location = new Point(12, 12);
           this.pictureBox1.Name = "pictureBox1";
           this.pictureBox1.Size = new Size(103, 62);
           this.pictureBox1.TabIndex = 16;
           this.pictureBox1.TabStop = false;
           this.panel修复.BackColor = Color.Transparent;
-          this.panel修复.Controls.Add((Control) this.btn一键修复);
+          this.panel修复.Controls.Add(this.btn一键修复);
           this.panel修复.Dock = DockStyle.Right;
           this.panel修复.Location = new Point(645, 0);
           this.panel修复.Name = "panel修复";
@@ -649,9 +649,9 @@ namespace MideVan.SOLSAVIO.UI
           this.AutoScaleMode = AutoScaleMode.Font;
           this.BackColor = Color.White;
           this.ClientSize = new Size(772, 469);
-          this.Controls.Add((Control) this.btn平台环境检测);
-          this.Controls.Add((Control) this.panShow);
-          this.Controls.Add((Control) this.panel1);
+          this.Controls.Add(this.btn平台环境检测);
+          this.Controls.Add(this.panShow);
+          this.Controls.Add(this.panel1);
           this.Name = "Form环境检测_结果页";
           this.Padding = new Padding(0, 10, 0, 0);
           this.Text = "Form环境检测_结果页";
