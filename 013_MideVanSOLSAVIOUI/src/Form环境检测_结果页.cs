@@ -160,11 +160,11 @@ namespace MideVan.SOLSAVIO.UI
               ++this.int加载失败数量;
           }
           this.Set一键修复(false);
-          bool flag = this.int检测异常项数量 > 0;
-          this.panel修复.Visible = flag;
+          bool has异常项 = this.int检测异常项数量 > 0;
+          this.panel修复.Visible = has异常项;
           this.panel说明.Visible = true;
-          this.lb异常总数.Visible = flag;
-          this.label4.Visible = flag;
+          this.lb异常总数.Visible = has异常项;
+          this.label4.Visible = has异常项;
           this.label1.Text = Form环境检测_结果页.Dict["异常检测1"];
           this.label4.Text = Form环境检测_结果页.Dict["异常检测2"];
           if (this.int检测异常项数量 > 0)
@@ -264,10 +264,10 @@ namespace MideVan.SOLSAVIO.UI
                 break;
             }
           }
-          bool flag = this.str检测结果 == Form环境检测_结果页.Dict["通过"];
-          ((TextAndImageCell) row.Cells[this.uc表格.ColResult.Index]).Image = UC表格.Get操作Image(flag);
-          row.Cells[this.uc表格.ColResult.Index].Value = (string.IsNullOrEmpty(错误信息) || flag ? this.str检测结果 : 错误信息);
-          if (!flag)
+          bool is通过 = this.str检测结果 == Form环境检测_结果页.Dict["通过"];
+          ((TextAndImageCell) row.Cells[this.uc表格.ColResult.Index]).Image = UC表格.Get操作Image(is通过);
+          row.Cells[this.uc表格.ColResult.Index].Value = (string.IsNullOrEmpty(错误信息) || is通过 ? this.str检测结果 : 错误信息);
+          if (!is通过)
           {
             row.Cells[this.uc表格.Col操作.Index].Value = Form环境检测_结果页.Dict["修复"];
             row.Cells[this.uc表格.ColResult.Index].Style.ForeColor = Color.FromArgb(227, 105, 105);

@@ -166,10 +166,10 @@ namespace MideVan.SOLSAVIO.UI
 			thread.Start();
 			try
 			{
-				List<Base检测项配置> obj = check环境.listBase检查配置();
+				List<Base检测项配置> list检测项 = check环境.listBase检查配置();
 				int i异常 = 0;
-				double num = uC进度条1.intMax进度;
-				for (int i = 0; i < obj.Count; i++)
+				double max进度 = uC进度条1.intMax进度;
+				for (int i = 0; i < list检测项.Count; i++)
 				{
 					if (Is本次已取消() || IsDisposed)
 					{
@@ -177,16 +177,16 @@ namespace MideVan.SOLSAVIO.UI
 					}
 					Invoke((MethodInvoker)delegate
 					{
-						TextAndImageCell obj2 = (TextAndImageCell)uc表格.dgv检查结果.Rows[i].Cells[uc表格.ColResult.Index];
-						obj2.Image = picLoading.Image;
-						obj2.Value = Dict["检测中"];
+						TextAndImageCell cell结果 = (TextAndImageCell)uc表格.dgv检查结果.Rows[i].Cells[uc表格.ColResult.Index];
+						cell结果.Image = picLoading.Image;
+						cell结果.Value = Dict["检测中"];
 					});
 					lstLoading.Add(i);
 					// Target bar value after item i. With 4 items and max 100 the targets are 25,
 					// 50, 75 and 100. The last item always reaches the max, which lets 进度条刷新
 					// finish.
-					int实际进度 = (int)((double)(i + 1) * num / (double)obj.Count);
-					Base检查 base检测 = obj[i].GetBase检查实例();
+					int实际进度 = (int)((double)(i + 1) * max进度 / (double)list检测项.Count);
+					Base检查 base检测 = list检测项[i].GetBase检查实例();
 					if (base检测 != null)
 					{
 						try
@@ -217,7 +217,7 @@ namespace MideVan.SOLSAVIO.UI
 					Invoke((MethodInvoker)delegate
 					{
 						uc表格.dgv检查结果.CurrentCell = uc表格.dgv检查结果.Rows[i].Cells[0];
-						RefreshdgvRow(base检测, uc表格.dgv检查结果.Rows[i], obj[i].Get检测项Error);
+						RefreshdgvRow(base检测, uc表格.dgv检查结果.Rows[i], list检测项[i].Get检测项Error);
 						uc表格.dgv检查结果.InvalidateRow(i);
 						检测结果 = ((base检测 != null) ? base检测.CheckResult : "");
 						if (!is中文结果)
@@ -340,13 +340,13 @@ namespace MideVan.SOLSAVIO.UI
 							// entries.
 							foreach (int item in lstLoading.ToArray())
 							{
-								TextAndImageCell obj = (TextAndImageCell)uc表格.dgv检查结果.Rows[item].Cells[uc表格.ColResult.Index];
-								obj.Image = picLoading.Image;
+								TextAndImageCell cell结果 = (TextAndImageCell)uc表格.dgv检查结果.Rows[item].Cells[uc表格.ColResult.Index];
+								cell结果.Image = picLoading.Image;
 								// Value is only written when it differs, to avoid needless cell
 								// updates.
-								if (obj.Value.ToString() != Dict["检测中"])
+								if (cell结果.Value.ToString() != Dict["检测中"])
 								{
-									obj.Value = Dict["检测中"];
+									cell结果.Value = Dict["检测中"];
 								}
 								uc表格.dgv检查结果.InvalidateCell(uc表格.ColResult.Index, item);
 							}
@@ -415,7 +415,7 @@ namespace MideVan.SOLSAVIO.UI
 
 		private void RefreshdgvRow(Base检查 base检测, DataGridViewRow row, string strError)
 		{
-			bool flag = false;
+			bool is通过 = false;
 			// A null instance means the check dll failed to load. strError comes from the item
 			// config.
 			if (base检测 == null)
@@ -427,25 +427,24 @@ namespace MideVan.SOLSAVIO.UI
 			}
 			else
 			{
-				bool flag2 = Dict["通过"].Equals("通过");
-				string text = string.Empty;
-				text = base检测.CheckResult;
-				if (!flag2)
+				bool is中文结果 = Dict["通过"].Equals("通过");
+				string str检测结果 = base检测.CheckResult;
+				if (!is中文结果)
 				{
-					switch (text)
+					switch (str检测结果)
 					{
 					case "通过":
-						text = "pass";
+						str检测结果 = "pass";
 						break;
 					case "不通过":
-						text = "Fail to pass";
+						str检测结果 = "Fail to pass";
 						break;
 					}
 				}
-				row.Cells[uc表格.ColResult.Index].Value = text;
-				flag = text == Dict["通过"];
-				((TextAndImageCell)row.Cells[uc表格.ColResult.Index]).Image = UC表格.Get操作Image(flag);
-				if (!flag)
+				row.Cells[uc表格.ColResult.Index].Value = str检测结果;
+				is通过 = str检测结果 == Dict["通过"];
+				((TextAndImageCell)row.Cells[uc表格.ColResult.Index]).Image = UC表格.Get操作Image(is通过);
+				if (!is通过)
 				{
 					row.Cells[uc表格.ColResult.Index].Style.ForeColor = System.Drawing.Color.FromArgb(227, 105, 105);
 					row.Cells[uc表格.ColResult.Index].Style.SelectionForeColor = System.Drawing.Color.FromArgb(227, 105, 105);
