@@ -54,7 +54,7 @@ namespace MideVan.服务CA签名工具
         {
             InitializeComponent();
             this.str工具类型 = str工具类型;
-            bool flag = false;
+            bool is统一门户登录 = false;
             switch (str工具类型)
             {
                 case "SWZB":
@@ -62,18 +62,18 @@ namespace MideVan.服务CA签名工具
                     // The bid-side types ("TB") check the bid login setting, and every other type
                     // here checks the tender login setting. "SWTB", or any type not listed, never
                     // enters portal mode.
-                    flag = SettingClass.Entity地区系统设置.Enum招标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
+                    is统一门户登录 = SettingClass.Entity地区系统设置.Enum招标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
                     break;
                 case "SWTB":
                     this.lbl标题.Text = "投标报价编制系统";
                     break;
                 case "SWBD":
                     this.lbl标题.Text = "控制价编制系统";
-                    flag = SettingClass.Entity地区系统设置.Enum招标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
+                    is统一门户登录 = SettingClass.Entity地区系统设置.Enum招标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
                     break;
                 case "MB":   //模板工具
                     this.lbl标题.Text = "模板文件编制工具";
-                    flag = SettingClass.Entity地区系统设置.Enum招标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
+                    is统一门户登录 = SettingClass.Entity地区系统设置.Enum招标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
                     // The icon file is loaded from the application folder while the form is being
                     // built, so if it is missing the constructor throws.
                     this.Icon = new Icon(CommonFunction.FilePathCombine(CommonConsts.MideVan_ApplicationPath, "MB.ico"));
@@ -91,7 +91,7 @@ namespace MideVan.服务CA签名工具
                         this.lbl标题.Text = "招标文件编制工具";
                         this.Icon = new Icon(CommonFunction.FilePathCombine(CommonConsts.MideVan_ApplicationPath, "TY.ico"));
                     }
-                    flag = SettingClass.Entity地区系统设置.Enum招标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
+                    is统一门户登录 = SettingClass.Entity地区系统设置.Enum招标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
                     break;
 
                 case "TB":
@@ -105,12 +105,12 @@ namespace MideVan.服务CA签名工具
                         this.lbl标题.Text = "投标文件编制工具";
                         this.Icon = new Icon(CommonFunction.FilePathCombine(CommonConsts.MideVan_ApplicationPath, "TY.ico"));
                     }
-                    flag = SettingClass.Entity地区系统设置.Enum投标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
+                    is统一门户登录 = SettingClass.Entity地区系统设置.Enum投标登录方式 == ConstSetting2.Enum登录方式.统一门户登录;
                     break;
             }
             // In portal mode password login is forced, and the tab strip and certificate panel are
             // hidden so the user cannot switch back.
-            if (flag)
+            if (is统一门户登录)
             {
                 this.Is是否用户名登陆 = true;
                 this.separator1.Visible = false;
