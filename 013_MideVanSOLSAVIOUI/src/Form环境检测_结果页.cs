@@ -36,7 +36,7 @@ namespace MideVan.SOLSAVIO.UI
 
         public static void Show(Check环境 check环境)
         {
-          Funcs.MainFormShowForm((Panel) null, (Form) Form环境检测_结果页.GetFrom(check环境, true));
+          Funcs.MainFormShowForm(null, Form环境检测_结果页.GetFrom(check环境, true));
         }
 
         private bool is中文 = true;
@@ -95,7 +95,7 @@ namespace MideVan.SOLSAVIO.UI
 
         private void btn平台环境检测_Click(object sender, EventArgs e)
         {
-          if (Form环境检测_结果页.is修复 && !Form提示.确认窗体("消息", "当前正在进行一键修复操作，是否取消一键修复进行重新检测？", (Form) this))
+          if (Form环境检测_结果页.is修复 && !Form提示.确认窗体("消息", "当前正在进行一键修复操作，是否取消一键修复进行重新检测？", this))
             return;
           this.Set一键修复(false);
           FormMain.Instance(false).init检测状态(true);
@@ -340,12 +340,12 @@ namespace MideVan.SOLSAVIO.UI
             }
           }
           Form环境检测_结果页.is修复 = false;
-          this.Invoke((Delegate) new MethodInvoker(() =>
+          this.Invoke(new MethodInvoker(() =>
           {
             this.Init初始化(true);
             if (this.int检测异常项数量 != 0)
               return;
-            Form修复完成提示.Show显示((Form) this);
+            Form修复完成提示.Show显示(this);
           }));
         }
 
@@ -358,7 +358,7 @@ namespace MideVan.SOLSAVIO.UI
             return;
           DataGridViewRow row = this.uc表格.dgv检查结果.Rows[index];
           Base检查 baseCheck = row.Tag as Base检查;
-          this.Invoke((Delegate) new MethodInvoker(() =>
+          this.Invoke(new MethodInvoker(() =>
           {
             this.RefreshdgvRow(baseCheck, row);
             this.uc表格.dgv检查结果.InvalidateRow(index);
@@ -382,7 +382,7 @@ namespace MideVan.SOLSAVIO.UI
           if (!string.IsNullOrEmpty(strMeg))
           {
             bool is继续执行 = false;
-            this.Invoke((Delegate) new MethodInvoker(() => is继续执行 = Form提示.确认窗体("", strMeg, (Form) this)));
+            this.Invoke(new MethodInvoker(() => is继续执行 = Form提示.确认窗体("", strMeg, this)));
             if (!is继续执行)
               return;
           }
@@ -411,7 +411,7 @@ namespace MideVan.SOLSAVIO.UI
           }
           this.lstLoading.Remove(index);
           str错误信息 = !(str错误信息 == baseCheck.CheckResult) && !(this.str检测结果 == Form环境检测_结果页.Dict["通过"]) ? baseCheck.CheckResult : "";
-          this.Invoke((Delegate) new MethodInvoker(() =>
+          this.Invoke(new MethodInvoker(() =>
           {
             this.RefreshdgvRow(baseCheck, this.uc表格.dgv检查结果.Rows[index], true, str错误信息);
             this.uc表格.dgv检查结果.InvalidateRow(index);
@@ -447,7 +447,7 @@ namespace MideVan.SOLSAVIO.UI
           if (e.Button != MouseButtons.Right || !Form导入导出.Is启用导入导出)
             return;
           Point screen = this.panShow.PointToScreen(new Point(e.Location.X, e.Location.Y));
-          Form导入导出.Show窗体((Form) this, screen, this.check环境);
+          Form导入导出.Show窗体(this, screen, this.check环境);
         }
 
         protected override void Dispose(bool disposing)
