@@ -770,7 +770,7 @@ namespace MideVan.服务CA签名工具
                 idx++;
                 if (idx < flp证书签名.Controls.Count)
                 {
-                    Control ctrl = (Control)flp证书签名.Controls[idx];
+                    Control ctrl = flp证书签名.Controls[idx];
                     MethodInfo mi = ctrl.GetType().GetMethod("SetEnabled", Type.EmptyTypes);
                     if (mi != null)
                     {
@@ -924,7 +924,7 @@ namespace MideVan.服务CA签名工具
                 // This assumes the control directly after the encryption row is a UC签名. If the
                 // encryption row is last, or is followed by another encryption row, the index or
                 // cast throws, and the catch below reports it as an encryption failure.
-                Control ctrl1 = (Control)flp证书签名.Controls[idx + 1];
+                Control ctrl1 = flp证书签名.Controls[idx + 1];
                 ((UC签名)ctrl1).SetEnabled();
 
               

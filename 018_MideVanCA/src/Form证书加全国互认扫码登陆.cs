@@ -424,7 +424,7 @@ namespace MideVan.服务CA签名工具
             // scan info.
             if (this.scanServer.Do服务扫码登陆(Enum二维码主体类型.医疗终端.ToString()))
             {
-                return (Image)this.scanServer.Get二维码bybase64(this.scanServer.ScanImagenfo.QRImageBsae64);
+                return this.scanServer.Get二维码bybase64(this.scanServer.ScanImagenfo.QRImageBsae64);
             }
             return null;
         }
