@@ -115,16 +115,16 @@ namespace MideVan.SOLSAVIO.UI
                     }
                     // Marks this row as busy, so tmr动图 shows the loading image and "正在检测" in it.
                     lstLoading.Add(i);
-                    var temp = lst[i].GetBase检查实例();
-                    if (temp != null)
+                    var base检测 = lst[i].GetBase检查实例();
+                    if (base检测 != null)
                     {
                         try
                         {
                             // Installs unless the item is already installed and is also of the
                             // other-driver type. Those items only get a short pause.
-                            if (!temp.CheckIs安装()||!temp.Is其他驱动类型())
+                            if (!base检测.CheckIs安装()||!base检测.Is其他驱动类型())
                             {
-                                temp.Action安装驱动();
+                                base检测.Action安装驱动();
                             }
                             else
                             {
@@ -134,22 +134,22 @@ namespace MideVan.SOLSAVIO.UI
                         catch (Exception ex)
                         {
                             Common.Common.Writelog(
-                                string.Format("环境检测【安装页】【{0}】安装出现异常", temp.Name),
+                                string.Format("环境检测【安装页】【{0}】安装出现异常", base检测.Name),
                                 Common.Common.GetExMessage(ex));
                             // A failing install is recorded on the item, and the loop goes on with
                             // the next row.
-                            temp.CheckResult = "安装出现异常：" + ex.Message;
-                            temp.Command = "";
+                            base检测.CheckResult = "安装出现异常：" + ex.Message;
+                            base检测.Command = "";
                         }
                     }
 
                     lstLoading.Remove(i);
-                    // Invoke blocks until the UI work is done, so the captured i and temp still
+                    // Invoke blocks until the UI work is done, so the captured i and base检测 still
                     // belong to this row when it runs.
                     this.Invoke(new MethodInvoker(() =>
                                                       {
                                                           uc表格.dgv检查结果.CurrentCell = uc表格.dgv检查结果.Rows[i].Cells[0];
-                                                          RefreshdgvRow(temp, uc表格.dgv检查结果.Rows[i],
+                                                          RefreshdgvRow(base检测, uc表格.dgv检查结果.Rows[i],
                                                                         lst[i].Get检测项Error);
                                                           uc表格.dgv检查结果.InvalidateRow(i);
                                                       }));
