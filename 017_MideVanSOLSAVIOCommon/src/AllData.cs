@@ -43,8 +43,7 @@ namespace MideVan.SOLSAVIO.Common
                 if (File.Exists(Str保存地址))
                 {
                     string str = File.ReadAllText(Str保存地址, Encoding.UTF8);
-                    var result = JsonConvert.DeserializeObject<AllData>(str);
-                    return result;
+                    return JsonConvert.DeserializeObject<AllData>(str);
                 }
             }
             catch (Exception ex)

@@ -878,8 +878,7 @@ namespace MideVan.SOLSAVIO.Common
             }
             // The millisecond timestamp keeps names unique unless two calls land in the same
             // millisecond.
-            var strPath = Path.Combine(SaveZJCPath, string.Format("{0}{1}.json", str前缀, DateTime.Now.ToString("yyyyMMdd_HHmmss_fff")));
-            return strPath;
+            return Path.Combine(SaveZJCPath, string.Format("{0}{1}.json", str前缀, DateTime.Now.ToString("yyyyMMdd_HHmmss_fff")));
         }
         private static string SaveZJCPath = "";
         /// <summary>

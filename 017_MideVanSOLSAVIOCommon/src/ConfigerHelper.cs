@@ -1236,8 +1236,7 @@ namespace MideVan.SOLSAVIO.Common
                 if (System.IO.File.Exists(strFile))
                 {
                     string strJson = System.IO.File.ReadAllText(strFile, System.Text.Encoding.UTF8);
-                    Base下载记录 hjjc下载历史 = Newtonsoft.Json.JsonConvert.DeserializeObject<Base下载记录>(strJson);
-                    return hjjc下载历史;
+                    return Newtonsoft.Json.JsonConvert.DeserializeObject<Base下载记录>(strJson);
                 }
             }
             catch (Exception ex)

@@ -42,8 +42,7 @@ namespace MideVan.SOLSAVIO.Common
                 XmlAttribute xmlAttr = node.Attributes[strAttr];
                 if (xmlAttr != null)
                 {
-                    string strNameValue = xmlAttr.Value;
-                    return strNameValue;
+                    return xmlAttr.Value;
                 }
             }
             return "";
