@@ -341,8 +341,7 @@ namespace MideVan.服务CA签名工具
             reqStream.Write(postData, 0, postData.Length);
             reqStream.Close();
 
-            HttpWebResponse rsp = (HttpWebResponse)req.GetResponse();
-            return rsp;
+            return (HttpWebResponse)req.GetResponse();
         }
 
         /// <summary>

@@ -2247,8 +2247,7 @@ namespace MideVan.服务CA签名工具
             {
                 strPath = "Software\\软件\\数字签名服务";
             }
-            string strValue = CommonFunction.GetRegisterValue(strPath, "Version", Microsoft.Win32.Registry.LocalMachine);
-            return strValue;
+            return CommonFunction.GetRegisterValue(strPath, "Version", Microsoft.Win32.Registry.LocalMachine);
         }
 
         /// <summary>
