@@ -421,12 +421,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
             else
             {
-                object[] obj = new object[row.Cells.Count];
+                object[] cells = new object[row.Cells.Count];
                 for (int i = 0; i < row.Cells.Count; i++)
                 {
-                    obj[i] = row.Cells[i].Value;
+                    cells[i] = row.Cells[i].Value;
                 }
-                treeGridView.Nodes.Add(obj);
+                treeGridView.Nodes.Add(cells);
             }
             topNode.Collapse();
             topNode.Expand();
@@ -480,15 +480,15 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                     break;
             }
             DataGridViewRow row = tgn;
-            object[] obj = new object[row.Cells.Count];
+            object[] cells = new object[row.Cells.Count];
             treeGridView.Nodes.Remove(tgn);
             // The cell values are copied into an array because the row is rebuilt under the new
             // parent, not moved.
             for (int i = 0; i < row.Cells.Count; i++)
             {
-                obj[i] = row.Cells[i].Value;
+                cells[i] = row.Cells[i].Value;
             }
-            tgn = topNodePrev.Nodes.Add(obj);
+            tgn = topNodePrev.Nodes.Add(cells);
             topNodePrev.Expand();
             // Recalculating here updates the new parent's sum and the tab total. The new leaf's
             // score is left editable.

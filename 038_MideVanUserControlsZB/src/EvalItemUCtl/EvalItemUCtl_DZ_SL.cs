@@ -593,12 +593,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             this.treeGridView.Nodes.Remove(curNode);
             // The cell values are copied into an array because the removed row is added again as a
             // new child node.
-            object[] arr = new object[curROw.Cells.Count];
+            object[] cells = new object[curROw.Cells.Count];
             for (int i = 0; i < curROw.Cells.Count; i++)
             {
-                arr[i] = curROw.Cells[i].Value;
+                cells[i] = curROw.Cells[i].Value;
             }
-            curNode = parentNodeTemp.Nodes.Add(arr);
+            curNode = parentNodeTemp.Nodes.Add(cells);
             parentNodeTemp.Expand();
             TreeGridView_CellValidated(null, new DataGridViewCellEventArgs(3, curNode.RowIndex));
             // The new child holds its own score, so its cell is made editable.

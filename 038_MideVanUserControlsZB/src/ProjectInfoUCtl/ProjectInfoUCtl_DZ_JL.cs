@@ -81,54 +81,54 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             // Only property rows are mirrored; category headers are ignored.
             if (this.pgProjectInfo.SelectedGridItem.GridItemType == GridItemType.Property)
             {
-                string text1 = ((TextBox)sender).Text;
-                string text2 = string.Empty;
+                string propertyValue = ((TextBox)sender).Text;
+                string propertyKey = string.Empty;
                 // The switch matches on the displayed label, so renaming a DisplayName on the
                 // settings class silently stops that field from being copied to the page.
                 switch (this.pgProjectInfo.SelectedGridItem.Label)
                 {
                     case "业主联系人":
-                        text2 = "YZLXR";
+                        propertyKey = "YZLXR";
                         break;
                     case "项目名称":
-                        text2 = "ProjectName";
+                        propertyKey = "ProjectName";
                         // ProjectNameEvent is raised for the name and passes the edited text as the
                         // sender instead of this control.
                         EventHandler eventHandler = this.ProjectNameEvent;
                         if (eventHandler != null)
-                            eventHandler(text1, new EventArgs());
+                            eventHandler(propertyValue, new EventArgs());
                         break;
                     case "项目地点":
-                        text2 = "ProjectAddress";
+                        propertyKey = "ProjectAddress";
                         break;
                     case "建设规模":
-                        text2 = "JSGM";
+                        propertyKey = "JSGM";
                         break;
                     case "技术标准":
-                        text2 = "JSBZ";
+                        propertyKey = "JSBZ";
                         break;
                     case "进出场条件":
-                        text2 = "JCTJ";
+                        propertyKey = "JCTJ";
                         break;
                     case "资金来源":
-                        text2 = "ZJLX";
+                        propertyKey = "ZJLX";
                         break;
                     case "出资比例":
-                        text2 = "CZBL";
+                        propertyKey = "CZBL";
                         break;
                     case "业主单位":
-                        text2 = "YZDW";
+                        propertyKey = "YZDW";
                         break;
                     case "业主单位地址":
-                        text2 = "YZAddress";
+                        propertyKey = "YZAddress";
                         break;
                     case "联系电话":
-                        text2 = "YZPhone";
+                        propertyKey = "YZPhone";
                         break;
                 }
                 // Labels without a mapping leave the key empty and change nothing.
-                if (!string.IsNullOrEmpty(text2))
-                    this.SetAttributeValue(text2, text1);
+                if (!string.IsNullOrEmpty(propertyKey))
+                    this.SetAttributeValue(propertyKey, propertyValue);
             }
         }
 

@@ -219,8 +219,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 										// from SortBy. A null or unrecognised SortBy leaves all
 										// three ranking buttons as they were.
 										this.gbSortBy.Visible = true;
-										string text2;
-										if ((text2 = this.zbBidMethod.SortBy) == null)
+										string sortBy;
+										if ((sortBy = this.zbBidMethod.SortBy) == null)
 										{
 											continue;
 										}
@@ -229,9 +229,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 										// SuccessfulCandidatesQuantity1 of "是" selects the first
 										// unranked option with no count. Any other value selects
 										// the second option and shows that value as the count.
-										if (!(text2 == "否"))
+										if (!(sortBy == "否"))
 										{
-											if (text2 != "是")
+											if (sortBy != "是")
 											{
 												continue;
 											}

@@ -130,10 +130,10 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         {
             if (this.pgProjectInfo.SelectedGridItem.GridItemType == GridItemType.Property)
             {
-                string s = (sender as TextBox).Text;
+                string propertyValue = (sender as TextBox).Text;
                 string attributeName = string.Empty;
-                string text2;
-                if ((text2 = this.pgProjectInfo.SelectedGridItem.Label) != null)
+                string label;
+                if ((label = this.pgProjectInfo.SelectedGridItem.Label) != null)
                 {
                     if (gridLabelIndexes == null)
                     {
@@ -150,16 +150,16 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                         labels.Add(HoWxXgoKb(6920), 9);
                         gridLabelIndexes = labels;
                     }
-                    int num;
-                    if (gridLabelIndexes.TryGetValue(text2, out num))
+                    int labelIndex;
+                    if (gridLabelIndexes.TryGetValue(label, out labelIndex))
                     {
-                        switch (num)
+                        switch (labelIndex)
                         {
                             case 0:
                                 attributeName = HoWxXgoKb(7008);
                                 if (this.ProjectNameEvent != null)
                                 {
-                                    this.ProjectNameEvent(s, new global::System.EventArgs());
+                                    this.ProjectNameEvent(propertyValue, new global::System.EventArgs());
                                 }
                                 break;
                             case 1:
@@ -194,7 +194,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 }
                 if (!string.IsNullOrEmpty(attributeName))
                 {
-                    this.SetAttributeValue(attributeName, s);
+                    this.SetAttributeValue(attributeName, propertyValue);
                 }
             }
         }

@@ -514,10 +514,10 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         /// </summary>
         public void BindXml2QUATERIXDetailedTable()
         {
-            XmlFile obj = new XmlFile();
+            XmlFile xmlFile = new XmlFile();
             // The two parts are joined with no separator added, so any separator must already be
             // in one of them.
-            obj.BindXml2TreeGridView(tgvQUATERIXDetailedTable,  userTempFilePath+ conQUATERIXDetailedParameters, true);
+            xmlFile.BindXml2TreeGridView(tgvQUATERIXDetailedTable,  userTempFilePath+ conQUATERIXDetailedParameters, true);
         }
     }
 }

@@ -231,13 +231,13 @@ namespace MideVan.UserControls.TB.TechBidUCtl
                 return;
             }
             string nodePath = GetNodePath(isShowErrMsg: false);
-            string text = $"{userTempPathFullName}{nodePath}";
+            string nodeFolder = $"{userTempPathFullName}{nodePath}";
             object[] listBoxDetails = null;
-            if (!string.IsNullOrEmpty(nodePath) && Directory.Exists(text))
+            if (!string.IsNullOrEmpty(nodePath) && Directory.Exists(nodeFolder))
             {
                 // The array is reused: full paths are opened first, then overwritten in place with
                 // file names for display.
-                listBoxDetails = Directory.GetFiles(text);
+                listBoxDetails = Directory.GetFiles(nodeFolder);
                 if (listBoxDetails.Length > 0)
                 {
                     ImageView(listBoxDetails[0].ToString());
@@ -342,12 +342,12 @@ namespace MideVan.UserControls.TB.TechBidUCtl
                 }
                 return string.Empty;
             }
-            string text = treeNode.Index.ToString();
+            string nodePath = treeNode.Index.ToString();
             for (treeNode = treeNode.Parent; treeNode != null; treeNode = treeNode.Parent)
             {
-                text = $"{treeNode.Index}\\{text}";
+                nodePath = $"{treeNode.Index}\\{nodePath}";
             }
-            return text;
+            return nodePath;
         }
 
         private void tsmiImportImageFile_Click(object sender, EventArgs e)
@@ -368,10 +368,10 @@ namespace MideVan.UserControls.TB.TechBidUCtl
             DialogResult dialogResult = ofdImageFile.ShowDialog(this);
             if (dialogResult == DialogResult.OK)
             {
-                string text = $"{path}\\{Path.GetFileName(ofdImageFile.FileName)}";
+                string targetFile = $"{path}\\{Path.GetFileName(ofdImageFile.FileName)}";
                 // Overwrites a file with the same name already in the section folder.
-                File.Copy(ofdImageFile.FileName, text, overwrite: true);
-                ImageView(text);
+                File.Copy(ofdImageFile.FileName, targetFile, overwrite: true);
+                ImageView(targetFile);
                 isNeedSave = true;
             }
         }
@@ -383,10 +383,10 @@ namespace MideVan.UserControls.TB.TechBidUCtl
             {
                 return;
             }
-            string text = $"{userTempPathFullName}{nodePath}";
-            if (!Directory.Exists(text))
+            string nodeFolder = $"{userTempPathFullName}{nodePath}";
+            if (!Directory.Exists(nodeFolder))
             {
-                Directory.CreateDirectory(text);
+                Directory.CreateDirectory(nodeFolder);
             }
             fbdImageFilePath.Description = "导入图片目录";
             DialogResult dialogResult = fbdImageFilePath.ShowDialog(this);
@@ -398,14 +398,14 @@ namespace MideVan.UserControls.TB.TechBidUCtl
             string[] files = Directory.GetFiles(fbdImageFilePath.SelectedPath);
             string sourceFileName = string.Empty;
             string[] array = files;
-            foreach (string text2 in array)
+            foreach (string file in array)
             {
                 // Extension is compared case-insensitively by upper-casing, so ".blh" and ".Blh"
                 // both pass.
-                if (Path.GetExtension(text2).ToUpper() == ".BLH")
+                if (Path.GetExtension(file).ToUpper() == ".BLH")
                 {
-                    sourceFileName = $"{text}\\{Path.GetFileName(text2)}";
-                    File.Copy(text2, sourceFileName, overwrite: true);
+                    sourceFileName = $"{nodeFolder}\\{Path.GetFileName(file)}";
+                    File.Copy(file, sourceFileName, overwrite: true);
                     isNeedSave = true;
                 }
             }
