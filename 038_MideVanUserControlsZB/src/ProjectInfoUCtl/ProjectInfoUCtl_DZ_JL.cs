@@ -214,8 +214,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         public void SetFocus(byte type)
         {
             // Only type 0 moves focus to the grid; any other value does nothing.
-            byte num = type;
-            if (num != 0)
+            if (type != 0)
                 return;
             this.pgProjectInfo.Focus();
         }

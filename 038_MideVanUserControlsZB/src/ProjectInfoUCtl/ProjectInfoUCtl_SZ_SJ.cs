@@ -534,8 +534,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetFocus(byte type)
 		{
-			byte b = type;
-			if (b == 0)
+			if (type == 0)
 			{
 				// Type 0 moves from the current selection up two levels, then to the second item
 				// of the first group. This needs a selected item with two parent levels and enough
@@ -543,7 +542,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 				this.pgProjectInfo.SelectedGridItem = this.pgProjectInfo.SelectedGridItem.Parent.Parent.GridItems[0].GridItems[1];
 				return;
 			}
-			if (b != 1)
+			if (type != 1)
 			{
 				return;
 			}

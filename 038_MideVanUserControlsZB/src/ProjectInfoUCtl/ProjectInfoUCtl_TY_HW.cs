@@ -524,9 +524,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 // switched.
                 foreach (Control control in this.grp评审参数.Controls)
                 {
-                    string str = control.GetType().Name;
-                    string str2 = str;
-                    if ((str != null) && (str2 == "TextBox"))
+                    string typeName = control.GetType().Name;
+                    if (typeName == "TextBox")
                     {
                         ((TextBox) control).ReadOnly = value;
                     }
@@ -536,9 +535,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 
         public void SetFocus(byte type)
         {
-            byte num = type;
             // Only type 0 moves focus, and every other value is ignored.
-            if (num == 0)
+            if (type == 0)
             {
                 this.pgProjectInfo.Focus();
             }

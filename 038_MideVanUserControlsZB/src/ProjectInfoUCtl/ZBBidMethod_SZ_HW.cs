@@ -304,8 +304,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetFocus(byte type)
         {
-            byte b = type;
-            if (b == 0)
+            if (type == 0)
             {
                 this.pgProjectInfo.Focus();
                 return;

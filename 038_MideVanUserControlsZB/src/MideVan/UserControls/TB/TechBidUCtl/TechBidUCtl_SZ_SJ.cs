@@ -397,8 +397,7 @@ namespace MideVan.UserControls.TB.TechBidUCtl
             // Only the top level of the chosen folder is scanned; subfolders are ignored.
             string[] files = Directory.GetFiles(fbdImageFilePath.SelectedPath);
             string sourceFileName = string.Empty;
-            string[] array = files;
-            foreach (string file in array)
+            foreach (string file in files)
             {
                 // Extension is compared case-insensitively by upper-casing, so ".blh" and ".Blh"
                 // both pass.
