@@ -105,13 +105,13 @@ namespace MideVan.Windows.Forms {
         }
         private void PanelTop_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e) {
             if (_isMouseDown) {
-                System.Drawing.Point a = System.Windows.Forms.Control.MousePosition;
+                System.Drawing.Point mousePosition = System.Windows.Forms.Control.MousePosition;
                 // Distance the pointer moved since the press: pressed at (500,300) with the form
-                // at (100,100), pointer now at (520,310) gives b=-20, g=-10 and the form moves to
-                // (120,110).
-                int b = (_mouseOffset.X - a.X);
-                int g = (_mouseOffset.Y - a.Y);
-                Location = new System.Drawing.Point((_formLocation.X - b), (_formLocation.Y - g));
+                // at (100,100), pointer now at (520,310) gives deltaX=-20, deltaY=-10 and the form
+                // moves to (120,110).
+                int deltaX = (_mouseOffset.X - mousePosition.X);
+                int deltaY = (_mouseOffset.Y - mousePosition.Y);
+                Location = new System.Drawing.Point((_formLocation.X - deltaX), (_formLocation.Y - deltaY));
             }
         }
         private void PanelTop_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
@@ -233,16 +233,16 @@ namespace MideVan.Windows.Forms {
             // Trailing line breaks are dropped so they add no empty line to the measured height;
             // "text\r\n" becomes "text".
             lbl消息.Text = str消息.TrimEnd('\n').TrimEnd('\r');
-            System.Drawing.Graphics a = lbl消息.CreateGraphics();
+            System.Drawing.Graphics graphics = lbl消息.CreateGraphics();
             // Measures the text wrapped at the label's width, giving the height in pixels it
             // needs.
-            int b = (int)(a.MeasureString(lbl消息.Text, lbl消息.Font, (int)(lbl消息.Width)).Height);
-            a.Dispose();
-            a = null;
+            int textHeight = (int)(graphics.MeasureString(lbl消息.Text, lbl消息.Font, (int)(lbl消息.Width)).Height);
+            graphics.Dispose();
+            graphics = null;
             // Above 33 px the form grows by the whole measured height, not the excess: a 60 px
             // message adds 60 to the height.
-            if ((b > 33)) {
-                this.Height = (this.Height + b);
+            if ((textHeight > 33)) {
+                this.Height = (this.Height + textHeight);
             }
             // Clearing TopMost first makes the later assignment to true a real change.
             TopMost = false;
