@@ -236,7 +236,7 @@ namespace MideVan.Windows.Forms {
             System.Drawing.Graphics graphics = lbl消息.CreateGraphics();
             // Measures the text wrapped at the label's width, giving the height in pixels it
             // needs.
-            int textHeight = (int)(graphics.MeasureString(lbl消息.Text, lbl消息.Font, (int)(lbl消息.Width)).Height);
+            int textHeight = (int)(graphics.MeasureString(lbl消息.Text, lbl消息.Font, lbl消息.Width).Height);
             graphics.Dispose();
             graphics = null;
             // Above 33 px the form grows by the whole measured height, not the excess: a 60 px

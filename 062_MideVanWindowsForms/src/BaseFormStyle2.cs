@@ -122,7 +122,7 @@ namespace MideVan.Windows.Forms
             // BaseFormStyle2
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(235)))), ((int)(((byte)(246)))));
+            this.BackColor = System.Drawing.Color.FromArgb(226, 235, 246);
             this.ClientSize = new System.Drawing.Size(284, 262);
             this.Controls.Add(this.panelControlBox);
             this.Name = "BaseFormStyle2";
