@@ -531,8 +531,8 @@ namespace MideVan.BillConvert.NonStandardBill
                     {
                         if ( range.FirstColumn == colIndex)
                         {
-                            object[,] xxx = range.Value as object[,];
-                            string cellstr = Convert.ToString(xxx[0, 0]);
+                            object[,] rangeValues = range.Value as object[,];
+                            string cellstr = Convert.ToString(rangeValues[0, 0]);
                             if(cellstr==null)
                                 cellstr = "";
                             if (!string.IsNullOrEmpty(cellstr.TrimEnd()))

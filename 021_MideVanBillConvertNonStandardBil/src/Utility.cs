@@ -117,9 +117,9 @@ namespace MideVan.BillConvert.NonStandardBill
                 }
                 // The payload is Base64 applied twice, so it is decoded twice; one decode would
                 // leave Base64 text.
-                String str1 = Base64Decode(total.ToString());
-                String str2 = Base64Decode(str1);
-                result.CCJson = str2;
+                String decodedOnce = Base64Decode(total.ToString());
+                String decodedTwice = Base64Decode(decodedOnce);
+                result.CCJson = decodedTwice;
             }
             catch (Exception ex)
             {
@@ -186,11 +186,11 @@ namespace MideVan.BillConvert.NonStandardBill
                     string strAppendStr = nameCol[strSqlites[i]].Comment;
                     total.Append(strAppendStr);
                 }
-                String str1 = Base64Decode(total.ToString());
-                String str2 = Base64Decode(str1);
+                String decodedOnce = Base64Decode(total.ToString());
+                String decodedTwice = Base64Decode(decodedOnce);
                 // The twice-decoded text is itself Base64 of the raw database bytes, so it needs a
                 // third, byte-level decode.
-                Byte[] byteArray = Convert.FromBase64String(str2);
+                Byte[] byteArray = Convert.FromBase64String(decodedTwice);
                 // With saveSqlite false the whole decode still runs, so a call with no target path
                 // only checks that the data decodes.
                 if (saveSqlite)
