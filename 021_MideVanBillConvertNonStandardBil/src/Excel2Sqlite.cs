@@ -406,8 +406,7 @@ namespace MideVan.BillConvert.NonStandardBill
 
                     foreach (AppointColData col in tab.appointData.colList)
                     {
-                        int dType = col.dataType;
-                        FetchCellValue(worksheet, col.colLetter, rowIndex, col.columndbname, dType, dic, ref IsEmtpyRow, EnunDataColType.报价列);
+                        FetchCellValue(worksheet, col.colLetter, rowIndex, col.columndbname, col.dataType, dic, ref IsEmtpyRow, EnunDataColType.报价列);
                     }
                 }
 
