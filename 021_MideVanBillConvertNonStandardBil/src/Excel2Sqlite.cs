@@ -418,7 +418,7 @@ namespace MideVan.BillConvert.NonStandardBill
                     foreach (LockColData col in tab.colList)
                     {
                         int dataType = col.dataType;
-                        if (dataType == 1)//锁定
+                        if (dataType == (int)EnunDataColType.锁定列)//锁定
                         {
                             FetchCellValue(worksheet, col.colLetter, rowIndex, col.columndbname, dataType, dic, ref IsEmtpyRow, EnunDataColType.锁定列);
                         }
