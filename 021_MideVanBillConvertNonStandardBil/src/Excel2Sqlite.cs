@@ -366,7 +366,7 @@ namespace MideVan.BillConvert.NonStandardBill
             int endRowIndex = 0;
             // Version 2.0.0 keeps its row range on the tab itself. Every other version reads it
             // from lockData, which has to be non-null in that case.
-            if ("2.0.0".Equals(zbSetting.version))
+            if (Consts.VERSION2_0_0.Equals(zbSetting.version))
             {
                
                 startRowIndex = tab.StartRow -1;
@@ -413,7 +413,7 @@ namespace MideVan.BillConvert.NonStandardBill
                 // The per-column lock flag in tab.colList is only read for versions 2.0.0 and
                 // 3.0.0. A dataType of 1 makes the column a locked column, 0 makes it a priced
                 // column, and any other value is skipped.
-                if (("2.0.0".Equals(zbSetting.version) || "3.0.0".Equals(zbSetting.version))&& tab.colList != null)
+                if ((Consts.VERSION2_0_0.Equals(zbSetting.version) || Consts.VERSION3_0_0.Equals(zbSetting.version))&& tab.colList != null)
                 { 
                     foreach (LockColData col in tab.colList)
                     {

@@ -201,7 +201,7 @@ namespace MideVan.BillConvert.NonStandardBill.ZBSettingJson
 
 			// Version 2.0.0 and 3.0.0 settings keep columns on the sheet, so they are split here
 			// into a lock area and quote columns.
-			if (("2.0.0".Equals(OwnZbSetting.version) || "3.0.0".Equals(OwnZbSetting.version)))
+			if ((Consts.VERSION2_0_0.Equals(OwnZbSetting.version) || Consts.VERSION3_0_0.Equals(OwnZbSetting.version)))
 			{
 				if (isBindingCol && colList != null)
 				{
