@@ -165,7 +165,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
                 //不是顶节点，则从父节点删除，顶节点直接删除
                 if (node.Level != 1)
                 {
-                    TreeGridNode pNode = (TreeGridNode)node.Parent;
+                    TreeGridNode pNode = node.Parent;
                     pNode.Nodes.Remove(node);
                 }
                 else

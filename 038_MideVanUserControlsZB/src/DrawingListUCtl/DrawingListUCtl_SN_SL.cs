@@ -165,7 +165,7 @@ namespace MideVan.UserControls.ZB.DrawingListUCtl
             // parent's Nodes.
             if (node.Level != 1)
             {
-                TreeGridNode parentnode = (TreeGridNode)node.Parent;
+                TreeGridNode parentnode = node.Parent;
                 parentnode.Nodes.Remove(node);
             }
             else

@@ -619,7 +619,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             // their parent's collection.
             if (node.Level != 1)
             {
-                TreeGridNode parentNode = (TreeGridNode)node.Parent;
+                TreeGridNode parentNode = node.Parent;
                 parentNode.Nodes.Remove(node);
             }
             else

@@ -206,7 +206,7 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             // their parent's collection.
             if (selectedNode.Level != 1)
             {
-                MideVan.Common.TreeGridNode node = selectedNode.Parent as MideVan.Common.TreeGridNode;
+                MideVan.Common.TreeGridNode node = selectedNode.Parent;
                 node.Nodes.Remove(selectedNode);
             }
             else

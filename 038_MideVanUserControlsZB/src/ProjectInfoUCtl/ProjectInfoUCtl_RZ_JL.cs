@@ -99,7 +99,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                         {
                             // The winning-bidder text is also raised to listeners, with the new
                             // value passed as sender.
-                            ProjectNameEvent((object)strValue, new EventArgs());
+                            ProjectNameEvent(strValue, new EventArgs());
                         }
                         break;
                     case "法人代理人":

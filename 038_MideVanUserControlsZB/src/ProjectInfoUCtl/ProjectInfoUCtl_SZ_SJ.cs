@@ -93,7 +93,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 do
                 {
                     eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine((Delegate)eventHandler2, (Delegate)value);
+                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
                     eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.aaa, value2, eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
@@ -106,7 +106,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 do
                 {
                     eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove((Delegate)eventHandler2, (Delegate)value);
+                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
                     eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.aaa, value2, eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
@@ -125,7 +125,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 				do
 				{
 					checkChangedHandler2 = checkChangedHandler;
-					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Combine((Delegate)checkChangedHandler2, (Delegate)value);
+					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Combine(checkChangedHandler2, value);
 					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.aab, value2, checkChangedHandler2);
 				}
 				while ((object)checkChangedHandler != checkChangedHandler2);
@@ -138,7 +138,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 				do
 				{
 					checkChangedHandler2 = checkChangedHandler;
-					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Remove((Delegate)checkChangedHandler2, (Delegate)value);
+					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Remove(checkChangedHandler2, value);
 					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.aab, value2, checkChangedHandler2);
 				}
 				while ((object)checkChangedHandler != checkChangedHandler2);
