@@ -17,9 +17,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 	{
 		public delegate void CheckChangedHandler(object sender, EventArgs e);
 
-		private EventHandler aaa;
+		private EventHandler projectNameEvent;
 
-		private CheckChangedHandler aab;
+		private CheckChangedHandler checkedChangedEvent;
 
 		private ProjectInfoSetting_SZ_SJ projectSettings;
 
@@ -88,26 +88,26 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 // Lock-free add: the new list is built from a snapshot and swapped in only if no
                 // other thread changed the field meanwhile. Otherwise it retries with the newer
                 // value.
-                EventHandler eventHandler = this.aaa;
+                EventHandler eventHandler = this.projectNameEvent;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.aaa, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.projectNameEvent, value2, eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
-                EventHandler eventHandler = this.aaa;
+                EventHandler eventHandler = this.projectNameEvent;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.aaa, value2, eventHandler2);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.projectNameEvent, value2, eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -120,26 +120,26 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 			{
 				// Same compare-and-swap retry as ProjectNameEvent, applied to the CheckedChanged
 				// list.
-				CheckChangedHandler checkChangedHandler = this.aab;
+				CheckChangedHandler checkChangedHandler = this.checkedChangedEvent;
 				CheckChangedHandler checkChangedHandler2;
 				do
 				{
 					checkChangedHandler2 = checkChangedHandler;
 					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Combine(checkChangedHandler2, value);
-					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.aab, value2, checkChangedHandler2);
+					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.checkedChangedEvent, value2, checkChangedHandler2);
 				}
 				while ((object)checkChangedHandler != checkChangedHandler2);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
-				CheckChangedHandler checkChangedHandler = this.aab;
+				CheckChangedHandler checkChangedHandler = this.checkedChangedEvent;
 				CheckChangedHandler checkChangedHandler2;
 				do
 				{
 					checkChangedHandler2 = checkChangedHandler;
 					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Remove(checkChangedHandler2, value);
-					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.aab, value2, checkChangedHandler2);
+					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.checkedChangedEvent, value2, checkChangedHandler2);
 				}
 				while ((object)checkChangedHandler != checkChangedHandler2);
 			}
@@ -411,8 +411,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 switch (label = this.pgProjectInfo.SelectedGridItem.Label)
                 {
                     case "检测机构":
-                        if (aaa != null)
-                            aaa(text, new EventArgs());
+                        if (projectNameEvent != null)
+                            projectNameEvent(text, new EventArgs());
                         break;
                 }
 
@@ -458,9 +458,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 			// Subscribers receive the radio button itself as sender, so they can read its Name,
 			// Text and Checked.
 			this.hasChanges = true;
-			if (this.aab != null)
+			if (this.checkedChangedEvent != null)
 			{
-				this.aab(radioButton, new EventArgs());
+				this.checkedChangedEvent(radioButton, new EventArgs());
 			}
 		}
 
