@@ -246,7 +246,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private string GetScoreTotal(TreeGridNodeCollection tgnCollection)
         {
-            decimal d = 0;
+            decimal total = 0;
             foreach (TreeGridNode tgn in tgnCollection)
             {
                 try
@@ -254,11 +254,11 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                     // EditedFormattedValue is read so that an edit not yet committed is counted.
                     // Blank or unparsable scores add nothing, and an empty collection gives "0".
                     if (!string.IsNullOrEmpty(tgn.Cells[3].EditedFormattedValue.ToString()))
-                        d = d + Convert.ToDecimal(tgn.Cells[3].EditedFormattedValue.ToString());
+                        total = total + Convert.ToDecimal(tgn.Cells[3].EditedFormattedValue.ToString());
                 }
                 catch { }
             }
-            return d.ToString();
+            return total.ToString();
         }
 
         /// <summary>

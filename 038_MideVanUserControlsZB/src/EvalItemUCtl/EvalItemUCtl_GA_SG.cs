@@ -321,7 +321,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 		/// <param name="tgnCollection">明细集合</param>
 		private string GetScoreTotal(TreeGridNodeCollection tgnCollection)
 		{
-			decimal sv = 0;
+			decimal total = 0;
 			foreach (TreeGridNode subTgn in tgnCollection)
 			{
                 try
@@ -331,13 +331,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                     // example, "10", "" and "5.5" give "15.5".
                     if (!string.IsNullOrEmpty(subTgn.Cells[3].EditedFormattedValue.ToString()))
                     {
-                        sv += Convert.ToDecimal(subTgn.Cells[3].EditedFormattedValue.ToString());
+                        total += Convert.ToDecimal(subTgn.Cells[3].EditedFormattedValue.ToString());
                     }
                 }
                 catch { }
 			}
             // An empty collection returns "0".
-            return sv.ToString();
+            return total.ToString();
 		}
 
 		/// <summary>

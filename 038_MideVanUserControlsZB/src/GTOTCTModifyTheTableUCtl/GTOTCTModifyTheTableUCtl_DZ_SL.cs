@@ -9,34 +9,34 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
 {
     public partial class GTOTCTModifyTheTableUCtl_DZ_SL : UserControl
     {
-        private EventHandler mm;
+        private EventHandler cellContentClickEvent;
         public event EventHandler CellContentClickEvent
         {
             add
             {
                 EventHandler handler;
-                EventHandler handler2 = this.mm;
+                EventHandler handler2 = this.cellContentClickEvent;
                 do
                 {
                     handler = handler2;
                     EventHandler handler3 = (EventHandler)Delegate.Combine(handler, value);
-                    // Lock-free add: if another thread swapped mm between the read and the
+                    // Lock-free add: if another thread swapped the field between the read and the
                     // exchange, the loop retries with the newer list so neither subscriber is
                     // lost.
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.mm, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.cellContentClickEvent, handler3, handler);
                 }
                 while (handler2 != handler);
             }
             remove
             {
                 EventHandler handler;
-                EventHandler handler2 = this.mm;
+                EventHandler handler2 = this.cellContentClickEvent;
                 do
                 {
                     handler = handler2;
                     // Same retry loop as add, so a concurrent add or remove is never overwritten.
                     EventHandler handler3 = (EventHandler)Delegate.Remove(handler, value);
-                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.mm, handler3, handler);
+                    handler2 = Interlocked.CompareExchange<EventHandler>(ref this.cellContentClickEvent, handler3, handler);
                 }
                 while (handler2 != handler);
             }
@@ -201,9 +201,9 @@ namespace MideVan.UserControls.ZB.GTOTCTModifyTheTableUCtl
             // Column 3 is colModify; clicks on other cells are not forwarded to subscribers.
             if (e.ColumnIndex == 3)
             {
-                if (this.mm != null)
+                if (this.cellContentClickEvent != null)
                 {
-                    this.mm(sender, e);
+                    this.cellContentClickEvent(sender, e);
                 }
             }
         }

@@ -82,9 +82,9 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
         {
             // Column 3 is colModify, the button column, so only its clicks reach
             // CellContentClickEvent subscribers.
-            if (e.ColumnIndex == 3 && ts != null)
+            if (e.ColumnIndex == 3 && cellContentClickEvent != null)
             {
-                ts(sender, e);
+                cellContentClickEvent(sender, e);
             }
         }
 
@@ -413,38 +413,38 @@ namespace MideVan.UserControls.ZB.QUATERIXDetailedTableUCtl
 
         #endregion
 
-        private EventHandler ts;
+        private EventHandler cellContentClickEvent;
 
         /// <summary>
         /// Delegates are immutable, so the combined list is swapped in with CompareExchange, and
-        /// the loop retries if another thread changed ts in between.
+        /// the loop retries if another thread changed the field in between.
         /// </summary>
         public event EventHandler CellContentClickEvent
         {
             add
             {
                 EventHandler eventHandler;
-                EventHandler ts = this.ts;
+                EventHandler current = this.cellContentClickEvent;
                 do
                 {
-                    eventHandler = ts;
+                    eventHandler = current;
                     EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    ts = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ts, value2, eventHandler);
+                    current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.cellContentClickEvent, value2, eventHandler);
                 }
-                while ((object)ts != (object)eventHandler);
+                while ((object)current != (object)eventHandler);
             }
             // Same retry loop as add, using Delegate.Remove.
             remove
             {
                 EventHandler eventHandler;
-                EventHandler ts = this.ts;
+                EventHandler current = this.cellContentClickEvent;
                 do
                 {
-                    eventHandler = ts;
+                    eventHandler = current;
                     EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    ts = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ts, value2, eventHandler);
+                    current = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.cellContentClickEvent, value2, eventHandler);
                 }
-                while ((object)ts != (object)eventHandler);
+                while ((object)current != (object)eventHandler);
             }
         }
 

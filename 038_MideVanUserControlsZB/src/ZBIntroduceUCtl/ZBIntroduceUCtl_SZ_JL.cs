@@ -9,17 +9,17 @@ namespace MideVan.UserControls.ZB.ZBIntroduceUCtl
 {
     public partial class ZBIntroduceUCtl_SZ_JL : UserControl
     {
-        EventHandler lt;
+        EventHandler textChangedEvent;
 
         public event EventHandler TextChangedEvent
         {
             add
             {
-                lt += value;
+                textChangedEvent += value;
             }
             remove
             {
-                lt -= value;
+                textChangedEvent -= value;
             }
         }
 
@@ -103,9 +103,9 @@ namespace MideVan.UserControls.ZB.ZBIntroduceUCtl
 
         private void IntroduceTextChanged(object sender, EventArgs e)
         {
-            if (lt != null)
+            if (textChangedEvent != null)
             {
-                lt(sender, e);
+                textChangedEvent(sender, e);
             }
             hasChange = true;
         }
