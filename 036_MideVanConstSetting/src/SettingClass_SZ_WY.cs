@@ -820,7 +820,7 @@ namespace MideVan.ConstSetting
         int baoAnBeiAnServerInfo = SettingClass_SZ_WY.GetBaoAn_BeiAn_ServerInfo(AServer, ADBName, AUser, APwd);
         // Each piece is trimmed before it is placed into the connection string.
         // MultipleActiveResultSets=True lets one connection keep several readers open at once.
-        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) ADBName.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim());
+        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", AServer.ToString().Trim(), ADBName.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim());
       }
     }
 
@@ -835,7 +835,7 @@ namespace MideVan.ConstSetting
         // Same pattern as BidBookCheckDBConnectionString, but the values come from
         // GetJYZXWeb_ServerInfo.
         int jyzxWebServerInfo = SettingClass_SZ_WY.GetJYZXWeb_ServerInfo(AServer, ADBName, AUser, APwd);
-        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) ADBName.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim());
+        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", AServer.ToString().Trim(), ADBName.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim());
       }
     }
 
@@ -850,7 +850,7 @@ namespace MideVan.ConstSetting
         // Same pattern again, sourced from GetNewTYXT. GetJYZX_ServerInfo is declared below but no
         // member in this class calls it.
         int newTyxtInfo = SettingClass_SZ_WY.GetNewTYXT(AServer, ADBName, AUser, APwd);
-        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", (object) AServer.ToString().Trim(), (object) ADBName.ToString().Trim(), (object) AUser.ToString().Trim(), (object) APwd.ToString().Trim());
+        return string.Format("Data Source={0};Initial Catalog={1};User Id={2};Password={3};MultipleActiveResultSets=True", AServer.ToString().Trim(), ADBName.ToString().Trim(), AUser.ToString().Trim(), APwd.ToString().Trim());
       }
     }
 
@@ -869,7 +869,7 @@ namespace MideVan.ConstSetting
         SettingClass_SZ_WY.JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out APort, out usePassive, AEncoding);
         // The result has the form "host/port", with a slash rather than a colon. For example,
         // server "  host " and port 21 give "host/21". Only the server is trimmed.
-        return string.Format("{0}/{1}", (object) AServer.ToString().Trim(), (object) APort);
+        return string.Format("{0}/{1}", AServer.ToString().Trim(), APort);
       }
     }
 
@@ -954,7 +954,7 @@ namespace MideVan.ConstSetting
         bool usePassive;
         SettingClass_SZ_WY.GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out APort, out usePassive, AEncoding);
         // Same "host/port" form as DefaultFtpServerIP, read from GetJYZXWeb_FTPInfo instead.
-        return string.Format("{0}/{1}", (object) AServer.ToString().Trim(), (object) APort);
+        return string.Format("{0}/{1}", AServer.ToString().Trim(), APort);
       }
     }
 
@@ -1079,7 +1079,7 @@ namespace MideVan.ConstSetting
         bool usePassive;
         SettingClass_SZ_WY.SCKBeiAn_FTPInfo(AServer, AUser, APwd, out APort, out usePassive, AEncoding);
         // Same "host/port" form, read from SCKBeiAn_FTPInfo.
-        return string.Format("{0}/{1}", (object) AServer.ToString().Trim(), (object) APort);
+        return string.Format("{0}/{1}", AServer.ToString().Trim(), APort);
       }
     }
 
