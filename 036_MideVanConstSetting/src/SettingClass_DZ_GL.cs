@@ -696,8 +696,7 @@ namespace MideVan.ConstSetting
             {
                 // A new array is built on every call, so a caller changing its copy cannot affect
                 // later reads. There are 4 keywords, in this order.
-                string[] ZBSignContent = new string[4] { "工程名称", "标段名称", "工程编号", "招标编号" };
-                return ZBSignContent;
+                return new string[4] { "工程名称", "标段名称", "工程编号", "招标编号" };
             }
         }
         /// <summary>

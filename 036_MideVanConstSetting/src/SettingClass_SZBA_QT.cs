@@ -1118,10 +1118,9 @@ namespace MideVan.ConstSetting
 				bool usePassive;
 				SettingClass_SZBA_QT.JYZXBeiAn_FTPInfo(server, user, password, out port, out usePassive, encoding);
 				string encodingName = encoding.ToString();
-				string name=encodingName;
 				// This is an exact, case-sensitive match, so only the spelling "UTF-8" takes this
 				// branch. "utf-8" or "UTF8" fall through to Encoding.GetEncoding.
-				if (encodingName != null && name == "UTF-8")
+				if (encodingName != null && encodingName == "UTF-8")
 				{
 					// Encoding.UTF8 is the shared instance that emits a byte order mark from
 					// GetPreamble.
@@ -1222,10 +1221,9 @@ namespace MideVan.ConstSetting
 				bool usePassive;
 				SettingClass_SZBA_QT.GetJYZXWeb_FTPInfo(server, user, password, out port, out usePassive, encoding);
 				string encodingName = encoding.ToString();
-				string name=encodingName;
 				// Same rule as DefaultFtpEncoding: only the exact text "UTF-8" maps to
 				// Encoding.UTF8.
-				if (encodingName != null && name == "UTF-8")
+				if (encodingName != null && encodingName == "UTF-8")
 				{
 					return Encoding.UTF8;
 				}
@@ -1372,9 +1370,8 @@ namespace MideVan.ConstSetting
 				bool usePassive;
 				SettingClass_SZBA_QT.SCKBeiAn_FTPInfo(server, user, password, out port, out usePassive, encoding);
 				string encodingName = encoding.ToString();
-				string name=encodingName;
 				// Same exact "UTF-8" match as the other encoding getters.
-				if (encodingName != null && name == "UTF-8")
+				if (encodingName != null && encodingName == "UTF-8")
 				{
 					return Encoding.UTF8;
 				}

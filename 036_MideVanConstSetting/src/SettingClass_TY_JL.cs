@@ -491,8 +491,7 @@ namespace MideVan.ConstSetting
                 // A new array is built on every read, so a caller that changes the returned
                 // entries does not affect later reads. The positions matter: index 2 holds the
                 // tenderer label and the empty entries take up the other slots.
-                string[] strArry = new string[] { "", "", "招标人： ", "" };
-                return strArry;
+                return new string[] { "", "", "招标人： ", "" };
             }
         }
 
@@ -503,8 +502,7 @@ namespace MideVan.ConstSetting
                 // Same fresh-array rule as ZBSignContent, but with six slots. The bidder label is
                 // at index 2 and the representative label is at index 4. The trailing spaces are
                 // part of the text.
-                string[] strArry = new string[] { "", "", "投标人：     ", "", "投标人代表：     ", "" };
-                return strArry;
+                return new string[] { "", "", "投标人：     ", "", "投标人代表：     ", "" };
             }
         }
 
