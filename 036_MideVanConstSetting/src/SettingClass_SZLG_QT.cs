@@ -416,18 +416,18 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                // num and flag are not used by this getter, but the native signature requires them
-                // as out parameters.
-                int num;
-                bool flag;
+                // usePassive is not used by this getter, but the native signature requires it as
+                // an out parameter.
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
                 // Each FTP property makes its own native call. Reading the server, user and
                 // password means three separate reads of the configuration.
-                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
-                return string.Format("ftp://{0}:{1}/{{0}}/{{1}}/{{2}}", AServer.ToString().Trim(), num);
+                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
+                return string.Format("ftp://{0}:{1}/{{0}}/{{1}}/{{2}}", AServer.ToString().Trim(), port);
             }
         }
 
@@ -435,13 +435,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 // The user name is returned untrimmed, while the server part of the URL is
                 // trimmed.
                 return AUser.ToString();
@@ -452,13 +452,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 return APwd.ToString();
             }
         }
@@ -467,13 +467,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 string str = AEncoding.ToString();
                 return (((str != null) && (str == "gb2312")) ? Encoding.UTF8 : Encoding.GetEncoding(AEncoding.ToString()));
             }
@@ -483,13 +483,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
+                int port;
                 bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out num, out usePassive, AEncoding);
+                JYZXBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 // Only the passive flag from this call is used. The port and the strings are
                 // discarded.
                 return usePassive;
@@ -500,16 +500,16 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 // Same URL template as the default FTP server, but taken from the web FTP source.
                 // The caller supplies three path segments.
-                return string.Format("ftp://{0}:{1}/{{0}}/{{1}}/{{2}}", AServer.ToString().Trim(), num);
+                return string.Format("ftp://{0}:{1}/{{0}}/{{1}}/{{2}}", AServer.ToString().Trim(), port);
             }
         }
 
@@ -517,13 +517,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 return AUser.ToString();
             }
         }
@@ -532,13 +532,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 return APwd.ToString();
             }
         }
@@ -547,13 +547,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 string str = AEncoding.ToString();
                 return (((str != null) && (str == "gb2312")) ? Encoding.UTF8 : Encoding.GetEncoding(AEncoding.ToString()));
             }
@@ -563,13 +563,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
+                int port;
                 bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out num, out usePassive, AEncoding);
+                GetJYZXWeb_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 return usePassive;
             }
         }
@@ -601,15 +601,15 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 // Same URL template, taken from the internal FTP source.
-                return string.Format("ftp://{0}:{1}/{{0}}/{{1}}/{{2}}", AServer.ToString().Trim(), num);
+                return string.Format("ftp://{0}:{1}/{{0}}/{{1}}/{{2}}", AServer.ToString().Trim(), port);
             }
         }
 
@@ -617,13 +617,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 return AUser.ToString();
             }
         }
@@ -632,13 +632,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 return APwd.ToString();
             }
         }
@@ -647,13 +647,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
-                bool flag;
+                int port;
+                bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out num, out flag, AEncoding);
+                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 string str = AEncoding.ToString();
                 return (((str != null) && (str == "gb2312")) ? Encoding.UTF8 : Encoding.GetEncoding(AEncoding.ToString()));
             }
@@ -663,13 +663,13 @@ namespace MideVan.ConstSetting
         {
             get
             {
-                int num;
+                int port;
                 bool usePassive;
                 StringBuilder AServer = new StringBuilder(100);
                 StringBuilder AUser = new StringBuilder(100);
                 StringBuilder APwd = new StringBuilder(100);
                 StringBuilder AEncoding = new StringBuilder(100);
-                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out num, out usePassive, AEncoding);
+                SCKBeiAn_FTPInfo(AServer, AUser, APwd, out port, out usePassive, AEncoding);
                 return usePassive;
             }
         }
