@@ -359,13 +359,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 TreeGridNode tgnPar = tgn.Parent;
                 tgnPar.Nodes.Remove(tgn);
 
-                string cell3 = this.GetScoreTotal(tgnPar.Nodes);
-                tgnPar.Cells[3].Value = cell3;
+                string scoreTotal = this.GetScoreTotal(tgnPar.Nodes);
+                tgnPar.Cells[3].Value = scoreTotal;
 
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
                     wbZBWJ.Document.InvokeScript("setTableValue",
-                        new object[] { tableId, trId, tgnPar.RowIndex + 1, 3, cell3 }); //更新到网页
+                        new object[] { tableId, trId, tgnPar.RowIndex + 1, 3, scoreTotal }); //更新到网页
                 }
             }
             else

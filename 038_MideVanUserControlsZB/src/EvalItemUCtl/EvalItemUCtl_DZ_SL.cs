@@ -501,35 +501,35 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
             TreeGridNode curNode = (TreeGridNode)curRow;
             TreeGridNode parentNode = curRow.Parent;
-            TreeGridNode parentNode1 = null;
+            TreeGridNode nextTopNode = null;
             // The scan finds the next top-level row after the current row. If none is found, the
             // promoted row is appended at the end of the top level.
             for (int i = curRowIndex + 1; i <= this.treeGridView.Rows.Count - 1; i++)
             {
-                parentNode1 = (TreeGridNode)this.treeGridView.Rows[i];
-                if (parentNode1.Level == 1)
+                nextTopNode = (TreeGridNode)this.treeGridView.Rows[i];
+                if (nextTopNode.Level == 1)
                 {
                     break;
                 }
             }
             parentNode.Nodes.Remove(curNode);
             int nodeIndex = 0;
-            // parentNode1 can still be a child row when the scan reaches the last row, so its
+            // nextTopNode can still be a child row when the scan reaches the last row, so its
             // level is checked again.
-            if (parentNode1 == null || parentNode1.Level != 1)
+            if (nextTopNode == null || nextTopNode.Level != 1)
             {
                 this.treeGridView.Nodes.Add(curNode.Cells[0].Value, curNode.Cells[1].Value, curNode.Cells[2].Value, curNode.Cells[3].Value, curNode.Cells[4].Value, curNode.Cells[5].Value);
             }
             else
             {
-                nodeIndex = parentNode1.Index;
+                nodeIndex = nextTopNode.Index;
                 this.treeGridView.Nodes.Insert(nodeIndex, curNode);
             }
             parentNode.Collapse();
             parentNode.Expand();
             if (this.wbZBWJ != null && !this.wbZBWJ.IsDisposed && this.wbZBWJ.Document != null)
             {
-                int newRowIndex = (parentNode1 != null && parentNode1.Level == 1) ? parentNode1.RowIndex - 1 : this.treeGridView.Rows.Count - 1;
+                int newRowIndex = (nextTopNode != null && nextTopNode.Level == 1) ? nextTopNode.RowIndex - 1 : this.treeGridView.Rows.Count - 1;
                 if (newRowIndex != curRowIndex)
                 {
                     this.wbZBWJ.Document.InvokeScript(WebBrowserMethodNames.DeleteTableRow, new object[] { this.tableId, this.trId, curRowIndex + 1 });

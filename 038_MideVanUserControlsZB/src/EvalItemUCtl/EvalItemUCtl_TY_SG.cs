@@ -72,8 +72,8 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 				// Only rows whose item text contains "评议因素" get the context menu; every other row
 				// clears it, so delete, load and search are reachable only from those rows. A null
 				// item value throws here.
-				TreeGridNode node2 = (TreeGridNode)this.tgvTechBid.Rows[e.RowIndex];
-                if (node2.Cells[this.colTech_Item.Name].Value.ToString().IndexOf("评议因素") == -1)
+				TreeGridNode node = (TreeGridNode)this.tgvTechBid.Rows[e.RowIndex];
+                if (node.Cells[this.colTech_Item.Name].Value.ToString().IndexOf("评议因素") == -1)
                 {
                     this.tgvTechBid.ContextMenuStrip = null;
                 }
@@ -99,21 +99,21 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
 			{ 
 				selectedIndex = this.tgvTechBid.SelectedRows[0].Cells[0].RowIndex; 
 			}
-            TreeGridNode selectedNode2 = (TreeGridNode)this.tgvTechBid.Rows[selectedIndex];
-            if (selectedNode2.Cells[this.colTech_Item.Name].Value.ToString().IndexOf("评议因素") == -1)
+            TreeGridNode selectedNode = (TreeGridNode)this.tgvTechBid.Rows[selectedIndex];
+            if (selectedNode.Cells[this.colTech_Item.Name].Value.ToString().IndexOf("评议因素") == -1)
             {
                 MideVanMessageBox.ShowWarning("Excel/评议因素类型节点不能删除！");
             }
             else
             {
-                TreeGridNode selectedNode;
-                if (selectedNode2.HasChildren)
+                TreeGridNode parentNode;
+                if (selectedNode.HasChildren)
                 {
                     // Each child is removed from its parent's Nodes collection, and the script is
                     // called once per child with the same row number.
-                    foreach (TreeGridNode node2 in selectedNode2.Nodes)
+                    foreach (TreeGridNode child in selectedNode.Nodes)
                     {
-                        selectedNode2.Nodes.Remove(node2);
+                        selectedNode.Nodes.Remove(child);
                         if (((this.wbZBWJ != null) && !this.wbZBWJ.IsDisposed) && (this.wbZBWJ.Document != null))
                         {
                             this.wbZBWJ.Document.InvokeScript("reflushContractTheme", new object[] { this.htmlTableName, selectedIndex + 1 });
@@ -122,14 +122,14 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 }
                 // Level 1 nodes sit directly in the grid's Nodes collection; deeper nodes must be
                 // removed through their parent.
-                if (selectedNode2.Level != 1)
+                if (selectedNode.Level != 1)
                 {
-                    selectedNode = selectedNode2.Parent;
-                    selectedNode.Nodes.Remove(selectedNode2);
+                    parentNode = selectedNode.Parent;
+                    parentNode.Nodes.Remove(selectedNode);
                 }
                 else
                 {
-                    this.tgvTechBid.Nodes.Remove(selectedNode2);
+                    this.tgvTechBid.Nodes.Remove(selectedNode);
                 }
                 if (((this.wbZBWJ != null) && !this.wbZBWJ.IsDisposed) && (this.wbZBWJ.Document != null))
                 {
