@@ -161,19 +161,19 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 				// each panel. The button whose Text equals BidMethod gets checked. Checking it
 				// raises its CheckedChanged handler, which writes back into zbBidMethod and sets
 				// hasChanges.
-				IEnumerator enumerator = this.gbEvalMethod.Controls.GetEnumerator();
+				IEnumerator panelEnumerator = this.gbEvalMethod.Controls.GetEnumerator();
 				try
 				{
-					while (enumerator.MoveNext())
+					while (panelEnumerator.MoveNext())
 					{
-						Control control = (Control)enumerator.Current;
-						IEnumerator enumerator2 = control.Controls.GetEnumerator();
+						Control panel = (Control)panelEnumerator.Current;
+						IEnumerator buttonEnumerator = panel.Controls.GetEnumerator();
 						try
 						{
-							while (enumerator2.MoveNext())
+							while (buttonEnumerator.MoveNext())
 							{
-								Control control2 = (Control)enumerator2.Current;
-								RadioButton radioButton = control2 as RadioButton;
+								Control buttonControl = (Control)buttonEnumerator.Current;
+								RadioButton radioButton = buttonControl as RadioButton;
 								if (radioButton.Text.Equals(this.zbBidMethod.BidMethod))
 								{
 									radioButton.Checked = true;
@@ -205,12 +205,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 										else
 										{
 											this.gbEvalWeight.Visible = true;
-											foreach (Control control3 in this.plZHMethod.Controls)
+											foreach (Control weightControl in this.plZHMethod.Controls)
 											{
-												RadioButton radioButton2 = control3 as RadioButton;
-												if (radioButton2.Text.Equals(this.zbBidMethod.MethodItem))
+												RadioButton weightButton = weightControl as RadioButton;
+												if (weightButton.Text.Equals(this.zbBidMethod.MethodItem))
 												{
-													radioButton2.Checked = true;
+													weightButton.Checked = true;
 												}
 											}
 											continue;
@@ -252,31 +252,31 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 						}
 						finally
 						{
-							IDisposable disposable = enumerator2 as IDisposable;
-							if (disposable != null)
+							IDisposable buttonDisposable = buttonEnumerator as IDisposable;
+							if (buttonDisposable != null)
 							{
-								disposable.Dispose();
+								buttonDisposable.Dispose();
 							}
 						}
 					}
 				}
 				finally
 				{
-					IDisposable disposable2 = enumerator as IDisposable;
-					if (disposable2 != null)
+					IDisposable panelDisposable = panelEnumerator as IDisposable;
+					if (panelDisposable != null)
 					{
-						disposable2.Dispose();
+						panelDisposable.Dispose();
 					}
 				}
                 {
-                    string text;
+                    string isOpen;
                     // IsOpen "否" selects sealed, "是" selects open, and null or any other value
                     // leaves both buttons untouched.
-                    if ((text = this.zbBidMethod.IsOpen) != null)
+                    if ((isOpen = this.zbBidMethod.IsOpen) != null)
                     {
-                        if (!(text == "否"))
+                        if (!(isOpen == "否"))
                         {
-                            if (!(text == "是"))
+                            if (!(isOpen == "是"))
                             {
                                 return;
                             }
