@@ -366,7 +366,7 @@ namespace MideVan.BillConvert.NonStandardBill
             int endRowIndex = 0;
             // Version 2.0.0 keeps its row range on the tab itself. Every other version reads it
             // from lockData, which has to be non-null in that case.
-            if ("2.0.0".Equals(zbSetting.version))
+            if (Consts.VERSION2_0_0.Equals(zbSetting.version))
             {
                
                 startRowIndex = tab.StartRow -1;
@@ -406,20 +406,19 @@ namespace MideVan.BillConvert.NonStandardBill
 
                     foreach (AppointColData col in tab.appointData.colList)
                     {
-                        int dType = col.dataType;
-                        FetchCellValue(worksheet, col.colLetter, rowIndex, col.columndbname, dType, dic, ref IsEmtpyRow, EnunDataColType.报价列);
+                        FetchCellValue(worksheet, col.colLetter, rowIndex, col.columndbname, col.dataType, dic, ref IsEmtpyRow, EnunDataColType.报价列);
                     }
                 }
 
                 // The per-column lock flag in tab.colList is only read for versions 2.0.0 and
                 // 3.0.0. A dataType of 1 makes the column a locked column, 0 makes it a priced
                 // column, and any other value is skipped.
-                if (("2.0.0".Equals(zbSetting.version) || "3.0.0".Equals(zbSetting.version))&& tab.colList != null)
+                if ((Consts.VERSION2_0_0.Equals(zbSetting.version) || Consts.VERSION3_0_0.Equals(zbSetting.version))&& tab.colList != null)
                 { 
                     foreach (LockColData col in tab.colList)
                     {
                         int dataType = col.dataType;
-                        if (dataType == 1)//锁定
+                        if (dataType == (int)EnunDataColType.锁定列)//锁定
                         {
                             FetchCellValue(worksheet, col.colLetter, rowIndex, col.columndbname, dataType, dic, ref IsEmtpyRow, EnunDataColType.锁定列);
                         }
@@ -531,8 +530,8 @@ namespace MideVan.BillConvert.NonStandardBill
                     {
                         if ( range.FirstColumn == colIndex)
                         {
-                            object[,] xxx = range.Value as object[,];
-                            string cellstr = Convert.ToString(xxx[0, 0]);
+                            object[,] rangeValues = range.Value as object[,];
+                            string cellstr = Convert.ToString(rangeValues[0, 0]);
                             if(cellstr==null)
                                 cellstr = "";
                             if (!string.IsNullOrEmpty(cellstr.TrimEnd()))

@@ -246,7 +246,7 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// </summary>
         private string GetScoreTotal(TreeGridNodeCollection tgnCollection)
         {
-            decimal d = 0;
+            decimal total = 0;
             foreach (TreeGridNode tgn in tgnCollection)
             {
                 try
@@ -254,11 +254,11 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                     // EditedFormattedValue is read so that an edit not yet committed is counted.
                     // Blank or unparsable scores add nothing, and an empty collection gives "0".
                     if (!string.IsNullOrEmpty(tgn.Cells[3].EditedFormattedValue.ToString()))
-                        d = d + Convert.ToDecimal(tgn.Cells[3].EditedFormattedValue.ToString());
+                        total = total + Convert.ToDecimal(tgn.Cells[3].EditedFormattedValue.ToString());
                 }
                 catch { }
             }
-            return d.ToString();
+            return total.ToString();
         }
 
         /// <summary>
@@ -359,13 +359,13 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                 TreeGridNode tgnPar = tgn.Parent;
                 tgnPar.Nodes.Remove(tgn);
 
-                string cell3 = this.GetScoreTotal(tgnPar.Nodes);
-                tgnPar.Cells[3].Value = cell3;
+                string scoreTotal = this.GetScoreTotal(tgnPar.Nodes);
+                tgnPar.Cells[3].Value = scoreTotal;
 
                 if (wbZBWJ != null && !wbZBWJ.IsDisposed && wbZBWJ.Document != null)
                 {
                     wbZBWJ.Document.InvokeScript("setTableValue",
-                        new object[] { tableId, trId, tgnPar.RowIndex + 1, 3, cell3 }); //更新到网页
+                        new object[] { tableId, trId, tgnPar.RowIndex + 1, 3, scoreTotal }); //更新到网页
                 }
             }
             else
@@ -421,12 +421,12 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
             }
             else
             {
-                object[] obj = new object[row.Cells.Count];
+                object[] cells = new object[row.Cells.Count];
                 for (int i = 0; i < row.Cells.Count; i++)
                 {
-                    obj[i] = row.Cells[i].Value;
+                    cells[i] = row.Cells[i].Value;
                 }
-                treeGridView.Nodes.Add(obj);
+                treeGridView.Nodes.Add(cells);
             }
             topNode.Collapse();
             topNode.Expand();
@@ -480,15 +480,15 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
                     break;
             }
             DataGridViewRow row = tgn;
-            object[] obj = new object[row.Cells.Count];
+            object[] cells = new object[row.Cells.Count];
             treeGridView.Nodes.Remove(tgn);
             // The cell values are copied into an array because the row is rebuilt under the new
             // parent, not moved.
             for (int i = 0; i < row.Cells.Count; i++)
             {
-                obj[i] = row.Cells[i].Value;
+                cells[i] = row.Cells[i].Value;
             }
-            tgn = topNodePrev.Nodes.Add(obj);
+            tgn = topNodePrev.Nodes.Add(cells);
             topNodePrev.Expand();
             // Recalculating here updates the new parent's sum and the tab total. The new leaf's
             // score is left editable.

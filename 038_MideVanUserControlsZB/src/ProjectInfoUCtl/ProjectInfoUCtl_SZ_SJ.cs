@@ -17,9 +17,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 	{
 		public delegate void CheckChangedHandler(object sender, EventArgs e);
 
-		private EventHandler aaa;
+		private EventHandler projectNameEvent;
 
-		private CheckChangedHandler aab;
+		private CheckChangedHandler checkedChangedEvent;
 
 		private ProjectInfoSetting_SZ_SJ projectSettings;
 
@@ -88,26 +88,26 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 // Lock-free add: the new list is built from a snapshot and swapped in only if no
                 // other thread changed the field meanwhile. Otherwise it retries with the newer
                 // value.
-                EventHandler eventHandler = this.aaa;
+                EventHandler eventHandler = this.projectNameEvent;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Combine((Delegate)eventHandler2, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.aaa, value2, eventHandler2);
+                    EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.projectNameEvent, value2, eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
-                EventHandler eventHandler = this.aaa;
+                EventHandler eventHandler = this.projectNameEvent;
                 EventHandler eventHandler2;
                 do
                 {
                     eventHandler2 = eventHandler;
-                    EventHandler value2 = (EventHandler)Delegate.Remove((Delegate)eventHandler2, (Delegate)value);
-                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.aaa, value2, eventHandler2);
+                    EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
+                    eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.projectNameEvent, value2, eventHandler2);
                 }
                 while ((object)eventHandler != eventHandler2);
             }
@@ -120,26 +120,26 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 			{
 				// Same compare-and-swap retry as ProjectNameEvent, applied to the CheckedChanged
 				// list.
-				CheckChangedHandler checkChangedHandler = this.aab;
+				CheckChangedHandler checkChangedHandler = this.checkedChangedEvent;
 				CheckChangedHandler checkChangedHandler2;
 				do
 				{
 					checkChangedHandler2 = checkChangedHandler;
-					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Combine((Delegate)checkChangedHandler2, (Delegate)value);
-					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.aab, value2, checkChangedHandler2);
+					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Combine(checkChangedHandler2, value);
+					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.checkedChangedEvent, value2, checkChangedHandler2);
 				}
 				while ((object)checkChangedHandler != checkChangedHandler2);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			remove
 			{
-				CheckChangedHandler checkChangedHandler = this.aab;
+				CheckChangedHandler checkChangedHandler = this.checkedChangedEvent;
 				CheckChangedHandler checkChangedHandler2;
 				do
 				{
 					checkChangedHandler2 = checkChangedHandler;
-					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Remove((Delegate)checkChangedHandler2, (Delegate)value);
-					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.aab, value2, checkChangedHandler2);
+					CheckChangedHandler value2 = (CheckChangedHandler)Delegate.Remove(checkChangedHandler2, value);
+					checkChangedHandler = Interlocked.CompareExchange<CheckChangedHandler>(ref this.checkedChangedEvent, value2, checkChangedHandler2);
 				}
 				while ((object)checkChangedHandler != checkChangedHandler2);
 			}
@@ -161,19 +161,19 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 				// each panel. The button whose Text equals BidMethod gets checked. Checking it
 				// raises its CheckedChanged handler, which writes back into zbBidMethod and sets
 				// hasChanges.
-				IEnumerator enumerator = this.gbEvalMethod.Controls.GetEnumerator();
+				IEnumerator panelEnumerator = this.gbEvalMethod.Controls.GetEnumerator();
 				try
 				{
-					while (enumerator.MoveNext())
+					while (panelEnumerator.MoveNext())
 					{
-						Control control = (Control)enumerator.Current;
-						IEnumerator enumerator2 = control.Controls.GetEnumerator();
+						Control panel = (Control)panelEnumerator.Current;
+						IEnumerator buttonEnumerator = panel.Controls.GetEnumerator();
 						try
 						{
-							while (enumerator2.MoveNext())
+							while (buttonEnumerator.MoveNext())
 							{
-								Control control2 = (Control)enumerator2.Current;
-								RadioButton radioButton = control2 as RadioButton;
+								Control buttonControl = (Control)buttonEnumerator.Current;
+								RadioButton radioButton = buttonControl as RadioButton;
 								if (radioButton.Text.Equals(this.zbBidMethod.BidMethod))
 								{
 									radioButton.Checked = true;
@@ -205,12 +205,12 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 										else
 										{
 											this.gbEvalWeight.Visible = true;
-											foreach (Control control3 in this.plZHMethod.Controls)
+											foreach (Control weightControl in this.plZHMethod.Controls)
 											{
-												RadioButton radioButton2 = control3 as RadioButton;
-												if (radioButton2.Text.Equals(this.zbBidMethod.MethodItem))
+												RadioButton weightButton = weightControl as RadioButton;
+												if (weightButton.Text.Equals(this.zbBidMethod.MethodItem))
 												{
-													radioButton2.Checked = true;
+													weightButton.Checked = true;
 												}
 											}
 											continue;
@@ -219,8 +219,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 										// from SortBy. A null or unrecognised SortBy leaves all
 										// three ranking buttons as they were.
 										this.gbSortBy.Visible = true;
-										string text2;
-										if ((text2 = this.zbBidMethod.SortBy) == null)
+										string sortBy;
+										if ((sortBy = this.zbBidMethod.SortBy) == null)
 										{
 											continue;
 										}
@@ -229,9 +229,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 										// SuccessfulCandidatesQuantity1 of "是" selects the first
 										// unranked option with no count. Any other value selects
 										// the second option and shows that value as the count.
-										if (!(text2 == "否"))
+										if (!(sortBy == "否"))
 										{
-											if (text2 != "是")
+											if (sortBy != "是")
 											{
 												continue;
 											}
@@ -252,31 +252,31 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 						}
 						finally
 						{
-							IDisposable disposable = enumerator2 as IDisposable;
-							if (disposable != null)
+							IDisposable buttonDisposable = buttonEnumerator as IDisposable;
+							if (buttonDisposable != null)
 							{
-								disposable.Dispose();
+								buttonDisposable.Dispose();
 							}
 						}
 					}
 				}
 				finally
 				{
-					IDisposable disposable2 = enumerator as IDisposable;
-					if (disposable2 != null)
+					IDisposable panelDisposable = panelEnumerator as IDisposable;
+					if (panelDisposable != null)
 					{
-						disposable2.Dispose();
+						panelDisposable.Dispose();
 					}
 				}
                 {
-                    string text;
+                    string isOpen;
                     // IsOpen "否" selects sealed, "是" selects open, and null or any other value
                     // leaves both buttons untouched.
-                    if ((text = this.zbBidMethod.IsOpen) != null)
+                    if ((isOpen = this.zbBidMethod.IsOpen) != null)
                     {
-                        if (!(text == "否"))
+                        if (!(isOpen == "否"))
                         {
-                            if (!(text == "是"))
+                            if (!(isOpen == "是"))
                             {
                                 return;
                             }
@@ -411,8 +411,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 switch (label = this.pgProjectInfo.SelectedGridItem.Label)
                 {
                     case "检测机构":
-                        if (aaa != null)
-                            aaa(text, new EventArgs());
+                        if (projectNameEvent != null)
+                            projectNameEvent(text, new EventArgs());
                         break;
                 }
 
@@ -458,9 +458,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 			// Subscribers receive the radio button itself as sender, so they can read its Name,
 			// Text and Checked.
 			this.hasChanges = true;
-			if (this.aab != null)
+			if (this.checkedChangedEvent != null)
 			{
-				this.aab(radioButton, new EventArgs());
+				this.checkedChangedEvent(radioButton, new EventArgs());
 			}
 		}
 
@@ -534,8 +534,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetFocus(byte type)
 		{
-			byte b = type;
-			if (b == 0)
+			if (type == 0)
 			{
 				// Type 0 moves from the current selection up two levels, then to the second item
 				// of the first group. This needs a selected item with two parent levels and enough
@@ -543,7 +542,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
 				this.pgProjectInfo.SelectedGridItem = this.pgProjectInfo.SelectedGridItem.Parent.Parent.GridItems[0].GridItems[1];
 				return;
 			}
-			if (b != 1)
+			if (type != 1)
 			{
 				return;
 			}
