@@ -149,11 +149,11 @@ namespace PlugInLib {
 					Init();
 				}
 				helper = new IPDFEvents_SinkHelper();
-				int num;
+				int cookie;
 				// Advise comes first: if it throws, the sink is never stored, the list stays as it
 				// was, and the finally block still releases the lock.
-				m_ConnectionPoint.Advise(helper, out num);
-				helper.m_dwCookie = num;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				// Combining with the null field yields the handler itself, so the field equals the
 				// handler and the Equals test in remove can match it.
 				helper.m_OnSignFinishDelegate = (IPDFEvents_OnSignFinishEventHandler) Delegate.Combine(helper.m_OnSignFinishDelegate, handler);
@@ -215,9 +215,9 @@ namespace PlugInLib {
 					Init();
 				}
 				helper = new IPDFEvents_SinkHelper();
-				int num;
-				m_ConnectionPoint.Advise(helper, out num);
-				helper.m_dwCookie = num;
+				int cookie;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnSignatureDeleteDelegate = (IPDFEvents_OnSignatureDeleteEventHandler) Delegate.Combine(helper.m_OnSignatureDeleteDelegate, handler);
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -267,9 +267,9 @@ namespace PlugInLib {
 					Init();
 				}
 				helper = new IPDFEvents_SinkHelper();
-				int num;
-				m_ConnectionPoint.Advise(helper, out num);
-				helper.m_dwCookie = num;
+				int cookie;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnLoadUrlFinishDelegate = (IPDFEvents_OnLoadUrlFinishEventHandler) Delegate.Combine(helper.m_OnLoadUrlFinishDelegate, handler);
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -319,9 +319,9 @@ namespace PlugInLib {
 					Init();
 				}
 				helper = new IPDFEvents_SinkHelper();
-				int num;
-				m_ConnectionPoint.Advise(helper, out num);
-				helper.m_dwCookie = num;
+				int cookie;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnUploadFinishDelegate = (IPDFEvents_OnUploadFinishEventHandler) Delegate.Combine(helper.m_OnUploadFinishDelegate, handler);
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -371,9 +371,9 @@ namespace PlugInLib {
 					Init();
 				}
 				helper = new IPDFEvents_SinkHelper();
-				int num;
-				m_ConnectionPoint.Advise(helper, out num);
-				helper.m_dwCookie = num;
+				int cookie;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnSignSilienceFinishDelegate = (IPDFEvents_OnSignSilienceFinishEventHandler) Delegate.Combine(helper.m_OnSignSilienceFinishDelegate, handler);
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -423,9 +423,9 @@ namespace PlugInLib {
 					Init();
 				}
 				helper = new IPDFEvents_SinkHelper();
-				int num;
-				m_ConnectionPoint.Advise(helper, out num);
-				helper.m_dwCookie = num;
+				int cookie;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnBatchSealSignFinishDelegate = (IPDFEvents_OnBatchSealSignFinishEventHandler) Delegate.Combine(helper.m_OnBatchSealSignFinishDelegate, handler);
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -475,9 +475,9 @@ namespace PlugInLib {
 					Init();
 				}
 				helper = new IPDFEvents_SinkHelper();
-				int num;
-				m_ConnectionPoint.Advise(helper, out num);
-				helper.m_dwCookie = num;
+				int cookie;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnConvertFileToPdfFinishDelegate = (IPDFEvents_OnConvertFileToPdfFinishEventHandler) Delegate.Combine(helper.m_OnConvertFileToPdfFinishDelegate, handler);
 				m_aEventSinkHelpers.Add(helper);
 			}
@@ -527,9 +527,9 @@ namespace PlugInLib {
 					Init();
 				}
 				helper = new IPDFEvents_SinkHelper();
-				int num;
-				m_ConnectionPoint.Advise(helper, out num);
-				helper.m_dwCookie = num;
+				int cookie;
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				helper.m_OnHandSignFinishDelegate = (IPDFEvents_OnHandSignFinishEventHandler) Delegate.Combine(helper.m_OnHandSignFinishDelegate, handler);
 				m_aEventSinkHelpers.Add(helper);
 			}
