@@ -89,11 +89,11 @@ namespace SDPAXLib{
                     this.Init();
                 }
                 helper = new _DSDPAXEvents_SinkHelper();
-                int num;
+                int cookie;
                 // If Advise fails, the sink is not stored, and the lock is still released by the
                 // finally block.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Combine with null returns the handler itself, so remove can find this sink with
                 // Equals.
                 helper.m_StampCompleteDelegate = (_DSDPAXEvents_StampCompleteEventHandler)Delegate.Combine(helper.m_StampCompleteDelegate, h);
@@ -157,9 +157,9 @@ namespace SDPAXLib{
                     this.Init();
                 }
                 helper = new _DSDPAXEvents_SinkHelper();
-                int num;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                int cookie;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_StampCancelDelegate = (_DSDPAXEvents_StampCancelEventHandler)Delegate.Combine(helper.m_StampCancelDelegate, h);
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -215,9 +215,9 @@ namespace SDPAXLib{
                     this.Init();
                 }
                 helper = new _DSDPAXEvents_SinkHelper();
-                int num;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                int cookie;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_StampDeleteDelegate = (_DSDPAXEvents_StampDeleteEventHandler)Delegate.Combine(helper.m_StampDeleteDelegate, h);
                 this.m_aEventSinkHelpers.Add(helper);
             }
