@@ -236,12 +236,12 @@ namespace Weltano.Pki
 			{
 				// The native call comes first, and the cached value is updated only after it
 				// succeeds, so a rejected algorithm leaves the old value in place.
-				int num = Interop.WeltanoPKIMsgEnvelopedDataSetEncAlgorithm(handle, value);
+				int ret = Interop.WeltanoPKIMsgEnvelopedDataSetEncAlgorithm(handle, value);
 				// The native calls return 1 on success. Any other value is passed on as the
 				// exception's error code.
-				if (num != 1)
+				if (ret != 1)
 				{
-					throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataSetEncAlgorithm fail");
+					throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataSetEncAlgorithm fail");
 				}
 				encAlgorithm = value;
 			}
@@ -266,10 +266,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void SetNoContentInfo()
 		{
-			int num = Interop.WeltanoPKIMsgEnvelopedDataSetNoContentInfo(handle);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIMsgEnvelopedDataSetNoContentInfo(handle);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataSetNoContentInfo fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataSetNoContentInfo fail");
 			}
 			isContentInfo = false;
 		}
@@ -284,10 +284,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void AddEncryptCertificate(Certificate cert, int flag)
 		{
-			int num = Interop.WeltanoPKIMsgEnvelopedDataAddCert(handle, cert.Handle, flag);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIMsgEnvelopedDataAddCert(handle, cert.Handle, flag);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataAddCert fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataAddCert fail");
 			}
 		}
 
@@ -302,10 +302,10 @@ namespace Weltano.Pki
 		{
 			// Decryption certificates are always added with flag 0. The key-id flag only matters
 			// when encrypting.
-			int num = Interop.WeltanoPKIMsgEnvelopedDataAddCert(handle, cert.Handle, 0);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIMsgEnvelopedDataAddCert(handle, cert.Handle, 0);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataAddCert fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataAddCert fail");
 			}
 		}
 
@@ -318,10 +318,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void SetPassword(string pwd)
 		{
-			int num = InteropHelper.WeltanoPKIMsgEnvelopedDataSetPwd(handle, pwd);
-			if (num != 1)
+			int ret = InteropHelper.WeltanoPKIMsgEnvelopedDataSetPwd(handle, pwd);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataSetPwd fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataSetPwd fail");
 			}
 		}
 
@@ -334,10 +334,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void SetCryptoHandle(Device device)
 		{
-			int num = Interop.WeltanoPKIMsgEnvelopedDataSetCryptoHandle(handle, device.Handle);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIMsgEnvelopedDataSetCryptoHandle(handle, device.Handle);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataSetCryptoHandle fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataSetCryptoHandle fail");
 			}
 		}
 
@@ -460,10 +460,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public static void SetDecryptCertByConfig(Certificate cert)
 		{
-			int num = Interop.WeltanoPKIConfigEnvelopedDataSetDecryptCert(cert.Handle);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIConfigEnvelopedDataSetDecryptCert(cert.Handle);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIConfigEnvelopedDataSetDecryptCert fail");
+				throw new PkiException(ret, "WeltanoPKIConfigEnvelopedDataSetDecryptCert fail");
 			}
 		}
 
@@ -477,10 +477,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void AddStore(CertStore store)
 		{
-			int num = Interop.WeltanoPKIMsgEnvelopedDataAddStore(handle, store.Handle);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIMsgEnvelopedDataAddStore(handle, store.Handle);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataAddStore fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataAddStore fail");
 			}
 		}
 
@@ -520,10 +520,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void DecryptInit()
 		{
-			int num = Interop.WeltanoPKIMsgEnvelopedDataDecryptInit(handle);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIMsgEnvelopedDataDecryptInit(handle);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataDecryptInit fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataDecryptInit fail");
 			}
 		}
 
@@ -563,10 +563,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void DecryptFinal()
 		{
-			int num = Interop.WeltanoPKIMsgEnvelopedDataDecryptFinal(handle);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIMsgEnvelopedDataDecryptFinal(handle);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataDecryptFinal fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataDecryptFinal fail");
 			}
 		}
 
@@ -613,10 +613,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void DecryptPostCheckByConfig()
 		{
-			int num = Interop.WeltanoPKIAppEnvelopedDataDecryptPostCheck(handle);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIAppEnvelopedDataDecryptPostCheck(handle);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIAppEnvelopedDataDecryptPostCheck fail");
+				throw new PkiException(ret, "WeltanoPKIAppEnvelopedDataDecryptPostCheck fail");
 			}
 		}
 
@@ -701,10 +701,10 @@ namespace Weltano.Pki
 		/// <version>1.0.0</version>
 		public void SetAttribute(int atrrId, int value)
 		{
-			int num = Interop.WeltanoPKIMsgEnvelopedDataSetIntegerAttribute(Handle, atrrId, value);
-			if (num != 1)
+			int ret = Interop.WeltanoPKIMsgEnvelopedDataSetIntegerAttribute(Handle, atrrId, value);
+			if (ret != 1)
 			{
-				throw new PkiException(num, "WeltanoPKIMsgEnvelopedDataSetIntegerAttribute Fail");
+				throw new PkiException(ret, "WeltanoPKIMsgEnvelopedDataSetIntegerAttribute Fail");
 			}
 		}
 
