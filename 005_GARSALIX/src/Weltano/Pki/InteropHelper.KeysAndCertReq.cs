@@ -1061,19 +1061,19 @@ namespace Weltano.Pki
         /// </summary>
         internal static IntPtr WeltanoPKICryptoGetAllDevicesEx(int[] types, int flag)
         {
-            int num = types.Length;
-            IntPtr pWeltanoPKICryptoMarketInfo = Interop.WeltanoPKICryptoAllocMemory(4 * num);
+            int typeCount = types.Length;
+            IntPtr pWeltanoPKICryptoMarketInfo = Interop.WeltanoPKICryptoAllocMemory(4 * typeCount);
             if (pWeltanoPKICryptoMarketInfo == IntPtr.Zero)
             {
                 return IntPtr.Zero;
             }
 
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < typeCount; i++)
             {
                 Marshal.WriteInt32(pWeltanoPKICryptoMarketInfo, 4 * i, types[i]);
             }
 
-            IntPtr devList = Interop.WeltanoPKICryptoGetAllDevicesEx(pWeltanoPKICryptoMarketInfo, num, flag);
+            IntPtr devList = Interop.WeltanoPKICryptoGetAllDevicesEx(pWeltanoPKICryptoMarketInfo, typeCount, flag);
             Interop.WeltanoPKICryptoFreeMemory(pWeltanoPKICryptoMarketInfo);
 
             return devList;

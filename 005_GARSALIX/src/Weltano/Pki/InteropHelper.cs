@@ -975,7 +975,7 @@ namespace Weltano.Pki
             // Starts nonzero so that a zero in the first byte counts as an ending string, not the
             // end of the list. An empty first string therefore gives count 1, and the block must
             // hold a second zero after it.
-            byte num = 1;
+            byte previous = 1;
             Int32 count = 0;
             List<byte> memArray = new List<byte>();
 
@@ -990,11 +990,11 @@ namespace Weltano.Pki
                 {
                     // Two zeros in a row end the list, and the second zero is not counted as a
                     // string. Example: "a\0bc\0\0" gives count 2.
-                    if (num == 0x00)
+                    if (previous == 0x00)
                         break;
                     count = count + 1;
                 }
-                num = data;
+                previous = data;
             }
 
             mem = memArray.ToArray();

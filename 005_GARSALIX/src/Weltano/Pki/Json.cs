@@ -539,15 +539,15 @@ namespace Weltano.Pki
 			{
 				return false;
 			}
-			char[] array = str.ToCharArray();
+			char[] chars = str.ToCharArray();
 			int pos = 0;
-			if (!TryDecode(array, ref pos, out json))
+			if (!TryDecode(chars, ref pos, out json))
 			{
 				return false;
 			}
 			// The whole input must be consumed. Trailing non-whitespace after a complete value, as
 			// in "{}x", makes the parse fail.
-			if (pos == array.Length)
+			if (pos == chars.Length)
 			{
 				return true;
 			}
@@ -713,8 +713,8 @@ namespace Weltano.Pki
 			// The output can never be longer than the remaining input, because every escape
 			// sequence decodes to fewer characters than it occupies. That is why this buffer is
 			// never overrun.
-			char[] array = new char[chs.Length - pos];
-			int num = 0;
+			char[] decoded = new char[chs.Length - pos];
+			int length = 0;
 			while (pos < chs.Length)
 			{
 				if (chs[pos] == '"')
@@ -729,7 +729,7 @@ namespace Weltano.Pki
 					{
 						return false;
 					}
-					array[num++] = chs[pos];
+					decoded[length++] = chs[pos];
 					pos++;
 					continue;
 				}
@@ -740,42 +740,42 @@ namespace Weltano.Pki
 				}
 				if (chs[pos] == '\\')
 				{
-					array[num++] = '\\';
+					decoded[length++] = '\\';
 					pos++;
 				}
 				else if (chs[pos] == '"')
 				{
-					array[num++] = '"';
+					decoded[length++] = '"';
 					pos++;
 				}
 				else if (chs[pos] == '/')
 				{
-					array[num++] = '/';
+					decoded[length++] = '/';
 					pos++;
 				}
 				else if (chs[pos] == 'b')
 				{
-					array[num++] = '\b';
+					decoded[length++] = '\b';
 					pos++;
 				}
 				else if (chs[pos] == 'r')
 				{
-					array[num++] = '\r';
+					decoded[length++] = '\r';
 					pos++;
 				}
 				else if (chs[pos] == 'n')
 				{
-					array[num++] = '\n';
+					decoded[length++] = '\n';
 					pos++;
 				}
 				else if (chs[pos] == 't')
 				{
-					array[num++] = '\t';
+					decoded[length++] = '\t';
 					pos++;
 				}
 				else if (chs[pos] == 'f')
 				{
-					array[num++] = '\f';
+					decoded[length++] = '\f';
 					pos++;
 				}
 				else
@@ -789,11 +789,11 @@ namespace Weltano.Pki
 					{
 						return false;
 					}
-					if (!hexDecode(chs, ref pos, out array[num]))
+					if (!hexDecode(chs, ref pos, out decoded[length]))
 					{
 						return false;
 					}
-					if (array[num] >= '\ud800' && array[num] < '\udc00')
+					if (decoded[length] >= '\ud800' && decoded[length] < '\udc00')
 					{
 						if (pos + 6 > chs.Length)
 						{
@@ -809,25 +809,25 @@ namespace Weltano.Pki
 							return false;
 						}
 						pos++;
-						num++;
-						if (!hexDecode(chs, ref pos, out array[num]))
+						length++;
+						if (!hexDecode(chs, ref pos, out decoded[length]))
 						{
 							return false;
 						}
-						if (array[num] > '\udfff' || array[num] < '\udc00')
+						if (decoded[length] > '\udfff' || decoded[length] < '\udc00')
 						{
 							return false;
 						}
-						num++;
+						length++;
 					}
 					else
 					{
 						// A lone low surrogate with no high surrogate before it is rejected.
-						if (array[num] >= '\udc00' && array[num] <= '\udfff')
+						if (decoded[length] >= '\udc00' && decoded[length] <= '\udfff')
 						{
 							return false;
 						}
-						num++;
+						length++;
 					}
 				}
 			}
@@ -838,7 +838,7 @@ namespace Weltano.Pki
 				return false;
 			}
 			pos++;
-			json = Json.NewString(new string(array, 0, num));
+			json = Json.NewString(new string(decoded, 0, length));
 			return true;
 		}
 
@@ -847,30 +847,30 @@ namespace Weltano.Pki
 			value = '\0';
 			// Each digit is shifted into place from the most significant nibble down. For example,
 			// "00e9" gives 0<<12 | 0<<8 | 14<<4 | 9 = 0xE9.
-			int num = decodeByte(hex[pos++]);
-			if (num < 0)
+			int digit = decodeByte(hex[pos++]);
+			if (digit < 0)
 			{
 				return false;
 			}
-			value = (char)(num << 12);
-			num = decodeByte(hex[pos++]);
-			if (num < 0)
+			value = (char)(digit << 12);
+			digit = decodeByte(hex[pos++]);
+			if (digit < 0)
 			{
 				return false;
 			}
-			value = (char)(value | (ushort)(num << 8));
-			num = decodeByte(hex[pos++]);
-			if (num < 0)
+			value = (char)(value | (ushort)(digit << 8));
+			digit = decodeByte(hex[pos++]);
+			if (digit < 0)
 			{
 				return false;
 			}
-			value = (char)(value | (ushort)(num << 4));
-			num = decodeByte(hex[pos++]);
-			if (num < 0)
+			value = (char)(value | (ushort)(digit << 4));
+			digit = decodeByte(hex[pos++]);
+			if (digit < 0)
 			{
 				return false;
 			}
-			value = (char)(value | num);
+			value = (char)(value | digit);
 			return true;
 		}
 
@@ -924,14 +924,14 @@ namespace Weltano.Pki
 		private static bool TryDecodeNumber(char[] chs, ref int pos, out Json json)
 		{
 			json = null;
-			int num = pos;
+			int end = pos;
 			// Collects the widest run of characters that could belong to a number. The regex then
 			// decides whether that run is valid, so "1-2" is taken as one token and rejected.
-			while (num < chs.Length && ((chs[num] == 'e' || chs[num] == 'E' || chs[num] == '-' || chs[num] == '+' || chs[num] == '.') || (chs[num] >= '0' && chs[num] <= '9')))
+			while (end < chs.Length && ((chs[end] == 'e' || chs[end] == 'E' || chs[end] == '-' || chs[end] == '+' || chs[end] == '.') || (chs[end] >= '0' && chs[end] <= '9')))
 			{
-				num++;
+				end++;
 			}
-			string input = new string(chs, pos, num - pos);
+			string input = new string(chs, pos, end - pos);
 			if (!regex.IsMatch(input))
 			{
 				return false;
@@ -946,7 +946,7 @@ namespace Weltano.Pki
 			json = Json.NewNumber(numberValue);
 			// pos is advanced only on success, so a failed number leaves the caller's position
 			// unchanged.
-			pos = num;
+			pos = end;
 			return true;
 		}
 
@@ -1127,43 +1127,43 @@ namespace Weltano.Pki
 				}
 				return "false";
 			}
-			int num;
+			int size;
 			if (booleanValue)
 			{
 				// The size is the indent width plus the literal's length, 4 for "true" and 5 for
 				// "false". For example, two tabs give 2 + 4 = 6 characters for "  true".
-				num = indentString.Length * indent + 4;
+				size = indentString.Length * indent + 4;
 			}
 			else
 			{
-				num = indentString.Length * indent + 5;
+				size = indentString.Length * indent + 5;
 			}
-			char[] array = new char[num];
-			char[] array2 = indentString.ToCharArray();
-			int num2 = 0;
+			char[] buffer = new char[size];
+			char[] indentChars = indentString.ToCharArray();
+			int length = 0;
 			for (int i = 0; i < indent; i++)
 			{
-				for (int j = 0; j < array2.Length; j++)
+				for (int j = 0; j < indentChars.Length; j++)
 				{
-					array[num2++] = array2[j];
+					buffer[length++] = indentChars[j];
 				}
 			}
 			if (booleanValue)
 			{
-				array[num2++] = 't';
-				array[num2++] = 'r';
-				array[num2++] = 'u';
-				array[num2++] = 'e';
+				buffer[length++] = 't';
+				buffer[length++] = 'r';
+				buffer[length++] = 'u';
+				buffer[length++] = 'e';
 			}
 			else
 			{
-				array[num2++] = 'f';
-				array[num2++] = 'a';
-				array[num2++] = 'l';
-				array[num2++] = 's';
-				array[num2++] = 'e';
+				buffer[length++] = 'f';
+				buffer[length++] = 'a';
+				buffer[length++] = 'l';
+				buffer[length++] = 's';
+				buffer[length++] = 'e';
 			}
-			return new string(array);
+			return new string(buffer);
 		}
 
 		private string EncodeNull(string lf, int indent, string indentString)
@@ -1172,22 +1172,22 @@ namespace Weltano.Pki
 			{
 				return "null";
 			}
-			int num = indentString.Length * indent + 4;
-			char[] array = new char[num];
-			char[] array2 = indentString.ToCharArray();
-			int num2 = 0;
+			int size = indentString.Length * indent + 4;
+			char[] buffer = new char[size];
+			char[] indentChars = indentString.ToCharArray();
+			int length = 0;
 			for (int i = 0; i < indent; i++)
 			{
-				for (int j = 0; j < array2.Length; j++)
+				for (int j = 0; j < indentChars.Length; j++)
 				{
-					array[num2++] = array2[j];
+					buffer[length++] = indentChars[j];
 				}
 			}
-			array[num2++] = 'n';
-			array[num2++] = 'u';
-			array[num2++] = 'l';
-			array[num2++] = 'l';
-			return new string(array);
+			buffer[length++] = 'n';
+			buffer[length++] = 'u';
+			buffer[length++] = 'l';
+			buffer[length++] = 'l';
+			return new string(buffer);
 		}
 
 		private string EncodeNumber(string lf, int indent, string indentString)
@@ -1198,96 +1198,96 @@ namespace Weltano.Pki
 				// output is the '.' that the parser requires.
 				return numberValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			}
-			int num = indentString.Length * indent;
-			char[] array = new char[num];
-			char[] array2 = indentString.ToCharArray();
-			int num2 = 0;
+			int size = indentString.Length * indent;
+			char[] buffer = new char[size];
+			char[] indentChars = indentString.ToCharArray();
+			int length = 0;
 			for (int i = 0; i < indent; i++)
 			{
-				for (int j = 0; j < array2.Length; j++)
+				for (int j = 0; j < indentChars.Length; j++)
 				{
-					array[num2++] = array2[j];
+					buffer[length++] = indentChars[j];
 				}
 			}
-			return new string(array) + numberValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
+			return new string(buffer) + numberValue.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		private string EncodeString(string lf, int indent, string indentString)
 		{
-			char[] array = stringValue.ToCharArray();
-			char[] array2 = new char[array.Length * 6 + 2 + indentString.Length * indent];
-			int num = 0;
-			char[] array3 = indentString.ToCharArray();
+			char[] chars = stringValue.ToCharArray();
+			char[] buffer = new char[chars.Length * 6 + 2 + indentString.Length * indent];
+			int length = 0;
+			char[] indentChars = indentString.ToCharArray();
 			for (int i = 0; i < indent; i++)
 			{
-				for (int j = 0; j < array3.Length; j++)
+				for (int j = 0; j < indentChars.Length; j++)
 				{
-					array2[num++] = array3[j];
+					buffer[length++] = indentChars[j];
 				}
 			}
-			array2[num++] = '"';
-			for (int k = 0; k < array.Length; k++)
+			buffer[length++] = '"';
+			for (int k = 0; k < chars.Length; k++)
 			{
-				if (array[k] == '"')
+				if (chars[k] == '"')
 				{
-					array2[num++] = '\\';
-					array2[num++] = '"';
+					buffer[length++] = '\\';
+					buffer[length++] = '"';
 				}
-				else if (array[k] == '\\')
+				else if (chars[k] == '\\')
 				{
-					array2[num++] = '\\';
-					array2[num++] = '\\';
+					buffer[length++] = '\\';
+					buffer[length++] = '\\';
 				}
-				else if (array[k] == '/')
+				else if (chars[k] == '/')
 				{
-					array2[num++] = '\\';
-					array2[num++] = '/';
+					buffer[length++] = '\\';
+					buffer[length++] = '/';
 				}
-				else if (array[k] == '\b')
+				else if (chars[k] == '\b')
 				{
-					array2[num++] = '\\';
-					array2[num++] = 'b';
+					buffer[length++] = '\\';
+					buffer[length++] = 'b';
 				}
-				else if (array[k] == '\f')
+				else if (chars[k] == '\f')
 				{
-					array2[num++] = '\\';
-					array2[num++] = 'f';
+					buffer[length++] = '\\';
+					buffer[length++] = 'f';
 				}
-				else if (array[k] == '\n')
+				else if (chars[k] == '\n')
 				{
-					array2[num++] = '\\';
-					array2[num++] = 'n';
+					buffer[length++] = '\\';
+					buffer[length++] = 'n';
 				}
-				else if (array[k] == '\r')
+				else if (chars[k] == '\r')
 				{
-					array2[num++] = '\\';
-					array2[num++] = 'r';
+					buffer[length++] = '\\';
+					buffer[length++] = 'r';
 				}
-				else if (array[k] == '\t')
+				else if (chars[k] == '\t')
 				{
-					array2[num++] = '\\';
-					array2[num++] = 't';
+					buffer[length++] = '\\';
+					buffer[length++] = 't';
 				}
-				else if (array[k] <= '\u001f' || (array[k] >= '\ud800' && array[k] <= '\udfff'))
+				else if (chars[k] <= '\u001f' || (chars[k] >= '\ud800' && chars[k] <= '\udfff'))
 				{
-					array2[num++] = '\\';
-					array2[num++] = 'u';
-					int num2 = (array[k] >> 12) & 0xF;
-					array2[num++] = hexEncode(num2);
-					num2 = (array[k] >> 8) & 0xF;
-					array2[num++] = hexEncode(num2);
-					num2 = (array[k] >> 4) & 0xF;
-					array2[num++] = hexEncode(num2);
-					num2 = (array[k] & 0xF);
-					array2[num++] = hexEncode(num2);
+					buffer[length++] = '\\';
+					buffer[length++] = 'u';
+					int nibble = (chars[k] >> 12) & 0xF;
+					buffer[length++] = hexEncode(nibble);
+					nibble = (chars[k] >> 8) & 0xF;
+					buffer[length++] = hexEncode(nibble);
+					nibble = (chars[k] >> 4) & 0xF;
+					buffer[length++] = hexEncode(nibble);
+					nibble = (chars[k] & 0xF);
+					buffer[length++] = hexEncode(nibble);
 				}
 				else
 				{
-					array2[num++] = array[k];
+					buffer[length++] = chars[k];
 				}
 			}
-			array2[num++] = '"';
-			return new string(array2, 0, num);
+			buffer[length++] = '"';
+			return new string(buffer, 0, length);
 		}
 
 		private static char hexEncode(int value)
