@@ -917,13 +917,13 @@ namespace Weltano.Pki
 			// Only the low 10 bits are kept. Bit i of the native value maps to index i, matching
 			// the KeyUsage constants 0..8. For example, a value of 0x21 sets index 0 (digital
 			// signature) and index 5 (cert sign).
-			BitArray array=new BitArray(10) ;
+			BitArray bits=new BitArray(10) ;
 			for(int i=0;i<10;++i)
 			{
 				if((keyUsage & (1<<i))!=0)
-					array.Set(i,true) ;
+					bits.Set(i,true) ;
 			}
-			this.keyUsage=array;
+			this.keyUsage=bits;
 		}
 		
 		/// <summary>
