@@ -219,7 +219,7 @@ namespace Weltano.Pki
         {
             // Calls the operator, which uses reference checks, so this does not recurse into
             // Equals.
-            if (obj == (PublicKey)null)
+            if (obj == null)
                 return false;
             // Equality is decided by the native key comparison. GetHashCode hashes the cached
             // encoding, so keys that are equal must export identical bytes.
