@@ -448,8 +448,7 @@ namespace Weltano.Pki
     /// <returns>最近一次操作的错误代码</returns>
     public static Int32 GetLastError()
     {
-      // Cast to Int32 so it matches the error codes stored in PkiException.
-      return (Int32)Interop.WeltanoPKIGetLastError();
+      return Interop.WeltanoPKIGetLastError();
     }
 
     /// <summary>
