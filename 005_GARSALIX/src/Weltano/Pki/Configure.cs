@@ -252,8 +252,7 @@ namespace Weltano.Pki
         /// </summary>
         public static string GetFilterCertCondition()
         {
-            string ret = InteropHelper.WeltanoPKIConfigGetFilterCertCondition();
-            return ret;
+            return InteropHelper.WeltanoPKIConfigGetFilterCertCondition();
         }
 
     }

@@ -726,8 +726,7 @@ namespace Weltano.Pki {
           encodeSetOf = IntPtr.Zero;
           throw new PkiException(rc, "WeltanoPKIEncodeSetOf Fail");
         }
-        byte[] ret = GetByteArray(encodeSetOf, len);
-        return ret;
+        return GetByteArray(encodeSetOf, len);
       } finally {
         // The per-item native buffers from ToIntPtrArray are released here on both success and
         // failure.
@@ -753,8 +752,7 @@ namespace Weltano.Pki {
           encodeSetOf = IntPtr.Zero;
           throw new PkiException(rc, "WeltanoPKIEncodeSetOf Fail");
         }
-        byte[] ret = GetByteArray(encodeSetOf, len);
-        return ret;
+        return GetByteArray(encodeSetOf, len);
       } finally {
         for (int i = 0; i < count; i++) {
           Interop.WeltanoPKICryptoFreeMemory(itemsArray[i]);
@@ -776,8 +774,7 @@ namespace Weltano.Pki {
       }
 
       try {
-        byte[] ret = GetByteArray(encodeSetOf, len);
-        return ret;
+        return GetByteArray(encodeSetOf, len);
       } finally {
         Interop.WeltanoPKICryptoFreeMemory(encodeSetOf);
       }
@@ -792,8 +789,7 @@ namespace Weltano.Pki {
       }
 
       try {
-        byte[] ret = GetByteArray(keywrap, len);
-        return ret;
+        return GetByteArray(keywrap, len);
       } finally {
         Interop.WeltanoPKICryptoFreeMemory(keywrap);
       }
@@ -810,8 +806,7 @@ namespace Weltano.Pki {
       }
 
       try {
-        byte[] ret = GetByteArray(keywrap, len);
-        return ret;
+        return GetByteArray(keywrap, len);
       } finally {
         Interop.WeltanoPKICryptoFreeMemory(keywrap);
       }
@@ -825,8 +820,7 @@ namespace Weltano.Pki {
         throw new PkiException(rc, "WeltanoPKIKeyUnwrap Fail");
       }
       try {
-        byte[] ret = GetByteArray(cek, len);
-        return ret;
+        return GetByteArray(cek, len);
       } finally {
         Interop.WeltanoPKICryptoFreeMemory(cek);
       }
@@ -840,8 +834,7 @@ namespace Weltano.Pki {
         throw new PkiException(rc, "WeltanoPKIKeyUnwrap Fail");
       }
       try {
-        byte[] ret = GetByteArray(cek, len);
-        return ret;
+        return GetByteArray(cek, len);
       } finally {
         Interop.WeltanoPKICryptoFreeMemory(cek);
       }

@@ -572,8 +572,7 @@ namespace Weltano.Pki
             {
                 Interop.WeltanoPKICryptoFreeMemory(pPubInfo);
             }
-            int jwsAlgo = ToJwsAlgorithm(type, cAlgo, param);
-            return jwsAlgo;
+            return ToJwsAlgorithm(type, cAlgo, param);
         }
 
         /// <summary>

@@ -517,8 +517,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] cipher = GetByteArray(cipherPtr, cipherLen);
-                return cipher;
+                return GetByteArray(cipherPtr, cipherLen);
             }
             finally
             {
@@ -547,8 +546,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] clearText = GetByteArray(clearPtr, clearTextLen);
-                return clearText;
+                return GetByteArray(clearPtr, clearTextLen);
             }
             finally
             {
@@ -577,8 +575,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] sign = GetByteArray(signPtr, signLen);
-                return sign;
+                return GetByteArray(signPtr, signLen);
             }
             finally
             {
@@ -616,8 +613,7 @@ namespace Weltano.Pki
             Interop.WeltanoPKIMsgFreeEnvelopedData(hEnvelopedData);
             try
             {
-                byte[] envelopedData = GetByteArray(envelopedDataPtr, envelopedDataLen);
-                return envelopedData;
+                return GetByteArray(envelopedDataPtr, envelopedDataLen);
             }
             finally
             {
@@ -650,8 +646,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] clearText = GetByteArray(clearPtr, clearTextLen);
-                return clearText;
+                return GetByteArray(clearPtr, clearTextLen);
             }
             finally
             {
@@ -691,8 +686,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] signData = GetByteArray(signDataPtr, signDataLen);
-                return signData;
+                return GetByteArray(signDataPtr, signDataLen);
             }
             finally
             {
@@ -727,8 +721,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] timeStampToken = GetByteArray(timeStampTokenPtr, timeStampTokenLen);
-                return timeStampToken;
+                return GetByteArray(timeStampTokenPtr, timeStampTokenLen);
             }
             finally
             {
@@ -747,8 +740,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] signData = GetByteArray(signDataPtr, signDataLen);
-                return signData;
+                return GetByteArray(signDataPtr, signDataLen);
             }
             finally
             {
@@ -1053,8 +1045,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] result = GetByteArray(resultPtr, resultLen);
-                return result;
+                return GetByteArray(resultPtr, resultLen);
             }
             finally
             {
@@ -1073,8 +1064,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] result = GetByteArray(resultPtr, resultLen);
-                return result;
+                return GetByteArray(resultPtr, resultLen);
             }
             finally
             {
@@ -1206,8 +1196,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] result = GetByteArray(resultPtr, resultLen);
-                return result;
+                return GetByteArray(resultPtr, resultLen);
             }
             finally
             {
@@ -1226,8 +1215,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] result = GetByteArray(resultPtr, resultLen);
-                return result;
+                return GetByteArray(resultPtr, resultLen);
             }
             finally
             {
@@ -1291,8 +1279,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] result = GetByteArray(resultPtr, resultLen);
-                return result;
+                return GetByteArray(resultPtr, resultLen);
             }
             finally
             {
@@ -1311,8 +1298,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] result = GetByteArray(resultPtr, resultLen);
-                return result;
+                return GetByteArray(resultPtr, resultLen);
             }
             finally
             {

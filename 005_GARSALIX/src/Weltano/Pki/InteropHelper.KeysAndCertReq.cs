@@ -578,8 +578,7 @@ namespace Weltano.Pki
             }
             try
             {
-                String[] result = GetStringArray(data);
-                return result;
+                return GetStringArray(data);
             }
             finally
             {
@@ -601,8 +600,7 @@ namespace Weltano.Pki
             }
             try
             {
-                String result = GetUtf8String(data);
-                return result;
+                return GetUtf8String(data);
             }
             finally
             {

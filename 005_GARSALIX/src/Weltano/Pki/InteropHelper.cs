@@ -113,8 +113,7 @@ namespace Weltano.Pki
 
             try
             {
-                string serialNumber = GetUtf8String(serialNumberBytes);
-                return serialNumber;
+                return GetUtf8String(serialNumberBytes);
             }
             finally
             {
@@ -132,8 +131,7 @@ namespace Weltano.Pki
 
             try
             {
-                string label = GetUtf8String(labelBytes);
-                return label;
+                return GetUtf8String(labelBytes);
             }
             finally
             {
@@ -193,8 +191,7 @@ namespace Weltano.Pki
 
             try
             {
-                string label = GetUtf8String(labelBytes);
-                return label;
+                return GetUtf8String(labelBytes);
             }
             finally
             {
@@ -406,8 +403,7 @@ namespace Weltano.Pki
             // buffer whether or not the copy throws.
             try
             {
-                byte[] blob = GetByteArray(keyData, length);
-                return blob;
+                return GetByteArray(keyData, length);
             }
             finally
             {
@@ -428,8 +424,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] blob = GetByteArray(blobData, length);
-                return blob;
+                return GetByteArray(blobData, length);
             }
             finally
             {
@@ -449,8 +444,7 @@ namespace Weltano.Pki
             }
             try
             {
-                byte[] hash = GetByteArray(hashData, length);
-                return hash;
+                return GetByteArray(hashData, length);
             }
             finally
             {
@@ -473,8 +467,7 @@ namespace Weltano.Pki
             try
             {
 
-                byte[] mac = GetByteArray(macData, length);
-                return mac;
+                return GetByteArray(macData, length);
              }
             finally
             {
@@ -515,8 +508,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] result = GetByteArray(outData, length);
-                return result;
+                return GetByteArray(outData, length);
             }
             finally
             {
@@ -538,8 +530,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] result = GetByteArray(outData, length);
-                return result;
+                return GetByteArray(outData, length);
             }
             finally
             {
@@ -562,8 +553,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] result = GetByteArray(signData, length);
-                return result;
+                return GetByteArray(signData, length);
             }
             finally
             {
@@ -591,8 +581,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] result = GetByteArray(signData, length);
-                return result;
+                return GetByteArray(signData, length);
             }
             finally
             {
@@ -622,8 +611,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] result = GetByteArray(signData, length);
-                return result;
+                return GetByteArray(signData, length);
             }
             finally
             {
@@ -673,8 +661,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] cipher = GetByteArray(cipherData, cipherLength);
-                return cipher;
+                return GetByteArray(cipherData, cipherLength);
 
             }
             finally
@@ -710,8 +697,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] cipher = GetByteArray(cipherData, cipherLength);
-                return cipher;
+                return GetByteArray(cipherData, cipherLength);
             }
 
             finally
@@ -775,8 +761,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] cipher = GetByteArray(cipherData, cipherLength);
-                return cipher;
+                return GetByteArray(cipherData, cipherLength);
             }
 
             finally
@@ -811,8 +796,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] clear = GetByteArray(clearData, clearLength);
-                return clear;
+                return GetByteArray(clearData, clearLength);
             }
             finally
             {
@@ -844,8 +828,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] clear = GetByteArray(clearData, clearLength);
-                return clear;
+                return GetByteArray(clearData, clearLength);
             }
             finally
             {
@@ -905,8 +888,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] clear = GetByteArray(clearData, clearLength);
-                return clear;
+                return GetByteArray(clearData, clearLength);
             }
             finally
             {
@@ -928,8 +910,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] cert = GetByteArray(certData, len);
-                return cert;
+                return GetByteArray(certData, len);
             }
             finally
             {
@@ -955,8 +936,7 @@ namespace Weltano.Pki
 
             try
             {
-                string attr = GetUtf8String(attrData);
-                return attr;
+                return GetUtf8String(attrData);
             }
             finally
             {
@@ -1069,8 +1049,7 @@ namespace Weltano.Pki
 
             try
             {
-                string[] arr = GetStringArray(attrData);
-                return arr;
+                return GetStringArray(attrData);
             }
             finally
             {
@@ -1261,8 +1240,7 @@ namespace Weltano.Pki
 
             try
             {
-                DateTime dateTime = GetDateTime(attrData);
-                return dateTime;
+                return GetDateTime(attrData);
             }
             finally
             {
@@ -1399,8 +1377,7 @@ namespace Weltano.Pki
             try
             {
 
-                DateTime time = GetDateTime(timeData);
-                return time;
+                return GetDateTime(timeData);
             }
             finally
             {

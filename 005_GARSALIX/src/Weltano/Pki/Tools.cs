@@ -602,8 +602,7 @@ namespace Weltano.Pki
             {
                 return null;
             }
-            Device device = new Device(devHandle);
-            return device;
+            return new Device(devHandle);
         }
     }
 

@@ -96,8 +96,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] p7cData = GetByteArray(p7c, p7clen);
-                return p7cData;
+                return GetByteArray(p7c, p7clen);
             }
             finally
             {
@@ -227,8 +226,7 @@ namespace Weltano.Pki
 
             try
             {
-                byte[] mimeData = GetByteArray(outData, outLen);
-                return mimeData;
+                return GetByteArray(outData, outLen);
             }
             finally
             { 
@@ -340,8 +338,7 @@ namespace Weltano.Pki
         {
             byte[] bodyData = WeltanoPKIMsgMimeGetBodyData(hMime);
             Encoding encoding = Encoding.GetEncoding(charset);
-            string body = encoding.GetString(bodyData);
-            return body;
+            return encoding.GetString(bodyData);
         }
 
         internal static string WeltanoPKIMsgMimeGetBoundary(IntPtr hMime)
@@ -354,8 +351,7 @@ namespace Weltano.Pki
 
             try
             {
-                string boundary = GetUtf8String(bodyData);
-                return boundary;
+                return GetUtf8String(bodyData);
             }
             finally
             {

@@ -157,8 +157,7 @@ namespace Weltano.Pki{
             if(newpkeypair == IntPtr.Zero){
                 return null;
             }
-            KeyPair ret = new KeyPair(newpkeypair);
-            return ret;
+            return new KeyPair(newpkeypair);
         }
 
         /// <summary>

@@ -424,8 +424,7 @@ namespace Weltano.Pki.XmlSecurity
                 }
             }
 
-            Reference reference = new Reference(digestMethod, uri, type, id, transforms);
-            return reference;
+            return new Reference(digestMethod, uri, type, id, transforms);
         }
 
         private List<Transform> ToTransforms(IntPtr transformList)
@@ -482,8 +481,7 @@ namespace Weltano.Pki.XmlSecurity
                     }
                 }
             }
-            Transform transform = new Transform(algoid, param);
-            return transform;
+            return new Transform(algoid, param);
         }
 
         public List<Reference> References

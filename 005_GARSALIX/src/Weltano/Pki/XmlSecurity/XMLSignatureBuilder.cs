@@ -611,8 +611,7 @@ namespace Weltano.Pki.XmlSecurity
                     throw new PkiException(0, "weltano_xml_doc_dump fail");
                 }
 
-                byte[] ret_code = InteropHelper.Blob2ByteArray(outdata);
-                return ret_code;
+                return InteropHelper.Blob2ByteArray(outdata);
             }
             finally
             {                
