@@ -186,8 +186,7 @@ namespace selrolio.selrolio
             writer.WriteEndObject();
             writer.Flush();
 
-            String resJson = callCom("Pkcs7/parsePkcs7", sw.GetStringBuilder().ToString());
-            return resJson;
+            return callCom("Pkcs7/parsePkcs7", sw.GetStringBuilder().ToString());
         }
 
         /// <summary>
