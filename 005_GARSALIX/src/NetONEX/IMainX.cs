@@ -14,7 +14,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         NetONEX.Base64X CreateBase64XInstance();
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         NetONEX.HashX CreateHashXInstance();
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         NetONEX.CertificateCollectionX CreateCertificateCollectionXInstance();
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         NetONEX.SSLClientX CreateSSLClientXInstance();
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         NetONEX.TSAClientX CreateTSAClientXInstance();
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         NetONEX.SVSClientX CreateSVSClientXInstance();
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         NetONEX.TSAResponseX CreateTSAResponseXInstance();
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         NetONEX.PCSClientX CreatePCSClientXInstance();
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         NetONEX.SKFEnrollX CreateSKFEnrollXInstance();
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         NetONEX.CSPEnrollX CreateCSPEnrollXInstance();
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         NetONEX.SKFTokenCollectionX CreateSKFTokenCollectionXInstance();
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         NetONEX.Pkcs7Signer CreatePKCS7SigXInstance();
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
         NetONEX.CipherX CreateCipherXInstance();
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
         NetONEX.FileX CreateFileXInstance();
     }
 }

@@ -14,7 +14,7 @@ namespace NetONEX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         string get_ContentAsBase64();
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         void set_ContentAsBase64([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pVal);
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace NetONEX {
         /// calling this.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         int Verify();
 
         /// <summary>
@@ -41,12 +41,12 @@ namespace NetONEX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         string get_ContentAsString();
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         void set_ContentAsString([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pVal);
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         NetONEX.CertificateX GetSignerAt([System.Runtime.InteropServices.In()] int pos);
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace NetONEX {
         /// Verify and GetSignerAt depend on that.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         bool Load([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object data);
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         string ToBASE64();
     }
 }

@@ -12,7 +12,7 @@ namespace NetONEX {
         /// are defined there.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         int GenerateKeyPair([System.Runtime.InteropServices.In()] int keyType, [System.Runtime.InteropServices.In()] int Keybits);
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace NetONEX {
         /// certe) is positional and must not be swapped.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         int Install([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string certa, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ekeyblob, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string certe);
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace NetONEX {
         /// already on the token is assumed.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         int RenewCertificate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string certa, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string certe);
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         NetONEX.SKFTokenX GetToken([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TokenName);
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         NetONEX.SKFTokenX SelectTokenDialog();
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         NetONEX.CertificateCollectionX GetCertificateCollection([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string TokenName, [System.Runtime.InteropServices.In()] int KeyUsage);
 
         /// <summary>
@@ -64,14 +64,14 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         NetONEX.CertificateX GetCertificate([System.Runtime.InteropServices.In()] int signFlag);
 
         /// <summary>
         /// DispIds jump from 15 to 24 here, and the values must stay as declared.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
         bool KeyExists([System.Runtime.InteropServices.In()] int signFlag);
 
         /// <summary>
@@ -79,11 +79,11 @@ namespace NetONEX {
         /// the other takes XML.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(25)))]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
         int GenerateCSR([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string uniqid);
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(26)))]
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
         int GenerateP10([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string xml);
     }
 }

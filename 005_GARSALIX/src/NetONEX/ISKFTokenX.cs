@@ -12,7 +12,7 @@ namespace NetONEX {
         /// The result is a BSTR that the marshaller converts.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string ToString();
 

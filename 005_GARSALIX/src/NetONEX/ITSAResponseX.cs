@@ -12,14 +12,14 @@ namespace NetONEX {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         string ToBASE64();
 
         /// <summary>
         /// Load parses Base64 text. The bool result must be checked before using the object.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         bool Load([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string b64);
     }
 }
