@@ -578,8 +578,7 @@ namespace Weltano.Pki
             }
             try
             {
-                String[] result = GetStringArray(data);
-                return result;
+                return GetStringArray(data);
             }
             finally
             {
@@ -601,8 +600,7 @@ namespace Weltano.Pki
             }
             try
             {
-                String result = GetUtf8String(data);
-                return result;
+                return GetUtf8String(data);
             }
             finally
             {
@@ -1061,19 +1059,19 @@ namespace Weltano.Pki
         /// </summary>
         internal static IntPtr WeltanoPKICryptoGetAllDevicesEx(int[] types, int flag)
         {
-            int num = types.Length;
-            IntPtr pWeltanoPKICryptoMarketInfo = Interop.WeltanoPKICryptoAllocMemory(4 * num);
+            int typeCount = types.Length;
+            IntPtr pWeltanoPKICryptoMarketInfo = Interop.WeltanoPKICryptoAllocMemory(4 * typeCount);
             if (pWeltanoPKICryptoMarketInfo == IntPtr.Zero)
             {
                 return IntPtr.Zero;
             }
 
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < typeCount; i++)
             {
                 Marshal.WriteInt32(pWeltanoPKICryptoMarketInfo, 4 * i, types[i]);
             }
 
-            IntPtr devList = Interop.WeltanoPKICryptoGetAllDevicesEx(pWeltanoPKICryptoMarketInfo, num, flag);
+            IntPtr devList = Interop.WeltanoPKICryptoGetAllDevicesEx(pWeltanoPKICryptoMarketInfo, typeCount, flag);
             Interop.WeltanoPKICryptoFreeMemory(pWeltanoPKICryptoMarketInfo);
 
             return devList;
