@@ -489,8 +489,7 @@ namespace AxAnyPDFActiveXLib
                 // it equal to the method's own name when copying this block.
                 throw new AxHost.InvalidActiveXStateException("AddAnnot", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddAnnot(type, content, extend);
-            return num;
+            return this.ocx.AddAnnot(type, content, extend);
         }
 
         /// <summary>
@@ -503,8 +502,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddBatchSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddBatchSign(type, pageRange, position, extend);
-            return num;
+            return this.ocx.AddBatchSign(type, pageRange, position, extend);
         }
 
         public virtual int AddBeforeSign(int type, string content, string extend)
@@ -513,8 +511,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddBeforeSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddBeforeSign(type, content, extend);
-            return num;
+            return this.ocx.AddBeforeSign(type, content, extend);
         }
 
         public virtual int AddBookMark(int page, int pos, string name, string extend)
@@ -523,8 +520,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddBookMark(page, pos, name, extend);
-            return num;
+            return this.ocx.AddBookMark(page, pos, name, extend);
         }
 
         /// <summary>
@@ -537,8 +533,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddCustomButton", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddCustomButton(toolbarId, pos, buttonName, buttonId, buttonIconId, extend);
-            return num;
+            return this.ocx.AddCustomButton(toolbarId, pos, buttonName, buttonId, buttonIconId, extend);
         }
 
         /// <summary>
@@ -551,8 +546,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddCustomToolbar", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddCustomToolbar(toolbarName, toolbarId, extend);
-            return num;
+            return this.ocx.AddCustomToolbar(toolbarName, toolbarId, extend);
         }
 
         public virtual int AddKeyWordSign(int beginPage, int endPage, string keyWord, string extend)
@@ -561,8 +555,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddKeyWordSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddKeyWordSign(beginPage, endPage, keyWord, extend);
-            return num;
+            return this.ocx.AddKeyWordSign(beginPage, endPage, keyWord, extend);
         }
 
         public virtual int AddMultiSign(int pageType, int posType, int overlap, int position, int split, string extend)
@@ -571,8 +564,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddMultiSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddMultiSign(pageType, posType, overlap, position, split, extend);
-            return num;
+            return this.ocx.AddMultiSign(pageType, posType, overlap, position, split, extend);
         }
 
         public virtual int AddNormalSign(int page, string position, string extend)
@@ -581,8 +573,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddNormalSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddNormalSign(page, position, extend);
-            return num;
+            return this.ocx.AddNormalSign(page, position, extend);
         }
 
         public virtual int AddTextWaterMark(string content, int page, int alhpa, int rotate, string extend)
@@ -591,8 +582,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddTextWaterMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.AddTextWaterMark(content, page, alhpa, rotate, extend);
-            return num;
+            return this.ocx.AddTextWaterMark(content, page, alhpa, rotate, extend);
         }
 
         public virtual int CallDocToolbarItem(int type, int index, string extend)
@@ -601,8 +591,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CallDocToolbarItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CallDocToolbarItem(type, index, extend);
-            return num;
+            return this.ocx.CallDocToolbarItem(type, index, extend);
         }
 
         public virtual int CallToolboxItem(int type, int index, string extend)
@@ -611,8 +600,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CallToolboxItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CallToolboxItem(type, index, extend);
-            return num;
+            return this.ocx.CallToolboxItem(type, index, extend);
         }
 
         /// <summary>
@@ -625,8 +613,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CloseFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CloseFile(item);
-            return num;
+            return this.ocx.CloseFile(item);
         }
 
         /// <summary>
@@ -639,8 +626,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("CrytoData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.CrytoData(type, data, extend);
-            return str;
+            return this.ocx.CrytoData(type, data, extend);
         }
 
         public virtual int DeleteAnnot(string annotGuid, string extend)
@@ -649,8 +635,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("DeleteAnnot", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.DeleteAnnot(annotGuid, extend);
-            return num;
+            return this.ocx.DeleteAnnot(annotGuid, extend);
         }
 
         public virtual int DeleteBookMark(string name, string extend)
@@ -659,8 +644,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("DeleteBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.DeleteBookMark(name, extend);
-            return num;
+            return this.ocx.DeleteBookMark(name, extend);
         }
 
         /// <summary>
@@ -686,8 +670,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("FlushPrintConfigure", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.FlushPrintConfigure(extend);
-            return num;
+            return this.ocx.FlushPrintConfigure(extend);
         }
 
         public virtual int FuzzyCustomSign(int fuzzy, string extend)
@@ -696,8 +679,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("FuzzyCustomSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.FuzzyCustomSign(fuzzy, extend);
-            return num;
+            return this.ocx.FuzzyCustomSign(fuzzy, extend);
         }
 
         /// <summary>
@@ -745,8 +727,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAddSignInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetAddSignInfo(type, extend);
-            return str;
+            return this.ocx.GetAddSignInfo(type, extend);
         }
 
         public virtual string GetAllAnnotInfo(string extend)
@@ -755,8 +736,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAllAnnotInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetAllAnnotInfo(extend);
-            return str;
+            return this.ocx.GetAllAnnotInfo(extend);
         }
 
         public virtual string GetAllSignInfo(string extend)
@@ -765,8 +745,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetAllSignInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetAllSignInfo(extend);
-            return str;
+            return this.ocx.GetAllSignInfo(extend);
         }
 
         public virtual string GetCurrentDocID()
@@ -775,8 +754,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentDocID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetCurrentDocID();
-            return str;
+            return this.ocx.GetCurrentDocID();
         }
 
         public virtual int GetDocIsModify(string extend)
@@ -785,8 +763,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDocIsModify", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetDocIsModify(extend);
-            return num;
+            return this.ocx.GetDocIsModify(extend);
         }
 
         public virtual int GetEmptyRequiredFormCount()
@@ -795,8 +772,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetEmptyRequiredFormCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetEmptyRequiredFormCount();
-            return num;
+            return this.ocx.GetEmptyRequiredFormCount();
         }
 
         /// <summary>
@@ -809,8 +785,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFileBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetFileBase64();
-            return str;
+            return this.ocx.GetFileBase64();
         }
 
         /// <summary>
@@ -822,8 +797,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFileHash", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetFileHash(algType, extend);
-            return str;
+            return this.ocx.GetFileHash(algType, extend);
         }
 
         public virtual string GetFormInfo(int type, string formName, string itemName)
@@ -832,8 +806,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFormInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetFormInfo(type, formName, itemName);
-            return str;
+            return this.ocx.GetFormInfo(type, formName, itemName);
         }
 
         public virtual int GetReadPage()
@@ -842,8 +815,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetReadPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetReadPage();
-            return num;
+            return this.ocx.GetReadPage();
         }
 
         public virtual int GetReadZoom()
@@ -852,8 +824,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetReadZoom", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetReadZoom();
-            return num;
+            return this.ocx.GetReadZoom();
         }
 
         public virtual int GetSignCount(int type, int signType, string extend)
@@ -862,8 +833,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSignCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetSignCount(type, signType, extend);
-            return num;
+            return this.ocx.GetSignCount(type, signType, extend);
         }
 
         public virtual int GetFieldsSignCount(string customFieldsName, string customFieldsID, string extend)
@@ -872,8 +842,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFieldsSignCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetFieldsSignCount(customFieldsName, customFieldsID, extend);
-            return num;
+            return this.ocx.GetFieldsSignCount(customFieldsName, customFieldsID, extend);
         }
 
         public virtual string GetDeleteSignInfo(string extend)
@@ -882,8 +851,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDeleteSignInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetDeleteSignInfo(extend);
-            return str;
+            return this.ocx.GetDeleteSignInfo(extend);
         }
 
         public virtual int GetPageCount()
@@ -892,8 +860,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPageCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetPageCount();
-            return num;
+            return this.ocx.GetPageCount();
         }
 
         public virtual string GetSignAppendData(string extend)
@@ -902,8 +869,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSignAppendData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetSignAppendData(extend);
-            return str;
+            return this.ocx.GetSignAppendData(extend);
         }
 
         public virtual string GetSignImage(int iType, string extend)
@@ -912,8 +878,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSignImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetSignImage(iType, extend);
-            return str;
+            return this.ocx.GetSignImage(iType, extend);
         }
 
         public virtual string GetImageBase64()
@@ -922,8 +887,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetImageBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetImageBase64();
-            return str;
+            return this.ocx.GetImageBase64();
         }
 
         public virtual string GetWebResponse(string extend)
@@ -932,8 +896,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetWebResponse", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetWebResponse(extend);
-            return str;
+            return this.ocx.GetWebResponse(extend);
         }
 
         public virtual int GotoAnnot(string annotGuid, string extend)
@@ -942,8 +905,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GotoAnnot", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GotoAnnot(annotGuid, extend);
-            return num;
+            return this.ocx.GotoAnnot(annotGuid, extend);
         }
 
         public virtual int GotoBookMark(string name, string extend)
@@ -952,8 +914,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GotoBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GotoBookMark(name, extend);
-            return num;
+            return this.ocx.GotoBookMark(name, extend);
         }
 
         public virtual string GetKeyID()
@@ -962,8 +923,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetKeyID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetKeyID();
-            return str;
+            return this.ocx.GetKeyID();
         }
 
         public virtual int InsertBeforeSign(string xMLInfo, string extend)
@@ -972,8 +932,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("InsertBeforeSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.InsertBeforeSign(xMLInfo, extend);
-            return num;
+            return this.ocx.InsertBeforeSign(xMLInfo, extend);
         }
 
         public virtual int MergeFile(string filePathXML, string extend)
@@ -982,8 +941,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MergeFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.MergeFile(filePathXML, extend);
-            return num;
+            return this.ocx.MergeFile(filePathXML, extend);
         }
 
         /// <summary>
@@ -995,8 +953,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.OpenFile(type, content, password, extend);
-            return num;
+            return this.ocx.OpenFile(type, content, password, extend);
         }
 
         public virtual int PositionSign(int type, string extend)
@@ -1005,8 +962,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("PositionSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.PositionSign(type, extend);
-            return num;
+            return this.ocx.PositionSign(type, extend);
         }
 
         public virtual int PrintConfigured(string extend)
@@ -1015,8 +971,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("PrintConfigured", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.PrintConfigured(extend);
-            return num;
+            return this.ocx.PrintConfigured(extend);
         }
 
         /// <summary>
@@ -1029,8 +984,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("PrintFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.PrintFile(type, printPage, printCount, printName, extend);
-            return num;
+            return this.ocx.PrintFile(type, printPage, printCount, printName, extend);
         }
 
         public virtual int SaveFile(int type, string content, string extend)
@@ -1039,8 +993,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SaveFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SaveFile(type, content, extend);
-            return num;
+            return this.ocx.SaveFile(type, content, extend);
         }
 
         public virtual int SubmitForm(string formName, string itemName, string content)
@@ -1049,8 +1002,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SubmitForm", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SubmitForm(formName, itemName, content);
-            return num;
+            return this.ocx.SubmitForm(formName, itemName, content);
         }
 
         public virtual int SubmitFormByXml(string xmlContent)
@@ -1059,8 +1011,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SubmitFormByXml", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SubmitFormByXml(xmlContent);
-            return num;
+            return this.ocx.SubmitFormByXml(xmlContent);
         }
 
         /// <summary>
@@ -1082,8 +1033,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetOCXVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetOCXVersion();
-            return str;
+            return this.ocx.GetOCXVersion();
         }
 
         public virtual int MergePDFEx(string xMLPDFPath)
@@ -1092,8 +1042,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MergePDFEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.MergePDFEx(xMLPDFPath);
-            return num;
+            return this.ocx.MergePDFEx(xMLPDFPath);
         }
 
         /// <summary>
@@ -1105,8 +1054,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetP7FromHash", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetP7FromHash(hashXml, extend);
-            return str;
+            return this.ocx.GetP7FromHash(hashXml, extend);
         }
 
         public virtual string GetMultiP7Xml(string extend)
@@ -1115,8 +1063,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetMultiP7Xml", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetMultiP7Xml(extend);
-            return str;
+            return this.ocx.GetMultiP7Xml(extend);
         }
 
         public virtual int MergeSign(string signInfo, string extend)
@@ -1125,8 +1072,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("MergeSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.MergeSign(signInfo, extend);
-            return num;
+            return this.ocx.MergeSign(signInfo, extend);
         }
 
         public virtual int ScrollView(int type, string extend)
@@ -1135,8 +1081,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("ScrollView", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.ScrollView(type, extend);
-            return num;
+            return this.ocx.ScrollView(type, extend);
         }
 
         public virtual string SearchWord(int beginPage, int endPage, string word, string extend)
@@ -1145,8 +1090,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SearchWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.SearchWord(beginPage, endPage, word, extend);
-            return str;
+            return this.ocx.SearchWord(beginPage, endPage, word, extend);
         }
 
         public virtual int SetAnnotAuthor(string author)
@@ -1155,8 +1099,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAnnotAuthor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetAnnotAuthor(author);
-            return num;
+            return this.ocx.SetAnnotAuthor(author);
         }
 
         public virtual int SetAnnotDataXML(string annotDataXML, string extend)
@@ -1165,8 +1108,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAnnotDataXML", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetAnnotDataXML(annotDataXML, extend);
-            return num;
+            return this.ocx.SetAnnotDataXML(annotDataXML, extend);
         }
 
         public virtual int SetAnnotPermission(int permission)
@@ -1175,8 +1117,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAnnotPermission", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetAnnotPermission(permission);
-            return num;
+            return this.ocx.SetAnnotPermission(permission);
         }
 
         public virtual int SetAnnotTipWndShow(int isShow, string extend)
@@ -1185,8 +1126,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetAnnotTipWndShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetAnnotTipWndShow(isShow, extend);
-            return num;
+            return this.ocx.SetAnnotTipWndShow(isShow, extend);
         }
 
         /// <summary>
@@ -1199,8 +1139,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetBackColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetBackColor(r, g, b);
-            return num;
+            return this.ocx.SetBackColor(r, g, b);
         }
 
         public virtual int SetBeforeSignRoleName(string roleName, string extend)
@@ -1209,8 +1148,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetBeforeSignRoleName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetBeforeSignRoleName(roleName, extend);
-            return num;
+            return this.ocx.SetBeforeSignRoleName(roleName, extend);
         }
 
         public virtual int SetBeforeSignShow(int isShow, string extend)
@@ -1219,8 +1157,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetBeforeSignShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetBeforeSignShow(isShow, extend);
-            return num;
+            return this.ocx.SetBeforeSignShow(isShow, extend);
         }
 
         /// <summary>
@@ -1232,8 +1169,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetBorderColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetBorderColor(r, g, b);
-            return num;
+            return this.ocx.SetBorderColor(r, g, b);
         }
 
         public virtual int SetCoorType(int type)
@@ -1242,8 +1178,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCoorType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetCoorType(type);
-            return num;
+            return this.ocx.SetCoorType(type);
         }
 
         public virtual int SetCurrentDocID(string iD)
@@ -1252,8 +1187,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCurrentDocID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetCurrentDocID(iD);
-            return num;
+            return this.ocx.SetCurrentDocID(iD);
         }
 
         public virtual int SetCustomButtonShow(int buttonId, int show)
@@ -1262,8 +1196,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCustomButtonShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetCustomButtonShow(buttonId, show);
-            return num;
+            return this.ocx.SetCustomButtonShow(buttonId, show);
         }
 
         public virtual int SetCustomFields(string customFieldsName, string customFieldsID, string extend)
@@ -1272,8 +1205,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCustomFields", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetCustomFields(customFieldsName, customFieldsID, extend);
-            return num;
+            return this.ocx.SetCustomFields(customFieldsName, customFieldsID, extend);
         }
 
         public virtual int SetCustomToolbarShow(int toolbarId, int isShow)
@@ -1282,8 +1214,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetCustomToolbarShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetCustomToolbarShow(toolbarId, isShow);
-            return num;
+            return this.ocx.SetCustomToolbarShow(toolbarId, isShow);
         }
 
         public virtual int SetDeleteSignShow(int isShow)
@@ -1292,8 +1223,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDeleteSignShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetDeleteSignShow(isShow);
-            return num;
+            return this.ocx.SetDeleteSignShow(isShow);
         }
 
         public virtual int SetDimension(int type)
@@ -1302,8 +1232,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDimension", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetDimension(type);
-            return num;
+            return this.ocx.SetDimension(type);
         }
 
         public virtual int SetDocName(string newDocName)
@@ -1312,8 +1241,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDocName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetDocName(newDocName);
-            return num;
+            return this.ocx.SetDocName(newDocName);
         }
 
         public virtual int SetDocProtectType(int print, int copy, int edit)
@@ -1322,8 +1250,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDocProtectType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetDocProtectType(print, copy, edit);
-            return num;
+            return this.ocx.SetDocProtectType(print, copy, edit);
         }
 
         public virtual int SetDocToolbarButtonShow(int type, int isShow, string extend)
@@ -1332,8 +1259,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDocToolbarButtonShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetDocToolbarButtonShow(type, isShow, extend);
-            return num;
+            return this.ocx.SetDocToolbarButtonShow(type, isShow, extend);
         }
 
         public virtual int SetDocToolbarShow(int isShow)
@@ -1342,8 +1268,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetDocToolbarShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetDocToolbarShow(isShow);
-            return num;
+            return this.ocx.SetDocToolbarShow(isShow);
         }
 
         public virtual int SetFormVisible(string formName, int visible)
@@ -1352,8 +1277,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetFormVisible", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetFormVisible(formName, visible);
-            return num;
+            return this.ocx.SetFormVisible(formName, visible);
         }
 
         public virtual int SetKeyWordOffset(int x, int y)
@@ -1362,8 +1286,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetKeyWordOffset", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetKeyWordOffset(x, y);
-            return num;
+            return this.ocx.SetKeyWordOffset(x, y);
         }
 
         public virtual int SetLanguage(int language)
@@ -1372,8 +1295,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetLanguage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetLanguage(language);
-            return num;
+            return this.ocx.SetLanguage(language);
         }
 
         /// <summary>
@@ -1385,8 +1307,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetLicense", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetLicense(licens);
-            return num;
+            return this.ocx.SetLicense(licens);
         }
 
         public virtual int SetMultiHashXml(string multiHashXml, string extend)
@@ -1395,8 +1316,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetMultiHashXml", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetMultiHashXml(multiHashXml, extend);
-            return num;
+            return this.ocx.SetMultiHashXml(multiHashXml, extend);
         }
 
         public virtual int SetOpenVerify(int isVerify)
@@ -1405,8 +1325,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetOpenVerify", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetOpenVerify(isVerify);
-            return num;
+            return this.ocx.SetOpenVerify(isVerify);
         }
 
         /// <summary>
@@ -1419,8 +1338,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetReadPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetReadPage(pageNo);
-            return num;
+            return this.ocx.SetReadPage(pageNo);
         }
 
         public virtual int SetReadRotate(int newRotate)
@@ -1429,8 +1347,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetReadRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetReadRotate(newRotate);
-            return num;
+            return this.ocx.SetReadRotate(newRotate);
         }
 
         /// <summary>
@@ -1442,8 +1359,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetReadZoom", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetReadZoom(newZoom);
-            return num;
+            return this.ocx.SetReadZoom(newZoom);
         }
 
         public virtual int SetRegionGuard(string region, string extend)
@@ -1452,8 +1368,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetRegionGuard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetRegionGuard(region, extend);
-            return num;
+            return this.ocx.SetRegionGuard(region, extend);
         }
 
         public virtual int SetSidebarShow(int isShow)
@@ -1462,8 +1377,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSidebarShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSidebarShow(isShow);
-            return num;
+            return this.ocx.SetSidebarShow(isShow);
         }
 
         /// <summary>
@@ -1476,8 +1390,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSignCert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSignCert(type, content, append, extend);
-            return num;
+            return this.ocx.SetSignCert(type, content, append, extend);
         }
 
         public virtual int SetSignImage(int type, string content, string extend)
@@ -1486,8 +1399,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSignImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSignImage(type, content, extend);
-            return num;
+            return this.ocx.SetSignImage(type, content, extend);
         }
 
         public virtual int SetSignMiddlePoint(int isMiddle)
@@ -1496,8 +1408,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSignMiddlePoint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSignMiddlePoint(isMiddle);
-            return num;
+            return this.ocx.SetSignMiddlePoint(isMiddle);
         }
 
         public virtual int SetSignSubjoin(int type, string userData, int toward, string fontInfo, string extend)
@@ -1506,8 +1417,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSignSubjoin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSignSubjoin(type, userData, toward, fontInfo, extend);
-            return num;
+            return this.ocx.SetSignSubjoin(type, userData, toward, fontInfo, extend);
         }
 
         public virtual int SetSignType(int signType)
@@ -1516,8 +1426,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSignType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSignType(signType);
-            return num;
+            return this.ocx.SetSignType(signType);
         }
 
         public virtual int SetSignWidthHeight(int width, int height)
@@ -1526,8 +1435,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSignWidthHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSignWidthHeight(width, height);
-            return num;
+            return this.ocx.SetSignWidthHeight(width, height);
         }
 
         public virtual int SetSignAppendData(string appendData, string extend)
@@ -1536,8 +1444,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSignAppendData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSignAppendData(appendData, extend);
-            return num;
+            return this.ocx.SetSignAppendData(appendData, extend);
         }
 
         public virtual int SetSignStyle(int style, string extend)
@@ -1546,8 +1453,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSignStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetSignStyle(style, extend);
-            return num;
+            return this.ocx.SetSignStyle(style, extend);
         }
 
         public virtual int SetPrintStyle(int style, string extend)
@@ -1556,8 +1462,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetPrintStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetPrintStyle(style, extend);
-            return num;
+            return this.ocx.SetPrintStyle(style, extend);
         }
 
         public virtual int SetTabCloseButton(int isShow)
@@ -1566,8 +1471,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetTabCloseButton", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetTabCloseButton(isShow);
-            return num;
+            return this.ocx.SetTabCloseButton(isShow);
         }
 
         public virtual int SetTabShow(int isShow)
@@ -1576,8 +1480,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetTabShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetTabShow(isShow);
-            return num;
+            return this.ocx.SetTabShow(isShow);
         }
 
         /// <summary>
@@ -1589,8 +1492,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetTextColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetTextColor(r, g, b);
-            return num;
+            return this.ocx.SetTextColor(r, g, b);
         }
 
         public virtual int SetToolboxButtonShow(int type, int index, int isShow, string extend)
@@ -1599,8 +1501,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetToolboxButtonShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetToolboxButtonShow(type, index, isShow, extend);
-            return num;
+            return this.ocx.SetToolboxButtonShow(type, index, isShow, extend);
         }
 
         public virtual int SetToolboxShow(int isShow)
@@ -1609,8 +1510,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetToolboxShow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.SetToolboxShow(isShow);
-            return num;
+            return this.ocx.SetToolboxShow(isShow);
         }
 
         public virtual int VerifySign(int type, string extend)
@@ -1619,8 +1519,7 @@ namespace AxAnyPDFActiveXLib
             {
                 throw new AxHost.InvalidActiveXStateException("VerifySign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.VerifySign(type, extend);
-            return num;
+            return this.ocx.VerifySign(type, extend);
         }
 
         /// <summary>
