@@ -107,8 +107,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("SaveToURL",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.SaveToURL(ref serverUrl, ref fileName);
-			return retVal;
+			return ocx.SaveToURL(ref serverUrl, ref fileName);
 		}
 
 		public virtual void OpenFile()
@@ -195,8 +194,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("GetSealsCount",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.GetSealsCount();
-			return retVal;
+			return ocx.GetSealsCount();
 		}
 
 		public virtual void OpenDocument(string fileName)
@@ -216,8 +214,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("GetFileName",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.GetFileName();
-			return retVal;
+			return ocx.GetFileName();
 		}
 
 		public virtual bool OverlapKeyWord(string keyWord)
@@ -227,8 +224,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("OverlapKeyWord",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.OverlapKeyWord(keyWord);
-			return retVal;
+			return ocx.OverlapKeyWord(keyWord);
 		}
 
 		public virtual bool RecoverKeyWord()
@@ -238,8 +234,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("RecoverKeyWord",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.RecoverKeyWord();
-			return retVal;
+			return ocx.RecoverKeyWord();
 		}
 
 		public virtual int GetFirstPageNum()
@@ -249,8 +244,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("GetFirstPageNum",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.GetFirstPageNum();
-			return retVal;
+			return ocx.GetFirstPageNum();
 		}
 
 		/// <summary>
@@ -265,8 +259,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_BookmarkExVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_BookmarkExVisible();
-			return retVal;
+			return ocx.get_BookmarkExVisible();
 		}
 
 		public virtual void LocalBookmarkEx(string sp)
@@ -323,8 +316,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("GoOnSign",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = ocx.GoOnSign();
-			return retVal;
+			return ocx.GoOnSign();
 		}
 
 		public virtual bool get_StatusBarVisible()
@@ -334,8 +326,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_StatusBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_StatusBarVisible();
-			return retVal;
+			return ocx.get_StatusBarVisible();
 		}
 
 		public virtual bool get_PrintBarVisible()
@@ -345,8 +336,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_PrintBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_PrintBarVisible();
-			return retVal;
+			return ocx.get_PrintBarVisible();
 		}
 
 		public virtual bool get_FileBarVisible()
@@ -356,8 +346,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_FileBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_FileBarVisible();
-			return retVal;
+			return ocx.get_FileBarVisible();
 		}
 
 		public virtual bool get_SignSealBarVisible()
@@ -367,8 +356,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_SignSealBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_SignSealBarVisible();
-			return retVal;
+			return ocx.get_SignSealBarVisible();
 		}
 
 		public virtual bool get_ZoomBarVisible()
@@ -378,8 +366,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_ZoomBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_ZoomBarVisible();
-			return retVal;
+			return ocx.get_ZoomBarVisible();
 		}
 
 		public virtual bool get_BookmarkVisible()
@@ -389,8 +376,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_BookmarkVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_BookmarkVisible();
-			return retVal;
+			return ocx.get_BookmarkVisible();
 		}
 
 		public virtual bool get_ToolBarVisible()
@@ -400,8 +386,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_ToolBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_ToolBarVisible();
-			return retVal;
+			return ocx.get_ToolBarVisible();
 		}
 
 		public virtual string get_EncodeData()
@@ -411,8 +396,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_EncodeData",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_EncodeData();
-			return retVal;
+			return ocx.get_EncodeData();
 		}
 
 		public virtual void BatchMovableSeal(ref bool isSeal)
