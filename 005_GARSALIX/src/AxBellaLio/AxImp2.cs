@@ -25,64 +25,56 @@ namespace AxBellaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.MakeSeal(index, strlic);
-            return returnValue;
+            return this.ocx.MakeSeal(index, strlic);
         }
         
         public virtual string ReadImgData(int index, string strlic) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadImgData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.ReadImgData(index, strlic);
-            return returnValue;
+            return this.ocx.ReadImgData(index, strlic);
         }
         
         public virtual string GetSealXS(string strlic) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSealXS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSealXS(strlic);
-            return returnValue;
+            return this.ocx.GetSealXS(strlic);
         }
         
         public virtual string MakeSealExt(int index, string strImg, string strlic) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeSealExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.MakeSealExt(index, strImg, strlic);
-            return returnValue;
+            return this.ocx.MakeSealExt(index, strImg, strlic);
         }
         
         public virtual string GetEndTime(int index, string strlic) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEndTime", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetEndTime(index, strlic);
-            return returnValue;
+            return this.ocx.GetEndTime(index, strlic);
         }
         
         public virtual string GetEndTimeXS(string strlic) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEndTimeXS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetEndTimeXS(strlic);
-            return returnValue;
+            return this.ocx.GetEndTimeXS(strlic);
         }
         
         public virtual string ModSeal(int index, string strImg, string strlic) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.ModSeal(index, strImg, strlic);
-            return returnValue;
+            return this.ocx.ModSeal(index, strImg, strlic);
         }
         
         public virtual string MakeNewSeal(int index, string struserinfo, string strsealinfo, string strlic) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeNewSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.MakeNewSeal(index, struserinfo, strsealinfo, strlic);
-            return returnValue;
+            return this.ocx.MakeNewSeal(index, struserinfo, strsealinfo, strlic);
         }
         protected override void CreateSink() {
             try {
