@@ -55,8 +55,7 @@ namespace AxCallaLix
             }
             // The native result is returned as-is. The wrapper does not turn a failure value into
             // an exception, so callers must check it.
-            string ret = this.ocx.AxSignBySn(certSN, indata);
-            return ret;
+            return this.ocx.AxSignBySn(certSN, indata);
         }
         public virtual bool AxSetKeyExP1(string path, string pass)
         {
@@ -66,8 +65,7 @@ namespace AxCallaLix
             }
             // The bool result comes straight from the control, and false is returned without any
             // exception.
-            bool ret = this.ocx.AxSetKeyExP1(path, pass);
-            return ret;
+            return this.ocx.AxSetKeyExP1(path, pass);
         }
         public virtual int AxSetSignHashAlg(int alg)
         {
@@ -77,8 +75,7 @@ namespace AxCallaLix
             }
             // The int result is passed through. Its meaning is defined by the control, not by this
             // class.
-            int ret = this.ocx.AxSetSignHashAlg(alg);
-            return ret;
+            return this.ocx.AxSetSignHashAlg(alg);
         }
         public virtual int AxGetKeyType()
         {
@@ -86,8 +83,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetKeyType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetKeyType();
-            return ret;
+            return this.ocx.AxGetKeyType();
         }
         public virtual int AxInitCSPInfo()
         {
@@ -95,8 +91,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxInitCSPInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxInitCSPInfo();
-            return ret;
+            return this.ocx.AxInitCSPInfo();
         }
         public virtual string AxGetP7DataInfo(string bstrBase64P7, int lType)
         {
@@ -104,8 +99,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetP7DataInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetP7DataInfo(bstrBase64P7, lType);
-            return ret;
+            return this.ocx.AxGetP7DataInfo(bstrBase64P7, lType);
         }
         public virtual string AxSM2EncryptData(string bstrPlainData)
         {
@@ -113,8 +107,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSM2EncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSM2EncryptData(bstrPlainData);
-            return ret;
+            return this.ocx.AxSM2EncryptData(bstrPlainData);
         }
         public virtual string AxSM2DecryptData(string bstrEncData)
         {
@@ -122,8 +115,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSM2DecryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSM2DecryptData(bstrEncData);
-            return ret;
+            return this.ocx.AxSM2DecryptData(bstrEncData);
         }
         public virtual string AxGenKeyGM()
         {
@@ -131,8 +123,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGenKeyGM", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGenKeyGM();
-            return ret;
+            return this.ocx.AxGenKeyGM();
         }
         public virtual string AxSymmEncryptFileGM(string bstrInFile, string bstrEncFile, string bstrSymmKey)
         {
@@ -140,8 +131,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSymmEncryptFileGM", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSymmEncryptFileGM(bstrInFile, bstrEncFile, bstrSymmKey);
-            return ret;
+            return this.ocx.AxSymmEncryptFileGM(bstrInFile, bstrEncFile, bstrSymmKey);
         }
         public virtual string AxSymmDecryptFileGM(string bstrInFile, string bstrDecFile, string bstrSymmKey)
         {
@@ -149,8 +139,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSymmDecryptFileGM", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSymmDecryptFileGM(bstrInFile, bstrDecFile, bstrSymmKey);
-            return ret;
+            return this.ocx.AxSymmDecryptFileGM(bstrInFile, bstrDecFile, bstrSymmKey);
         }
         /// <summary>
         /// Five strings go through in order, and nothing here checks the date format or the
@@ -162,8 +151,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxWriteSealToKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxWriteSealToKey(bstrSealName, bstrCompanyName, bstrSealNo, bstrMakeDate, sealDataBase64);
-            return ret;
+            return this.ocx.AxWriteSealToKey(bstrSealName, bstrCompanyName, bstrSealNo, bstrMakeDate, sealDataBase64);
         }
         public virtual int GetUsbKeyTypeEx()
         {
@@ -171,8 +159,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUsbKeyTypeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetUsbKeyTypeEx();
-            return ret;
+            return this.ocx.GetUsbKeyTypeEx();
         }
         public virtual int AxGetCertAlgorUsbKey()
         {
@@ -180,8 +167,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertAlgorUsbKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetCertAlgorUsbKey();
-            return ret;
+            return this.ocx.AxGetCertAlgorUsbKey();
         }
         public virtual int AxGetUsbKeyTypeEx()
         {
@@ -189,8 +175,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetUsbKeyTypeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetUsbKeyTypeEx();
-            return ret;
+            return this.ocx.AxGetUsbKeyTypeEx();
         }
         public virtual string AxSignP1FromB64(string bstrB64)
         {
@@ -198,8 +183,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignP1FromB64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSignP1FromB64(bstrB64);
-            return ret;
+            return this.ocx.AxSignP1FromB64(bstrB64);
         }
         public virtual int AxIfPKCS7File(string bstrFilePath)
         {
@@ -207,8 +191,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxIfPKCS7File", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxIfPKCS7File(bstrFilePath);
-            return ret;
+            return this.ocx.AxIfPKCS7File(bstrFilePath);
         }
         public virtual int AxSetSignFlagForClientAndServer(int lFlag)
         {
@@ -216,8 +199,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetSignFlagForClientAndServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetSignFlagForClientAndServer(lFlag);
-            return ret;
+            return this.ocx.AxSetSignFlagForClientAndServer(lFlag);
         }
         public virtual int AxCheckCert()
         {
@@ -225,8 +207,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxCheckCert();
-            return ret;
+            return this.ocx.AxCheckCert();
         }
         public virtual int AxCheckSM2Cert()
         {
@@ -234,8 +215,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckSM2Cert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxCheckSM2Cert();
-            return ret;
+            return this.ocx.AxCheckSM2Cert();
         }
         public virtual int AxSetUserPinCache(int bCache)
         {
@@ -243,8 +223,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetUserPinCache", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetUserPinCache(bCache);
-            return ret;
+            return this.ocx.AxSetUserPinCache(bCache);
         }
         public virtual string AxGetSignCertReq(string subject)
         {
@@ -252,8 +231,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetSignCertReq", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetSignCertReq(subject);
-            return ret;
+            return this.ocx.AxGetSignCertReq(subject);
         }
         public virtual int AxDownLoadSignCert(string signpkcs7)
         {
@@ -261,8 +239,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDownLoadSignCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDownLoadSignCert(signpkcs7);
-            return ret;
+            return this.ocx.AxDownLoadSignCert(signpkcs7);
         }
         /// <summary>
         /// Two int flags are forwarded as given. This wrapper defines no named values for them.
@@ -273,8 +250,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetUpdateSignCertReq", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetUpdateSignCertReq(subject, oldsigncertSN, updateKeyFlag, installError);
-            return ret;
+            return this.ocx.AxGetUpdateSignCertReq(subject, oldsigncertSN, updateKeyFlag, installError);
         }
         public virtual int AxDownLoadUpdateSignCert(string signP7Data, int updateKeyFlag)
         {
@@ -282,8 +258,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDownLoadUpdateSignCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDownLoadUpdateSignCert(signP7Data, updateKeyFlag);
-            return ret;
+            return this.ocx.AxDownLoadUpdateSignCert(signP7Data, updateKeyFlag);
         }
         public virtual string AxGetAlterSignCertReq(string lpstrSubject, string lpstrOldSignCertSN, int bUpdateKeyFlag, int bInstallError)
         {
@@ -291,8 +266,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetAlterSignCertReq", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetAlterSignCertReq(lpstrSubject, lpstrOldSignCertSN, bUpdateKeyFlag, bInstallError);
-            return ret;
+            return this.ocx.AxGetAlterSignCertReq(lpstrSubject, lpstrOldSignCertSN, bUpdateKeyFlag, bInstallError);
         }
         public virtual int AxDownLoadAlterSignCert(string lpstrSignP7Data, int updateKeyFlag)
         {
@@ -300,8 +274,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDownLoadAlterSignCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDownLoadAlterSignCert(lpstrSignP7Data, updateKeyFlag);
-            return ret;
+            return this.ocx.AxDownLoadAlterSignCert(lpstrSignP7Data, updateKeyFlag);
         }
         public virtual string AxCreateCertReq(string certDN)
         {
@@ -309,8 +282,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCreateCertReq", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxCreateCertReq(certDN);
-            return ret;
+            return this.ocx.AxCreateCertReq(certDN);
         }
         /// <summary>
         /// bAllowExport is an int, not a bool, and whatever value the caller passes reaches the
@@ -322,8 +294,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxInstallCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxInstallCert(certData, bAllowExport);
-            return ret;
+            return this.ocx.AxInstallCert(certData, bAllowExport);
         }
         public virtual int AxDeleteBELVOVIACert()
         {
@@ -331,8 +302,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDeleteBELVOVIACert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDeleteBELVOVIACert();
-            return ret;
+            return this.ocx.AxDeleteBELVOVIACert();
         }
         public virtual int AxCreatePfxFile(string certData, string passWord, string certPath)
         {
@@ -340,8 +310,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCreatePfxFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxCreatePfxFile(certData, passWord, certPath);
-            return ret;
+            return this.ocx.AxCreatePfxFile(certData, passWord, certPath);
         }
         /// <summary>
         /// All three PIN and name strings are forwarded unchanged. This class does no length or
@@ -353,8 +322,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxFormatKeyEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxFormatKeyEx(lpszTokeName, lpszSoPin, lpszUserPin);
-            return ret;
+            return this.ocx.AxFormatKeyEx(lpszTokeName, lpszSoPin, lpszUserPin);
         }
         public virtual int AxUnlockPinEx(string soPin, string newpin)
         {
@@ -362,8 +330,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxUnlockPinEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxUnlockPinEx(soPin, newpin);
-            return ret;
+            return this.ocx.AxUnlockPinEx(soPin, newpin);
         }
         public virtual int AxSetHashAlg(int alg)
         {
@@ -371,8 +338,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetHashAlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetHashAlg(alg);
-            return ret;
+            return this.ocx.AxSetHashAlg(alg);
         }
         public virtual string AxGetCertList()
         {
@@ -380,8 +346,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertList();
-            return ret;
+            return this.ocx.AxGetCertList();
         }
         /// <summary>
         /// Five arguments are forwarded in declaration order. Their order must match the native
@@ -393,8 +358,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDownLoadAlterCerts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDownLoadAlterCerts(lpstrSignP7Data, lpstrEncryptedSessionKey, lpstrEncryptedPrivateKey, lpstrEncP7Data, updateKeyFlag);
-            return ret;
+            return this.ocx.AxDownLoadAlterCerts(lpstrSignP7Data, lpstrEncryptedSessionKey, lpstrEncryptedPrivateKey, lpstrEncP7Data, updateKeyFlag);
         }
         public virtual int AxDeleteIECertNew(string sNstr)
         {
@@ -402,8 +366,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDeleteIECertNew", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDeleteIECertNew(sNstr);
-            return ret;
+            return this.ocx.AxDeleteIECertNew(sNstr);
         }
         public virtual string AxApplyCertPA(string bstrServerURL)
         {
@@ -411,8 +374,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxApplyCertPA", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxApplyCertPA(bstrServerURL);
-            return ret;
+            return this.ocx.AxApplyCertPA(bstrServerURL);
         }
         public virtual string AxSignDataPA(string bstrPlainData)
         {
@@ -420,8 +382,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignDataPA", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSignDataPA(bstrPlainData);
-            return ret;
+            return this.ocx.AxSignDataPA(bstrPlainData);
         }
         public virtual int AxDeleteCertPA()
         {
@@ -429,8 +390,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDeleteCertPA", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDeleteCertPA();
-            return ret;
+            return this.ocx.AxDeleteCertPA();
         }
         public virtual int AxSaveCert(string bstrCertB64)
         {
@@ -438,8 +398,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSaveCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSaveCert(bstrCertB64);
-            return ret;
+            return this.ocx.AxSaveCert(bstrCertB64);
         }
         public virtual string AxGetPubKeyB64(int lKeySize)
         {
@@ -447,8 +406,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetPubKeyB64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetPubKeyB64(lKeySize);
-            return ret;
+            return this.ocx.AxGetPubKeyB64(lKeySize);
         }
         public virtual int AxKeyExistNum()
         {
@@ -456,8 +414,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxKeyExistNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxKeyExistNum();
-            return ret;
+            return this.ocx.AxKeyExistNum();
         }
         public virtual string AxGetCert(int lCertType)
         {
@@ -465,8 +422,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCert(lCertType);
-            return ret;
+            return this.ocx.AxGetCert(lCertType);
         }
         public virtual string AxSm2GetCertInfo(string bstrBase64Cert, int lType)
         {
@@ -474,8 +430,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSm2GetCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSm2GetCertInfo(bstrBase64Cert, lType);
-            return ret;
+            return this.ocx.AxSm2GetCertInfo(bstrBase64Cert, lType);
         }
         /// <summary>
         /// lIsPopPin is forwarded as an int. This class defines no allowed range for it.
@@ -486,8 +441,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSignFile(bstInputFilePath, bstOutputFilePath, lIsPopPin);
-            return ret;
+            return this.ocx.AxSignFile(bstInputFilePath, bstOutputFilePath, lIsPopPin);
         }
         public virtual string AxVerifySignFile(string bstInputFilePath, string bstOutputFilePath)
         {
@@ -495,8 +449,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifySignFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxVerifySignFile(bstInputFilePath, bstOutputFilePath);
-            return ret;
+            return this.ocx.AxVerifySignFile(bstInputFilePath, bstOutputFilePath);
         }
         public virtual string AxSignData(string bstInData)
         {
@@ -504,8 +457,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSignData(bstInData);
-            return ret;
+            return this.ocx.AxSignData(bstInData);
         }
         public virtual int AxVerifySignDataP1(string bstInData, string bstSignData, string bstBase64Cert)
         {
@@ -513,8 +465,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifySignDataP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxVerifySignDataP1(bstInData, bstSignData, bstBase64Cert);
-            return ret;
+            return this.ocx.AxVerifySignDataP1(bstInData, bstSignData, bstBase64Cert);
         }
         public virtual string AxEncryptFile(string bstInputFilePath, string bstOutputFilePath)
         {
@@ -522,8 +473,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxEncryptFile(bstInputFilePath, bstOutputFilePath);
-            return ret;
+            return this.ocx.AxEncryptFile(bstInputFilePath, bstOutputFilePath);
         }
         public virtual int AxDecryptFile(string bstInputFilePath, string bstOutputFilePath, string bstEncKey)
         {
@@ -531,8 +481,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDecryptFile(bstInputFilePath, bstOutputFilePath, bstEncKey);
-            return ret;
+            return this.ocx.AxDecryptFile(bstInputFilePath, bstOutputFilePath, bstEncKey);
         }
         public virtual string AxGenRanddom(int nKeyLen)
         {
@@ -540,8 +489,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGenRanddom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGenRanddom(nKeyLen);
-            return ret;
+            return this.ocx.AxGenRanddom(nKeyLen);
         }
         public virtual int AxCheckSM2ByRoot(string pubCertB64, string rootCertB64)
         {
@@ -549,8 +497,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckSM2ByRoot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxCheckSM2ByRoot(pubCertB64, rootCertB64);
-            return ret;
+            return this.ocx.AxCheckSM2ByRoot(pubCertB64, rootCertB64);
         }
         public virtual int AxCheckSM2ByRootEx(string pubCertPath, string rootCertPath)
         {
@@ -558,8 +505,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckSM2ByRootEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxCheckSM2ByRootEx(pubCertPath, rootCertPath);
-            return ret;
+            return this.ocx.AxCheckSM2ByRootEx(pubCertPath, rootCertPath);
         }
         public virtual string AxSignFileP1(string bstInData)
         {
@@ -567,8 +513,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignFileP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSignFileP1(bstInData);
-            return ret;
+            return this.ocx.AxSignFileP1(bstInData);
         }
         public virtual int AxVerifySignFileP1(string bstInPath, string bstSignData, string bstBase64Cert)
         {
@@ -576,8 +521,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifySignFileP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxVerifySignFileP1(bstInPath, bstSignData, bstBase64Cert);
-            return ret;
+            return this.ocx.AxVerifySignFileP1(bstInPath, bstSignData, bstBase64Cert);
         }
         public virtual int AxSetKeyType(int lKeyType)
         {
@@ -585,8 +529,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetKeyType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetKeyType(lKeyType);
-            return ret;
+            return this.ocx.AxSetKeyType(lKeyType);
         }
         public virtual int AxGetDevNum()
         {
@@ -594,8 +537,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetDevNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetDevNum();
-            return ret;
+            return this.ocx.AxGetDevNum();
         }
         /// <summary>
         /// All four strings are forwarded unchanged, with no checks on any of them.
@@ -606,8 +548,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxFormatUsbKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxFormatUsbKey(bstAdminPin, bstUserPin, bstLable, bstAppName);
-            return ret;
+            return this.ocx.AxFormatUsbKey(bstAdminPin, bstUserPin, bstLable, bstAppName);
         }
         public virtual int AxSM2Init()
         {
@@ -615,8 +556,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSM2Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSM2Init();
-            return ret;
+            return this.ocx.AxSM2Init();
         }
         public virtual int AxSm2UnLockUserPin(string bAdminPin, string bNewUserPin)
         {
@@ -624,8 +564,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSm2UnLockUserPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSm2UnLockUserPin(bAdminPin, bNewUserPin);
-            return ret;
+            return this.ocx.AxSm2UnLockUserPin(bAdminPin, bNewUserPin);
         }
         public virtual int AxChangeAdminPin(string bOldAdminPin, string bNewAdminPin)
         {
@@ -633,8 +572,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxChangeAdminPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxChangeAdminPin(bOldAdminPin, bNewAdminPin);
-            return ret;
+            return this.ocx.AxChangeAdminPin(bOldAdminPin, bNewAdminPin);
         }
         public virtual int AxSm2ChangeUserPin(string bOldUserPin, string bNewUserPin)
         {
@@ -642,8 +580,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSm2ChangeUserPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSm2ChangeUserPin(bOldUserPin, bNewUserPin);
-            return ret;
+            return this.ocx.AxSm2ChangeUserPin(bOldUserPin, bNewUserPin);
         }
         public virtual string AxGetSM2CertInfo(string bstrBase64Cert, string infoType)
         {
@@ -651,8 +588,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetSM2CertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetSM2CertInfo(bstrBase64Cert, infoType);
-            return ret;
+            return this.ocx.AxGetSM2CertInfo(bstrBase64Cert, infoType);
         }
         public virtual int AxSetAlgorithm(int lAlgorithm)
         {
@@ -660,8 +596,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetAlgorithm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetAlgorithm(lAlgorithm);
-            return ret;
+            return this.ocx.AxSetAlgorithm(lAlgorithm);
         }
         public virtual string AxGetCertInfoByOid(string bstrBase64Cert, string bstrOid)
         {
@@ -669,8 +604,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertInfoByOid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertInfoByOid(bstrBase64Cert, bstrOid);
-            return ret;
+            return this.ocx.AxGetCertInfoByOid(bstrBase64Cert, bstrOid);
         }
         public virtual int AxGetAlgorithm()
         {
@@ -678,8 +612,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetAlgorithm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetAlgorithm();
-            return ret;
+            return this.ocx.AxGetAlgorithm();
         }
         public virtual string AxVerifyP1ForPHP(string indata)
         {
@@ -687,8 +620,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyP1ForPHP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxVerifyP1ForPHP(indata);
-            return ret;
+            return this.ocx.AxVerifyP1ForPHP(indata);
         }
         /// <summary>
         /// Four strings are forwarded positionally and must match the native parameter order.
@@ -699,8 +631,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDownLoadCerts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDownLoadCerts(signpkcs7, encSesKey, encPriKey, encpkcs7);
-            return ret;
+            return this.ocx.AxDownLoadCerts(signpkcs7, encSesKey, encPriKey, encpkcs7);
         }
         /// <summary>
         /// The PIN is forwarded as given. This class keeps no copy of it.
@@ -711,8 +642,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxLoginKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxLoginKey(userPin);
-            return ret;
+            return this.ocx.AxLoginKey(userPin);
         }
         public virtual int AxLogoutKey()
         {
@@ -720,8 +650,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxLogoutKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxLogoutKey();
-            return ret;
+            return this.ocx.AxLogoutKey();
         }
         public virtual int AxFormatKey(string lpszTokeName, string lpszUserPin)
         {
@@ -729,8 +658,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxFormatKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxFormatKey(lpszTokeName, lpszUserPin);
-            return ret;
+            return this.ocx.AxFormatKey(lpszTokeName, lpszUserPin);
         }
         public virtual int AxChangeUserPin(string lpszOldPin, string lpszNewPin)
         {
@@ -738,8 +666,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxChangeUserPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxChangeUserPin(lpszOldPin, lpszNewPin);
-            return ret;
+            return this.ocx.AxChangeUserPin(lpszOldPin, lpszNewPin);
         }
         public virtual int AxWriteDataToKey(string indata, string lpsLabel)
         {
@@ -747,8 +674,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxWriteDataToKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxWriteDataToKey(indata, lpsLabel);
-            return ret;
+            return this.ocx.AxWriteDataToKey(indata, lpsLabel);
         }
         public virtual int AxDeleteDataFromKey(string lpsLabel)
         {
@@ -756,8 +682,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDeleteDataFromKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDeleteDataFromKey(lpsLabel);
-            return ret;
+            return this.ocx.AxDeleteDataFromKey(lpsLabel);
         }
         public virtual string AxReadDataFromKey(string lpsLabel)
         {
@@ -765,8 +690,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxReadDataFromKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxReadDataFromKey(lpsLabel);
-            return ret;
+            return this.ocx.AxReadDataFromKey(lpsLabel);
         }
         public virtual int AxIfKeyExist()
         {
@@ -774,8 +698,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxIfKeyExist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxIfKeyExist();
-            return ret;
+            return this.ocx.AxIfKeyExist();
         }
         public virtual string AxSignHash(string theFilePathOrData)
         {
@@ -783,8 +706,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignHash", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSignHash(theFilePathOrData);
-            return ret;
+            return this.ocx.AxSignHash(theFilePathOrData);
         }
         public virtual int AxInitP11(string cspname)
         {
@@ -792,8 +714,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxInitP11", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxInitP11(cspname);
-            return ret;
+            return this.ocx.AxInitP11(cspname);
         }
         public virtual int AxSetCSPName(string cspname)
         {
@@ -801,8 +722,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetCSPName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetCSPName(cspname);
-            return ret;
+            return this.ocx.AxSetCSPName(cspname);
         }
         public virtual int AxUnlockPin(string newpin)
         {
@@ -810,8 +730,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxUnlockPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxUnlockPin(newpin);
-            return ret;
+            return this.ocx.AxUnlockPin(newpin);
         }
         public virtual string AxGetUpdateCertReq(string subject, string oldsigncertSN, int updateKeyFlag, int installError)
         {
@@ -819,8 +738,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetUpdateCertReq", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetUpdateCertReq(subject, oldsigncertSN, updateKeyFlag, installError);
-            return ret;
+            return this.ocx.AxGetUpdateCertReq(subject, oldsigncertSN, updateKeyFlag, installError);
         }
         /// <summary>
         /// Argument order is positional and must match the native method signature exactly.
@@ -831,8 +749,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDownLoadUpdateCerts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDownLoadUpdateCerts(signP7Data, encryptedSessionKey, encryptedPrivateKey, encP7Data, updateKeyFlag);
-            return ret;
+            return this.ocx.AxDownLoadUpdateCerts(signP7Data, encryptedSessionKey, encryptedPrivateKey, encP7Data, updateKeyFlag);
         }
         public virtual string AxEncryptSymmPw(string passWord, string sourceData)
         {
@@ -840,8 +757,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEncryptSymmPw", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxEncryptSymmPw(passWord, sourceData);
-            return ret;
+            return this.ocx.AxEncryptSymmPw(passWord, sourceData);
         }
         public virtual int AxEncryptSymmPwEx(string passWord, string sourceFilePath, string outfilepath)
         {
@@ -849,8 +765,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEncryptSymmPwEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxEncryptSymmPwEx(passWord, sourceFilePath, outfilepath);
-            return ret;
+            return this.ocx.AxEncryptSymmPwEx(passWord, sourceFilePath, outfilepath);
         }
         public virtual string AxDecryptSymmPw(string passWord, string encData)
         {
@@ -858,8 +773,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecryptSymmPw", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxDecryptSymmPw(passWord, encData);
-            return ret;
+            return this.ocx.AxDecryptSymmPw(passWord, encData);
         }
         public virtual int AxDecryptSymmPwEx(string passWord, string encFilePath, string outfilepath)
         {
@@ -867,8 +781,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecryptSymmPwEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDecryptSymmPwEx(passWord, encFilePath, outfilepath);
-            return ret;
+            return this.ocx.AxDecryptSymmPwEx(passWord, encFilePath, outfilepath);
         }
         /// <summary>
         /// There is no return value, so a failure inside the control can surface only as a COM
@@ -890,8 +803,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetUsbKeyType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetUsbKeyType();
-            return ret;
+            return this.ocx.AxGetUsbKeyType();
         }
         public virtual string AxGetCspList()
         {
@@ -899,8 +811,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCspList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCspList();
-            return ret;
+            return this.ocx.AxGetCspList();
         }
         public virtual bool AxKeyCertAddToStore()
         {
@@ -908,8 +819,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxKeyCertAddToStore", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxKeyCertAddToStore();
-            return ret;
+            return this.ocx.AxKeyCertAddToStore();
         }
         public virtual int AxChangeSoPin(string lpszOldPin, string lpszNewPin)
         {
@@ -917,8 +827,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxChangeSoPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxChangeSoPin(lpszOldPin, lpszNewPin);
-            return ret;
+            return this.ocx.AxChangeSoPin(lpszOldPin, lpszNewPin);
         }
         public virtual int AxBigFileSignEx(string plainFile, string signFile)
         {
@@ -926,8 +835,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxBigFileSignEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxBigFileSignEx(plainFile, signFile);
-            return ret;
+            return this.ocx.AxBigFileSignEx(plainFile, signFile);
         }
         public virtual int AxBigFileVerifyEx(string sigFile, string outFile)
         {
@@ -935,8 +843,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxBigFileVerifyEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxBigFileVerifyEx(sigFile, outFile);
-            return ret;
+            return this.ocx.AxBigFileVerifyEx(sigFile, outFile);
         }
         public virtual string AxTsaSignEx2Text(string inFile)
         {
@@ -944,8 +851,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxTsaSignEx2Text", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxTsaSignEx2Text(inFile);
-            return ret;
+            return this.ocx.AxTsaSignEx2Text(inFile);
         }
         public virtual string AxVerifyTsaSignExFromText(string inPlainFile, string inSignData)
         {
@@ -953,8 +859,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyTsaSignExFromText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxVerifyTsaSignExFromText(inPlainFile, inSignData);
-            return ret;
+            return this.ocx.AxVerifyTsaSignExFromText(inPlainFile, inSignData);
         }
         public virtual string AxGetKeySeriesNumber()
         {
@@ -962,8 +867,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetKeySeriesNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetKeySeriesNumber();
-            return ret;
+            return this.ocx.AxGetKeySeriesNumber();
         }
         public virtual bool AxSetKeyUsbKeyP1()
         {
@@ -971,8 +875,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetKeyUsbKeyP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSetKeyUsbKeyP1();
-            return ret;
+            return this.ocx.AxSetKeyUsbKeyP1();
         }
         public virtual string AxGetAlterCertReq(string lpstrSubject, string lpstrOldSignCertSN, int bUpdateKeyFlag, int bInstallError)
         {
@@ -980,8 +883,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetAlterCertReq", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetAlterCertReq(lpstrSubject, lpstrOldSignCertSN, bUpdateKeyFlag, bInstallError);
-            return ret;
+            return this.ocx.AxGetAlterCertReq(lpstrSubject, lpstrOldSignCertSN, bUpdateKeyFlag, bInstallError);
         }
         public virtual int AxVerifyExP1(string plainFile, string signedFile)
         {
@@ -989,8 +891,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyExP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxVerifyExP1(plainFile, signedFile);
-            return ret;
+            return this.ocx.AxVerifyExP1(plainFile, signedFile);
         }
         public virtual int AxFinalP1()
         {
@@ -998,8 +899,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxFinalP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxFinalP1();
-            return ret;
+            return this.ocx.AxFinalP1();
         }
         public virtual int AxSetKeyStoreP1()
         {
@@ -1007,8 +907,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetKeyStoreP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetKeyStoreP1();
-            return ret;
+            return this.ocx.AxSetKeyStoreP1();
         }
         public virtual string AxGetCertInfoP1(string infoType)
         {
@@ -1016,8 +915,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertInfoP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertInfoP1(infoType);
-            return ret;
+            return this.ocx.AxGetCertInfoP1(infoType);
         }
         public virtual int AxSetCertExP1(string certFilePath)
         {
@@ -1025,8 +923,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetCertExP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetCertExP1(certFilePath);
-            return ret;
+            return this.ocx.AxSetCertExP1(certFilePath);
         }
         /// <summary>
         /// A void forward like this one has no way to report a rejected argument except through an
@@ -1047,8 +944,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertDataP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertDataP1();
-            return ret;
+            return this.ocx.AxGetCertDataP1();
         }
         public virtual int AxSetCertStoreP1()
         {
@@ -1056,8 +952,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetCertStoreP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetCertStoreP1();
-            return ret;
+            return this.ocx.AxSetCertStoreP1();
         }
         public virtual string AxGetCertExtP1(string oIDValue)
         {
@@ -1065,8 +960,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertExtP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertExtP1(oIDValue);
-            return ret;
+            return this.ocx.AxGetCertExtP1(oIDValue);
         }
         public virtual int AxGetBase64DecodeEx(string inFile, string outFile)
         {
@@ -1074,8 +968,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetBase64DecodeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetBase64DecodeEx(inFile, outFile);
-            return ret;
+            return this.ocx.AxGetBase64DecodeEx(inFile, outFile);
         }
         public virtual int AxSetJDVerify(int flag)
         {
@@ -1083,8 +976,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetJDVerify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetJDVerify(flag);
-            return ret;
+            return this.ocx.AxSetJDVerify(flag);
         }
         public virtual int AxJDVerifyRet2PlainEx(string inFile, string outFile)
         {
@@ -1092,8 +984,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxJDVerifyRet2PlainEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxJDVerifyRet2PlainEx(inFile, outFile);
-            return ret;
+            return this.ocx.AxJDVerifyRet2PlainEx(inFile, outFile);
         }
         public virtual int AxBigFileSign(string plainFile, string sigFile)
         {
@@ -1101,8 +992,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxBigFileSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxBigFileSign(plainFile, sigFile);
-            return ret;
+            return this.ocx.AxBigFileSign(plainFile, sigFile);
         }
         public virtual int AxBigFileVerify(string sigFile, string outFile)
         {
@@ -1110,8 +1000,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxBigFileVerify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxBigFileVerify(sigFile, outFile);
-            return ret;
+            return this.ocx.AxBigFileVerify(sigFile, outFile);
         }
         public virtual string AxSignP1(string indata)
         {
@@ -1119,8 +1008,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSignP1(indata);
-            return ret;
+            return this.ocx.AxSignP1(indata);
         }
         public virtual int AxVerifyP1(string srcData, string signeddata)
         {
@@ -1128,8 +1016,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxVerifyP1(srcData, signeddata);
-            return ret;
+            return this.ocx.AxVerifyP1(srcData, signeddata);
         }
         public virtual string AxGetProjectInfo(string inProjectName)
         {
@@ -1137,8 +1024,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetProjectInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetProjectInfo(inProjectName);
-            return ret;
+            return this.ocx.AxGetProjectInfo(inProjectName);
         }
         public virtual int AxTsaSignEx(string inFile, string outFile)
         {
@@ -1146,8 +1032,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxTsaSignEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxTsaSignEx(inFile, outFile);
-            return ret;
+            return this.ocx.AxTsaSignEx(inFile, outFile);
         }
         public virtual string AxVerifyTsaSignEx(string inPlainFile, string inSignFile)
         {
@@ -1155,8 +1040,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyTsaSignEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxVerifyTsaSignEx(inPlainFile, inSignFile);
-            return ret;
+            return this.ocx.AxVerifyTsaSignEx(inPlainFile, inSignFile);
         }
         /// <summary>
         /// Returns the control's bool unchanged. A false result does not raise an exception here.
@@ -1167,8 +1051,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxInitialTsa", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxInitialTsa();
-            return ret;
+            return this.ocx.AxInitialTsa();
         }
         public virtual bool AxFinalizeTsa()
         {
@@ -1176,8 +1059,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxFinalizeTsa", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxFinalizeTsa();
-            return ret;
+            return this.ocx.AxFinalizeTsa();
         }
         public virtual string AxGetTsaCertInfo(int nInfoType)
         {
@@ -1185,8 +1067,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetTsaCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetTsaCertInfo(nInfoType);
-            return ret;
+            return this.ocx.AxGetTsaCertInfo(nInfoType);
         }
         public virtual int AxGetTsaErrorCode()
         {
@@ -1194,8 +1075,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetTsaErrorCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetTsaErrorCode();
-            return ret;
+            return this.ocx.AxGetTsaErrorCode();
         }
         /// <summary>
         /// The int passed in is forwarded unchanged, and the wrapper does not validate it.
@@ -1206,8 +1086,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetTsaErrorMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetTsaErrorMessage(errorCode);
-            return ret;
+            return this.ocx.AxGetTsaErrorMessage(errorCode);
         }
         public virtual string AxTsaSign(string indata)
         {
@@ -1215,8 +1094,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxTsaSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxTsaSign(indata);
-            return ret;
+            return this.ocx.AxTsaSign(indata);
         }
         public virtual string AxVerifyTsaSign(string inPlainData, string inSignData)
         {
@@ -1224,8 +1102,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyTsaSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxVerifyTsaSign(inPlainData, inSignData);
-            return ret;
+            return this.ocx.AxVerifyTsaSign(inPlainData, inSignData);
         }
         public virtual string AxGetProjectGUID()
         {
@@ -1233,8 +1110,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetProjectGUID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetProjectGUID();
-            return ret;
+            return this.ocx.AxGetProjectGUID();
         }
         public virtual int AxDeleteIECert(string sNstr)
         {
@@ -1242,8 +1118,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDeleteIECert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDeleteIECert(sNstr);
-            return ret;
+            return this.ocx.AxDeleteIECert(sNstr);
         }
         public virtual string AxGetVersion()
         {
@@ -1251,8 +1126,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetVersion();
-            return ret;
+            return this.ocx.AxGetVersion();
         }
         public virtual string AxGetCertReq(string subject)
         {
@@ -1260,8 +1134,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertReq", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertReq(subject);
-            return ret;
+            return this.ocx.AxGetCertReq(subject);
         }
         public virtual bool AxSetKeyUsbKey()
         {
@@ -1269,8 +1142,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetKeyUsbKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSetKeyUsbKey();
-            return ret;
+            return this.ocx.AxSetKeyUsbKey();
         }
         public virtual string AxSignP1ForPHP(string indata)
         {
@@ -1278,8 +1150,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignP1ForPHP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSignP1ForPHP(indata);
-            return ret;
+            return this.ocx.AxSignP1ForPHP(indata);
         }
         public virtual string AxGetCrlCreatDateEx(string crlFile)
         {
@@ -1287,8 +1158,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCrlCreatDateEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCrlCreatDateEx(crlFile);
-            return ret;
+            return this.ocx.AxGetCrlCreatDateEx(crlFile);
         }
         /// <summary>
         /// The address, port and timeout are forwarded exactly as given, with no range checks in
@@ -1301,8 +1171,7 @@ namespace AxCallaLix
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxInitTSA", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A false result comes back to the caller unchanged, and no exception is raised.
-            bool ret = this.ocx.AxInitTSA(strIP, port, timeOut);
-            return ret;
+            return this.ocx.AxInitTSA(strIP, port, timeOut);
         }
         public virtual string AxReqTimeStamp(string indata)
         {
@@ -1310,8 +1179,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxReqTimeStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxReqTimeStamp(indata);
-            return ret;
+            return this.ocx.AxReqTimeStamp(indata);
         }
         public virtual string AxParseTimeStamp(string b64data)
         {
@@ -1319,8 +1187,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxParseTimeStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxParseTimeStamp(b64data);
-            return ret;
+            return this.ocx.AxParseTimeStamp(b64data);
         }
         public virtual string AxParseTimeStampEx(string filein)
         {
@@ -1328,8 +1195,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxParseTimeStampEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxParseTimeStampEx(filein);
-            return ret;
+            return this.ocx.AxParseTimeStampEx(filein);
         }
         /// <summary>
         /// This wrapper does not call AxCloseTSA on its own, even during teardown. Only caller code
@@ -1341,8 +1207,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCloseTSA", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxCloseTSA();
-            return ret;
+            return this.ocx.AxCloseTSA();
         }
         public virtual bool AxAttachTimeTagEx(string filein, string strTime, string fileout)
         {
@@ -1350,8 +1215,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxAttachTimeTagEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxAttachTimeTagEx(filein, strTime, fileout);
-            return ret;
+            return this.ocx.AxAttachTimeTagEx(filein, strTime, fileout);
         }
         public virtual int AxVerifyTimeTagEx(string tagP7sFile, string fileout)
         {
@@ -1359,8 +1223,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyTimeTagEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxVerifyTimeTagEx(tagP7sFile, fileout);
-            return ret;
+            return this.ocx.AxVerifyTimeTagEx(tagP7sFile, fileout);
         }
         public virtual bool AxVerifyTSACertEx(string tsafile, string certfile)
         {
@@ -1368,8 +1231,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyTSACertEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxVerifyTSACertEx(tsafile, certfile);
-            return ret;
+            return this.ocx.AxVerifyTSACertEx(tsafile, certfile);
         }
         public virtual bool AxOpenTSA()
         {
@@ -1377,8 +1239,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxOpenTSA", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxOpenTSA();
-            return ret;
+            return this.ocx.AxOpenTSA();
         }
         public virtual string AxGetTimeTag(string tagFile)
         {
@@ -1386,8 +1247,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetTimeTag", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetTimeTag(tagFile);
-            return ret;
+            return this.ocx.AxGetTimeTag(tagFile);
         }
         public virtual bool AxGetTimeTagFile(string tagFile, string fileout)
         {
@@ -1395,8 +1255,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetTimeTagFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxGetTimeTagFile(tagFile, fileout);
-            return ret;
+            return this.ocx.AxGetTimeTagFile(tagFile, fileout);
         }
         public virtual int AxFileDer2Pem(string fileDer, string filePem)
         {
@@ -1404,8 +1263,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxFileDer2Pem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxFileDer2Pem(fileDer, filePem);
-            return ret;
+            return this.ocx.AxFileDer2Pem(fileDer, filePem);
         }
         public virtual int AxFilePem2Der(string filePem, string fileDer)
         {
@@ -1413,8 +1271,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxFilePem2Der", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxFilePem2Der(filePem, fileDer);
-            return ret;
+            return this.ocx.AxFilePem2Der(filePem, fileDer);
         }
         /// <summary>
         /// Both arguments are forwarded unchanged, and this class performs no file operations.
@@ -1425,8 +1282,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxClearTempFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxClearTempFile(subfix, finame);
-            return ret;
+            return this.ocx.AxClearTempFile(subfix, finame);
         }
         /// <summary>
         /// srclen is forwarded independently of srcData, and nothing here checks that the two
@@ -1439,8 +1295,7 @@ namespace AxCallaLix
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxParseAndVerifyTS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The length and the data go to the control exactly as given.
-            string ret = this.ocx.AxParseAndVerifyTS(tsB64, srcData, srclen);
-            return ret;
+            return this.ocx.AxParseAndVerifyTS(tsB64, srcData, srclen);
         }
         public virtual string AxParseAndVerifyTSEx(string b64File, string srcFile)
         {
@@ -1448,8 +1303,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxParseAndVerifyTSEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxParseAndVerifyTSEx(b64File, srcFile);
-            return ret;
+            return this.ocx.AxParseAndVerifyTSEx(b64File, srcFile);
         }
         /// <summary>
         /// The file path goes to the control as-is, and this class does not touch the file system
@@ -1461,8 +1315,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDeleteFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxDeleteFile(lpFilename);
-            return ret;
+            return this.ocx.AxDeleteFile(lpFilename);
         }
         public virtual string AxReqTimeStampEx(string filein, string fileout)
         {
@@ -1470,8 +1323,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxReqTimeStampEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxReqTimeStampEx(filein, fileout);
-            return ret;
+            return this.ocx.AxReqTimeStampEx(filein, fileout);
         }
         public virtual string AxEnumCertificate()
         {
@@ -1479,8 +1331,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnumCertificate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxEnumCertificate();
-            return ret;
+            return this.ocx.AxEnumCertificate();
         }
         public virtual int AxECcertNum()
         {
@@ -1488,8 +1339,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxECcertNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxECcertNum();
-            return ret;
+            return this.ocx.AxECcertNum();
         }
         public virtual int AxSCcertNum()
         {
@@ -1497,8 +1347,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSCcertNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSCcertNum();
-            return ret;
+            return this.ocx.AxSCcertNum();
         }
         public virtual string AxGetContName(string cspname)
         {
@@ -1506,8 +1355,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetContName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetContName(cspname);
-            return ret;
+            return this.ocx.AxGetContName(cspname);
         }
         /// <summary>
         /// Four strings are forwarded positionally and must match the native parameter order.
@@ -1518,8 +1366,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDeleteCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDeleteCert(cspname, uKeyPin, sNstr, cname);
-            return ret;
+            return this.ocx.AxDeleteCert(cspname, uKeyPin, sNstr, cname);
         }
         public virtual int AxInitP1()
         {
@@ -1527,8 +1374,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxInitP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxInitP1();
-            return ret;
+            return this.ocx.AxInitP1();
         }
         public virtual string AxEnvelopP1(string indata)
         {
@@ -1536,8 +1382,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelopP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxEnvelopP1(indata);
-            return ret;
+            return this.ocx.AxEnvelopP1(indata);
         }
         public virtual string AxDecodeP1(string indata)
         {
@@ -1545,8 +1390,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecodeP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxDecodeP1(indata);
-            return ret;
+            return this.ocx.AxDecodeP1(indata);
         }
         public virtual int AxEnvelopExP1(string infilepath, string outfilepath)
         {
@@ -1554,8 +1398,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelopExP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxEnvelopExP1(infilepath, outfilepath);
-            return ret;
+            return this.ocx.AxEnvelopExP1(infilepath, outfilepath);
         }
         public virtual int AxDecodeExP1(string infilepath, string outfilepath)
         {
@@ -1563,8 +1406,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecodeExP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxDecodeExP1(infilepath, outfilepath);
-            return ret;
+            return this.ocx.AxDecodeExP1(infilepath, outfilepath);
         }
         public virtual string AxAttachSignP1(string indata)
         {
@@ -1572,8 +1414,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxAttachSignP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxAttachSignP1(indata);
-            return ret;
+            return this.ocx.AxAttachSignP1(indata);
         }
         public virtual string AxAttachVerifyP1(string signeddata)
         {
@@ -1581,8 +1422,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxAttachVerifyP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxAttachVerifyP1(signeddata);
-            return ret;
+            return this.ocx.AxAttachVerifyP1(signeddata);
         }
         public virtual int AxSignExP1(string plainfilepath, string signfilepath)
         {
@@ -1590,8 +1430,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignExP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSignExP1(plainfilepath, signfilepath);
-            return ret;
+            return this.ocx.AxSignExP1(plainfilepath, signfilepath);
         }
         public virtual bool AxCheckByRoot(string pubCertB64, string rootCertB64)
         {
@@ -1599,8 +1438,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckByRoot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxCheckByRoot(pubCertB64, rootCertB64);
-            return ret;
+            return this.ocx.AxCheckByRoot(pubCertB64, rootCertB64);
         }
         public virtual bool AxCheckByRootEx(string pubCertPath, string rootCertPath)
         {
@@ -1608,8 +1446,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckByRootEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxCheckByRootEx(pubCertPath, rootCertPath);
-            return ret;
+            return this.ocx.AxCheckByRootEx(pubCertPath, rootCertPath);
         }
         public virtual string AxGetCertInfo(string infoType)
         {
@@ -1617,8 +1454,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertInfo(infoType);
-            return ret;
+            return this.ocx.AxGetCertInfo(infoType);
         }
         public virtual string AxGetCertInfoBySn(string sn, string infoType)
         {
@@ -1626,8 +1462,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertInfoBySn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertInfoBySn(sn, infoType);
-            return ret;
+            return this.ocx.AxGetCertInfoBySn(sn, infoType);
         }
         /// <summary>
         /// Takes a managed bool, which interop marshals for the native call. Other members pass
@@ -1649,8 +1484,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyDetach", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxVerifyDetach(indata, srcData);
-            return ret;
+            return this.ocx.AxVerifyDetach(indata, srcData);
         }
         public virtual bool AxVerifyDetachEx(string filepath, string srcPath, string outpath)
         {
@@ -1658,8 +1492,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyDetachEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxVerifyDetachEx(filepath, srcPath, outpath);
-            return ret;
+            return this.ocx.AxVerifyDetachEx(filepath, srcPath, outpath);
         }
         /// <summary>
         /// This call and AxEnvelop2Final are separate forwards. The host holds no state linking
@@ -1671,8 +1504,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelop2Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxEnvelop2Init();
-            return ret;
+            return this.ocx.AxEnvelop2Init();
         }
         public virtual bool AxEnvelop2InitEx()
         {
@@ -1680,8 +1512,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelop2InitEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxEnvelop2InitEx();
-            return ret;
+            return this.ocx.AxEnvelop2InitEx();
         }
         /// <summary>
         /// The wrapper does not track whether AxEnvelop2Init or AxEnvelop2InitEx was called first.
@@ -1692,8 +1523,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelop2Final", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxEnvelop2Final(indata);
-            return ret;
+            return this.ocx.AxEnvelop2Final(indata);
         }
         public virtual bool AxEnvelop2FinalEx(string infilepath, string outfilepath)
         {
@@ -1701,8 +1531,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelop2FinalEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxEnvelop2FinalEx(infilepath, outfilepath);
-            return ret;
+            return this.ocx.AxEnvelop2FinalEx(infilepath, outfilepath);
         }
         /// <summary>
         /// This wrapper never calls AxFinal itself, including in DetachSink. Any cleanup it
@@ -1714,8 +1543,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxFinal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxFinal();
-            return ret;
+            return this.ocx.AxFinal();
         }
         public virtual bool AxEnvelopSymmEx(string filein, string fileout, string filep7e)
         {
@@ -1723,8 +1551,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelopSymmEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxEnvelopSymmEx(filein, fileout, filep7e);
-            return ret;
+            return this.ocx.AxEnvelopSymmEx(filein, fileout, filep7e);
         }
         public virtual bool AxDecodeSymmEx(string filein, string filep7e, string fileout)
         {
@@ -1732,8 +1559,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecodeSymmEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxDecodeSymmEx(filein, filep7e, fileout);
-            return ret;
+            return this.ocx.AxDecodeSymmEx(filein, filep7e, fileout);
         }
         public virtual int AxGetFileTypeEx(string filein)
         {
@@ -1741,8 +1567,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetFileTypeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxGetFileTypeEx(filein);
-            return ret;
+            return this.ocx.AxGetFileTypeEx(filein);
         }
         public virtual string AxEncryptSymm(string indata, string b64key)
         {
@@ -1750,8 +1575,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEncryptSymm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxEncryptSymm(indata, b64key);
-            return ret;
+            return this.ocx.AxEncryptSymm(indata, b64key);
         }
         public virtual bool AxEncryptSymmEx(string filein, string keyfile, string fileout)
         {
@@ -1759,8 +1583,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEncryptSymmEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxEncryptSymmEx(filein, keyfile, fileout);
-            return ret;
+            return this.ocx.AxEncryptSymmEx(filein, keyfile, fileout);
         }
         public virtual string AxDecryptSymm(string indata, string b64key)
         {
@@ -1768,8 +1591,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecryptSymm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxDecryptSymm(indata, b64key);
-            return ret;
+            return this.ocx.AxDecryptSymm(indata, b64key);
         }
         public virtual bool AxDecryptSymmEx(string filein, string keyfile, string fileout)
         {
@@ -1777,8 +1599,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecryptSymmEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxDecryptSymmEx(filein, keyfile, fileout);
-            return ret;
+            return this.ocx.AxDecryptSymmEx(filein, keyfile, fileout);
         }
         public virtual string AxGenkey()
         {
@@ -1786,8 +1607,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGenkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGenkey();
-            return ret;
+            return this.ocx.AxGenkey();
         }
         public virtual void AxSetCertFilterStr(string filterStr)
         {
@@ -1803,8 +1623,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGenkeyEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxGenkeyEx(outpath);
-            return ret;
+            return this.ocx.AxGenkeyEx(outpath);
         }
         public virtual string AxDecode2B64(string base64Data)
         {
@@ -1812,8 +1631,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecode2B64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxDecode2B64(base64Data);
-            return ret;
+            return this.ocx.AxDecode2B64(base64Data);
         }
         public virtual int AxSetCSP(string cspname)
         {
@@ -1821,8 +1639,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetCSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetCSP(cspname);
-            return ret;
+            return this.ocx.AxSetCSP(cspname);
         }
         /// <summary>
         /// The PIN string is passed through without being stored or changed by this class.
@@ -1833,8 +1650,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetPin(csppin);
-            return ret;
+            return this.ocx.AxSetPin(csppin);
         }
         public virtual int AxSetCipher(int cipher)
         {
@@ -1842,8 +1658,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetCipher", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.AxSetCipher(cipher);
-            return ret;
+            return this.ocx.AxSetCipher(cipher);
         }
         public virtual string AxGetCertExt(string oID)
         {
@@ -1851,8 +1666,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertExt(oID);
-            return ret;
+            return this.ocx.AxGetCertExt(oID);
         }
         public virtual string AxGetCertExtBySn(string sn, string oID)
         {
@@ -1860,8 +1674,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertExtBySn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertExtBySn(sn, oID);
-            return ret;
+            return this.ocx.AxGetCertExtBySn(sn, oID);
         }
         /// <summary>
         /// Like AxSetDetach, this is a void bool setter and reports nothing back to the caller.
@@ -1881,8 +1694,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckCrlWithRoot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxCheckCrlWithRoot(crlB64, rootB64);
-            return ret;
+            return this.ocx.AxCheckCrlWithRoot(crlB64, rootB64);
         }
         public virtual bool AxCheckCrlWithRootEx(string crlFile, string rootFile)
         {
@@ -1890,8 +1702,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckCrlWithRootEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxCheckCrlWithRootEx(crlFile, rootFile);
-            return ret;
+            return this.ocx.AxCheckCrlWithRootEx(crlFile, rootFile);
         }
         public virtual string AxGetCrlCreatDate(string crlB64)
         {
@@ -1899,8 +1710,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCrlCreatDate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCrlCreatDate(crlB64);
-            return ret;
+            return this.ocx.AxGetCrlCreatDate(crlB64);
         }
         public virtual bool AxInit()
         {
@@ -1908,8 +1718,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxInit();
-            return ret;
+            return this.ocx.AxInit();
         }
         /// <summary>
         /// The password is forwarded as given. This class keeps no copy of it.
@@ -1920,8 +1729,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSetKey(indata, pass);
-            return ret;
+            return this.ocx.AxSetKey(indata, pass);
         }
         public virtual bool AxSetKeyEx(string path, string pass)
         {
@@ -1929,8 +1737,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetKeyEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSetKeyEx(path, pass);
-            return ret;
+            return this.ocx.AxSetKeyEx(path, pass);
         }
         public virtual bool AxSetKeyStore()
         {
@@ -1938,8 +1745,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetKeyStore", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSetKeyStore();
-            return ret;
+            return this.ocx.AxSetKeyStore();
         }
         public virtual bool AxSetCert(string indata)
         {
@@ -1947,8 +1753,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSetCert(indata);
-            return ret;
+            return this.ocx.AxSetCert(indata);
         }
         public virtual bool AxSetCertEx(string path)
         {
@@ -1956,8 +1761,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetCertEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSetCertEx(path);
-            return ret;
+            return this.ocx.AxSetCertEx(path);
         }
         public virtual bool AxSetCertStore()
         {
@@ -1965,8 +1769,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSetCertStore", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSetCertStore();
-            return ret;
+            return this.ocx.AxSetCertStore();
         }
         public virtual string AxSign(string indata)
         {
@@ -1974,8 +1777,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSign(indata);
-            return ret;
+            return this.ocx.AxSign(indata);
         }
         public virtual bool AxSignEx(string filepath, string outpath)
         {
@@ -1983,8 +1785,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSignEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSignEx(filepath, outpath);
-            return ret;
+            return this.ocx.AxSignEx(filepath, outpath);
         }
         /// <summary>
         /// This call and AxSign2Final are separate native calls. The wrapper keeps no state between
@@ -1996,8 +1797,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSign2Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSign2Init(indata);
-            return ret;
+            return this.ocx.AxSign2Init(indata);
         }
         /// <summary>
         /// The wrapper does not check that AxSign2Init ran first. Whatever the control does without
@@ -2009,8 +1809,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSign2Final", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxSign2Final();
-            return ret;
+            return this.ocx.AxSign2Final();
         }
         /// <summary>
         /// Same as AxSign2Init, but takes a path. The wrapper keeps no state between this call and
@@ -2022,8 +1821,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSign2InitEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSign2InitEx(filepath);
-            return ret;
+            return this.ocx.AxSign2InitEx(filepath);
         }
         /// <summary>
         /// The output path is forwarded unchanged, with no check that AxSign2InitEx was called
@@ -2035,8 +1833,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSign2FinalEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSign2FinalEx(outpath);
-            return ret;
+            return this.ocx.AxSign2FinalEx(outpath);
         }
         public virtual string AxVerify(string indata)
         {
@@ -2044,8 +1841,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxVerify(indata);
-            return ret;
+            return this.ocx.AxVerify(indata);
         }
         public virtual bool AxVerifyEx(string filepath, string outpath)
         {
@@ -2053,8 +1849,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxVerifyEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxVerifyEx(filepath, outpath);
-            return ret;
+            return this.ocx.AxVerifyEx(filepath, outpath);
         }
         public virtual string AxEnvelop(string indata)
         {
@@ -2062,8 +1857,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelop", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxEnvelop(indata);
-            return ret;
+            return this.ocx.AxEnvelop(indata);
         }
         public virtual bool AxEnvelopEx(string filepath, string outpath)
         {
@@ -2071,8 +1865,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxEnvelopEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxEnvelopEx(filepath, outpath);
-            return ret;
+            return this.ocx.AxEnvelopEx(filepath, outpath);
         }
         public virtual string AxDecode(string indata)
         {
@@ -2080,8 +1873,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxDecode(indata);
-            return ret;
+            return this.ocx.AxDecode(indata);
         }
         public virtual bool AxDecodeEx(string filepath, string outPaht)
         {
@@ -2089,8 +1881,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxDecodeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxDecodeEx(filepath, outPaht);
-            return ret;
+            return this.ocx.AxDecodeEx(filepath, outPaht);
         }
         /// <summary>
         /// The error code is returned as a string, while AxGetTsaErrorCode returns an int. No
@@ -2102,8 +1893,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetErrorCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetErrorCode();
-            return ret;
+            return this.ocx.AxGetErrorCode();
         }
         /// <summary>
         /// The message text is returned exactly as the control produces it.
@@ -2114,8 +1904,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetErrorMsg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetErrorMsg();
-            return ret;
+            return this.ocx.AxGetErrorMsg();
         }
         public virtual string AxGetBase64Encode(string srcData)
         {
@@ -2123,8 +1912,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetBase64Encode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetBase64Encode(srcData);
-            return ret;
+            return this.ocx.AxGetBase64Encode(srcData);
         }
         public virtual string AxGetBase64Decode(string base64Data)
         {
@@ -2132,8 +1920,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetBase64Decode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetBase64Decode(base64Data);
-            return ret;
+            return this.ocx.AxGetBase64Decode(base64Data);
         }
         public virtual string AxGetHash(string indata)
         {
@@ -2141,8 +1928,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetHash", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetHash(indata);
-            return ret;
+            return this.ocx.AxGetHash(indata);
         }
         public virtual string AxGetHashEx(string filepath)
         {
@@ -2150,8 +1936,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetHashEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetHashEx(filepath);
-            return ret;
+            return this.ocx.AxGetHashEx(filepath);
         }
         public virtual string AxGetCertData()
         {
@@ -2159,8 +1944,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertData();
-            return ret;
+            return this.ocx.AxGetCertData();
         }
         public virtual string AxGetCertDataBySn(string sn)
         {
@@ -2168,8 +1952,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetCertDataBySn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetCertDataBySn(sn);
-            return ret;
+            return this.ocx.AxGetCertDataBySn(sn);
         }
         /// <summary>
         /// Only the directory path is forwarded. This class creates and checks nothing on disk.
@@ -2180,8 +1963,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxSaveCerts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxSaveCerts(outputDir);
-            return ret;
+            return this.ocx.AxSaveCerts(outputDir);
         }
         public virtual string AxGetDnList()
         {
@@ -2189,8 +1971,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetDnList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetDnList();
-            return ret;
+            return this.ocx.AxGetDnList();
         }
         public virtual string AxGetSnList()
         {
@@ -2198,8 +1979,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxGetSnList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AxGetSnList();
-            return ret;
+            return this.ocx.AxGetSnList();
         }
         /// <summary>
         /// The CRL is passed as text and the serial number is forwarded unchanged. Neither is
@@ -2211,8 +1991,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckByCrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxCheckByCrl(sn, crlB64);
-            return ret;
+            return this.ocx.AxCheckByCrl(sn, crlB64);
         }
         /// <summary>
         /// The file path is forwarded unchanged. This class never opens or reads the file.
@@ -2223,8 +2002,7 @@ namespace AxCallaLix
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AxCheckByCrlEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.AxCheckByCrlEx(sn, crlPath);
-            return ret;
+            return this.ocx.AxCheckByCrlEx(sn, crlPath);
         }
         #endregion
 
