@@ -106,8 +106,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectCertificate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectCertificate(subjectDNFilter, issuerDNFilter, serialNumFilter);
-            return returnValue;
+            return this.ocx.SelectCertificate(subjectDNFilter, issuerDNFilter, serialNumFilter);
         }
         
         /// <summary>
@@ -120,8 +119,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastErrorDesc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetLastErrorDesc();
-            return returnValue;
+            return this.ocx.GetLastErrorDesc();
         }
         
         public virtual string GetSignCertInfo(string infoTypeID)
@@ -130,8 +128,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSignCertInfo(infoTypeID);
-            return returnValue;
+            return this.ocx.GetSignCertInfo(infoTypeID);
         }
         
         /// <summary>
@@ -143,8 +140,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignMsgPKCS1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignMsgPKCS1(bstrSourceData);
-            return returnValue;
+            return this.ocx.SignMsgPKCS1(bstrSourceData);
         }
         
         public virtual string SignMsgPKCS7(string bstrSourceData)
@@ -153,8 +149,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignMsgPKCS7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignMsgPKCS7(bstrSourceData);
-            return returnValue;
+            return this.ocx.SignMsgPKCS7(bstrSourceData);
         }
         
         public virtual int VerifyMsgSignaturePKCS1(string bSignature, string bstrSourceData, string bstrCertData)
@@ -163,8 +158,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyMsgSignaturePKCS1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyMsgSignaturePKCS1(bSignature, bstrSourceData, bstrCertData);
-            return returnValue;
+            return this.ocx.VerifyMsgSignaturePKCS1(bSignature, bstrSourceData, bstrCertData);
         }
         
         public virtual int VerifyMsgSignaturePKCS7Attached(string bSignature)
@@ -173,8 +167,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyMsgSignaturePKCS7Attached", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyMsgSignaturePKCS7Attached(bSignature);
-            return returnValue;
+            return this.ocx.VerifyMsgSignaturePKCS7Attached(bSignature);
         }
 
         public virtual string SignFilePKCS1(string bstrSourceFile)
@@ -183,8 +176,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignFilePKCS1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignFilePKCS1(bstrSourceFile);
-            return returnValue;
+            return this.ocx.SignFilePKCS1(bstrSourceFile);
         }
         
         public virtual string SignFilePKCS7Detached(string bstrSourceFile)
@@ -193,8 +185,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignFilePKCS7Detached", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignFilePKCS7Detached(bstrSourceFile);
-            return returnValue;
+            return this.ocx.SignFilePKCS7Detached(bstrSourceFile);
         }
         
         public virtual int VerifyFileSignaturePKCS1(string bSignature, string bstrSourceFile, string bstrCertData)
@@ -203,8 +194,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyFileSignaturePKCS1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyFileSignaturePKCS1(bSignature, bstrSourceFile, bstrCertData);
-            return returnValue;
+            return this.ocx.VerifyFileSignaturePKCS1(bSignature, bstrSourceFile, bstrCertData);
         }
         
         public virtual int VerifyFileSignaturePKCS7Detached(string bSignature, string bstrSourceFile)
@@ -213,8 +203,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyFileSignaturePKCS7Detached", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyFileSignaturePKCS7Detached(bSignature, bstrSourceFile);
-            return returnValue;
+            return this.ocx.VerifyFileSignaturePKCS7Detached(bSignature, bstrSourceFile);
         }
         
         public virtual int SelectEncryptCertificate(string subjectDNFilter, string issuerDNFilter, string serialNumFilter)
@@ -223,8 +212,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectEncryptCertificate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectEncryptCertificate(subjectDNFilter, issuerDNFilter, serialNumFilter);
-            return returnValue;
+            return this.ocx.SelectEncryptCertificate(subjectDNFilter, issuerDNFilter, serialNumFilter);
         }
         
         public virtual string GetEncryptCertInfo(string infoTypeID)
@@ -233,8 +221,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEncryptCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetEncryptCertInfo(infoTypeID);
-            return returnValue;
+            return this.ocx.GetEncryptCertInfo(infoTypeID);
         }
         
         /// <summary>
@@ -247,8 +234,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptMsgCMSEnvelopeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.EncryptMsgCMSEnvelopeEx(bstrMessage, bstrEncryptCert);
-            return returnValue;
+            return this.ocx.EncryptMsgCMSEnvelopeEx(bstrMessage, bstrEncryptCert);
         }
         
         public virtual int EncryptFileCMSEnvelopeEx(string inFilePath, string outFilePath, string bstrEncryptAlg)
@@ -257,8 +243,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptFileCMSEnvelopeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.EncryptFileCMSEnvelopeEx(inFilePath, outFilePath, bstrEncryptAlg);
-            return returnValue;
+            return this.ocx.EncryptFileCMSEnvelopeEx(inFilePath, outFilePath, bstrEncryptAlg);
         }
         
         public virtual string DecryptMsgCMSEnvelopeEx(string bstrEnvelope)
@@ -267,8 +252,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptMsgCMSEnvelopeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.DecryptMsgCMSEnvelopeEx(bstrEnvelope);
-            return returnValue;
+            return this.ocx.DecryptMsgCMSEnvelopeEx(bstrEnvelope);
         }
         
         public virtual int DecryptFileCMSEnvelopeEx(string bstrEncryptedFile, string bstrPlainTextFile)
@@ -277,8 +261,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptFileCMSEnvelopeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DecryptFileCMSEnvelopeEx(bstrEncryptedFile, bstrPlainTextFile);
-            return returnValue;
+            return this.ocx.DecryptFileCMSEnvelopeEx(bstrEncryptedFile, bstrPlainTextFile);
         }
         
         public virtual string GetDevKeyNumInfo()
@@ -287,8 +270,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDevKeyNumInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetDevKeyNumInfo();
-            return returnValue;
+            return this.ocx.GetDevKeyNumInfo();
         }
         
         /// <summary>
@@ -301,8 +283,7 @@ namespace AxCryptoKitQDGCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("verifyPIN", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.verifyPIN(passWord);
-            return returnValue;
+            return this.ocx.verifyPIN(passWord);
         }
 
         /// <summary>
