@@ -52,152 +52,133 @@ namespace AxCryptoKitYTSCtrlLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectCertificate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectCertificate(subjectDNFilter, issuerDNFilter, serialNumFilter);
-            return returnValue;
+            return this.ocx.SelectCertificate(subjectDNFilter, issuerDNFilter, serialNumFilter);
         }
 
         public virtual string GetLastErrorDesc() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastErrorDesc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetLastErrorDesc();
-            return returnValue;
+            return this.ocx.GetLastErrorDesc();
         }
         
         public virtual string GetSignCertInfo(string infoTypeID) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSignCertInfo(infoTypeID);
-            return returnValue;
+            return this.ocx.GetSignCertInfo(infoTypeID);
         }
         
         public virtual string SignMsgPKCS1(string bstrSourceData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignMsgPKCS1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignMsgPKCS1(bstrSourceData);
-            return returnValue;
+            return this.ocx.SignMsgPKCS1(bstrSourceData);
         }
         
         public virtual string SignMsgPKCS7(string bstrSourceData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignMsgPKCS7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignMsgPKCS7(bstrSourceData);
-            return returnValue;
+            return this.ocx.SignMsgPKCS7(bstrSourceData);
         }
         
         public virtual int VerifyMsgSignaturePKCS1(string bSignature, string bstrSourceData, string bstrCertData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyMsgSignaturePKCS1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyMsgSignaturePKCS1(bSignature, bstrSourceData, bstrCertData);
-            return returnValue;
+            return this.ocx.VerifyMsgSignaturePKCS1(bSignature, bstrSourceData, bstrCertData);
         }
         
         public virtual int VerifyMsgSignaturePKCS7Attached(string bSignature) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyMsgSignaturePKCS7Attached", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyMsgSignaturePKCS7Attached(bSignature);
-            return returnValue;
+            return this.ocx.VerifyMsgSignaturePKCS7Attached(bSignature);
         }
         
         public virtual string SignFilePKCS1(string bstrSourceFile) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignFilePKCS1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignFilePKCS1(bstrSourceFile);
-            return returnValue;
+            return this.ocx.SignFilePKCS1(bstrSourceFile);
         }
         
         public virtual string SignFilePKCS7Detached(string bstrSourceFile) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignFilePKCS7Detached", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignFilePKCS7Detached(bstrSourceFile);
-            return returnValue;
+            return this.ocx.SignFilePKCS7Detached(bstrSourceFile);
         }
         
         public virtual int VerifyFileSignaturePKCS1(string bSignature, string bstrSourceFile, string bstrCertData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyFileSignaturePKCS1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyFileSignaturePKCS1(bSignature, bstrSourceFile, bstrCertData);
-            return returnValue;
+            return this.ocx.VerifyFileSignaturePKCS1(bSignature, bstrSourceFile, bstrCertData);
         }
         
         public virtual int VerifyFileSignaturePKCS7Detached(string bSignature, string bstrSourceFile) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyFileSignaturePKCS7Detached", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyFileSignaturePKCS7Detached(bSignature, bstrSourceFile);
-            return returnValue;
+            return this.ocx.VerifyFileSignaturePKCS7Detached(bSignature, bstrSourceFile);
         }
         
         public virtual int SelectEncryptCertificate(string subjectDNFilter, string issuerDNFilter, string serialNumFilter) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectEncryptCertificate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectEncryptCertificate(subjectDNFilter, issuerDNFilter, serialNumFilter);
-            return returnValue;
+            return this.ocx.SelectEncryptCertificate(subjectDNFilter, issuerDNFilter, serialNumFilter);
         }
         
         public virtual string GetEncryptCertInfo(string infoTypeID) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEncryptCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetEncryptCertInfo(infoTypeID);
-            return returnValue;
+            return this.ocx.GetEncryptCertInfo(infoTypeID);
         }
         
         public virtual string EncryptMsgCMSEnvelopeEx(string bstrMessage, string bstrEncryptCert) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptMsgCMSEnvelopeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.EncryptMsgCMSEnvelopeEx(bstrMessage, bstrEncryptCert);
-            return returnValue;
+            return this.ocx.EncryptMsgCMSEnvelopeEx(bstrMessage, bstrEncryptCert);
         }
         
         public virtual int EncryptFileCMSEnvelopeEx(string inFilePath, string outFilePath, string bstrEncryptAlg) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptFileCMSEnvelopeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.EncryptFileCMSEnvelopeEx(inFilePath, outFilePath, bstrEncryptAlg);
-            return returnValue;
+            return this.ocx.EncryptFileCMSEnvelopeEx(inFilePath, outFilePath, bstrEncryptAlg);
         }
         
         public virtual string DecryptMsgCMSEnvelopeEx(string bstrEnvelope) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptMsgCMSEnvelopeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.DecryptMsgCMSEnvelopeEx(bstrEnvelope);
-            return returnValue;
+            return this.ocx.DecryptMsgCMSEnvelopeEx(bstrEnvelope);
         }
         
         public virtual int DecryptFileCMSEnvelopeEx(string bstrEncryptedFile, string bstrPlainTextFile) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptFileCMSEnvelopeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DecryptFileCMSEnvelopeEx(bstrEncryptedFile, bstrPlainTextFile);
-            return returnValue;
+            return this.ocx.DecryptFileCMSEnvelopeEx(bstrEncryptedFile, bstrPlainTextFile);
         }
         
         public virtual string GetDevKeyNumInfo() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDevKeyNumInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetDevKeyNumInfo();
-            return returnValue;
+            return this.ocx.GetDevKeyNumInfo();
         }
         
         public virtual int verifyPIN(string passWord) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("verifyPIN", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.verifyPIN(passWord);
-            return returnValue;
+            return this.ocx.verifyPIN(passWord);
         }
 
         protected override void CreateSink() {
