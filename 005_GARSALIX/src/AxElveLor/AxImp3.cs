@@ -25,8 +25,7 @@ namespace AxElveLor {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_OpenKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.VALLEMEX_OpenKey(pin);
-            return returnValue;
+            return this.ocx.VALLEMEX_OpenKey(pin);
         }
         
         public virtual void VALLEMEX_CloseKey() {
@@ -40,96 +39,84 @@ namespace AxElveLor {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_GetKeySerial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_GetKeySerial();
-            return returnValue;
+            return this.ocx.VALLEMEX_GetKeySerial();
         }
         
         public virtual string VALLEMEX_GetKeyCN() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_GetKeyCN", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_GetKeyCN();
-            return returnValue;
+            return this.ocx.VALLEMEX_GetKeyCN();
         }
         
         public virtual string VALLEMEX_ExportUserCert(short certid) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_ExportUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_ExportUserCert(certid);
-            return returnValue;
+            return this.ocx.VALLEMEX_ExportUserCert(certid);
         }
         
         public virtual string VALLEMEX_GetCertNotAfter() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_GetCertNotAfter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_GetCertNotAfter();
-            return returnValue;
+            return this.ocx.VALLEMEX_GetCertNotAfter();
         }
         
         public virtual string VALLEMEX_GetCertKeyID() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_GetCertKeyID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_GetCertKeyID();
-            return returnValue;
+            return this.ocx.VALLEMEX_GetCertKeyID();
         }
         
         public virtual string VALLEMEX_GetKeyDevID() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_GetKeyDevID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_GetKeyDevID();
-            return returnValue;
+            return this.ocx.VALLEMEX_GetKeyDevID();
         }
         
         public virtual string VALLEMEX_GetIssuerDN() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_GetIssuerDN", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_GetIssuerDN();
-            return returnValue;
+            return this.ocx.VALLEMEX_GetIssuerDN();
         }
         
         public virtual string VALLEMEX_XSignData(string orgtxt) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_XSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_XSignData(orgtxt);
-            return returnValue;
+            return this.ocx.VALLEMEX_XSignData(orgtxt);
         }
         
         public virtual bool VALLEMEX_XVerifySign(string signdata, string signcert) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_XVerifySign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.VALLEMEX_XVerifySign(signdata, signcert);
-            return returnValue;
+            return this.ocx.VALLEMEX_XVerifySign(signdata, signcert);
         }
         
         public virtual string VALLEMEX_XSignFile(string filePath) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_XSignFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_XSignFile(filePath);
-            return returnValue;
+            return this.ocx.VALLEMEX_XSignFile(filePath);
         }
         
         public virtual string VALLEMEX_EncryptByPubkey(string cert, string orgData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_EncryptByPubkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_EncryptByPubkey(cert, orgData);
-            return returnValue;
+            return this.ocx.VALLEMEX_EncryptByPubkey(cert, orgData);
         }
         
         public virtual string VALLEMEX_DecryptDataByPrivateKey(string encdata) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VALLEMEX_DecryptDataByPrivateKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.VALLEMEX_DecryptDataByPrivateKey(encdata);
-            return returnValue;
+            return this.ocx.VALLEMEX_DecryptDataByPrivateKey(encdata);
         }
         
         public virtual void VALLEMEX_SetRememberPin(short time) {
