@@ -387,8 +387,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddSignatureFromFile(nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return Result;
+            return this.ocx.AddSignatureFromFile(nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         /// <summary>
@@ -398,8 +397,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromFileEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddSignatureFromFileEx(strFileName, nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return Result;
+            return this.ocx.AddSignatureFromFileEx(strFileName, nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         /// <summary>
@@ -437,8 +435,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergeSizeToRemoteServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.FX_SignPDF_GetSignatureMergeSizeToRemoteServer();
-            return Result;
+            return this.ocx.FX_SignPDF_GetSignatureMergeSizeToRemoteServer();
         }
         
         public virtual void InitCRLPathName(string strPathName) {
@@ -459,8 +456,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentSign2_MergeData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetCurrentSign2_MergeData(strSavePath);
-            return Result;
+            return this.ocx.GetCurrentSign2_MergeData(strSavePath);
         }
         
         public virtual void AddMergeSignatureData(string strMergeSavePath) {
@@ -477,8 +473,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MergeSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.MergeSignature();
-            return Result;
+            return this.ocx.MergeSignature();
         }
         
         /// <summary>
@@ -488,8 +483,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MergeClientSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.MergeClientSignature(strBase64);
-            return Result;
+            return this.ocx.MergeClientSignature(strBase64);
         }
         
         public virtual void FX_SignPDF_EnableSignEncoder(bool bEnable) {
@@ -542,8 +536,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeletePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.DeletePage(nStart, nCount);
-            return Result;
+            return this.ocx.DeletePage(nStart, nCount);
         }
         
         /// <summary>
@@ -553,16 +546,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.InsertPage(strPath, nStartIndex);
-            return Result;
+            return this.ocx.InsertPage(strPath, nStartIndex);
         }
         
         public virtual bool OpenFileAndHighlightAllText(string file_path, string password, string searchstring, bool bMatchCase, bool bMatchWholeWord) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenFileAndHighlightAllText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.OpenFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return Result;
+            return this.ocx.OpenFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
         
         public virtual void FX_SignPDF_ShowAllSignatureInfo() {
@@ -576,8 +567,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromNormalTypeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddSignatureFromNormalTypeEx(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return Result;
+            return this.ocx.AddSignatureFromNormalTypeEx(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual void ShowSignatureSeal(bool bShowSignatureSeal) {
@@ -591,16 +581,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenFileAndHideAllText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return Result;
+            return this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
         
         public virtual int AddQRCodeEx(string numStr, string strFindText, float picHeight, float picWidth) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddQRCodeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.AddQRCodeEx(numStr, strFindText, picHeight, picWidth);
-            return Result;
+            return this.ocx.AddQRCodeEx(numStr, strFindText, picHeight, picWidth);
         }
         
         public virtual void SetProjectCspName(string strCspName) {
@@ -614,8 +602,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSignatureInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetSignatureInfo(nSignatureIndex);
-            return Result;
+            return this.ocx.GetSignatureInfo(nSignatureIndex);
         }
         
         public virtual void EnableSignaturePassword(bool bEnable) {
@@ -629,8 +616,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileDataEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetFileDataEx();
-            return Result;
+            return this.ocx.GetFileDataEx();
         }
         
         public virtual void ShowBookMarkTool(bool bEnable) {
@@ -644,40 +630,35 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeleteBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.DeleteBookMark(strBookMarkString, isAll, nIndex);
-            return Result;
+            return this.ocx.DeleteBookMark(strBookMarkString, isAll, nIndex);
         }
         
         public virtual bool RenameBookMark(string strBookMarkString, string strNewBookMarkString, int nIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RenameBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.RenameBookMark(strBookMarkString, strNewBookMarkString, nIndex);
-            return Result;
+            return this.ocx.RenameBookMark(strBookMarkString, strNewBookMarkString, nIndex);
         }
         
         public virtual bool InsertBookMark(string strBookMarkStringAfter, string strNewBookMarkString, int flPos, int nIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.InsertBookMark(strBookMarkStringAfter, strNewBookMarkString, flPos, nIndex);
-            return Result;
+            return this.ocx.InsertBookMark(strBookMarkStringAfter, strNewBookMarkString, flPos, nIndex);
         }
         
         public virtual int GetVScrollLocation() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetVScrollLocation", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.GetVScrollLocation();
-            return Result;
+            return this.ocx.GetVScrollLocation();
         }
         
         public virtual string GetNoteInfo() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNoteInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetNoteInfo();
-            return Result;
+            return this.ocx.GetNoteInfo();
         }
         
         public virtual void OpenFileForPrinterEx(string file_path) {
@@ -695,8 +676,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ImportPFXCertTOIE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ImportPFXCertTOIE(strPFXPath, strPassword);
-            return Result;
+            return this.ocx.ImportPFXCertTOIE(strPFXPath, strPassword);
         }
         
         public virtual void EnableSignEncoder(bool bEnable) {
@@ -727,8 +707,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InitPFXFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.InitPFXFilePath(strPFXFile, strPassword);
-            return Result;
+            return this.ocx.InitPFXFilePath(strPFXFile, strPassword);
         }
         
         public virtual void SetDocumentMode(int type) {
@@ -753,8 +732,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetRemoteFileTempPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetRemoteFileTempPath();
-            return Result;
+            return this.ocx.GetRemoteFileTempPath();
         }
         
         public virtual void InitUpLoadFlag(bool bIsTradingCenter) {
@@ -789,8 +767,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_AddGenerateCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.FX_SignPDF_AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return Result;
+            return this.ocx.FX_SignPDF_AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         public virtual void FX_SignPDF_GoToFirstPage() {
@@ -811,8 +788,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_GoToPageFromBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FX_SignPDF_GoToPageFromBookMark(strBookMarkString);
-            return Result;
+            return this.ocx.FX_SignPDF_GoToPageFromBookMark(strBookMarkString);
         }
         
         public virtual void FX_SignPDF_SetSignatureParameter(bool bAutomaticsSignature, bool bDisplayTimestamp, bool bDisplayMessageBox, bool bAutoRotationSignature, bool bClickSignature, bool bDisplayEditSignatureButton, bool bDisplayRightDeleteButton, short iBmpPictureSize) {
@@ -826,16 +802,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_GetCurrentSignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short Result = this.ocx.FX_SignPDF_GetCurrentSignatureCount();
-            return Result;
+            return this.ocx.FX_SignPDF_GetCurrentSignatureCount();
         }
         
         public virtual string FX_SignPDF_GetFilePath() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_GetFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.FX_SignPDF_GetFilePath();
-            return Result;
+            return this.ocx.FX_SignPDF_GetFilePath();
         }
         
         public virtual void FX_SignPDF_EnableLockPDF(bool bIsLock) {
@@ -881,32 +855,28 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_ValidSignatureState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FX_SignPDF_ValidSignatureState(nSignatureIndex);
-            return Result;
+            return this.ocx.FX_SignPDF_ValidSignatureState(nSignatureIndex);
         }
         
         public virtual bool FX_SignPDF_InitPrint(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_InitPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FX_SignPDF_InitPrint(bEnablePrint);
-            return Result;
+            return this.ocx.FX_SignPDF_InitPrint(bEnablePrint);
         }
         
         public virtual bool FX_SignPDF_InitPrintSignature(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_InitPrintSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FX_SignPDF_InitPrintSignature(bEnablePrint);
-            return Result;
+            return this.ocx.FX_SignPDF_InitPrintSignature(bEnablePrint);
         }
         
         public virtual string FX_SignPDF_GetVersion() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_GetVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.FX_SignPDF_GetVersion();
-            return Result;
+            return this.ocx.FX_SignPDF_GetVersion();
         }
         
         public virtual void FX_SignPDF_InitUsbKeyState(bool bEnableUsbKey) {
@@ -920,40 +890,35 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergeDataToRemoteServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.FX_SignPDF_GetSignatureMergeDataToRemoteServer();
-            return Result;
+            return this.ocx.FX_SignPDF_GetSignatureMergeDataToRemoteServer();
         }
         
         public virtual bool FX_SignPDF_FileExist(string file_path) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_FileExist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FX_SignPDF_FileExist(file_path);
-            return Result;
+            return this.ocx.FX_SignPDF_FileExist(file_path);
         }
         
         public virtual string FX_SignPDF_GetSignatureMergePosToRemoteServer() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergePosToRemoteServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.FX_SignPDF_GetSignatureMergePosToRemoteServer();
-            return Result;
+            return this.ocx.FX_SignPDF_GetSignatureMergePosToRemoteServer();
         }
         
         public virtual bool UploadCurFileToFTPEx(string filePath) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("UploadCurFileToFTPEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.UploadCurFileToFTPEx(filePath);
-            return Result;
+            return this.ocx.UploadCurFileToFTPEx(filePath);
         }
         
         public virtual int AddQRCode(string numStr, int nPageIndex, float left, float bottom, float picHeight, float picWidth, short alpha, short rotate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddQRCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.AddQRCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return Result;
+            return this.ocx.AddQRCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         public virtual void GoToFirstPage() {
@@ -974,8 +939,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GoToPageFromBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.GoToPageFromBookMark(strBookMarkString);
-            return Result;
+            return this.ocx.GoToPageFromBookMark(strBookMarkString);
         }
         
         public virtual void InitSignatureParameter(bool bAutomaticsSignature, bool bDisplayTimestamp, bool bDisplayMessageBox, bool bAutoRotationSignature, bool bClickSignature, bool bDisplayEditSignatureButton, bool bDisplayRightDeleteButton) {
@@ -989,32 +953,28 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromNormalType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return Result;
+            return this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual bool AddSignatureFromSearchType(string strFindText, short nSignatureIndex, string strUsbkeyPassword) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromSearchType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
-            return Result;
+            return this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual bool AddSignatureFromHandWriteType(short nPageIndex, float dbXAxisCoordinate, float dbYAxisCoordinate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromHandWriteType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddSignatureFromHandWriteType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate);
-            return Result;
+            return this.ocx.AddSignatureFromHandWriteType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate);
         }
         
         public virtual short GetCurrentSignatureCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentSignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short Result = this.ocx.GetCurrentSignatureCount();
-            return Result;
+            return this.ocx.GetCurrentSignatureCount();
         }
         
         /// <summary>
@@ -1025,16 +985,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertDataToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ConvertDataToFile(strBaseCode64, strFileName);
-            return Result;
+            return this.ocx.ConvertDataToFile(strBaseCode64, strFileName);
         }
         
         public virtual string GetCurrentFilePath() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetCurrentFilePath();
-            return Result;
+            return this.ocx.GetCurrentFilePath();
         }
         
         public virtual void InitLockFile(bool bIsLock) {
@@ -1055,8 +1013,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddSignatureFromDialog(nSignatureType, strUsbkeyPassword);
-            return Result;
+            return this.ocx.AddSignatureFromDialog(nSignatureType, strUsbkeyPassword);
         }
         
         public virtual void VerifyAllSignature() {
@@ -1070,8 +1027,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetFileData();
-            return Result;
+            return this.ocx.GetFileData();
         }
         
         /// <summary>
@@ -1082,8 +1038,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("UploadCurrentFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.UploadCurrentFile(ftpName, userName, userPassword, port, filePath);
-            return Result;
+            return this.ocx.UploadCurrentFile(ftpName, userName, userPassword, port, filePath);
         }
         
         /// <summary>
@@ -1100,32 +1055,28 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("VerifySignatureState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.VerifySignatureState(nSignatureIndex);
-            return Result;
+            return this.ocx.VerifySignatureState(nSignatureIndex);
         }
         
         public virtual bool AddTimeStampSignature(string strUnit, string strSealName, string strUserName, string strDeletePassword, string strUSBKEYNO, string strPicPath, short x, short y) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddTimeStampSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddTimeStampSignature(strUnit, strSealName, strUserName, strDeletePassword, strUSBKEYNO, strPicPath, x, y);
-            return Result;
+            return this.ocx.AddTimeStampSignature(strUnit, strSealName, strUserName, strDeletePassword, strUSBKEYNO, strPicPath, x, y);
         }
         
         public virtual bool InitPrint(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InitPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.InitPrint(bEnablePrint);
-            return Result;
+            return this.ocx.InitPrint(bEnablePrint);
         }
         
         public virtual bool InitPrintSignature(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InitPrintSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.InitPrintSignature(bEnablePrint);
-            return Result;
+            return this.ocx.InitPrintSignature(bEnablePrint);
         }
         
         /// <summary>
@@ -1142,8 +1093,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSignActiveXVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetSignActiveXVersion();
-            return Result;
+            return this.ocx.GetSignActiveXVersion();
         }
         
         public virtual void InitUsbKeyState(bool bEnableUsbKey) {
@@ -1157,8 +1107,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSignatureMergeDataToRemoteServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetSignatureMergeDataToRemoteServer();
-            return Result;
+            return this.ocx.GetSignatureMergeDataToRemoteServer();
         }
         
         public virtual void ComparePDFFile(string strSorceFilePath, string strDestFilePath) {
@@ -1172,24 +1121,21 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FileExists", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FileExists(file_path);
-            return Result;
+            return this.ocx.FileExists(file_path);
         }
         
         public virtual string GetSignatureMergePosToRemoteServer() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSignatureMergePosToRemoteServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetSignatureMergePosToRemoteServer();
-            return Result;
+            return this.ocx.GetSignatureMergePosToRemoteServer();
         }
         
         public virtual string GetSignatureMergeSizeToRemoteServer() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSignatureMergeSizeToRemoteServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetSignatureMergeSizeToRemoteServer();
-            return Result;
+            return this.ocx.GetSignatureMergeSizeToRemoteServer();
         }
         
         public virtual void DeleteAllWindowCertItems() {
@@ -1220,8 +1166,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetLogFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.SetLogFile(filePath);
-            return Result;
+            return this.ocx.SetLogFile(filePath);
         }
         
         /// <summary>
@@ -1232,8 +1177,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertClientCoordToPageCoord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ConvertClientCoordToPageCoord(nClientX, nClientY, ref pnPageIndex, ref pPageX, ref pPageY);
-            return Result;
+            return this.ocx.ConvertClientCoordToPageCoord(nClientX, nClientY, ref pnPageIndex, ref pPageX, ref pPageY);
         }
         
         public virtual void SetFacingCoverLeft(bool bLeft) {
@@ -1275,16 +1219,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentForm", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            FoxitReaderSDKProLib.PDFForm Result = this.ocx.GetCurrentForm();
-            return Result;
+            return this.ocx.GetCurrentForm();
         }
         
         public virtual bool EnableToolTip(bool bEnable) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("EnableToolTip", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.EnableToolTip(bEnable);
-            return Result;
+            return this.ocx.EnableToolTip(bEnable);
         }
         
         /// <summary>
@@ -1295,40 +1237,35 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenFtpFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.OpenFtpFile(ftpName, userName, userPassword, port, filePath, filePassword, passive);
-            return Result;
+            return this.ocx.OpenFtpFile(ftpName, userName, userPassword, port, filePath, filePassword, passive);
         }
         
         public virtual bool UploadCurFileToFTP(string ftpName, string userName, string userPassword, int port, string filePath) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("UploadCurFileToFTP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.UploadCurFileToFTP(ftpName, userName, userPassword, port, filePath);
-            return Result;
+            return this.ocx.UploadCurFileToFTP(ftpName, userName, userPassword, port, filePath);
         }
         
         public virtual FoxitReaderSDKProLib.PDFPageAnnots GetPageAnnots(int pageIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPageAnnots", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            FoxitReaderSDKProLib.PDFPageAnnots Result = this.ocx.GetPageAnnots(pageIndex);
-            return Result;
+            return this.ocx.GetPageAnnots(pageIndex);
         }
         
         public virtual FoxitReaderSDKProLib.PDFormatTool GetFormatTool() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFormatTool", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            FoxitReaderSDKProLib.PDFormatTool Result = this.ocx.GetFormatTool();
-            return Result;
+            return this.ocx.GetFormatTool();
         }
         
         public virtual bool SetPDFMeasureUnit(short nType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPDFMeasureUnit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.SetPDFMeasureUnit(nType);
-            return Result;
+            return this.ocx.SetPDFMeasureUnit(nType);
         }
         
         /// <summary>
@@ -1355,8 +1292,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetUserPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.SetUserPassword(lpszNewValue);
-            return Result;
+            return this.ocx.SetUserPassword(lpszNewValue);
         }
         
         /// <summary>
@@ -1366,24 +1302,21 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetUserPermission", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.SetUserPermission(dwPermission);
-            return Result;
+            return this.ocx.SetUserPermission(dwPermission);
         }
         
         public virtual bool SetOwnerPassword(string lpszNewValue) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetOwnerPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.SetOwnerPassword(lpszNewValue);
-            return Result;
+            return this.ocx.SetOwnerPassword(lpszNewValue);
         }
         
         public virtual bool ShowNavigationPanels(bool bShow) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowNavigationPanels", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ShowNavigationPanels(bShow);
-            return Result;
+            return this.ocx.ShowNavigationPanels(bShow);
         }
         
         /// <summary>
@@ -1393,8 +1326,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentWnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.GetCurrentWnd();
-            return Result;
+            return this.ocx.GetCurrentWnd();
         }
         
         /// <summary>
@@ -1404,8 +1336,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCtrlInstance", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.GetCtrlInstance();
-            return Result;
+            return this.ocx.GetCtrlInstance();
         }
         
         /// <summary>
@@ -1422,8 +1353,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPanelStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.GetPanelStatus();
-            return Result;
+            return this.ocx.GetPanelStatus();
         }
         
         /// <summary>
@@ -1444,16 +1374,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPageTextW", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.GetPageTextW(nPageIndex, ref pBuffer, ref nBuflen);
-            return Result;
+            return this.ocx.GetPageTextW(nPageIndex, ref pBuffer, ref nBuflen);
         }
         
         public virtual bool ShowNavPanelByString(string lpszPanelName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowNavPanelByString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ShowNavPanelByString(lpszPanelName);
-            return Result;
+            return this.ocx.ShowNavPanelByString(lpszPanelName);
         }
         
         /// <summary>
@@ -1463,8 +1391,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindFirstEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FindFirstEx(search_string, bMatchCase, bMatchWholeWord);
-            return Result;
+            return this.ocx.FindFirstEx(search_string, bMatchCase, bMatchWholeWord);
         }
         
         public virtual void SetModulePath(string lpFolderName) {
@@ -1481,8 +1408,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindFileFirstEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object Result = this.ocx.FindFileFirstEx(file_path, password, search_string, bMatchCase, bMatchWholeWord);
-            return Result;
+            return this.ocx.FindFileFirstEx(file_path, password, search_string, bMatchCase, bMatchWholeWord);
         }
         
         /// <summary>
@@ -1492,24 +1418,21 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindFormFieldsTextFirst", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FindFormFieldsTextFirst(searchstring, bMatchCase);
-            return Result;
+            return this.ocx.FindFormFieldsTextFirst(searchstring, bMatchCase);
         }
         
         public virtual bool FindFormFieldsTextNext() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindFormFieldsTextNext", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FindFormFieldsTextNext();
-            return Result;
+            return this.ocx.FindFormFieldsTextNext();
         }
         
         public virtual bool SubmitForm(string csDestination) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SubmitForm", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.SubmitForm(csDestination);
-            return Result;
+            return this.ocx.SubmitForm(csDestination);
         }
         
         /// <summary>
@@ -1520,32 +1443,28 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenBuffer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.OpenBuffer(buffer, size, password);
-            return Result;
+            return this.ocx.OpenBuffer(buffer, size, password);
         }
         
         public virtual bool ExportAnnotsToFDFFile(string fDFFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExportAnnotsToFDFFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ExportAnnotsToFDFFile(fDFFileName);
-            return Result;
+            return this.ocx.ExportAnnotsToFDFFile(fDFFileName);
         }
         
         public virtual bool ImportAnnotsFromFDFFile(string fDFFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ImportAnnotsFromFDFFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ImportAnnotsFromFDFFile(fDFFileName);
-            return Result;
+            return this.ocx.ImportAnnotsFromFDFFile(fDFFileName);
         }
         
         public virtual short CountHyperLinks(short nPageIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CountHyperLinks", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short Result = this.ocx.CountHyperLinks(nPageIndex);
-            return Result;
+            return this.ocx.CountHyperLinks(nPageIndex);
         }
         
         public virtual void HighlightHyperLink(short nPageIndex, short nLinkIndex) {
@@ -1563,8 +1482,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetHyperLinkRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.GetHyperLinkRect(nPageIndex, nIndex, ref top, ref left, ref bottom, ref right);
-            return Result;
+            return this.ocx.GetHyperLinkRect(nPageIndex, nIndex, ref top, ref left, ref bottom, ref right);
         }
         
         /// <summary>
@@ -1574,16 +1492,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetHyperLinkInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.GetHyperLinkInfo(nPageIndex, nIndex, ref linktype, ref linkdata, ref linkdest);
-            return Result;
+            return this.ocx.GetHyperLinkInfo(nPageIndex, nIndex, ref linktype, ref linkdata, ref linkdest);
         }
         
         public virtual string GetSelectedText() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSelectedText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetSelectedText();
-            return Result;
+            return this.ocx.GetSelectedText();
         }
         
         public virtual void ShowDocumentInfoDialog() {
@@ -1614,8 +1530,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveToStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object Result = this.ocx.SaveToStream();
-            return Result;
+            return this.ocx.SaveToStream();
         }
         
         public virtual void ShowJsConsoleDialog() {
@@ -1653,16 +1568,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDocPermissions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.GetDocPermissions();
-            return Result;
+            return this.ocx.GetDocPermissions();
         }
         
         public virtual int GetVisibleLeftTopPage() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetVisibleLeftTopPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.GetVisibleLeftTopPage();
-            return Result;
+            return this.ocx.GetVisibleLeftTopPage();
         }
         
         /// <summary>
@@ -1673,8 +1586,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.OpenStream(stream, password);
-            return Result;
+            return this.ocx.OpenStream(stream, password);
         }
         
         public virtual void SetBDrawAnnot(bool bDrawAnnot) {
@@ -1688,8 +1600,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsDualPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.IsDualPage(pageIndex);
-            return Result;
+            return this.ocx.IsDualPage(pageIndex);
         }
         
         /// <summary>
@@ -1700,8 +1611,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddWaterMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.AddWaterMark(page, @string, left, bottom, fontSize, fontColor, textmode, alpha, rotate);
-            return Result;
+            return this.ocx.AddWaterMark(page, @string, left, bottom, fontSize, fontColor, textmode, alpha, rotate);
         }
         
         /// <summary>
@@ -1711,8 +1621,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExportPagesToPDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ExportPagesToPDF(lpszPDFFileName, lpszPageRangeString);
-            return Result;
+            return this.ocx.ExportPagesToPDF(lpszPDFFileName, lpszPageRangeString);
         }
         
         /// <summary>
@@ -1723,8 +1632,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.GetBitmap(nPageIndex, pixelWidth, pixelHeight, rectLeft, rectTop, rectRight, rectBottom, pixelFormat);
-            return Result;
+            return this.ocx.GetBitmap(nPageIndex, pixelWidth, pixelHeight, rectLeft, rectTop, rectRight, rectBottom, pixelFormat);
         }
         
         public virtual float GetPageHeight(short nPageIndex) {
@@ -1733,8 +1641,7 @@ namespace AxFoxitReaderSDKProLib {
             }
             // The control's return value is cast to float. A wider value from the control would
             // lose precision here.
-            float Result = ((float)(this.ocx.GetPageHeight(nPageIndex)));
-            return Result;
+            return ((float)(this.ocx.GetPageHeight(nPageIndex)));
         }
         
         public virtual float GetPageWidth(short nPageIndex) {
@@ -1742,8 +1649,7 @@ namespace AxFoxitReaderSDKProLib {
                 throw new AxHost.InvalidActiveXStateException("GetPageWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Same narrowing cast as for the page height.
-            float Result = ((float)(this.ocx.GetPageWidth(nPageIndex)));
-            return Result;
+            return ((float)(this.ocx.GetPageWidth(nPageIndex)));
         }
         
         public virtual void GoToNextPage() {
@@ -1795,8 +1701,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenMemFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.OpenMemFile(pBuffer, size, password);
-            return Result;
+            return this.ocx.OpenMemFile(pBuffer, size, password);
         }
         
         /// <summary>
@@ -1806,8 +1711,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindNext", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FindNext(bSearchDown);
-            return Result;
+            return this.ocx.FindNext(bSearchDown);
         }
         
         /// <summary>
@@ -1818,16 +1722,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetOutlineFirstChild", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            FoxitReaderSDKProLib.PDFOutline Result = this.ocx.GetOutlineFirstChild(outline);
-            return Result;
+            return this.ocx.GetOutlineFirstChild(outline);
         }
         
         public virtual FoxitReaderSDKProLib.PDFOutline GetOutlineNextSibling(FoxitReaderSDKProLib.PDFOutline outline) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetOutlineNextSibling", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            FoxitReaderSDKProLib.PDFOutline Result = this.ocx.GetOutlineNextSibling(outline);
-            return Result;
+            return this.ocx.GetOutlineNextSibling(outline);
         }
         
         /// <summary>
@@ -1837,16 +1739,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindFileFirst", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            FoxitReaderSDKProLib.FindResult Result = this.ocx.FindFileFirst(file_path, search_string, bMatchCase, bMatchWholeWord);
-            return Result;
+            return this.ocx.FindFileFirst(file_path, search_string, bMatchCase, bMatchWholeWord);
         }
         
         public virtual FoxitReaderSDKProLib.FindResult FindFileNext() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindFileNext", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            FoxitReaderSDKProLib.FindResult Result = this.ocx.FindFileNext();
-            return Result;
+            return this.ocx.FindFileNext();
         }
         
         /// <summary>
@@ -1856,8 +1756,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GoForwardStack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.GoForwardStack();
-            return Result;
+            return this.ocx.GoForwardStack();
         }
         
         /// <summary>
@@ -1867,8 +1766,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GoBackwardStack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.GoBackwardStack();
-            return Result;
+            return this.ocx.GoBackwardStack();
         }
         
         /// <summary>
@@ -1885,16 +1783,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExistForwardStack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ExistForwardStack();
-            return Result;
+            return this.ocx.ExistForwardStack();
         }
         
         public virtual bool ExistBackwardStack() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExistBackwardStack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ExistBackwardStack();
-            return Result;
+            return this.ocx.ExistBackwardStack();
         }
         
         public virtual void PrintWithDialog() {
@@ -1915,24 +1811,21 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CountTools", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short Result = this.ocx.CountTools();
-            return Result;
+            return this.ocx.CountTools();
         }
         
         public virtual string GetToolByIndex(short nIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetToolByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetToolByIndex(nIndex);
-            return Result;
+            return this.ocx.GetToolByIndex(nIndex);
         }
         
         public virtual FoxitReaderSDKProLib.PDFPrinter OpenFileForPrinter(string file_path) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenFileForPrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            FoxitReaderSDKProLib.PDFPrinter Result = this.ocx.OpenFileForPrinter(file_path);
-            return Result;
+            return this.ocx.OpenFileForPrinter(file_path);
         }
         
         public virtual void Highlight(int nPageIndex, float left, float top, float right, float bottom) {
@@ -1957,24 +1850,21 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertPageCoordToClientCoord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ConvertPageCoordToClientCoord(nPageIndex, pageX, pageY, ref pnClientX, ref pnClientY);
-            return Result;
+            return this.ocx.ConvertPageCoordToClientCoord(nPageIndex, pageX, pageY, ref pnClientX, ref pnClientY);
         }
         
         public virtual bool ExportFormToFDFFile(string fDFFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExportFormToFDFFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ExportFormToFDFFile(fDFFileName);
-            return Result;
+            return this.ocx.ExportFormToFDFFile(fDFFileName);
         }
         
         public virtual bool ImportFormFromFDFFile(string fDFFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ImportFormFromFDFFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.ImportFormFromFDFFile(fDFFileName);
-            return Result;
+            return this.ocx.ImportFormFromFDFFile(fDFFileName);
         }
         
         /// <summary>
@@ -2002,8 +1892,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindFirst", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.FindFirst(search_string, bMatchCase, bMatchWholeWord);
-            return Result;
+            return this.ocx.FindFirst(search_string, bMatchCase, bMatchWholeWord);
         }
         
         public virtual void SearchAndHighlightAllTextOnPage(string searchstring, bool bMatchCase, bool bMatchWholeWord, int pageNo) {
@@ -2024,8 +1913,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenCustomFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.OpenCustomFile(password);
-            return Result;
+            return this.ocx.OpenCustomFile(password);
         }
         
         public virtual void ShowFormFieldsMessageBar(bool bShow) {
@@ -2039,16 +1927,14 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPageText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string Result = this.ocx.GetPageText(nPageIndex);
-            return Result;
+            return this.ocx.GetPageText(nPageIndex);
         }
         
         public virtual int AddImageObject(int nPageIndex, float left, float bottom, float width, float height, string bmpFileName, short alpha, short rotate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddImageObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int Result = this.ocx.AddImageObject(nPageIndex, left, bottom, width, height, bmpFileName, alpha, rotate);
-            return Result;
+            return this.ocx.AddImageObject(nPageIndex, left, bottom, width, height, bmpFileName, alpha, rotate);
         }
         
         /// <summary>
@@ -2059,8 +1945,7 @@ namespace AxFoxitReaderSDKProLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool Result = this.ocx.OpenFile(file_path, password);
-            return Result;
+            return this.ocx.OpenFile(file_path, password);
         }
         
         public virtual void ShowToolbarButton(short nIndex, bool bShow) {
