@@ -369,8 +369,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// The short status code is returned unchanged. This wrapper does not interpret success
 			// or failure, so callers must check the value themselves.
-			short result = ocx.GGZYOpenPdf();
-			return result;
+			return ocx.GGZYOpenPdf();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYOpenPdfByPath"]/*' />
@@ -382,8 +381,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// Both arguments go to the viewer as given, and the meaning of iType is defined by the
 			// viewer.
-			short result = ocx.GGZYOpenPdfByPath(szFilePath, iType);
-			return result;
+			return ocx.GGZYOpenPdfByPath(szFilePath, iType);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYOpenPdfByStream"]/*' />
@@ -394,8 +392,7 @@ namespace AxGGZYPDFViewerLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYOpenPdfByStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The action string is forwarded unchanged.
-			short result = ocx.GGZYOpenPdfByStream(action);
-			return result;
+			return ocx.GGZYOpenPdfByStream(action);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYOpenPdfByFileBase64"]/*' />
@@ -406,8 +403,7 @@ namespace AxGGZYPDFViewerLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYOpenPdfByFileBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The data is forwarded as-is, with no decoding or validation in this wrapper.
-			short result = ocx.GGZYOpenPdfByFileBase64(base64Data);
-			return result;
+			return ocx.GGZYOpenPdfByFileBase64(base64Data);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPdfSaveAs"]/*' />
@@ -417,8 +413,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYPdfSaveAs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYPdfSaveAs();
-			return result;
+			return ocx.GGZYPdfSaveAs();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYClosePdf"]/*' />
@@ -428,8 +423,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYClosePdf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYClosePdf();
-			return result;
+			return ocx.GGZYClosePdf();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPrintPdf"]/*' />
@@ -439,8 +433,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYPrintPdf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYPrintPdf();
-			return result;
+			return ocx.GGZYPrintPdf();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYFWPrintPdf"]/*' />
@@ -450,8 +443,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYFWPrintPdf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYFWPrintPdf(userName);
-			return result;
+			return ocx.GGZYFWPrintPdf(userName);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPrintRealPdf"]/*' />
@@ -461,8 +453,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYPrintRealPdf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYPrintRealPdf();
-			return result;
+			return ocx.GGZYPrintRealPdf();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPdfZoomLarge"]/*' />
@@ -472,8 +463,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYPdfZoomLarge", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYPdfZoomLarge();
-			return result;
+			return ocx.GGZYPdfZoomLarge();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPdfZoomSmall"]/*' />
@@ -483,8 +473,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYPdfZoomSmall", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYPdfZoomSmall();
-			return result;
+			return ocx.GGZYPdfZoomSmall();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPdfRotateRight"]/*' />
@@ -494,8 +483,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYPdfRotateRight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYPdfRotateRight();
-			return result;
+			return ocx.GGZYPdfRotateRight();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPdfRotateLeft"]/*' />
@@ -505,8 +493,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYPdfRotateLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYPdfRotateLeft();
-			return result;
+			return ocx.GGZYPdfRotateLeft();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYGoToPage"]/*' />
@@ -518,8 +505,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// The page number is not range-checked against PageCount here. Out-of-range handling
 			// is left to the viewer.
-			short result = ocx.GGZYGoToPage(pageNo);
-			return result;
+			return ocx.GGZYGoToPage(pageNo);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GoToNextPage"]/*' />
@@ -573,8 +559,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// The callback object is marshalled to the viewer as a COM variant. Its expected shape
 			// is defined by the viewer.
-			short result = ocx.CallWebJs(scriptCallback);
-			return result;
+			return ocx.CallWebJs(scriptCallback);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.setOnGGZYPDFOpened"]/*' />
@@ -610,8 +595,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// HttpInit starts the first upload sequence. The add and post calls in that sequence
 			// carry no suffix.
-			bool result = ocx.HttpInit();
-			return result;
+			return ocx.HttpInit();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpAddPostString"]/*' />
@@ -623,8 +607,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// The result of each add call should be checked, since a false result is not turned
 			// into an exception here.
-			bool result = ocx.HttpAddPostString(filedName, fieldValue);
-			return result;
+			return ocx.HttpAddPostString(filedName, fieldValue);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpAddPostFile"]/*' />
@@ -634,8 +617,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpAddPostFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.HttpAddPostFile(fieldName, fileName);
-			return result;
+			return ocx.HttpAddPostFile(fieldName, fileName);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpAddPostCurrFile"]/*' />
@@ -645,8 +627,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpAddPostCurrFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.HttpAddPostCurrFile(filedName, reserved);
-			return result;
+			return ocx.HttpAddPostCurrFile(filedName, reserved);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpPost"]/*' />
@@ -658,8 +639,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// The url and cookie strings are forwarded as given. The cookie parameter shadows the
 			// field of the same name inside this method only.
-			bool result = ocx.HttpPost(url, cookie);
-			return result;
+			return ocx.HttpPost(url, cookie);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpInit2"]/*' />
@@ -671,8 +651,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// HttpInit2 starts the second upload sequence. Its add and post calls carry the suffix
 			// 2 and are kept apart from the unsuffixed set.
-			bool result = ocx.HttpInit2();
-			return result;
+			return ocx.HttpInit2();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpAddPostString2"]/*' />
@@ -682,8 +661,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpAddPostString2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.HttpAddPostString2(fieldName, fieldValue);
-			return result;
+			return ocx.HttpAddPostString2(fieldName, fieldValue);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpAddPostFile2"]/*' />
@@ -693,8 +671,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpAddPostFile2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.HttpAddPostFile2(fieldName, fileName);
-			return result;
+			return ocx.HttpAddPostFile2(fieldName, fileName);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpAddPostCurrFile2"]/*' />
@@ -704,8 +681,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HttpAddPostCurrFile2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.HttpAddPostCurrFile2(fieldName, fileName);
-			return result;
+			return ocx.HttpAddPostCurrFile2(fieldName, fileName);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.HttpPost2"]/*' />
@@ -717,8 +693,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// The result is forwarded as a bool; failures of the post are not turned into
 			// exceptions here.
-			bool result = ocx.HttpPost2(url, cookie);
-			return result;
+			return ocx.HttpPost2(url, cookie);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYInsertESeal"]/*' />
@@ -729,8 +704,7 @@ namespace AxGGZYPDFViewerLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYInsertESeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The viewer's status code is returned unchanged.
-			short result = ocx.GGZYInsertESeal();
-			return result;
+			return ocx.GGZYInsertESeal();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYInsertMoreESeal"]/*' />
@@ -740,8 +714,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYInsertMoreESeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYInsertMoreESeal();
-			return result;
+			return ocx.GGZYInsertMoreESeal();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYInsertQFESeal"]/*' />
@@ -751,8 +724,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYInsertQFESeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYInsertQFESeal();
-			return result;
+			return ocx.GGZYInsertQFESeal();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYInsertHW"]/*' />
@@ -762,8 +734,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYInsertHW", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYInsertHW();
-			return result;
+			return ocx.GGZYInsertHW();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYBatchVerify"]/*' />
@@ -773,8 +744,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYBatchVerify", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYBatchVerify();
-			return result;
+			return ocx.GGZYBatchVerify();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYSysSet"]/*' />
@@ -784,8 +754,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYSysSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYSysSet();
-			return result;
+			return ocx.GGZYSysSet();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYIsPdfSigned"]/*' />
@@ -795,8 +764,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYIsPdfSigned", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYIsPdfSigned();
-			return result;
+			return ocx.GGZYIsPdfSigned();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYInsertESealByKeyWord"]/*' />
@@ -808,8 +776,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// The keyword is forwarded unchanged, and the outcome of the search is reported only
 			// through the returned code.
-			short result = ocx.GGZYInsertESealByKeyWord(szKeyWord);
-			return result;
+			return ocx.GGZYInsertESealByKeyWord(szKeyWord);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYKeyWordSign"]/*' />
@@ -819,8 +786,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYKeyWordSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYKeyWordSign(keyWord);
-			return result;
+			return ocx.GGZYKeyWordSign(keyWord);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.Test"]/*' />
@@ -830,8 +796,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Test", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.Test();
-			return result;
+			return ocx.Test();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPdfTest"]/*' />
@@ -863,8 +828,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.GGZYGetVersion();
-			return result;
+			return ocx.GGZYGetVersion();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYGetPageCount"]/*' />
@@ -874,8 +838,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYGetPageCount();
-			return result;
+			return ocx.GGZYGetPageCount();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYGetCurrentPageNo"]/*' />
@@ -885,8 +848,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGetCurrentPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYGetCurrentPageNo();
-			return result;
+			return ocx.GGZYGetCurrentPageNo();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYGetFilePath"]/*' />
@@ -896,8 +858,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.GGZYGetFilePath();
-			return result;
+			return ocx.GGZYGetFilePath();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYGoToBookMark"]/*' />
@@ -907,8 +868,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGoToBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool result = ocx.GGZYGoToBookMark(strBookMark);
-			return result;
+			return ocx.GGZYGoToBookMark(strBookMark);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYShowBookmark"]/*' />
@@ -928,8 +888,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGetKeyID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.GGZYGetKeyID();
-			return result;
+			return ocx.GGZYGetKeyID();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYReadSealInfoBase64"]/*' />
@@ -939,8 +898,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYReadSealInfoBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.GGZYReadSealInfoBase64();
-			return result;
+			return ocx.GGZYReadSealInfoBase64();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYInitTimeStampParameter"]/*' />
@@ -962,8 +920,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGetSignatureData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.GGZYGetSignatureData();
-			return result;
+			return ocx.GGZYGetSignatureData();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYAppendSignData"]/*' />
@@ -974,8 +931,7 @@ namespace AxGGZYPDFViewerLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYAppendSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The signature data is forwarded unchanged to the viewer.
-			short result = ocx.GGZYAppendSignData(strSignatureData);
-			return result;
+			return ocx.GGZYAppendSignData(strSignatureData);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYGenQRPic"]/*' />
@@ -985,8 +941,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGenQRPic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.GGZYGenQRPic(qRInfo);
-			return result;
+			return ocx.GGZYGenQRPic(qRInfo);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYSearchKeyWord"]/*' />
@@ -996,8 +951,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYSearchKeyWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYSearchKeyWord(keyWord);
-			return result;
+			return ocx.GGZYSearchKeyWord(keyWord);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYShowSignature"]/*' />
@@ -1007,8 +961,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYShowSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short result = ocx.GGZYShowSignature(fShow);
-			return result;
+			return ocx.GGZYShowSignature(fShow);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYPagePosSign"]/*' />
@@ -1020,8 +973,7 @@ namespace AxGGZYPDFViewerLib
 			}
 			// The page and coordinates are all short values and are passed through unchanged.
 			// Their units and origin are defined by the viewer.
-			short result = ocx.GGZYPagePosSign(page, x, y);
-			return result;
+			return ocx.GGZYPagePosSign(page, x, y);
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.GGZYGetSignatureInfo"]/*' />
@@ -1031,8 +983,7 @@ namespace AxGGZYPDFViewerLib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GGZYGetSignatureInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string result = ocx.GGZYGetSignatureInfo();
-			return result;
+			return ocx.GGZYGetSignatureInfo();
 		}
 
 		/// <include file='doc\AxGGZYPDFViewer.uex' path='docs/doc[@for="AxGGZYPDFViewer.CreateSink"]/*' />
