@@ -109,32 +109,28 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("LoadDocStream", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.LoadDocStream(vParam);
-            return retVal;
+            return this.ocx.LoadDocStream(vParam);
         }
 
         public virtual int GetSourceFile(object bstrFile)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetSourceFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.GetSourceFile(bstrFile);
-            return retVal;
+            return this.ocx.GetSourceFile(bstrFile);
         }
 
         public virtual int DealStampAA(object vParams)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealStampAA", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.DealStampAA(vParams);
-            return retVal;
+            return this.ocx.DealStampAA(vParams);
         }
 
         public virtual sbyte SealColorControl(short sCrl)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SealColorControl", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.SealColorControl(sCrl);
-            return retVal;
+            return this.ocx.SealColorControl(sCrl);
         }
 
         public virtual void DealStampPic(object vParams)
@@ -148,40 +144,35 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealSavePdf", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.DealSavePdf(sPath);
-            return retVal;
+            return this.ocx.DealSavePdf(sPath);
         }
 
         public virtual sbyte IsDealSavePdf()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealSavePdf", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealSavePdf();
-            return retVal;
+            return this.ocx.IsDealSavePdf();
         }
 
         public virtual string GetKeyInfos(object bstrKey, sbyte bMatchCase, sbyte bMatchWholeWord)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetKeyInfos", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string retVal = this.ocx.GetKeyInfos(bstrKey, bMatchCase, bMatchWholeWord);
-            return retVal;
+            return this.ocx.GetKeyInfos(bstrKey, bMatchCase, bMatchWholeWord);
         }
 
         public virtual int DealStampB(object vParams)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealStampB", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.DealStampB(vParams);
-            return retVal;
+            return this.ocx.DealStampB(vParams);
         }
 
         public virtual sbyte GotoOutline(object sName)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GotoOutline", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.GotoOutline(sName);
-            return retVal;
+            return this.ocx.GotoOutline(sName);
         }
 
         public virtual void SetBdcSignType(int nSignType)
@@ -202,8 +193,7 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealHandSignA", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.DealHandSignA(vParams);
-            return retVal;
+            return this.ocx.DealHandSignA(vParams);
         }
 
         public virtual void SetPrintable(sbyte printAble)
@@ -224,16 +214,14 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsAddGenerateCode", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsAddGenerateCode();
-            return retVal;
+            return this.ocx.IsAddGenerateCode();
         }
 
         public virtual int GetPageIndex()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetPageIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.GetPageIndex();
-            return retVal;
+            return this.ocx.GetPageIndex();
         }
 
         public virtual void SetPageIndex(int lPage)
@@ -247,16 +235,14 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetMaxPage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.GetMaxPage();
-            return retVal;
+            return this.ocx.GetMaxPage();
         }
 
         public virtual int DealStampA(object vParams)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealStampA", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.DealStampA(vParams);
-            return retVal;
+            return this.ocx.DealStampA(vParams);
         }
 
         /// <summary>
@@ -267,40 +253,35 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PrintOut", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.PrintOut(sPrinter, lCount, lFromPage, lToPage, vParams);
-            return retVal;
+            return this.ocx.PrintOut(sPrinter, lCount, lFromPage, lToPage, vParams);
         }
 
         public virtual int SetExtDataXml(object vXml)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetExtDataXml", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.SetExtDataXml(vXml);
-            return retVal;
+            return this.ocx.SetExtDataXml(vXml);
         }
 
         public virtual string GetExtDataXml()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetExtDataXml", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string retVal = this.ocx.GetExtDataXml();
-            return retVal;
+            return this.ocx.GetExtDataXml();
         }
 
         public virtual int SetCodeAndCrl(object sCode, object sCrl)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetCodeAndCrl", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.SetCodeAndCrl(sCode, sCrl);
-            return retVal;
+            return this.ocx.SetCodeAndCrl(sCode, sCrl);
         }
 
         public virtual string GetDataXml()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDataXml", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string retVal = this.ocx.GetDataXml();
-            return retVal;
+            return this.ocx.GetDataXml();
         }
 
         public virtual void PutIsOpenVerifyCrl(sbyte bVerifyCrl)
@@ -314,32 +295,28 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PutIsPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.PutIsPrint(bPrint);
-            return retVal;
+            return this.ocx.PutIsPrint(bPrint);
         }
 
         public virtual sbyte PutIsExportBlack(sbyte bExport)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PutIsExportBlack", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.PutIsExportBlack(bExport);
-            return retVal;
+            return this.ocx.PutIsExportBlack(bExport);
         }
 
         public virtual sbyte PutIsCento(sbyte bCento)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("PutIsCento", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.PutIsCento(bCento);
-            return retVal;
+            return this.ocx.PutIsCento(bCento);
         }
 
         public virtual int GetToolButtonVis()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetToolButtonVis", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.GetToolButtonVis();
-            return retVal;
+            return this.ocx.GetToolButtonVis();
         }
 
         public virtual void SetToolButtonVis(int nNewValue)
@@ -357,24 +334,21 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("LoadDocument", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.LoadDocument(sLocation);
-            return retVal;
+            return this.ocx.LoadDocument(sLocation);
         }
 
         public virtual sbyte SetSealToolVis(sbyte bVis)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetSealToolVis", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.SetSealToolVis(bVis);
-            return retVal;
+            return this.ocx.SetSealToolVis(bVis);
         }
 
         public virtual sbyte SetSealToolButtonVis(int nVis)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetSealToolButtonVis", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.SetSealToolButtonVis(nVis);
-            return retVal;
+            return this.ocx.SetSealToolButtonVis(nVis);
         }
 
         public virtual void SetDocRepeatSeal(int nRepeat)
@@ -399,8 +373,7 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("WordToPDFAndLoad", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.WordToPDFAndLoad(bstrFile, bstrPW, nFType);
-            return retVal;
+            return this.ocx.WordToPDFAndLoad(bstrFile, bstrPW, nFType);
         }
 
         /// <summary>
@@ -411,16 +384,14 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ExcelToPDFAndLoad", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.ExcelToPDFAndLoad(bstrFile, bstrPW, bstrParam, nFType);
-            return retVal;
+            return this.ocx.ExcelToPDFAndLoad(bstrFile, bstrPW, bstrParam, nFType);
         }
 
         public virtual int WpsToPDFAndLoad(object bstrFile, object bstrPW, int nFType)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("WpsToPDFAndLoad", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.WpsToPDFAndLoad(bstrFile, bstrPW, nFType);
-            return retVal;
+            return this.ocx.WpsToPDFAndLoad(bstrFile, bstrPW, nFType);
         }
 
         /// <summary>
@@ -431,40 +402,35 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ImageToPDFAndLoad", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.ImageToPDFAndLoad(bstrFile, bstrParam, nFType);
-            return retVal;
+            return this.ocx.ImageToPDFAndLoad(bstrFile, bstrParam, nFType);
         }
 
         public virtual string GetTempFile(object bstrFileName)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTempFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string retVal = this.ocx.GetTempFile(bstrFileName);
-            return retVal;
+            return this.ocx.GetTempFile(bstrFileName);
         }
 
         public virtual int SetCrlVerifyInfo(object sInfo)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetCrlVerifyInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.SetCrlVerifyInfo(sInfo);
-            return retVal;
+            return this.ocx.SetCrlVerifyInfo(sInfo);
         }
 
         public virtual sbyte DealFileExportT(object sExPath, object sParams)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealFileExportT", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.DealFileExportT(sExPath, sParams);
-            return retVal;
+            return this.ocx.DealFileExportT(sExPath, sParams);
         }
 
         public virtual int SetHintInfo(int nHintTime, object bstrHintInfo)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetHintInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.SetHintInfo(nHintTime, bstrHintInfo);
-            return retVal;
+            return this.ocx.SetHintInfo(nHintTime, bstrHintInfo);
         }
 
         /// <summary>
@@ -475,24 +441,21 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetAllCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.GetAllCount(dwSt);
-            return retVal;
+            return this.ocx.GetAllCount(dwSt);
         }
 
         public virtual int GetSealCount(short dwSt)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetSealCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.GetSealCount(dwSt);
-            return retVal;
+            return this.ocx.GetSealCount(dwSt);
         }
 
         public virtual int GetHandSignCount(short dwSt)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetHandSignCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = this.ocx.GetHandSignCount(dwSt);
-            return retVal;
+            return this.ocx.GetHandSignCount(dwSt);
         }
 
         /// <summary>
@@ -535,16 +498,14 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealFileExport", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.DealFileExport(sExPath);
-            return retVal;
+            return this.ocx.DealFileExport(sExPath);
         }
 
         public virtual sbyte DealFileExportBlack(object sExPath)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealFileExportBlack", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.DealFileExportBlack(sExPath);
-            return retVal;
+            return this.ocx.DealFileExportBlack(sExPath);
         }
 
         public virtual void DealFilePrint(object vParams)
@@ -558,56 +519,49 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealStamp();
-            return retVal;
+            return this.ocx.IsDealStamp();
         }
 
         public virtual sbyte IsDealLotStamp()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealLotStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealLotStamp();
-            return retVal;
+            return this.ocx.IsDealLotStamp();
         }
 
         public virtual sbyte IsDealHandSign()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealHandSign", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealHandSign();
-            return retVal;
+            return this.ocx.IsDealHandSign();
         }
 
         public virtual sbyte IsDealUnStamp()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealUnStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealUnStamp();
-            return retVal;
+            return this.ocx.IsDealUnStamp();
         }
 
         public virtual sbyte IsDealFileExport()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealFileExport", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealFileExport();
-            return retVal;
+            return this.ocx.IsDealFileExport();
         }
 
         public virtual sbyte IsDealFileExportBlack()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealFileExportBlack", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealFileExportBlack();
-            return retVal;
+            return this.ocx.IsDealFileExportBlack();
         }
 
         public virtual sbyte IsDealFilePrint()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealFilePrint", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealFilePrint();
-            return retVal;
+            return this.ocx.IsDealFilePrint();
         }
 
         public virtual void DealAdminOption()
@@ -635,32 +589,28 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealVerifyStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealVerifyStamp();
-            return retVal;
+            return this.ocx.IsDealVerifyStamp();
         }
 
         public virtual sbyte LoadPDFDocument(object sLocation)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("LoadPDFDocument", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.LoadPDFDocument(sLocation);
-            return retVal;
+            return this.ocx.LoadPDFDocument(sLocation);
         }
 
         public virtual sbyte LoadEDCDocument(object sLocation)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("LoadEDCDocument", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.LoadEDCDocument(sLocation);
-            return retVal;
+            return this.ocx.LoadEDCDocument(sLocation);
         }
 
         public virtual sbyte OpenFileDlg(object vParams)
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("OpenFileDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.OpenFileDlg(vParams);
-            return retVal;
+            return this.ocx.OpenFileDlg(vParams);
         }
 
         public virtual void DealCento()
@@ -692,16 +642,14 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetEDCB64", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string retVal = this.ocx.GetEDCB64();
-            return retVal;
+            return this.ocx.GetEDCB64();
         }
 
         public virtual sbyte IsDealCento()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsDealCento", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.IsDealCento();
-            return retVal;
+            return this.ocx.IsDealCento();
         }
 
         public virtual void SetDealMode(int lMode)
@@ -715,8 +663,7 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetDocEncryptCerts", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.SetDocEncryptCerts(sB64);
-            return retVal;
+            return this.ocx.SetDocEncryptCerts(sB64);
         }
 
         public virtual void SetDocSignType(int nSignType)
@@ -737,8 +684,7 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DealFileExportA", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.DealFileExportA(sExPath);
-            return retVal;
+            return this.ocx.DealFileExportA(sExPath);
         }
 
         /// <summary>
@@ -749,8 +695,7 @@ namespace AxGallaRen
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AddGenerateCode", AxHost.ActiveXInvokeKind.MethodInvoke);
-            sbyte retVal = this.ocx.AddGenerateCode(numStr, nPageIndex, x, y, picWidth, picHeight, bOverText);
-            return retVal;
+            return this.ocx.AddGenerateCode(numStr, nPageIndex, x, y, picWidth, picHeight, bOverText);
         }
 
         /// <summary>
