@@ -44,8 +44,7 @@ namespace AxGetHTSerierLib
 			}
 			// The return value of the COM call is cast to string. A null result passes through as
 			// null.
-			string retVal =  (string)(ocx.GetKeyID());
-			return retVal;
+			return (string)(ocx.GetKeyID());
 		}
         
 		/// <summary>
