@@ -1240,88 +1240,77 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSheetRangeFormula", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetSheetRangeFormula(lSheetIndex, pcRngName);
-            return result;
+            return this.ocx.GetSheetRangeFormula(lSheetIndex, pcRngName);
         }
         
         public virtual int ProtectSheet(int lSheetIndex, string pcPwd, int blProtect) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ProtectSheet", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ProtectSheet(lSheetIndex, pcPwd, blProtect);
-            return result;
+            return this.ocx.ProtectSheet(lSheetIndex, pcPwd, blProtect);
         }
         
         public virtual int IsFolderExist(string strFolder) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsFolderExist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsFolderExist(strFolder);
-            return result;
+            return this.ocx.IsFolderExist(strFolder);
         }
         
         public virtual string GetFileInfo(string strFilePath, int lType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetFileInfo(strFilePath, lType);
-            return result;
+            return this.ocx.GetFileInfo(strFilePath, lType);
         }
 
         public virtual int InsertXmlFilePage(int nPageIndex, string pcXmlFileOrStr, string pcContentFile, string pcCoverHeadFile, string pcCoverEndFile, int lFlag) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertXmlFilePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.InsertXmlFilePage(nPageIndex, pcXmlFileOrStr, pcContentFile, pcCoverHeadFile, pcCoverEndFile, lFlag);
-            return result;
+            return this.ocx.InsertXmlFilePage(nPageIndex, pcXmlFileOrStr, pcContentFile, pcCoverHeadFile, pcCoverEndFile, lFlag);
         }
         
         public virtual int DeleteFolderEx(string strFolder, string strTypes, string strModDate, string strCreateDate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeleteFolderEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DeleteFolderEx(strFolder, strTypes, strModDate, strCreateDate);
-            return result;
+            return this.ocx.DeleteFolderEx(strFolder, strTypes, strModDate, strCreateDate);
         }
         
         public virtual int ReplaceText(string strSearchText, string strReplaceText, int lGradation) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReplaceText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ReplaceText(strSearchText, strReplaceText, lGradation);
-            return result;
+            return this.ocx.ReplaceText(strSearchText, strReplaceText, lGradation);
         }
         
         public virtual int GetRevCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetRevCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetRevCount();
-            return result;
+            return this.ocx.GetRevCount();
         }
         
         public virtual string GetRevInfo(int lIndex, int lType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetRevInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetRevInfo(lIndex, lType);
-            return result;
+            return this.ocx.GetRevInfo(lIndex, lType);
         }
         
         public virtual int GetBookMarkCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBookMarkCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetBookMarkCount();
-            return result;
+            return this.ocx.GetBookMarkCount();
         }
         
         public virtual string GetBookMarkInfo(int lIndex, int lType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBookMarkInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetBookMarkInfo(lIndex, lType);
-            return result;
+            return this.ocx.GetBookMarkInfo(lIndex, lType);
         }
         
         public virtual void AboutBox() {
@@ -1340,88 +1329,77 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadFileExAsync", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoadFileExAsync(pcFileNameOrUrl, pcType, blAddOri, blNormal);
-            return result;
+            return this.ocx.LoadFileExAsync(pcFileNameOrUrl, pcType, blAddOri, blNormal);
         }
         
         public virtual string ZipDir(string pcDir, string pcOutFile, string pcToType, int lEncMode, string pcPwdFile, string pcAddSealCmd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ZipDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.ZipDir(pcDir, pcOutFile, pcToType, lEncMode, pcPwdFile, pcAddSealCmd);
-            return result;
+            return this.ocx.ZipDir(pcDir, pcOutFile, pcToType, lEncMode, pcPwdFile, pcAddSealCmd);
         }
         
         public virtual int UnzipFile(string pcFile, string pcDir, string pcPwd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("UnzipFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.UnzipFile(pcFile, pcDir, pcPwd);
-            return result;
+            return this.ocx.UnzipFile(pcFile, pcDir, pcPwd);
         }
         
         public virtual string EncFile(string pcInFile, string pcOutFile, string pcPwdFile) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("EncFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.EncFile(pcInFile, pcOutFile, pcPwdFile);
-            return result;
+            return this.ocx.EncFile(pcInFile, pcOutFile, pcPwdFile);
         }
         
         public virtual int DecFile(string pcInFile, string pcOutFile, string pcPwd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DecFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DecFile(pcInFile, pcOutFile, pcPwd);
-            return result;
+            return this.ocx.DecFile(pcInFile, pcOutFile, pcPwd);
         }
         
         public virtual int UpdateAllField(string pcFieldSettings) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("UpdateAllField", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.UpdateAllField(pcFieldSettings);
-            return result;
+            return this.ocx.UpdateAllField(pcFieldSettings);
         }
         
         public virtual int SaveLoadOri(int lSaveOrLoad) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveLoadOri", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SaveLoadOri(lSaveOrLoad);
-            return result;
+            return this.ocx.SaveLoadOri(lSaveOrLoad);
         }
         
         public virtual int ShowPaperFile(string pcFileOrUrl) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowPaperFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ShowPaperFile(pcFileOrUrl);
-            return result;
+            return this.ocx.ShowPaperFile(pcFileOrUrl);
         }
         
         public virtual int ClosePaperFile() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ClosePaperFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ClosePaperFile();
-            return result;
+            return this.ocx.ClosePaperFile();
         }
         
         public virtual int AddSealByDir(string pcFromDir, string pcSaveDir, string pcToType, string pcAddSealCmd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddSealByDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddSealByDir(pcFromDir, pcSaveDir, pcToType, pcAddSealCmd);
-            return result;
+            return this.ocx.AddSealByDir(pcFromDir, pcSaveDir, pcToType, pcAddSealCmd);
         }
         
         public virtual int PlayFlash(string pszFileName, int bLoopPlay) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PlayFlash", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.PlayFlash(pszFileName, bLoopPlay);
-            return result;
+            return this.ocx.PlayFlash(pszFileName, bLoopPlay);
         }
         
         /// <summary>
@@ -1432,80 +1410,70 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadBinary", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoadBinary(vB);
-            return result;
+            return this.ocx.LoadBinary(vB);
         }
         
         public virtual int WriteLocalFile(string pszFileName, string pszFileData, int lFlag) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("WriteLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.WriteLocalFile(pszFileName, pszFileData, lFlag);
-            return result;
+            return this.ocx.WriteLocalFile(pszFileName, pszFileData, lFlag);
         }
         
         public virtual string ReadLocalFile(string pszFileName, int lFlag) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.ReadLocalFile(pszFileName, lFlag);
-            return result;
+            return this.ocx.ReadLocalFile(pszFileName, lFlag);
         }
         
         public virtual short HttpAddPostCurrFileEx(string strName, string strFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostCurrFileEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.HttpAddPostCurrFileEx(strName, strFileName);
-            return result;
+            return this.ocx.HttpAddPostCurrFileEx(strName, strFileName);
         }
         
         public virtual int StartDownloadFile(string strURL, string strFileName, int blWaiting) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartDownloadFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.StartDownloadFile(strURL, strFileName, blWaiting);
-            return result;
+            return this.ocx.StartDownloadFile(strURL, strFileName, blWaiting);
         }
 
         public virtual int StopDownloadFile() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StopDownloadFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.StopDownloadFile();
-            return result;
+            return this.ocx.StopDownloadFile();
         }
         
         public virtual int CreateFolder(string strFolder) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CreateFolder", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.CreateFolder(strFolder);
-            return result;
+            return this.ocx.CreateFolder(strFolder);
         }
 
         public virtual int DeleteFolder(string strFolder) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeleteFolder", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DeleteFolder(strFolder);
-            return result;
+            return this.ocx.DeleteFolder(strFolder);
         }
 
         public virtual int CopyLocalFile(string pcFromFile, string pcToFile) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CopyLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.CopyLocalFile(pcFromFile, pcToFile);
-            return result;
+            return this.ocx.CopyLocalFile(pcFromFile, pcToFile);
         }
         
         public virtual string GetNoteByIndex(int lIndex, int lNoteType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNoteByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetNoteByIndex(lIndex, lNoteType);
-            return result;
+            return this.ocx.GetNoteByIndex(lIndex, lNoteType);
         }
         
         /// <summary>
@@ -1516,120 +1484,105 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveBinary", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object result = this.ocx.SaveBinary(pcSaveType);
-            return result;
+            return this.ocx.SaveBinary(pcSaveType);
         }
         
         public virtual string PwdEncFile(string pcInFile, string pcOutFile, string pcPwd, int lFlag) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PwdEncFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.PwdEncFile(pcInFile, pcOutFile, pcPwd, lFlag);
-            return result;
+            return this.ocx.PwdEncFile(pcInFile, pcOutFile, pcPwd, lFlag);
         }
         
         public virtual int PwdDecFile(string pcInFile, string pcOutFile, string pcPwd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PwdDecFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.PwdDecFile(pcInFile, pcOutFile, pcPwd);
-            return result;
+            return this.ocx.PwdDecFile(pcInFile, pcOutFile, pcPwd);
         }
         
         public virtual int ExecuteCmd(string pcExe, string pcParamer, int lFlag) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExecuteCmd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ExecuteCmd(pcExe, pcParamer, lFlag);
-            return result;
+            return this.ocx.ExecuteCmd(pcExe, pcParamer, lFlag);
         }
         
         public virtual int SetPrnBarInfo(int lPrnBarMode, string pcBarCode, string pcPrnExtInfo, string pcPrnBarServAddr, string pcPrnBarUserID, string pcPrnBarDocTitle, string pcPrnBarBusiID, string pcPrnBarWenHao) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPrnBarInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetPrnBarInfo(lPrnBarMode, pcBarCode, pcPrnExtInfo, pcPrnBarServAddr, pcPrnBarUserID, pcPrnBarDocTitle, pcPrnBarBusiID, pcPrnBarWenHao);
-            return result;
+            return this.ocx.SetPrnBarInfo(lPrnBarMode, pcBarCode, pcPrnExtInfo, pcPrnBarServAddr, pcPrnBarUserID, pcPrnBarDocTitle, pcPrnBarBusiID, pcPrnBarWenHao);
         }
         
         public virtual string InsertEmbFile(string pcEmbName, string pcFilePath, string pcFileData, int lPage, int lLeft, int lTop) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertEmbFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.InsertEmbFile(pcEmbName, pcFilePath, pcFileData, lPage, lLeft, lTop);
-            return result;
+            return this.ocx.InsertEmbFile(pcEmbName, pcFilePath, pcFileData, lPage, lLeft, lTop);
         }
         
         public virtual int GetSheetCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSheetCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetSheetCount();
-            return result;
+            return this.ocx.GetSheetCount();
         }
         
         public virtual string GetSheetName(int lSheetIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSheetName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetSheetName(lSheetIndex);
-            return result;
+            return this.ocx.GetSheetName(lSheetIndex);
         }
         
         public virtual int GetSheetIndex(string pcSheetName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSheetIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetSheetIndex(pcSheetName);
-            return result;
+            return this.ocx.GetSheetIndex(pcSheetName);
         }
         
         public virtual string GetSheetRangeText(int lSheetIndex, string pcRngName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSheetRangeText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetSheetRangeText(lSheetIndex, pcRngName);
-            return result;
+            return this.ocx.GetSheetRangeText(lSheetIndex, pcRngName);
         }
         
         public virtual string GetSheetRangeValue(int lSheetIndex, string pcRngName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSheetRangeValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetSheetRangeValue(lSheetIndex, pcRngName);
-            return result;
+            return this.ocx.GetSheetRangeValue(lSheetIndex, pcRngName);
         }
         
         public virtual string InsertNote2(string pcName, int lNoteType, string pcValue, int lStartPage, int lEndPage, int lTagType, string pcTagName, int lOffset, int lZoom) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertNote2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.InsertNote2(pcName, lNoteType, pcValue, lStartPage, lEndPage, lTagType, pcTagName, lOffset, lZoom);
-            return result;
+            return this.ocx.InsertNote2(pcName, lNoteType, pcValue, lStartPage, lEndPage, lTagType, pcTagName, lOffset, lZoom);
         }
         
         public virtual string ShowDialog(int lDialogType, string pcTitle, string pcInitValue, string pcFilter) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.ShowDialog(lDialogType, pcTitle, pcInitValue, pcFilter);
-            return result;
+            return this.ocx.ShowDialog(lDialogType, pcTitle, pcInitValue, pcFilter);
         }
         
         public virtual string VerifyNotes(string pcNoteName, string pcParam, int lParam) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("VerifyNotes", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.VerifyNotes(pcNoteName, pcParam, lParam);
-            return result;
+            return this.ocx.VerifyNotes(pcNoteName, pcParam, lParam);
         }
         
         public virtual int GetOriginalFileType(int lOriginalIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetOriginalFileType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetOriginalFileType(lOriginalIndex);
-            return result;
+            return this.ocx.GetOriginalFileType(lOriginalIndex);
         }
         
         /// <summary>
@@ -1639,72 +1592,63 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetHttpPostData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object result = this.ocx.GetHttpPostData(lParam, strParam);
-            return result;
+            return this.ocx.GetHttpPostData(lParam, strParam);
         }
 
         public virtual int SetBackgroundDoc(string pcFileNameOrUrl, string pcType, int lPageIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetBackgroundDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetBackgroundDoc(pcFileNameOrUrl, pcType, lPageIndex);
-            return result;
+            return this.ocx.SetBackgroundDoc(pcFileNameOrUrl, pcType, lPageIndex);
         }
 
         public virtual int GotoPosition(int lType, string pcName, int lPageIndex, int lPosx, int lPosy) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GotoPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GotoPosition(lType, pcName, lPageIndex, lPosx, lPosy);
-            return result;
+            return this.ocx.GotoPosition(lType, pcName, lPageIndex, lPosx, lPosy);
         }
         
         public virtual int GetBMPos(string strBMName, int lPosType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBMPos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetBMPos(strBMName, lPosType);
-            return result;
+            return this.ocx.GetBMPos(strBMName, lPosType);
         }
         
         public virtual int PartialProtect(string strPosList, string strPwd, string strParam) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PartialProtect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.PartialProtect(strPosList, strPwd, strParam);
-            return result;
+            return this.ocx.PartialProtect(strPosList, strPwd, strParam);
         }
         
         public virtual string GetFileBase64(string strFilePath, int blCompress) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetFileBase64(strFilePath, blCompress);
-            return result;
+            return this.ocx.GetFileBase64(strFilePath, blCompress);
         }
         
         public virtual int SaveBinaryFileFromBase64(string strFilePath, string strBase64) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveBinaryFileFromBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SaveBinaryFileFromBase64(strFilePath, strBase64);
-            return result;
+            return this.ocx.SaveBinaryFileFromBase64(strFilePath, strBase64);
         }
         
         public virtual string GetFileListUnderDir(string pcDir) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileListUnderDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetFileListUnderDir(pcDir);
-            return result;
+            return this.ocx.GetFileListUnderDir(pcDir);
         }
         
         public virtual int StartDrawDoc() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartDrawDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.StartDrawDoc();
-            return result;
+            return this.ocx.StartDrawDoc();
         }
         
         /// <summary>
@@ -1716,144 +1660,126 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("StartDrawPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object result = this.ocx.StartDrawPage(nWidth, nHeight);
-            return result;
+            return this.ocx.StartDrawPage(nWidth, nHeight);
         }
         
         public virtual int EndDrawPage(int nPageIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("EndDrawPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.EndDrawPage(nPageIndex);
-            return result;
+            return this.ocx.EndDrawPage(nPageIndex);
         }
         
         public virtual int EndDrawDoc(string pcDir) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("EndDrawDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.EndDrawDoc(pcDir);
-            return result;
+            return this.ocx.EndDrawDoc(pcDir);
         }
         
         public virtual string ExportEditNodeValue(string pcOpenFileName, string pcSaveFileName, int lWithHeader) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExportEditNodeValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.ExportEditNodeValue(pcOpenFileName, pcSaveFileName, lWithHeader);
-            return result;
+            return this.ocx.ExportEditNodeValue(pcOpenFileName, pcSaveFileName, lWithHeader);
         }
         
         public virtual string GetPrinterList() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPrinterList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetPrinterList();
-            return result;
+            return this.ocx.GetPrinterList();
         }
         
         public virtual string GetPrinterStatusByStr(string pcPrintName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPrinterStatusByStr", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetPrinterStatusByStr(pcPrintName);
-            return result;
+            return this.ocx.GetPrinterStatusByStr(pcPrintName);
         }
         
         public virtual string GetJobInfoByStr(string pcPrintName, int dwJobID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetJobInfoByStr", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetJobInfoByStr(pcPrintName, dwJobID);
-            return result;
+            return this.ocx.GetJobInfoByStr(pcPrintName, dwJobID);
         }
         
         public virtual int ResetPrinterByStr(string pcPrintName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ResetPrinterByStr", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ResetPrinterByStr(pcPrintName);
-            return result;
+            return this.ocx.ResetPrinterByStr(pcPrintName);
         }
         
         public virtual string SignData(string pcData, string pcPin) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SignData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.SignData(pcData, pcPin);
-            return result;
+            return this.ocx.SignData(pcData, pcPin);
         }
         
         public virtual int VerifyData(string pcData, string pcSignData, string pcCert) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("VerifyData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.VerifyData(pcData, pcSignData, pcCert);
-            return result;
+            return this.ocx.VerifyData(pcData, pcSignData, pcCert);
         }
         
         public virtual int SplitPages(string pcPages, string pcSavePath, string pcSaveType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SplitPages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SplitPages(pcPages, pcSavePath, pcSaveType);
-            return result;
+            return this.ocx.SplitPages(pcPages, pcSavePath, pcSaveType);
         }
         
         public virtual int VerifyDocText(string pcDocText, string pcBorderText) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("VerifyDocText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.VerifyDocText(pcDocText, pcBorderText);
-            return result;
+            return this.ocx.VerifyDocText(pcDocText, pcBorderText);
         }
         
         public virtual string GetCurrPagePos(int lPagePosType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrPagePos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetCurrPagePos(lPagePosType);
-            return result;
+            return this.ocx.GetCurrPagePos(lPagePosType);
         }
         
         public virtual int SetCurrPagePos(int lPagePosType, string pcPagePos) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCurrPagePos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetCurrPagePos(lPagePosType, pcPagePos);
-            return result;
+            return this.ocx.SetCurrPagePos(lPagePosType, pcPagePos);
         }
         
         public virtual string FindText(string pcText, int blCase, int lPageS, int lPosXS, int lPosYS, int lPageE, int lPosXE, int lPosYE, int lSearchIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.FindText(pcText, blCase, lPageS, lPosXS, lPosYS, lPageE, lPosXE, lPosYE, lSearchIndex);
-            return result;
+            return this.ocx.FindText(pcText, blCase, lPageS, lPosXS, lPosYS, lPageE, lPosXE, lPosYE, lSearchIndex);
         }
         
         public virtual int SetFieldShowInfo(string strFieldName, string strFieldToName, string strFieldShowName, int lFieldFlag, string strItemsValue, string strItemTipsValue) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetFieldShowInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetFieldShowInfo(strFieldName, strFieldToName, strFieldShowName, lFieldFlag, strItemsValue, strItemTipsValue);
-            return result;
+            return this.ocx.SetFieldShowInfo(strFieldName, strFieldToName, strFieldShowName, lFieldFlag, strItemsValue, strItemTipsValue);
         }
         
         public virtual int HideBarItems(int lMenu1, int lMenu2, int lToolBar1, int lToolBar2, int lExtBar1, int lExtBar2) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HideBarItems", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.HideBarItems(lMenu1, lMenu2, lToolBar1, lToolBar2, lExtBar1, lExtBar2);
-            return result;
+            return this.ocx.HideBarItems(lMenu1, lMenu2, lToolBar1, lToolBar2, lExtBar1, lExtBar2);
         }
         
         public virtual int IsEmptyDoc() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsEmptyDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsEmptyDoc();
-            return result;
+            return this.ocx.IsEmptyDoc();
         }
         
         /// <summary>
@@ -1864,48 +1790,42 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadOriginalFileAsync", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoadOriginalFileAsync(pcFileNameOrUrl, pcType);
-            return result;
+            return this.ocx.LoadOriginalFileAsync(pcFileNameOrUrl, pcType);
         }
         
         public virtual int GetNoteHeight(string pcNoteName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNoteHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetNoteHeight(pcNoteName);
-            return result;
+            return this.ocx.GetNoteHeight(pcNoteName);
         }
         
         public virtual string GetValueEx(string pcName, int lValueType, string pcValueName, int lParam, string pcParam) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetValueEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetValueEx(pcName, lValueType, pcValueName, lParam, pcParam);
-            return result;
+            return this.ocx.GetValueEx(pcName, lValueType, pcValueName, lParam, pcParam);
         }
         
         public virtual int MergerPage(int lColumn, int lRow, int lFlag, int lPageWidth, int lPageHeight, int lStartPage, int lEndPage, int lMarginVert, int lMarginHorz, int lSpanVert, int lSpanHorz) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MergerPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.MergerPage(lColumn, lRow, lFlag, lPageWidth, lPageHeight, lStartPage, lEndPage, lMarginVert, lMarginHorz, lSpanVert, lSpanHorz);
-            return result;
+            return this.ocx.MergerPage(lColumn, lRow, lFlag, lPageWidth, lPageHeight, lStartPage, lEndPage, lMarginVert, lMarginHorz, lSpanVert, lSpanHorz);
         }
         
         public virtual int GetPageWidth(int lPageIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPageWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetPageWidth(lPageIndex);
-            return result;
+            return this.ocx.GetPageWidth(lPageIndex);
         }
         
         public virtual int GetPageHeight(int lPageIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPageHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetPageHeight(lPageIndex);
-            return result;
+            return this.ocx.GetPageHeight(lPageIndex);
         }
         
         /// <summary>
@@ -1917,8 +1837,7 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("get_DocProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx[pcName];
-            return result;
+            return this.ocx[pcName];
         }
         
         /// <summary>
@@ -1936,128 +1855,112 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("JSGetNextUser", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.JSGetNextUser(pcUserID);
-            return result;
+            return this.ocx.JSGetNextUser(pcUserID);
         }
         
         public virtual short JSGetPageMode() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("JSGetPageMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.JSGetPageMode();
-            return result;
+            return this.ocx.JSGetPageMode();
         }
         
         public virtual string JSGetCurrServer() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("JSGetCurrServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.JSGetCurrServer();
-            return result;
+            return this.ocx.JSGetCurrServer();
         }
         
         public virtual int ShowMessage(string pcMessage, string pcCaption, int lType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ShowMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ShowMessage(pcMessage, pcCaption, lType);
-            return result;
+            return this.ocx.ShowMessage(pcMessage, pcCaption, lType);
         }
         
         public virtual int GetCurrFileSize() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrFileSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetCurrFileSize();
-            return result;
+            return this.ocx.GetCurrFileSize();
         }
         
         public virtual int GetFileSize(string strFilePath) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetFileSize(strFilePath);
-            return result;
+            return this.ocx.GetFileSize(strFilePath);
         }
         
         public virtual string GetSerialNumber() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSerialNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetSerialNumber();
-            return result;
+            return this.ocx.GetSerialNumber();
         }
         
         public virtual int BeforeConvert(string pcPaperName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("BeforeConvert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.BeforeConvert(pcPaperName);
-            return result;
+            return this.ocx.BeforeConvert(pcPaperName);
         }
         
         public virtual int AfterConvert() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AfterConvert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AfterConvert();
-            return result;
+            return this.ocx.AfterConvert();
         }
         
         public virtual int WaitConverting(int lMilliseconds) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("WaitConverting", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.WaitConverting(lMilliseconds);
-            return result;
+            return this.ocx.WaitConverting(lMilliseconds);
         }
         
         public virtual int SleepSecond(int lSecond) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SleepSecond", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SleepSecond(lSecond);
-            return result;
+            return this.ocx.SleepSecond(lSecond);
         }
         
         public virtual int ProtectObject(string pcName, int lSource, int lType, string pcOld, string pcNew) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ProtectObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ProtectObject(pcName, lSource, lType, pcOld, pcNew);
-            return result;
+            return this.ocx.ProtectObject(pcName, lSource, lType, pcOld, pcNew);
         }
         
         public virtual int ConvertXYModeW(int lPageIndex, int lW, int lSXYMode, int lDXYMode) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertXYModeW", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ConvertXYModeW(lPageIndex, lW, lSXYMode, lDXYMode);
-            return result;
+            return this.ocx.ConvertXYModeW(lPageIndex, lW, lSXYMode, lDXYMode);
         }
         
         public virtual int ConvertXYModeH(int lPageIndex, int lH, int lSXYMode, int lDXYMode) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertXYModeH", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ConvertXYModeH(lPageIndex, lH, lSXYMode, lDXYMode);
-            return result;
+            return this.ocx.ConvertXYModeH(lPageIndex, lH, lSXYMode, lDXYMode);
         }
         
         public virtual string GetUserInfoEx(string pcUserID, int lServerID, int lType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetUserInfoEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetUserInfoEx(pcUserID, lServerID, lType);
-            return result;
+            return this.ocx.GetUserInfoEx(pcUserID, lServerID, lType);
         }
         
         public virtual int SetUserInfoEx(string pcUserID, int lServerID, int lType, string pcValue) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetUserInfoEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetUserInfoEx(pcUserID, lServerID, lType, pcValue);
-            return result;
+            return this.ocx.SetUserInfoEx(pcUserID, lServerID, lType, pcValue);
         }
         
         public virtual void SetCustomColour(int lType, int lColour) {
@@ -2071,96 +1974,84 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCustomColour", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetCustomColour(lType);
-            return result;
+            return this.ocx.GetCustomColour(lType);
         }
         
         public virtual int DeletePage(int lPage) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeletePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DeletePage(lPage);
-            return result;
+            return this.ocx.DeletePage(lPage);
         }
         
         public virtual int SetCurrTime(string bstDateTime) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCurrTime", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetCurrTime(bstDateTime);
-            return result;
+            return this.ocx.SetCurrTime(bstDateTime);
         }
         
         public virtual string InsertPicture(string pcPicName, string pcPicValue, int lPage, int lLeft, int lTop, int lZoom) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertPicture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.InsertPicture(pcPicName, pcPicValue, lPage, lLeft, lTop, lZoom);
-            return result;
+            return this.ocx.InsertPicture(pcPicName, pcPicValue, lPage, lLeft, lTop, lZoom);
         }
         
         public virtual string InsertNoteEx(string pcName, int lNoteType, int lTagType, string pcTagName, int lLevel) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertNoteEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.InsertNoteEx(pcName, lNoteType, lTagType, pcTagName, lLevel);
-            return result;
+            return this.ocx.InsertNoteEx(pcName, lNoteType, lTagType, pcTagName, lLevel);
         }
         
         public virtual int RunCommand(int lCmdType, int lCmdCode, int lRunMode) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RunCommand", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.RunCommand(lCmdType, lCmdCode, lRunMode);
-            return result;
+            return this.ocx.RunCommand(lCmdType, lCmdCode, lRunMode);
         }
         
         public virtual string SaveAsBase64(string pcSaveType, int lPageStart, int lPageEnd, int lPageWidth, int lPageHeight, int lZoomPercent, string pcReserve) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveAsBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.SaveAsBase64(pcSaveType, lPageStart, lPageEnd, lPageWidth, lPageHeight, lZoomPercent, pcReserve);
-            return result;
+            return this.ocx.SaveAsBase64(pcSaveType, lPageStart, lPageEnd, lPageWidth, lPageHeight, lZoomPercent, pcReserve);
         }
         
         public virtual int BeforeConvertEx(int lPaperWidth, int lPaperHeight) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("BeforeConvertEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.BeforeConvertEx(lPaperWidth, lPaperHeight);
-            return result;
+            return this.ocx.BeforeConvertEx(lPaperWidth, lPaperHeight);
         }
         
         public virtual int IsOpening() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsOpening", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsOpening();
-            return result;
+            return this.ocx.IsOpening();
         }
         
         public virtual int LoginEx(string pcRemoteAddr, string pLoginData, int lDataLen) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoginEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoginEx(pcRemoteAddr, pLoginData, lDataLen);
-            return result;
+            return this.ocx.LoginEx(pcRemoteAddr, pLoginData, lDataLen);
         }
         
         public virtual int InsertEmptyPage(int lPageIndex, int lType, int lWidth, int lHeight) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertEmptyPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.InsertEmptyPage(lPageIndex, lType, lWidth, lHeight);
-            return result;
+            return this.ocx.InsertEmptyPage(lPageIndex, lType, lWidth, lHeight);
         }
         
         public virtual int MergeFile(int lPageStartIndex, string pcFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MergeFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.MergeFile(lPageStartIndex, pcFileName);
-            return result;
+            return this.ocx.MergeFile(lPageStartIndex, pcFileName);
         }
         
         /// <summary>
@@ -2171,80 +2062,70 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetCurrServer(ref plServerID);
-            return result;
+            return this.ocx.GetCurrServer(ref plServerID);
         }
         
         public virtual int AcceptAllRevisions() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AcceptAllRevisions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AcceptAllRevisions();
-            return result;
+            return this.ocx.AcceptAllRevisions();
         }
         
         public virtual int SetSaved(short blSaved) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSaved", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetSaved(blSaved);
-            return result;
+            return this.ocx.SetSaved(blSaved);
         }
         
         public virtual string GetCurrFileBase64() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrFileBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetCurrFileBase64();
-            return result;
+            return this.ocx.GetCurrFileBase64();
         }
         
         public virtual int LoadFileBase64(string pcBase64String) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadFileBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoadFileBase64(pcBase64String);
-            return result;
+            return this.ocx.LoadFileBase64(pcBase64String);
         }
         
         public virtual int SetFieldValue(string strFieldName, string strValue, string strSheetName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetFieldValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetFieldValue(strFieldName, strValue, strSheetName);
-            return result;
+            return this.ocx.SetFieldValue(strFieldName, strValue, strSheetName);
         }
         
         public virtual int AddQifengSeal(int lFrom, string pcPages, string pcOriSealName, string pcSealName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddQifengSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddQifengSeal(lFrom, pcPages, pcOriSealName, pcSealName);
-            return result;
+            return this.ocx.AddQifengSeal(lFrom, pcPages, pcOriSealName, pcSealName);
         }
         
         public virtual int PageSetupSet(short shStartPage, short shEndPage, short shMode, short shZoom, short shExtendL, short shExtendT, short shExtendR, short shExtendB) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PageSetupSet", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.PageSetupSet(shStartPage, shEndPage, shMode, shZoom, shExtendL, shExtendT, shExtendR, shExtendB);
-            return result;
+            return this.ocx.PageSetupSet(shStartPage, shEndPage, shMode, shZoom, shExtendL, shExtendT, shExtendR, shExtendB);
         }
         
         public virtual int PrintDocEx(string strPrinterName, int lPrintFlag, int blShowDlg, int blZoom, int lFromPage, int lToPage, int blOriSize, int lCopys, int blCollate, int blTranFirst, int blDulpex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PrintDocEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.PrintDocEx(strPrinterName, lPrintFlag, blShowDlg, blZoom, lFromPage, lToPage, blOriSize, lCopys, blCollate, blTranFirst, blDulpex);
-            return result;
+            return this.ocx.PrintDocEx(strPrinterName, lPrintFlag, blShowDlg, blZoom, lFromPage, lToPage, blOriSize, lCopys, blCollate, blTranFirst, blDulpex);
         }
         
         public virtual string InsertNote(string pcName, int lPageIndex, int lType, int lPosx, int lPosy, int lWidth, int lHeight) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertNote", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.InsertNote(pcName, lPageIndex, lType, lPosx, lPosy, lWidth, lHeight);
-            return result;
+            return this.ocx.InsertNote(pcName, lPageIndex, lType, lPosx, lPosy, lWidth, lHeight);
         }
         
         /// <summary>
@@ -2255,280 +2136,245 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNotePos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetNotePos(pcNoteName, ref plLeft, ref plTop, ref plWidth, ref plHeight);
-            return result;
+            return this.ocx.GetNotePos(pcNoteName, ref plLeft, ref plTop, ref plWidth, ref plHeight);
         }
         
         public virtual int SetNotePos(string pcNoteName, int lLeft, int lTop, int lWidth, int lHeight) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetNotePos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetNotePos(pcNoteName, lLeft, lTop, lWidth, lHeight);
-            return result;
+            return this.ocx.SetNotePos(pcNoteName, lLeft, lTop, lWidth, lHeight);
         }
         
         public virtual int DeleteLocalFile(string pcFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeleteLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DeleteLocalFile(pcFileName);
-            return result;
+            return this.ocx.DeleteLocalFile(pcFileName);
         }
         
         public virtual string GetTempFileName(string pcFileType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetTempFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetTempFileName(pcFileType);
-            return result;
+            return this.ocx.GetTempFileName(pcFileType);
         }
         
         public virtual int GetNoteNum(int lNoteType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNoteNum", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetNoteNum(lNoteType);
-            return result;
+            return this.ocx.GetNoteNum(lNoteType);
         }
         
         public virtual int InsertDepartmentCopy(string strDepName, int lCopys) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InsertDepartmentCopy", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.InsertDepartmentCopy(strDepName, lCopys);
-            return result;
+            return this.ocx.InsertDepartmentCopy(strDepName, lCopys);
         }
         
         public virtual int SetPrintCopyList() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetPrintCopyList", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetPrintCopyList();
-            return result;
+            return this.ocx.SetPrintCopyList();
         }
         
         public virtual int DeleteNote(string strNoteName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DeleteNote", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DeleteNote(strNoteName);
-            return result;
+            return this.ocx.DeleteNote(strNoteName);
         }
         
         public virtual int GrayData(int lGrayType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GrayData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GrayData(lGrayType);
-            return result;
+            return this.ocx.GrayData(lGrayType);
         }
         
         public virtual short GetRotateType(string pcName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetRotateType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.GetRotateType(pcName);
-            return result;
+            return this.ocx.GetRotateType(pcName);
         }
         
         public virtual int SetRotateType(string pcName, short sRotateType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetRotateType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetRotateType(pcName, sRotateType);
-            return result;
+            return this.ocx.SetRotateType(pcName, sRotateType);
         }
         
         public virtual int SaveToTiff(string pcFileName, int xDPI, int yDPI, int nBpp, int blGray) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveToTiff", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SaveToTiff(pcFileName, xDPI, yDPI, nBpp, blGray);
-            return result;
+            return this.ocx.SaveToTiff(pcFileName, xDPI, yDPI, nBpp, blGray);
         }
         
         public virtual int GetNotePosX(string pcName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNotePosX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetNotePosX(pcName);
-            return result;
+            return this.ocx.GetNotePosX(pcName);
         }
         
         public virtual int GetNotePosY(string pcName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNotePosY", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetNotePosY(pcName);
-            return result;
+            return this.ocx.GetNotePosY(pcName);
         }
         
         public virtual string GetErrorString(int lErrorNo) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetErrorString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetErrorString(lErrorNo);
-            return result;
+            return this.ocx.GetErrorString(lErrorNo);
         }
         
         public virtual int SetValueEx(string pcName, int lType, int lParam, string pParam) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetValueEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetValueEx(pcName, lType, lParam, pParam);
-            return result;
+            return this.ocx.SetValueEx(pcName, lType, lParam, pParam);
         }
         
         public virtual int IsProtect(string pcName, int lSource, int lType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsProtect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsProtect(pcName, lSource, lType);
-            return result;
+            return this.ocx.IsProtect(pcName, lSource, lType);
         }
         
         public virtual int GetNoteWidth(string pcNoteName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNoteWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetNoteWidth(pcNoteName);
-            return result;
+            return this.ocx.GetNoteWidth(pcNoteName);
         }
         
         public virtual int AddDocProperty(string pcName, string pcValue) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddDocProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddDocProperty(pcName, pcValue);
-            return result;
+            return this.ocx.AddDocProperty(pcName, pcValue);
         }
         
         public virtual int DelDocProperty(string pcName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DelDocProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DelDocProperty(pcName);
-            return result;
+            return this.ocx.DelDocProperty(pcName);
         }
         
         public virtual string GetNextDocProperty(string pcPrevName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNextDocProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetNextDocProperty(pcPrevName);
-            return result;
+            return this.ocx.GetNextDocProperty(pcPrevName);
         }
         
         public virtual short HttpAddPostFile(string strName, string strFile) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.HttpAddPostFile(strName, strFile);
-            return result;
+            return this.ocx.HttpAddPostFile(strName, strFile);
         }
         
         public virtual short HttpAddPostValue(string strName, int lValue) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.HttpAddPostValue(strName, lValue);
-            return result;
+            return this.ocx.HttpAddPostValue(strName, lValue);
         }
         
         public virtual short HttpAddPostString(string strName, string szValue) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.HttpAddPostString(strName, szValue);
-            return result;
+            return this.ocx.HttpAddPostString(strName, szValue);
         }
         
         public virtual short HttpAddPostBuffer(string strName, string strRelateFile, string pbBuffer, int lLen) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostBuffer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.HttpAddPostBuffer(strName, strRelateFile, pbBuffer, lLen);
-            return result;
+            return this.ocx.HttpAddPostBuffer(strName, strRelateFile, pbBuffer, lLen);
         }
         
         public virtual short HttpInit() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HttpInit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.HttpInit();
-            return result;
+            return this.ocx.HttpInit();
         }
         
         public virtual string HttpPost(string strHttpURL) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HttpPost", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.HttpPost(strHttpURL);
-            return result;
+            return this.ocx.HttpPost(strHttpURL);
         }
         
         public virtual short FtpConnect(string strURL, int lPort, string strUser, string strPwd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FtpConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.FtpConnect(strURL, lPort, strUser, strPwd);
-            return result;
+            return this.ocx.FtpConnect(strURL, lPort, strUser, strPwd);
         }
         
         public virtual short FtpDisConnect() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FtpDisConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.FtpDisConnect();
-            return result;
+            return this.ocx.FtpDisConnect();
         }
         
         public virtual short FtpGetFile(string strRemoteFile, string strLocalFile) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FtpGetFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.FtpGetFile(strRemoteFile, strLocalFile);
-            return result;
+            return this.ocx.FtpGetFile(strRemoteFile, strLocalFile);
         }
         
         public virtual short FtpPutFile(string strLocalFile, string strRemoteFile, short blOverWrite) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FtpPutFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.FtpPutFile(strLocalFile, strRemoteFile, blOverWrite);
-            return result;
+            return this.ocx.FtpPutFile(strLocalFile, strRemoteFile, blOverWrite);
         }
         
         public virtual short HttpAddPostCurrFile(string strName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostCurrFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.HttpAddPostCurrFile(strName);
-            return result;
+            return this.ocx.HttpAddPostCurrFile(strName);
         }
         
         public virtual int LoadFileEx(string pcFileNameOrUrl, string pcType, int blAddOri, int blNormal) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadFileEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoadFileEx(pcFileNameOrUrl, pcType, blAddOri, blNormal);
-            return result;
+            return this.ocx.LoadFileEx(pcFileNameOrUrl, pcType, blAddOri, blNormal);
         }
         
         public virtual int SetCurrUserVisibilityForUser(string pcUserID, int lServerID, int blDel) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCurrUserVisibilityForUser", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetCurrUserVisibilityForUser(pcUserID, lServerID, blDel);
-            return result;
+            return this.ocx.SetCurrUserVisibilityForUser(pcUserID, lServerID, blDel);
         }
         
         public virtual int SetCurrUserVisibilityPwd(string pcPwd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetCurrUserVisibilityPwd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetCurrUserVisibilityPwd(pcPwd);
-            return result;
+            return this.ocx.SetCurrUserVisibilityPwd(pcPwd);
         }
         
         public virtual void ShowFileInfo() {
@@ -2556,40 +2402,35 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadOriginalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoadOriginalFile(pcFileNameOrUrl, pcType);
-            return result;
+            return this.ocx.LoadOriginalFile(pcFileNameOrUrl, pcType);
         }
         
         public virtual int HideMenuItem(int lMenuState) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HideMenuItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.HideMenuItem(lMenuState);
-            return result;
+            return this.ocx.HideMenuItem(lMenuState);
         }
         
         public virtual int ProtectDoc(int lType, string pcPwd, int blProtect) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ProtectDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ProtectDoc(lType, pcPwd, blProtect);
-            return result;
+            return this.ocx.ProtectDoc(lType, pcPwd, blProtect);
         }
         
         public virtual int DrawFirstPage(int hDC, int lLeft, int lTop, int lWidth, int lHeight) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DrawFirstPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.DrawFirstPage(hDC, lLeft, lTop, lWidth, lHeight);
-            return result;
+            return this.ocx.DrawFirstPage(hDC, lLeft, lTop, lWidth, lHeight);
         }
         
         public virtual int GetCurrUserAccess() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrUserAccess", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetCurrUserAccess();
-            return result;
+            return this.ocx.GetCurrUserAccess();
         }
         
         public virtual void CopySelectText() {
@@ -2610,128 +2451,112 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Logout", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.Logout();
-            return result;
+            return this.ocx.Logout();
         }
         
         public virtual int ChangeCurrUserPwd(string pcOldPwd, string pcNewPwd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ChangeCurrUserPwd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ChangeCurrUserPwd(pcOldPwd, pcNewPwd);
-            return result;
+            return this.ocx.ChangeCurrUserPwd(pcOldPwd, pcNewPwd);
         }
         
         public virtual object GetDocumentObject() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDocumentObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object result = this.ocx.GetDocumentObject();
-            return result;
+            return this.ocx.GetDocumentObject();
         }
         
         public virtual int ConvertToAip(int blAddOri, int blNormal) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ConvertToAip", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ConvertToAip(blAddOri, blNormal);
-            return result;
+            return this.ocx.ConvertToAip(blAddOri, blNormal);
         }
         
         public virtual int InputHotKey(int lType) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InputHotKey", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.InputHotKey(lType);
-            return result;
+            return this.ocx.InputHotKey(lType);
         }
         
         public virtual int LoadFile(string pcFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("LoadFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoadFile(pcFileName);
-            return result;
+            return this.ocx.LoadFile(pcFileName);
         }
         
         public virtual int SetValue(string pcName, string pcValue) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetValue(pcName, pcValue);
-            return result;
+            return this.ocx.SetValue(pcName, pcValue);
         }
         
         public virtual string GetValue(string pcName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetValue(pcName);
-            return result;
+            return this.ocx.GetValue(pcName);
         }
         
         public virtual int IsSaved() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsSaved", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsSaved();
-            return result;
+            return this.ocx.IsSaved();
         }
         
         public virtual int IsOpened() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsOpened", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsOpened();
-            return result;
+            return this.ocx.IsOpened();
         }
         
         public virtual string GetDocText() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDocText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetDocText();
-            return result;
+            return this.ocx.GetDocText();
         }
         
         public virtual int ModifyName(string pcOldName, string pcNewName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ModifyName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ModifyName(pcOldName, pcNewName);
-            return result;
+            return this.ocx.ModifyName(pcOldName, pcNewName);
         }
         
         public virtual int IsLogin() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsLogin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsLogin();
-            return result;
+            return this.ocx.IsLogin();
         }
         
         public virtual string GetCurrUserID() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrUserID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetCurrUserID();
-            return result;
+            return this.ocx.GetCurrUserID();
         }
         
         public virtual string GetUserRemoteAddr() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetUserRemoteAddr", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetUserRemoteAddr();
-            return result;
+            return this.ocx.GetUserRemoteAddr();
         }
         
         public virtual int IsUserExist(string pcUserID, int lServerID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsUserExist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsUserExist(pcUserID, lServerID);
-            return result;
+            return this.ocx.IsUserExist(pcUserID, lServerID);
         }
         
         /// <summary>
@@ -2742,8 +2567,7 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetUserInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetUserInfo(pcUserID, lServerID, ref plUserType, ref plUserLastTime, ref plPenColor, ref psPenWidth);
-            return result;
+            return this.ocx.GetUserInfo(pcUserID, lServerID, ref plUserType, ref plUserLastTime, ref plPenColor, ref psPenWidth);
         }
         
         public virtual void ShowAllNotes(int blShow) {
@@ -2757,8 +2581,7 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveTo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SaveTo(pcFileNameOrUrl, pcSaveType, lClosed);
-            return result;
+            return this.ocx.SaveTo(pcFileNameOrUrl, pcSaveType, lClosed);
         }
         
         /// <summary>
@@ -2769,32 +2592,28 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNextUser", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetNextUser(pcUserID, ref plServerID);
-            return result;
+            return this.ocx.GetNextUser(pcUserID, ref plServerID);
         }
         
         public virtual int PrintDoc(int lPrintFlag, int blShowDlg) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PrintDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.PrintDoc(lPrintFlag, blShowDlg);
-            return result;
+            return this.ocx.PrintDoc(lPrintFlag, blShowDlg);
         }
         
         public virtual int CanUndo() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CanUndo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.CanUndo();
-            return result;
+            return this.ocx.CanUndo();
         }
         
         public virtual int CanRedo() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CanRedo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.CanRedo();
-            return result;
+            return this.ocx.CanRedo();
         }
         
         public virtual void Undo() {
@@ -2829,24 +2648,21 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CloseDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.CloseDoc(blReqSaved);
-            return result;
+            return this.ocx.CloseDoc(blReqSaved);
         }
         
         public virtual int Login(string pcUserID, int lUserType, int lUserAccess, string pcPwd, string pcRemoteAddr) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Login", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.Login(pcUserID, lUserType, lUserAccess, pcPwd, pcRemoteAddr);
-            return result;
+            return this.ocx.Login(pcUserID, lUserType, lUserAccess, pcPwd, pcRemoteAddr);
         }
         
         public virtual string GetNextNote(string pcUserID, int lServerID, string pcNoteID) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetNextNote", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetNextNote(pcUserID, lServerID, pcNoteID);
-            return result;
+            return this.ocx.GetNextNote(pcUserID, lServerID, pcNoteID);
         }
         
         public virtual void SetPageMode(short sZoomType, short sZoomPercent) {
@@ -2863,48 +2679,42 @@ namespace AxHWPOSTILLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPageMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short result = this.ocx.GetPageMode(ref sZoomPercent);
-            return result;
+            return this.ocx.GetPageMode(ref sZoomPercent);
         }
         
         public virtual int GetOriginalFile(string pcFileName, int lOriginalIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetOriginalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetOriginalFile(pcFileName, lOriginalIndex);
-            return result;
+            return this.ocx.GetOriginalFile(pcFileName, lOriginalIndex);
         }
         
         public virtual string GetOriginalFileName(int lOriginalIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetOriginalFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetOriginalFileName(lOriginalIndex);
-            return result;
+            return this.ocx.GetOriginalFileName(lOriginalIndex);
         }
         
         public virtual int GetOriginalFileCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetOriginalFileCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetOriginalFileCount();
-            return result;
+            return this.ocx.GetOriginalFileCount();
         }
         
         public virtual int InternalCmd(int lParam1, int lParam2, int lParam3, int lParam4, int lParam5) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InternalCmd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.InternalCmd(lParam1, lParam2, lParam3, lParam4, lParam5);
-            return result;
+            return this.ocx.InternalCmd(lParam1, lParam2, lParam3, lParam4, lParam5);
         }
         
         public virtual int SetUserVisible(string pcUserID, int lServerID, int blShow) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetUserVisible", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetUserVisible(pcUserID, lServerID, blShow);
-            return result;
+            return this.ocx.SetUserVisible(pcUserID, lServerID, blShow);
         }
         
         /// <summary>
