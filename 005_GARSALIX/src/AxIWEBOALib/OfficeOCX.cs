@@ -54,8 +54,7 @@ namespace AxIWEBOALib
             }
             // Returns the control's integer result unchanged. This wrapper gives no meaning to
             // particular values, so callers must interpret them.
-            int num = this.ocx.Alvorio_DeleteCert(certDN);
-            return num;
+            return this.ocx.Alvorio_DeleteCert(certDN);
         }
 
         public virtual string GetWebData2LocalFileEx(string uRL, string csFile, int type)
@@ -64,8 +63,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetWebData2LocalFileEx", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetWebData2LocalFileEx(uRL, csFile, type);
-            return str;
+            return this.ocx.GetWebData2LocalFileEx(uRL, csFile, type);
         }
 
         /// <summary>
@@ -87,8 +85,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetHardDeskID4WMI", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetHardDeskID4WMI();
-            return str;
+            return this.ocx.GetHardDeskID4WMI();
         }
 
         public virtual string CheckChrome(string uRL)
@@ -97,8 +94,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("CheckChrome", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.CheckChrome(uRL);
-            return str;
+            return this.ocx.CheckChrome(uRL);
         }
 
         public virtual string PostLocalFile2WebExt(string hashType, string uRL, string csFile)
@@ -107,8 +103,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("PostLocalFile2WebExt", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.PostLocalFile2WebExt(hashType, uRL, csFile);
-            return str;
+            return this.ocx.PostLocalFile2WebExt(hashType, uRL, csFile);
         }
 
         public virtual string MD5File(string csFile)
@@ -117,8 +112,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("MD5File", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.MD5File(csFile);
-            return str;
+            return this.ocx.MD5File(csFile);
         }
 
         public virtual string SM3File(string csFile)
@@ -127,8 +121,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("SM3File", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.SM3File(csFile);
-            return str;
+            return this.ocx.SM3File(csFile);
         }
 
         public virtual string GetMacExt()
@@ -137,8 +130,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetMacExt", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetMacExt();
-            return str;
+            return this.ocx.GetMacExt();
         }
 
         public virtual string GetHardDeskIDAll()
@@ -147,8 +139,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetHardDeskIDAll", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetHardDeskIDAll();
-            return str;
+            return this.ocx.GetHardDeskIDAll();
         }
 
         public virtual string GetCPUIDAll()
@@ -157,8 +148,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetCPUIDAll", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetCPUIDAll();
-            return str;
+            return this.ocx.GetCPUIDAll();
         }
 
         /// <summary>
@@ -256,8 +246,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("FileExists", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.FileExists(fileName, nDel);
-            return num;
+            return this.ocx.FileExists(fileName, nDel);
         }
 
         public virtual string HashFile(string fileName)
@@ -266,8 +255,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("HashFile", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.HashFile(fileName);
-            return str;
+            return this.ocx.HashFile(fileName);
         }
 
         public virtual string HashString(string srcString)
@@ -276,8 +264,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("HashString", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.HashString(srcString);
-            return str;
+            return this.ocx.HashString(srcString);
         }
 
         public virtual string GetiWebOAVersion()
@@ -286,8 +273,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetiWebOAVersion", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetiWebOAVersion();
-            return str;
+            return this.ocx.GetiWebOAVersion();
         }
 
         public virtual void Convert2PDF(string fileName)
@@ -318,8 +304,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("CheckUserPin", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.CheckUserPin(keyType, pin, cSP_NAME);
-            return num;
+            return this.ocx.CheckUserPin(keyType, pin, cSP_NAME);
         }
 
         public virtual void ClearTempCertInfo()
@@ -337,8 +322,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("DeCryptData", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.DeCryptData(pv, cAType);
-            return num;
+            return this.ocx.DeCryptData(pv, cAType);
         }
 
         public virtual string GetDeCryptContent()
@@ -347,8 +331,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetDeCryptContent", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetDeCryptContent();
-            return str;
+            return this.ocx.GetDeCryptContent();
         }
 
         public virtual int GetCertAmount()
@@ -357,8 +340,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetCertAmount", ActiveXInvokeKind.MethodInvoke);
             }
-            int num = this.ocx.GetCertAmount();
-            return num;
+            return this.ocx.GetCertAmount();
         }
 
         public virtual string GetMac(int mode)
@@ -367,8 +349,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetMac", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetMac(mode);
-            return str;
+            return this.ocx.GetMac(mode);
         }
 
         public virtual string GetIP()
@@ -377,8 +358,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetIP", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetIP();
-            return str;
+            return this.ocx.GetIP();
         }
 
         public virtual string GetPcName()
@@ -387,8 +367,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetPcName", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetPcName();
-            return str;
+            return this.ocx.GetPcName();
         }
 
         public virtual string GetHardDeskID()
@@ -397,8 +376,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetHardDeskID", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetHardDeskID();
-            return str;
+            return this.ocx.GetHardDeskID();
         }
 
         public virtual void CopyFile(string sourceFile, string destinFile)
@@ -416,8 +394,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("Get_FileSize", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.Get_FileSize(fileName);
-            return str;
+            return this.ocx.Get_FileSize(fileName);
         }
 
         public virtual string GetMotherBoardSerialNumber()
@@ -426,8 +403,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetMotherBoardSerialNumber", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetMotherBoardSerialNumber();
-            return str;
+            return this.ocx.GetMotherBoardSerialNumber();
         }
 
         public virtual string GetCPUID()
@@ -436,8 +412,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetCPUID", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetCPUID();
-            return str;
+            return this.ocx.GetCPUID();
         }
 
         public virtual string GetPcKey()
@@ -446,8 +421,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetPcKey", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetPcKey();
-            return str;
+            return this.ocx.GetPcKey();
         }
 
         public virtual string CheckIE()
@@ -456,8 +430,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("CheckIE", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.CheckIE();
-            return str;
+            return this.ocx.CheckIE();
         }
 
         public virtual string GetD2Path(string d2Key)
@@ -466,8 +439,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetD2Path", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetD2Path(d2Key);
-            return str;
+            return this.ocx.GetD2Path(d2Key);
         }
 
         public virtual string GetDevVersion(string devArea)
@@ -476,8 +448,7 @@ namespace AxIWEBOALib
             {
                 throw new InvalidActiveXStateException("GetDevVersion", ActiveXInvokeKind.MethodInvoke);
             }
-            string str = this.ocx.GetDevVersion(devArea);
-            return str;
+            return this.ocx.GetDevVersion(devArea);
         }
 
         /// <summary>
