@@ -57,8 +57,7 @@ namespace AxKG_HARD_FACELib
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetSignNames", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-            System.String retVal = ocx.GetSignNames();
-            return retVal;
+            return ocx.GetSignNames();
         }
 
         /// <summary>
@@ -69,8 +68,7 @@ namespace AxKG_HARD_FACELib
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ReadSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-            System.String retVal = ocx.ReadSignature();
-            return retVal;
+            return ocx.ReadSignature();
         }
 
         /// <summary>
