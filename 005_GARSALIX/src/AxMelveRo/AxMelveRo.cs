@@ -136,16 +136,14 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_API_MergePDFSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
-            return retVal;
+            return this.ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
         }
 
         public virtual short Ep_AddCommentFromNote(string strNotesInfo, string strVal) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddCommentFromNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
-            return retVal;
+            return this.ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
         }
 
         /// <summary>
@@ -156,8 +154,7 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_InitCloudStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_InitCloudStamp(userAccount, userPassword, ip, port, certSN);
-            return retVal;
+            return this.ocx.Ep_InitCloudStamp(userAccount, userPassword, ip, port, certSN);
         }
 
         public virtual void Ep_SetMode(short controlMode) {
@@ -189,16 +186,14 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_Upload", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_Upload(strUrl);
-            return retVal;
+            return this.ocx.Ep_Upload(strUrl);
         }
 
         public virtual string EP_GetMegSignatureData() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetMegSignatureData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetMegSignatureData();
-            return retVal;
+            return this.ocx.EP_GetMegSignatureData();
         }
 
         /// <summary>
@@ -209,64 +204,56 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetESignAccountConfigInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetESignAccountConfigInfo(pAccount, pPassword, progectId, progectSecret);
-            return retVal;
+            return this.ocx.EP_SetESignAccountConfigInfo(pAccount, pPassword, progectId, progectSecret);
         }
 
         public virtual int EP_DisplayToolBar(int lDisplayFlag, int buttonID) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_DisplayToolBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_DisplayToolBar(lDisplayFlag, buttonID);
-            return retVal;
+            return this.ocx.EP_DisplayToolBar(lDisplayFlag, buttonID);
         }
 
         public virtual int EP_GotoBookmark(string bookmarkName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GotoBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_GotoBookmark(bookmarkName);
-            return retVal;
+            return this.ocx.EP_GotoBookmark(bookmarkName);
         }
 
         public virtual int EP_SetLoginType(int loginOrder, string loginType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetLoginType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetLoginType(loginOrder, loginType);
-            return retVal;
+            return this.ocx.EP_SetLoginType(loginOrder, loginType);
         }
 
         public virtual string EP_GetPDFSignInfo() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetPDFSignInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetPDFSignInfo();
-            return retVal;
+            return this.ocx.EP_GetPDFSignInfo();
         }
 
         public virtual int EP_SetHideKeywords(string hideKeywords) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetHideKeywords", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetHideKeywords(hideKeywords);
-            return retVal;
+            return this.ocx.EP_SetHideKeywords(hideKeywords);
         }
 
         public virtual int EP_SetSignImgVisiable(int lType, int lFlag) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetSignImgVisiable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetSignImgVisiable(lType, lFlag);
-            return retVal;
+            return this.ocx.EP_SetSignImgVisiable(lType, lFlag);
         }
 
         public virtual string EP_GetTextPos(string filePath, string text) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetTextPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetTextPos(filePath, text);
-            return retVal;
+            return this.ocx.EP_GetTextPos(filePath, text);
         }
 
         /// <summary>
@@ -276,24 +263,21 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetErrorMsg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetErrorMsg(errorCode);
-            return retVal;
+            return this.ocx.EP_GetErrorMsg(errorCode);
         }
 
         public virtual int EP_InitServer(string serverInfo) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_InitServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_InitServer(serverInfo);
-            return retVal;
+            return this.ocx.EP_InitServer(serverInfo);
         }
 
         public virtual int EP_SetLoginInfo(string loginInfo) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_SetLoginInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_SetLoginInfo(loginInfo);
-            return retVal;
+            return this.ocx.EP_SetLoginInfo(loginInfo);
         }
 
         /// <summary>
@@ -304,24 +288,21 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_EncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_EncryptFile(srcFile, dstFile, encParam);
-            return retVal;
+            return this.ocx.EP_EncryptFile(srcFile, dstFile, encParam);
         }
 
         public virtual int EP_AddBookmark(string bookmark) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_AddBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_AddBookmark(bookmark);
-            return retVal;
+            return this.ocx.EP_AddBookmark(bookmark);
         }
 
         public virtual int EP_DeleteBookmark(string bookmark) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_DeleteBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.EP_DeleteBookmark(bookmark);
-            return retVal;
+            return this.ocx.EP_DeleteBookmark(bookmark);
         }
 
         /// <summary>
@@ -332,8 +313,7 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_EncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_EncryptData(inDataB64, encParam);
-            return retVal;
+            return this.ocx.EP_EncryptData(inDataB64, encParam);
         }
 
         /// <summary>
@@ -343,72 +323,63 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_DecryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_DecryptData(digitalEnvelopeB64, symKeyB64);
-            return retVal;
+            return this.ocx.EP_DecryptData(digitalEnvelopeB64, symKeyB64);
         }
 
         public virtual string EP_ServerForward(string jsonParam) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_ServerForward", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_ServerForward(jsonParam);
-            return retVal;
+            return this.ocx.EP_ServerForward(jsonParam);
         }
 
         public virtual string EP_GetCertInfo(string certB64, int type) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EP_GetCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.EP_GetCertInfo(certB64, type);
-            return retVal;
+            return this.ocx.EP_GetCertInfo(certB64, type);
         }
 
         public virtual int Ep_PrintFileEx(string jsonParam) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_PrintFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_PrintFileEx(jsonParam);
-            return retVal;
+            return this.ocx.Ep_PrintFileEx(jsonParam);
         }
 
         public virtual string Ep_GetCAProviderList(string extInfo) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCAProviderList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetCAProviderList(extInfo);
-            return retVal;
+            return this.ocx.Ep_GetCAProviderList(extInfo);
         }
 
         public virtual string Ep_InitCAPlugin(string jsonParam) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_InitCAPlugin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_InitCAPlugin(jsonParam);
-            return retVal;
+            return this.ocx.Ep_InitCAPlugin(jsonParam);
         }
 
         public virtual string Ep_GetCertList(string jsonParam) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCertList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetCertList(jsonParam);
-            return retVal;
+            return this.ocx.Ep_GetCertList(jsonParam);
         }
 
         public virtual int Ep_SignPDFByMobileShield(string signParams) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_SignPDFByMobileShield", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_SignPDFByMobileShield(signParams);
-            return retVal;
+            return this.ocx.Ep_SignPDFByMobileShield(signParams);
         }
 
         public virtual string Ep_InitOpenApiServer(string jsonParam) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_InitOpenApiServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_InitOpenApiServer(jsonParam);
-            return retVal;
+            return this.ocx.Ep_InitOpenApiServer(jsonParam);
         }
 
         /// <summary>
@@ -419,8 +390,7 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_OpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_OpenFile(filePath, password, destPath);
-            return retVal;
+            return this.ocx.Ep_OpenFile(filePath, password, destPath);
         }
 
         public virtual void Ep_CloseFile() {
@@ -448,8 +418,7 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCurrentFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetCurrentFilePath();
-            return retVal;
+            return this.ocx.Ep_GetCurrentFilePath();
         }
 
         public virtual void Ep_AddAboutLicense(string signLicense) {
@@ -463,24 +432,21 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetVersion();
-            return retVal;
+            return this.ocx.Ep_GetVersion();
         }
 
         public virtual int Ep_GetPageCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_GetPageCount();
-            return retVal;
+            return this.ocx.Ep_GetPageCount();
         }
 
         public virtual int Ep_GetCurrentPageNo() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCurrentPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_GetCurrentPageNo();
-            return retVal;
+            return this.ocx.Ep_GetCurrentPageNo();
         }
 
         /// <summary>
@@ -497,8 +463,7 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_PrintFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_PrintFile();
-            return retVal;
+            return this.ocx.Ep_PrintFile();
         }
 
         public virtual void Ep_GoToNextPage() {
@@ -533,24 +498,21 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_GetSignatureCount();
-            return retVal;
+            return this.ocx.Ep_GetSignatureCount();
         }
 
         public virtual string Ep_GetSignatureData() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetSignatureData();
-            return retVal;
+            return this.ocx.Ep_GetSignatureData();
         }
 
         public virtual string Ep_GetSignatureInfo() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetSignatureInfo();
-            return retVal;
+            return this.ocx.Ep_GetSignatureInfo();
         }
 
         /// <summary>
@@ -561,8 +523,7 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddSignatureFromKeyWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_AddSignatureFromKeyWord(strText, nSignatureIndex, strUsbKeyPassword, nParam, nDeltaPos);
-            return retVal;
+            return this.ocx.Ep_AddSignatureFromKeyWord(strText, nSignatureIndex, strUsbKeyPassword, nParam, nDeltaPos);
         }
 
         /// <summary>
@@ -572,8 +533,7 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddSignatureFromKeyPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_AddSignatureFromKeyPosition(nPage, nXPos, nYPos, nSignatureIndex, strUsbKeyPassword);
-            return retVal;
+            return this.ocx.Ep_AddSignatureFromKeyPosition(nPage, nXPos, nYPos, nSignatureIndex, strUsbKeyPassword);
         }
 
         /// <summary>
@@ -616,8 +576,7 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddGenerateCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
-            return retVal;
+            return this.ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
         }
 
         /// <summary>
@@ -628,32 +587,28 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, left, bottom, picHeight, picWidth, alpha, rotate);
-            return retVal;
+            return this.ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, left, bottom, picHeight, picWidth, alpha, rotate);
         }
 
         public virtual short Ep_AddComment(short nPageIndex, short nXPos, short nYPos, string strContent, string strAuthor) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return retVal;
+            return this.ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
 
         public virtual string Ep_GetComment() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.Ep_GetComment();
-            return retVal;
+            return this.ocx.Ep_GetComment();
         }
 
         public virtual short Ep_SaveComment() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_SaveComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_SaveComment();
-            return retVal;
+            return this.ocx.Ep_SaveComment();
         }
 
         /// <summary>
@@ -678,16 +633,14 @@ namespace AxMelveRo {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AppendSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_AppendSignData(strSignatureData);
-            return retVal;
+            return this.ocx.Ep_AppendSignData(strSignatureData);
         }
 
         public virtual short Ep_MergeServerSignature(string strPdfpath, string strSignatureData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_MergeServerSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
-            return retVal;
+            return this.ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
         }
 
         /// <summary>
