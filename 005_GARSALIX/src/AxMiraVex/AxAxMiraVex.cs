@@ -106,16 +106,14 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetPageHeight(nPageIndex);
-            return _retVal;
+            return this.ocx.GetPageHeight(nPageIndex);
         }
         
         public virtual int GetPageWidth(int nPageIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetPageWidth(nPageIndex);
-            return _retVal;
+            return this.ocx.GetPageWidth(nPageIndex);
         }
         
         /// <summary>
@@ -126,24 +124,21 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.AddWaterMark(page, @string, left, bottom, fontsize, fontcolor, textmode, alpha, rotate);
-            return _retVal;
+            return this.ocx.AddWaterMark(page, @string, left, bottom, fontsize, fontcolor, textmode, alpha, rotate);
         }
         
         public virtual bool VerifySignatureState(int nSignatureIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.VerifySignatureState(nSignatureIndex);
-            return _retVal;
+            return this.ocx.VerifySignatureState(nSignatureIndex);
         }
         
         public virtual bool FileExists(string file_path) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FileExists", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.FileExists(file_path);
-            return _retVal;
+            return this.ocx.FileExists(file_path);
         }
         
         /// <summary>
@@ -161,24 +156,21 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRealSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetRealSignature(strParam);
-            return _retVal;
+            return this.ocx.GetRealSignature(strParam);
         }
         
         public virtual bool MergeRealSignature(string filename, string signInfo) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeRealSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.MergeRealSignature(filename, signInfo);
-            return _retVal;
+            return this.ocx.MergeRealSignature(filename, signInfo);
         }
         
         public virtual bool USBKeyReady() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("USBKeyReady", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.USBKeyReady();
-            return _retVal;
+            return this.ocx.USBKeyReady();
         }
         
         public virtual void AddLicense(string strCode) {
@@ -192,8 +184,7 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadSealInfoBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.ReadSealInfoBase64();
-            return _retVal;
+            return this.ocx.ReadSealInfoBase64();
         }
         
         public virtual void SetUIEX(int value) {
@@ -218,16 +209,14 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromMouseType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.AddSignatureFromMouseType(nPageStart, nPageEnd, nSignatureIndex, strUsbkeyPassword);
-            return _retVal;
+            return this.ocx.AddSignatureFromMouseType(nPageStart, nPageEnd, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual int ShowSealDlgEX(int mode) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSealDlgEX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.ShowSealDlgEX(mode);
-            return _retVal;
+            return this.ocx.ShowSealDlgEX(mode);
         }
         
         public virtual void AboutBox() {
@@ -241,8 +230,7 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.OpenFile(filePath, password);
-            return _retVal;
+            return this.ocx.OpenFile(filePath, password);
         }
         
         public virtual void CloseFile() {
@@ -256,40 +244,35 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.SaveAs(strFileName);
-            return _retVal;
+            return this.ocx.SaveAs(strFileName);
         }
         
         public virtual string GetSDKVersion() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSDKVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetSDKVersion();
-            return _retVal;
+            return this.ocx.GetSDKVersion();
         }
         
         public virtual string GetFilePath() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetFilePath();
-            return _retVal;
+            return this.ocx.GetFilePath();
         }
         
         public virtual int GetPageCounts() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetPageCounts();
-            return _retVal;
+            return this.ocx.GetPageCounts();
         }
         
         public virtual int ShowFullScreen(int nMode) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFullScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.ShowFullScreen(nMode);
-            return _retVal;
+            return this.ocx.ShowFullScreen(nMode);
         }
         
         public virtual void GoToPage(int page_index) {
@@ -307,16 +290,14 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromNormalType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return _retVal;
+            return this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual bool AddSignatureFromSearchType(string strFindText, int nSignatureIndex, string strUsbkeyPassword) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromSearchType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
-            return _retVal;
+            return this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
         }
         
         /// <summary>
@@ -334,40 +315,35 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSign2_MergeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.GetCurrentSign2_MergeData();
-            return _retVal;
+            return this.ocx.GetCurrentSign2_MergeData();
         }
         
         public virtual int AddMergeDataFromFile(string strFilePath) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMergeDataFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.AddMergeDataFromFile(strFilePath);
-            return _retVal;
+            return this.ocx.AddMergeDataFromFile(strFilePath);
         }
         
         public virtual int MergeFile(string strPath, string password) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.MergeFile(strPath, password);
-            return _retVal;
+            return this.ocx.MergeFile(strPath, password);
         }
         
         public virtual int GetCurrentSignatureCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.GetCurrentSignatureCount();
-            return _retVal;
+            return this.ocx.GetCurrentSignatureCount();
         }
         
         public virtual int AddComment(int nPageIndex, int nXPos, int nYPos, string strContent, string strAuthor) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return _retVal;
+            return this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
         
         public virtual void SetDelParam(int nDelParam) {
@@ -395,32 +371,28 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddGenerateCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return _retVal;
+            return this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         public virtual int AddQRCodeEx(string numStr, string search_string, int picWidth, int picHeight) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddQRCodeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.AddQRCodeEx(numStr, search_string, picWidth, picHeight);
-            return _retVal;
+            return this.ocx.AddQRCodeEx(numStr, search_string, picWidth, picHeight);
         }
         
         public virtual bool OpenFileAndHideAllText(string file_path, string password, string searchstring, bool bMatchCase, bool bMatchWholeWord) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileAndHideAllText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return _retVal;
+            return this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
         
         public virtual bool openFileAndHighlightAllText(string file_path, string password, string searchstring, bool bMatchCase, bool bMatchWholeWord) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("openFileAndHighlightAllText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.openFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return _retVal;
+            return this.ocx.openFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
         
         public virtual void PrintFile() {
@@ -434,8 +406,7 @@ namespace AxMiraVex {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.InitPrint(bEnablePrint);
-            return _retVal;
+            return this.ocx.InitPrint(bEnablePrint);
         }
         
         /// <summary>
