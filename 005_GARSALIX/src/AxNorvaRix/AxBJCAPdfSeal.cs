@@ -99,8 +99,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_ReplaceShowString", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_ReplaceShowString(hideKeyword, replaceString);
-            return num2;
+            return this.ocx.Pdf_ReplaceShowString(hideKeyword, replaceString);
         }
 
         public virtual int Pdf_SetHideSealState(int hideSealState)
@@ -109,8 +108,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SetHideSealState", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_SetHideSealState(hideSealState);
-            return num2;
+            return this.ocx.Pdf_SetHideSealState(hideSealState);
         }
 
         public virtual int Pdf_HandwritingBoardSign(int lSignType)
@@ -119,8 +117,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_HandwritingBoardSign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_HandwritingBoardSign(lSignType);
-            return num2;
+            return this.ocx.Pdf_HandwritingBoardSign(lSignType);
         }
 
         public virtual int Pdf_HWBoardCopyShow(int lShow)
@@ -129,8 +126,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_HWBoardCopyShow", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_HWBoardCopyShow(lShow);
-            return num2;
+            return this.ocx.Pdf_HWBoardCopyShow(lShow);
         }
 
         /// <summary>
@@ -144,8 +140,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataSealByKeywordsOffset", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileDataSealByKeywordsOffset(inputFileDataBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
-            return text2;
+            return this.ocx.FileDataSealByKeywordsOffset(inputFileDataBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
         }
 
         /// <summary>
@@ -158,8 +153,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealByKeywordsOffset", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileSealByKeywordsOffset(inputFileNameBase64, outputFileNameBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
-            return num2;
+            return this.ocx.FileSealByKeywordsOffset(inputFileNameBase64, outputFileNameBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
         }
 
         /// <summary>
@@ -172,8 +166,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("MultiFileSealByKeywordsOffset", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.MultiFileSealByKeywordsOffset(inputFilePathBase64, outputFilePathBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
-            return text2;
+            return this.ocx.MultiFileSealByKeywordsOffset(inputFilePathBase64, outputFilePathBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
         }
 
         /// <summary>
@@ -186,8 +179,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealByCoordinateList", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileSealByCoordinateList(inputFileNameBase64, outputFileNameBase64, jsonData, lCoordinateType);
-            return num2;
+            return this.ocx.FileSealByCoordinateList(inputFileNameBase64, outputFileNameBase64, jsonData, lCoordinateType);
         }
 
         public virtual string FileDataSealByCoordinateList(string inputFileDataBase64, string jsonData, int lCoordinateType)
@@ -196,8 +188,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataSealByCoordinateList", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileDataSealByCoordinateList(inputFileDataBase64, jsonData, lCoordinateType);
-            return text2;
+            return this.ocx.FileDataSealByCoordinateList(inputFileDataBase64, jsonData, lCoordinateType);
         }
 
         /// <summary>
@@ -210,8 +201,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealByCoordinateReturnData", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileSealByCoordinateReturnData(inputFileNameBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum);
-            return text2;
+            return this.ocx.FileSealByCoordinateReturnData(inputFileNameBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum);
         }
 
         public virtual string FileSealNoPicByCoordinateReturnData(string inputFileNameBase64, int lPageNo, string bizNum)
@@ -220,8 +210,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealNoPicByCoordinateReturnData", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileSealNoPicByCoordinateReturnData(inputFileNameBase64, lPageNo, bizNum);
-            return text2;
+            return this.ocx.FileSealNoPicByCoordinateReturnData(inputFileNameBase64, lPageNo, bizNum);
         }
 
         /// <summary>
@@ -234,8 +223,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileBatchSealByCoordinateReturnData", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileBatchSealByCoordinateReturnData(inputFileNameBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
-            return text2;
+            return this.ocx.FileBatchSealByCoordinateReturnData(inputFileNameBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
         }
 
         public virtual string FileSealByKeywordsReturnData(string inputFileNameBase64, string strKeywordBase64, int lSearchType, int lMultiSeal, int xOffset, int yOffset)
@@ -244,8 +232,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealByKeywordsReturnData", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileSealByKeywordsReturnData(inputFileNameBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
-            return text2;
+            return this.ocx.FileSealByKeywordsReturnData(inputFileNameBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
         }
 
         /// <summary>
@@ -257,8 +244,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("DeleteTempFile", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.DeleteTempFile(inputFileNameBase64);
-            return num2;
+            return this.ocx.DeleteTempFile(inputFileNameBase64);
         }
 
         public virtual int CopyLocalFile(string srcpathBase64, string outpathBase64)
@@ -267,8 +253,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("CopyLocalFile", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.CopyLocalFile(srcpathBase64, outpathBase64);
-            return num2;
+            return this.ocx.CopyLocalFile(srcpathBase64, outpathBase64);
         }
 
         /// <summary>
@@ -281,8 +266,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_ParallelSignEx", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_ParallelSignEx();
-            return num2;
+            return this.ocx.Pdf_ParallelSignEx();
         }
 
         public virtual string Pdf_GetLastParallelSignData()
@@ -291,8 +275,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetLastParallelSignData", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetLastParallelSignData();
-            return text2;
+            return this.ocx.Pdf_GetLastParallelSignData();
         }
 
         /// <summary>
@@ -304,8 +287,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_MergeParallelSignEx", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_MergeParallelSignEx(signInfoJson);
-            return num2;
+            return this.ocx.Pdf_MergeParallelSignEx(signInfoJson);
         }
 
         public virtual int FileMergeParallelSignEx(string inputFileNameBase64, string outputFileNameBase64, string signInfoJson)
@@ -314,8 +296,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileMergeParallelSignEx", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileMergeParallelSignEx(inputFileNameBase64, outputFileNameBase64, signInfoJson);
-            return num2;
+            return this.ocx.FileMergeParallelSignEx(inputFileNameBase64, outputFileNameBase64, signInfoJson);
         }
 
         public virtual int FileRewritePDF(string inputFileNameBase64, string outputFileNameBase64)
@@ -324,8 +305,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileRewritePDF", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileRewritePDF(inputFileNameBase64, outputFileNameBase64);
-            return num2;
+            return this.ocx.FileRewritePDF(inputFileNameBase64, outputFileNameBase64);
         }
 
         public virtual int FileMergeParallelSign(string inputFileNameBase64, string outputFileNameBase64, string signInfoJson)
@@ -334,8 +314,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileMergeParallelSign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileMergeParallelSign(inputFileNameBase64, outputFileNameBase64, signInfoJson);
-            return num2;
+            return this.ocx.FileMergeParallelSign(inputFileNameBase64, outputFileNameBase64, signInfoJson);
         }
 
         public virtual string FileGetParallelSealInfo(string inputFileNameBase64)
@@ -344,8 +323,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileGetParallelSealInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileGetParallelSealInfo(inputFileNameBase64);
-            return text2;
+            return this.ocx.FileGetParallelSealInfo(inputFileNameBase64);
         }
 
         public virtual string Pdf_GetKeySealPicList()
@@ -354,8 +332,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetKeySealPicList", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetKeySealPicList();
-            return text2;
+            return this.ocx.Pdf_GetKeySealPicList();
         }
 
         public virtual int Pdf_BatchParallelSign()
@@ -364,8 +341,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_BatchParallelSign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_BatchParallelSign();
-            return num2;
+            return this.ocx.Pdf_BatchParallelSign();
         }
 
         public virtual string FileParallelSealByKeywords(string inputFileNameBase64, string outputFileNameBase64, string strKeywordBase64, int lSearchType, int lMultiSeal, int xOffset, int yOffset)
@@ -374,8 +350,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileParallelSealByKeywords", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileParallelSealByKeywords(inputFileNameBase64, outputFileNameBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
-            return text2;
+            return this.ocx.FileParallelSealByKeywords(inputFileNameBase64, outputFileNameBase64, strKeywordBase64, lSearchType, lMultiSeal, xOffset, yOffset);
         }
 
         public virtual string Pdf_GetAllParallelSignData()
@@ -384,8 +359,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetAllParallelSignData", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetAllParallelSignData();
-            return text2;
+            return this.ocx.Pdf_GetAllParallelSignData();
         }
 
         public virtual int Pdf_MergeParallelSignArray(string signInfoJson)
@@ -394,8 +368,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_MergeParallelSignArray", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_MergeParallelSignArray(signInfoJson);
-            return num2;
+            return this.ocx.Pdf_MergeParallelSignArray(signInfoJson);
         }
 
         public virtual string Pdf_GetLastSignPart()
@@ -404,8 +377,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetLastSignPart", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetLastSignPart();
-            return text2;
+            return this.ocx.Pdf_GetLastSignPart();
         }
 
         /// <summary>
@@ -418,8 +390,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_PackLastSignPart", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_PackLastSignPart(inputFileNameBase64, outputFileNameBase64, lastSignPart);
-            return num2;
+            return this.ocx.Pdf_PackLastSignPart(inputFileNameBase64, outputFileNameBase64, lastSignPart);
         }
 
         public virtual string GetSealList()
@@ -428,8 +399,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("GetSealList", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.GetSealList();
-            return text2;
+            return this.ocx.GetSealList();
         }
 
         /// <summary>
@@ -441,8 +411,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_AddQR", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_AddQR(jsonData);
-            return num2;
+            return this.ocx.Pdf_AddQR(jsonData);
         }
 
         public virtual int Pdf_AddBookMark(string strBookmark)
@@ -451,8 +420,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_AddBookMark", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_AddBookMark(strBookmark);
-            return num2;
+            return this.ocx.Pdf_AddBookMark(strBookmark);
         }
 
         public virtual int Pdf_DeleteBookMark(string strBookmark)
@@ -461,8 +429,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_DeleteBookMark", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_DeleteBookMark(strBookmark);
-            return num2;
+            return this.ocx.Pdf_DeleteBookMark(strBookmark);
         }
 
         public virtual string Pdf_GetAllSignInfo()
@@ -471,8 +438,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetAllSignInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetAllSignInfo();
-            return text2;
+            return this.ocx.Pdf_GetAllSignInfo();
         }
 
         public virtual string MultiFileSealByCoordinate(string inputFilePathBase64, string outputFilePathBase64, int lPageNo, float fPdfXPos, float fPdfYPos, string bizNum)
@@ -481,8 +447,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("MultiFileSealByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.MultiFileSealByCoordinate(inputFilePathBase64, outputFilePathBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum);
-            return text2;
+            return this.ocx.MultiFileSealByCoordinate(inputFilePathBase64, outputFilePathBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum);
         }
 
         public virtual string MultiFileSealByKeywords(string inputFilePathBase64, string outputFilePathBase64, string strKeywordBase64, int lSearchType, int lMultiSeal)
@@ -491,8 +456,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("MultiFileSealByKeywords", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.MultiFileSealByKeywords(inputFilePathBase64, outputFilePathBase64, strKeywordBase64, lSearchType, lMultiSeal);
-            return text2;
+            return this.ocx.MultiFileSealByKeywords(inputFilePathBase64, outputFilePathBase64, strKeywordBase64, lSearchType, lMultiSeal);
         }
 
         public virtual string FileGetSignContentPic(string jsonData)
@@ -501,8 +465,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileGetSignContentPic", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileGetSignContentPic(jsonData);
-            return text2;
+            return this.ocx.FileGetSignContentPic(jsonData);
         }
 
         public virtual int FileSealPicByCoordinate(string inputFileNameBase64, string outputFileNameBase64, int lPageNo, float fPdfXPos, float fPdfYPos, string bizNum, string sealPicBase64)
@@ -511,8 +474,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealPicByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileSealPicByCoordinate(inputFileNameBase64, outputFileNameBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum, sealPicBase64);
-            return num2;
+            return this.ocx.FileSealPicByCoordinate(inputFileNameBase64, outputFileNameBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum, sealPicBase64);
         }
 
         public virtual string GetUserCert()
@@ -521,8 +483,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("GetUserCert", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.GetUserCert();
-            return text2;
+            return this.ocx.GetUserCert();
         }
 
         /// <summary>
@@ -534,8 +495,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SetUserCertId", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_SetUserCertId(certID);
-            return num2;
+            return this.ocx.Pdf_SetUserCertId(certID);
         }
 
         /// <summary>
@@ -547,8 +507,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileLocalOper", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileLocalOper(operType, filepathBase64);
-            return text2;
+            return this.ocx.FileLocalOper(operType, filepathBase64);
         }
 
         public virtual string FileTempCopy(string srcpathBase64, string outpathBase64)
@@ -557,8 +516,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileTempCopy", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileTempCopy(srcpathBase64, outpathBase64);
-            return text2;
+            return this.ocx.FileTempCopy(srcpathBase64, outpathBase64);
         }
 
         public virtual int FileSignContentByCoordinate(string inputFileNameBase64, string outputFileNameBase64, int lPageNo, float fPdfXPos, float fPdfYPos, string jsonData)
@@ -567,8 +525,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSignContentByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileSignContentByCoordinate(inputFileNameBase64, outputFileNameBase64, lPageNo, fPdfXPos, fPdfYPos, jsonData);
-            return num2;
+            return this.ocx.FileSignContentByCoordinate(inputFileNameBase64, outputFileNameBase64, lPageNo, fPdfXPos, fPdfYPos, jsonData);
         }
 
         /// <summary>
@@ -580,8 +537,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileGetLastErr", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileGetLastErr();
-            return num2;
+            return this.ocx.FileGetLastErr();
         }
 
         public virtual string FileGetErrInfo(int errCode)
@@ -590,8 +546,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileGetErrInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileGetErrInfo(errCode);
-            return text2;
+            return this.ocx.FileGetErrInfo(errCode);
         }
 
         public virtual string Pdf_GetOutlines()
@@ -600,8 +555,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetOutlines", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetOutlines();
-            return text2;
+            return this.ocx.Pdf_GetOutlines();
         }
 
         public virtual int Pdf_GotoOutlineTitle(string outlineTitle)
@@ -610,8 +564,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GotoOutlineTitle", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GotoOutlineTitle(outlineTitle);
-            return num2;
+            return this.ocx.Pdf_GotoOutlineTitle(outlineTitle);
         }
 
         /// <summary>
@@ -623,8 +576,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SetStampPicAndCert", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_SetStampPicAndCert(sStampBase64, sCertBase64);
-            return num2;
+            return this.ocx.Pdf_SetStampPicAndCert(sStampBase64, sCertBase64);
         }
 
         /// <summary>
@@ -637,8 +589,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GenerateOriginalSignPdf", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GenerateOriginalSignPdf();
-            return num2;
+            return this.ocx.Pdf_GenerateOriginalSignPdf();
         }
 
         public virtual string Pdf_GetOriginalSignPdfHash()
@@ -647,8 +598,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetOriginalSignPdfHash", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetOriginalSignPdfHash();
-            return text2;
+            return this.ocx.Pdf_GetOriginalSignPdfHash();
         }
 
         /// <summary>
@@ -660,8 +610,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Pack", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Pack(strBase64SignData);
-            return num2;
+            return this.ocx.Pdf_Pack(strBase64SignData);
         }
 
         public virtual int Pdf_GenerateOriginalBatchSignPdf()
@@ -670,8 +619,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GenerateOriginalBatchSignPdf", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GenerateOriginalBatchSignPdf();
-            return num2;
+            return this.ocx.Pdf_GenerateOriginalBatchSignPdf();
         }
 
         public virtual int Pdf_GenerateOriginalPagingSignPdf()
@@ -680,8 +628,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GenerateOriginalPagingSignPdf", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GenerateOriginalPagingSignPdf();
-            return num2;
+            return this.ocx.Pdf_GenerateOriginalPagingSignPdf();
         }
 
         public virtual int Pdf_GenerateOriginalKeywordSignPdf(string strKeywordBase64, int lSearchType, int lMultiSeal)
@@ -690,8 +637,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GenerateOriginalKeywordSignPdf", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GenerateOriginalKeywordSignPdf(strKeywordBase64, lSearchType, lMultiSeal);
-            return num2;
+            return this.ocx.Pdf_GenerateOriginalKeywordSignPdf(strKeywordBase64, lSearchType, lMultiSeal);
         }
 
         public virtual int FileRemoveSign(string inputFileNameBase64, string outputFileNameBase64)
@@ -700,8 +646,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileRemoveSign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileRemoveSign(inputFileNameBase64, outputFileNameBase64);
-            return num2;
+            return this.ocx.FileRemoveSign(inputFileNameBase64, outputFileNameBase64);
         }
 
         public virtual int FileDataGetPageCount(string inputFileDataBase64)
@@ -710,8 +655,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataGetPageCount", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileDataGetPageCount(inputFileDataBase64);
-            return num2;
+            return this.ocx.FileDataGetPageCount(inputFileDataBase64);
         }
 
         public virtual string FileDataSealByCoordinate(string inputFileDataBase64, int lPageNo, float fPdfXPos, float fPdfYPos, string bizNum)
@@ -720,8 +664,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataSealByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileDataSealByCoordinate(inputFileDataBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum);
-            return text2;
+            return this.ocx.FileDataSealByCoordinate(inputFileDataBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum);
         }
 
         public virtual string FileDataBatchSealByCoordinate(string inputFileDataBase64, int lStartPage, int lEndPage, int lPageNo, float fPdfXPos, float fPdfYPos, int lCoordinateType)
@@ -730,8 +673,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataBatchSealByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileDataBatchSealByCoordinate(inputFileDataBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
-            return text2;
+            return this.ocx.FileDataBatchSealByCoordinate(inputFileDataBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
         }
 
         /// <summary>
@@ -743,8 +685,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataPagingSeal", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileDataPagingSeal(inputFileDataBase64, lStartPage, lEndPage, lStartShare, lVertPos, lOffset);
-            return text2;
+            return this.ocx.FileDataPagingSeal(inputFileDataBase64, lStartPage, lEndPage, lStartShare, lVertPos, lOffset);
         }
 
         public virtual string FileDataSealNoPicByCoordinate(string inputFileDataBase64, int lPageNo, string bizNum)
@@ -753,8 +694,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataSealNoPicByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileDataSealNoPicByCoordinate(inputFileDataBase64, lPageNo, bizNum);
-            return text2;
+            return this.ocx.FileDataSealNoPicByCoordinate(inputFileDataBase64, lPageNo, bizNum);
         }
 
         public virtual string FileDataSealByKeywords(string inputFileDataBase64, string strKeywordBase64, int lSearchType, int lMultiSeal)
@@ -763,8 +703,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataSealByKeywords", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileDataSealByKeywords(inputFileDataBase64, strKeywordBase64, lSearchType, lMultiSeal);
-            return text2;
+            return this.ocx.FileDataSealByKeywords(inputFileDataBase64, strKeywordBase64, lSearchType, lMultiSeal);
         }
 
         /// <summary>
@@ -777,8 +716,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDataVerify", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileDataVerify(inputFileDataBase64, lVerifyAll, lSigNum);
-            return num2;
+            return this.ocx.FileDataVerify(inputFileDataBase64, lVerifyAll, lSigNum);
         }
 
         public virtual int Pdf_SetAppData(string jsonData)
@@ -787,8 +725,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SetAppData", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_SetAppData(jsonData);
-            return num2;
+            return this.ocx.Pdf_SetAppData(jsonData);
         }
 
         public virtual int Pdf_Logout()
@@ -797,8 +734,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Logout", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Logout();
-            return num2;
+            return this.ocx.Pdf_Logout();
         }
 
         public virtual string FileGetSealInfo()
@@ -807,8 +743,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileGetSealInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileGetSealInfo();
-            return text2;
+            return this.ocx.FileGetSealInfo();
         }
 
         public virtual int FileSaveBase64(string savePathBase64, string pdfBase64)
@@ -817,8 +752,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSaveBase64", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileSaveBase64(savePathBase64, pdfBase64);
-            return num2;
+            return this.ocx.FileSaveBase64(savePathBase64, pdfBase64);
         }
 
         /// <summary>
@@ -830,8 +764,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SubmitServer", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_SubmitServer(url);
-            return num2;
+            return this.ocx.Pdf_SubmitServer(url);
         }
 
         public virtual int Pdf_OpenBase64(string pdfBase64)
@@ -840,8 +773,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_OpenBase64", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_OpenBase64(pdfBase64);
-            return num2;
+            return this.ocx.Pdf_OpenBase64(pdfBase64);
         }
 
         public virtual int Pdf_SaveAs()
@@ -850,8 +782,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SaveAs", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_SaveAs();
-            return num2;
+            return this.ocx.Pdf_SaveAs();
         }
 
         public virtual int Pdf_Print()
@@ -860,8 +791,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Print", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Print();
-            return num2;
+            return this.ocx.Pdf_Print();
         }
 
         public virtual string Pdf_GetPosParam()
@@ -870,8 +800,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetPosParam", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetPosParam();
-            return text2;
+            return this.ocx.Pdf_GetPosParam();
         }
 
         /// <summary>
@@ -883,8 +812,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_BatchSignByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_BatchSignByCoordinate(outFileNameBase64, xPos, yPos);
-            return num2;
+            return this.ocx.Pdf_BatchSignByCoordinate(outFileNameBase64, xPos, yPos);
         }
 
         /// <summary>
@@ -896,8 +824,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetPageSize", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GetPageSize(pageNumber, type);
-            return num2;
+            return this.ocx.Pdf_GetPageSize(pageNumber, type);
         }
 
         /// <summary>
@@ -909,8 +836,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FilePrintPDF", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FilePrintPDF(inputFileNameBase64, printDeviceNameBase64, startPage, endPage, printDirection, printMode);
-            return num2;
+            return this.ocx.FilePrintPDF(inputFileNameBase64, printDeviceNameBase64, startPage, endPage, printDirection, printMode);
         }
 
         public virtual int FileBatchSealByCoordinate(string inputFileNameBase64, string outputFileNameBase64, int lStartPage, int lEndPage, int lPageNo, float fPdfXPos, float fPdfYPos, int lCoordinateType)
@@ -919,8 +845,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileBatchSealByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileBatchSealByCoordinate(inputFileNameBase64, outputFileNameBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
-            return num2;
+            return this.ocx.FileBatchSealByCoordinate(inputFileNameBase64, outputFileNameBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
         }
 
         public virtual int FileGetPageCount(string inputFileNameBase64)
@@ -929,8 +854,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileGetPageCount", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileGetPageCount(inputFileNameBase64);
-            return num2;
+            return this.ocx.FileGetPageCount(inputFileNameBase64);
         }
 
         public virtual string Pdf_VerifyDetail()
@@ -939,8 +863,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_VerifyDetail", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_VerifyDetail();
-            return text2;
+            return this.ocx.Pdf_VerifyDetail();
         }
 
         public virtual int FileSealByCoordinate(string inputFileNameBase64, string outputFileNameBase64, int lPageNo, float fPdfXPos, float fPdfYPos, string bizNum)
@@ -949,8 +872,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileSealByCoordinate(inputFileNameBase64, outputFileNameBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum);
-            return num2;
+            return this.ocx.FileSealByCoordinate(inputFileNameBase64, outputFileNameBase64, lPageNo, fPdfXPos, fPdfYPos, bizNum);
         }
 
         public virtual int FileSealByKeywords(string inputFileNameBase64, string outputFileNameBase64, string strKeywordBase64, int lSearchType, int lMultiSeal)
@@ -959,8 +881,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealByKeywords", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileSealByKeywords(inputFileNameBase64, outputFileNameBase64, strKeywordBase64, lSearchType, lMultiSeal);
-            return num2;
+            return this.ocx.FileSealByKeywords(inputFileNameBase64, outputFileNameBase64, strKeywordBase64, lSearchType, lMultiSeal);
         }
 
         public virtual int FileVerify(string inputFileNameBase64, int lVerifyAll, int lSigNum)
@@ -969,8 +890,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileVerify", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileVerify(inputFileNameBase64, lVerifyAll, lSigNum);
-            return num2;
+            return this.ocx.FileVerify(inputFileNameBase64, lVerifyAll, lSigNum);
         }
 
         public virtual int FilePagingSeal(string inputFileNameBase64, string outputFileNameBase64, int lStartPage, int lEndPage, int lStartShare, int lVertPos, int lOffset)
@@ -979,8 +899,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FilePagingSeal", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FilePagingSeal(inputFileNameBase64, outputFileNameBase64, lStartPage, lEndPage, lStartShare, lVertPos, lOffset);
-            return num2;
+            return this.ocx.FilePagingSeal(inputFileNameBase64, outputFileNameBase64, lStartPage, lEndPage, lStartShare, lVertPos, lOffset);
         }
 
         /// <summary>
@@ -1003,8 +922,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SignContent", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_SignContent();
-            return num2;
+            return this.ocx.Pdf_SignContent();
         }
 
         public virtual void Pdf_RotateMinus()
@@ -1031,8 +949,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_PagingSign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_PagingSign();
-            return num2;
+            return this.ocx.Pdf_PagingSign();
         }
 
         public virtual void Pdf_SetUrl()
@@ -1059,8 +976,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SetWaterMarkInfo", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_SetWaterMarkInfo(jsonData);
-            return num2;
+            return this.ocx.Pdf_SetWaterMarkInfo(jsonData);
         }
 
         public virtual string Pdf_GetVersion()
@@ -1069,8 +985,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetVersion", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetVersion();
-            return text2;
+            return this.ocx.Pdf_GetVersion();
         }
 
         public virtual int FileGetSealCount(string inputFileNameBase64)
@@ -1079,8 +994,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileGetSealCount", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileGetSealCount(inputFileNameBase64);
-            return num2;
+            return this.ocx.FileGetSealCount(inputFileNameBase64);
         }
 
         public virtual string FileGetPic()
@@ -1089,8 +1003,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileGetPic", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileGetPic();
-            return text2;
+            return this.ocx.FileGetPic();
         }
 
         /// <summary>
@@ -1103,8 +1016,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileDownload", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileDownload(urlBase64, localpathBase64);
-            return text2;
+            return this.ocx.FileDownload(urlBase64, localpathBase64);
         }
 
         public virtual string FileBase64Encode(string filepathBase64)
@@ -1113,8 +1025,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileBase64Encode", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.FileBase64Encode(filepathBase64);
-            return text2;
+            return this.ocx.FileBase64Encode(filepathBase64);
         }
 
         public virtual int FileConfirmSign(string srcpathBase64, string outpathBase64, string @params)
@@ -1123,8 +1034,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileConfirmSign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileConfirmSign(srcpathBase64, outpathBase64, @params);
-            return num2;
+            return this.ocx.FileConfirmSign(srcpathBase64, outpathBase64, @params);
         }
 
         /// <summary>
@@ -1136,8 +1046,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileUpLoad", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileUpLoad(localpathBase64, text, urlBase64);
-            return num2;
+            return this.ocx.FileUpLoad(localpathBase64, text, urlBase64);
         }
 
         public virtual int FileSealNoPicByCoordinate(string inputFileNameBase64, string outputFileNameBase64, int lPageNo, string bizNum)
@@ -1146,8 +1055,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("FileSealNoPicByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.FileSealNoPicByCoordinate(inputFileNameBase64, outputFileNameBase64, lPageNo, bizNum);
-            return num2;
+            return this.ocx.FileSealNoPicByCoordinate(inputFileNameBase64, outputFileNameBase64, lPageNo, bizNum);
         }
 
         public virtual string MultiFileBatchSealByCoordinate(string inputFilePathBase64, string outputFilePathBase64, int lStartPage, int lEndPage, int lPageNo, float fPdfXPos, float fPdfYPos, int lCoordinateType)
@@ -1156,8 +1064,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("MultiFileBatchSealByCoordinate", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.MultiFileBatchSealByCoordinate(inputFilePathBase64, outputFilePathBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
-            return text2;
+            return this.ocx.MultiFileBatchSealByCoordinate(inputFilePathBase64, outputFilePathBase64, lStartPage, lEndPage, lPageNo, fPdfXPos, fPdfYPos, lCoordinateType);
         }
 
         public virtual int Hide_ToolBar()
@@ -1166,8 +1073,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Hide_ToolBar", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Hide_ToolBar();
-            return num2;
+            return this.ocx.Hide_ToolBar();
         }
 
         public virtual int Show_ToolBar()
@@ -1176,8 +1082,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Show_ToolBar", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Show_ToolBar();
-            return num2;
+            return this.ocx.Show_ToolBar();
         }
 
         public virtual int Pdf_Open()
@@ -1186,8 +1091,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Open", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Open();
-            return num2;
+            return this.ocx.Pdf_Open();
         }
 
         public virtual int Pdf_Save()
@@ -1196,8 +1100,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Save", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Save();
-            return num2;
+            return this.ocx.Pdf_Save();
         }
 
         public virtual int Pdf_ZoomIn()
@@ -1206,8 +1109,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_ZoomIn", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_ZoomIn();
-            return num2;
+            return this.ocx.Pdf_ZoomIn();
         }
 
         public virtual int Pdf_ZoomOut()
@@ -1216,8 +1118,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_ZoomOut", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_ZoomOut();
-            return num2;
+            return this.ocx.Pdf_ZoomOut();
         }
 
         public virtual int Pdf_PageUp()
@@ -1226,8 +1127,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_PageUp", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_PageUp();
-            return num2;
+            return this.ocx.Pdf_PageUp();
         }
 
         public virtual int Pdf_PageDown()
@@ -1236,8 +1136,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_PageDown", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_PageDown();
-            return num2;
+            return this.ocx.Pdf_PageDown();
         }
 
         public virtual int Pdf_PageOn(int pagenum)
@@ -1246,8 +1145,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_PageOn", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_PageOn(pagenum);
-            return num2;
+            return this.ocx.Pdf_PageOn(pagenum);
         }
 
         public virtual int Pdf_OnSize()
@@ -1256,8 +1154,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_OnSize", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_OnSize();
-            return num2;
+            return this.ocx.Pdf_OnSize();
         }
 
         public virtual int Pdf_Sign()
@@ -1266,8 +1163,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Sign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Sign();
-            return num2;
+            return this.ocx.Pdf_Sign();
         }
 
         public virtual int Pdf_Verify()
@@ -1276,8 +1172,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Verify", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Verify();
-            return num2;
+            return this.ocx.Pdf_Verify();
         }
 
         /// <summary>
@@ -1290,8 +1185,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Open_path", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Open_path(pdfpath);
-            return num2;
+            return this.ocx.Pdf_Open_path(pdfpath);
         }
 
         /// <summary>
@@ -1303,8 +1197,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Reload_page", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Reload_page(winW, winH);
-            return num2;
+            return this.ocx.Pdf_Reload_page(winW, winH);
         }
 
         public virtual int Pdf_GetPageCount()
@@ -1313,8 +1206,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetPageCount", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GetPageCount();
-            return num2;
+            return this.ocx.Pdf_GetPageCount();
         }
 
         public virtual int Pdf_GetPageNum()
@@ -1323,8 +1215,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetPageNum", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GetPageNum();
-            return num2;
+            return this.ocx.Pdf_GetPageNum();
         }
 
         public virtual string Pdf_GetFileName()
@@ -1333,8 +1224,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetFileName", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetFileName();
-            return text2;
+            return this.ocx.Pdf_GetFileName();
         }
 
         public virtual string Pdf_GetFilePath()
@@ -1343,8 +1233,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetFilePath", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetFilePath();
-            return text2;
+            return this.ocx.Pdf_GetFilePath();
         }
 
         public virtual int GetFileChange()
@@ -1353,8 +1242,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("GetFileChange", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.GetFileChange();
-            return num2;
+            return this.ocx.GetFileChange();
         }
 
         /// <summary>
@@ -1366,8 +1254,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Save_Path", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Save_Path(savePath);
-            return num2;
+            return this.ocx.Pdf_Save_Path(savePath);
         }
 
         public virtual int Pdf_BatchSign()
@@ -1376,8 +1263,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_BatchSign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_BatchSign();
-            return num2;
+            return this.ocx.Pdf_BatchSign();
         }
 
         public virtual int Pdf_Go_SignPos()
@@ -1386,8 +1272,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Go_SignPos", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Go_SignPos();
-            return num2;
+            return this.ocx.Pdf_Go_SignPos();
         }
 
         public virtual void Pdf_Show_Outline(int bShow)
@@ -1405,8 +1290,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetFileBase64", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_GetFileBase64();
-            return text2;
+            return this.ocx.Pdf_GetFileBase64();
         }
 
         public virtual int Pdf_RemoveSign()
@@ -1415,8 +1299,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_RemoveSign", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_RemoveSign();
-            return num2;
+            return this.ocx.Pdf_RemoveSign();
         }
 
         /// <summary>
@@ -1428,8 +1311,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_EnableToolBtn", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_EnableToolBtn(toolBtnNames, state);
-            return num2;
+            return this.ocx.Pdf_EnableToolBtn(toolBtnNames, state);
         }
 
         public virtual int Pdf_GetSealCount()
@@ -1438,8 +1320,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_GetSealCount", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_GetSealCount();
-            return num2;
+            return this.ocx.Pdf_GetSealCount();
         }
 
         public virtual int Pdf_ShowStateBar(int bShow)
@@ -1448,8 +1329,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_ShowStateBar", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_ShowStateBar(bShow);
-            return num2;
+            return this.ocx.Pdf_ShowStateBar(bShow);
         }
 
         /// <summary>
@@ -1461,8 +1341,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_IsOpen", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_IsOpen();
-            return num2;
+            return this.ocx.Pdf_IsOpen();
         }
 
         public virtual int Pdf_Close()
@@ -1471,8 +1350,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_Close", ActiveXInvokeKind.MethodInvoke);
             }
-            int num2 = this.ocx.Pdf_Close();
-            return num2;
+            return this.ocx.Pdf_Close();
         }
 
         /// <summary>
@@ -1484,8 +1362,7 @@ namespace AxNorvaRix
             {
                 throw new InvalidActiveXStateException("Pdf_SearchText", ActiveXInvokeKind.MethodInvoke);
             }
-            string text2 = this.ocx.Pdf_SearchText(searchText);
-            return text2;
+            return this.ocx.Pdf_SearchText(searchText);
         }
 
         public virtual void Pdf_Go_Position(int pageno, int y)
