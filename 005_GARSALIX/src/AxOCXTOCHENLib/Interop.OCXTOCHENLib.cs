@@ -50,8 +50,7 @@ namespace AxOCXTOCHENLib {
             }
             // The string comes straight from the control, and null or empty values are not handled
             // here. The meaning of prmUserType is defined by the control.
-            string retVal = this.ocx.ReadSerial(prmUserType);
-            return retVal;
+            return this.ocx.ReadSerial(prmUserType);
         }
         
         /// <summary>
@@ -62,8 +61,7 @@ namespace AxOCXTOCHENLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ReadSealInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.ReadSealInfo();
-            return retVal;
+            return this.ocx.ReadSealInfo();
         }
         
         /// <summary>
@@ -77,8 +75,7 @@ namespace AxOCXTOCHENLib {
             }
             // infoType is passed through without validation, so any string the control rejects
             // fails inside the COM call.
-            string retVal = this.ocx.ReadInfoByType(infoType);
-            return retVal;
+            return this.ocx.ReadInfoByType(infoType);
         }
         
         /// <summary>
@@ -89,8 +86,7 @@ namespace AxOCXTOCHENLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("XSReadVersionInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadVersionInfo();
-            return retVal;
+            return this.ocx.XSReadVersionInfo();
         }
         
         /// <summary>
@@ -104,8 +100,7 @@ namespace AxOCXTOCHENLib {
             }
             // The integer result is returned unchanged. This wrapper gives no meaning to any
             // particular value.
-            int retVal = this.ocx.XSSetKeyList(strKeyList);
-            return retVal;
+            return this.ocx.XSSetKeyList(strKeyList);
         }
         
         /// <summary>
@@ -131,8 +126,7 @@ namespace AxOCXTOCHENLib {
             }
             // nIndex is a 16-bit short to match the COM signature. Callers holding an int must
             // narrow it explicitly.
-            string retVal = this.ocx.XSReadLineTime(nIndex);
-            return retVal;
+            return this.ocx.XSReadLineTime(nIndex);
         }
         
         /// <summary>
