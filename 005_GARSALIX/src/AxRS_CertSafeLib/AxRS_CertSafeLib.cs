@@ -46,8 +46,7 @@ namespace AxRS_CertSafeLib
                 // wrapper's name when renaming.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudLogout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudLogout(userId);
-            return pRetunValue;
+            return this.ocx.RS_CloudLogout(userId);
         }
 
         public virtual string RS_KeyStatus(string containerId)
@@ -56,8 +55,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyStatus(containerId);
-            return pRetunValue;
+            return this.ocx.RS_KeyStatus(containerId);
         }
 
         public virtual string RS_ConfigParameters(string cmd, string val)
@@ -66,8 +64,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_ConfigParameters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_ConfigParameters(cmd, val);
-            return pRetunValue;
+            return this.ocx.RS_ConfigParameters(cmd, val);
         }
 
         public virtual string RS_GetParameters(string cmd)
@@ -76,8 +73,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetParameters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetParameters(cmd);
-            return pRetunValue;
+            return this.ocx.RS_GetParameters(cmd);
         }
 
         public virtual string RS_GreateQRCode(string qrcode, string path)
@@ -86,8 +82,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GreateQRCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GreateQRCode(qrcode, path);
-            return pRetunValue;
+            return this.ocx.RS_GreateQRCode(qrcode, path);
         }
 
         public virtual string RS_GetTransid(string joinCode)
@@ -96,8 +91,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetTransid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetTransid(joinCode);
-            return pRetunValue;
+            return this.ocx.RS_GetTransid(joinCode);
         }
 
         public virtual string RS_EncryptFile(string souceFilePath, string encFilePath)
@@ -106,8 +100,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_EncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_EncryptFile(souceFilePath, encFilePath);
-            return pRetunValue;
+            return this.ocx.RS_EncryptFile(souceFilePath, encFilePath);
         }
 
         /// <summary>
@@ -120,8 +113,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_DevryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_DevryptFile(symKey, encFilePath, dncDirectoryPath);
-            return pRetunValue;
+            return this.ocx.RS_DevryptFile(symKey, encFilePath, dncDirectoryPath);
         }
 
         public virtual string RS_VerifyIdentity(string certBase64, string authNo)
@@ -130,8 +122,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_VerifyIdentity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_VerifyIdentity(certBase64, authNo);
-            return pRetunValue;
+            return this.ocx.RS_VerifyIdentity(certBase64, authNo);
         }
 
         public virtual string RS_KeyEncryptFile(string souceFilePath, string encFilePath, string certBase64)
@@ -140,8 +131,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyEncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyEncryptFile(souceFilePath, encFilePath, certBase64);
-            return pRetunValue;
+            return this.ocx.RS_KeyEncryptFile(souceFilePath, encFilePath, certBase64);
         }
 
         public virtual string RS_KeyDecryptFile(string encFilePath, string dncFilePath, string containerId)
@@ -150,8 +140,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyDecryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyDecryptFile(encFilePath, dncFilePath, containerId);
-            return pRetunValue;
+            return this.ocx.RS_KeyDecryptFile(encFilePath, dncFilePath, containerId);
         }
 
         public virtual string RS_EncryptDataBase64(string symKey, string certBase64)
@@ -160,8 +149,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_EncryptDataBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_EncryptDataBase64(symKey, certBase64);
-            return pRetunValue;
+            return this.ocx.RS_EncryptDataBase64(symKey, certBase64);
         }
 
         public virtual string RS_EncryptFileBase64(string souceFilePath, string encFilePath, string certBase64)
@@ -170,8 +158,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_EncryptFileBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_EncryptFileBase64(souceFilePath, encFilePath, certBase64);
-            return pRetunValue;
+            return this.ocx.RS_EncryptFileBase64(souceFilePath, encFilePath, certBase64);
         }
 
         public virtual string RS_ConfigParamsByBussSys(string cmd, string val)
@@ -180,8 +167,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_ConfigParamsByBussSys", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_ConfigParamsByBussSys(cmd, val);
-            return pRetunValue;
+            return this.ocx.RS_ConfigParamsByBussSys(cmd, val);
         }
 
         public virtual string RS_EncryptData(string dataStr)
@@ -190,8 +176,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_EncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_EncryptData(dataStr);
-            return pRetunValue;
+            return this.ocx.RS_EncryptData(dataStr);
         }
 
         public virtual string RS_DevryptData(string symKey, string encDataStr)
@@ -200,8 +185,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_DevryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_DevryptData(symKey, encDataStr);
-            return pRetunValue;
+            return this.ocx.RS_DevryptData(symKey, encDataStr);
         }
 
         public virtual string RS_KeyGetDeviceInfo(string containerId, string type)
@@ -210,8 +194,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyGetDeviceInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyGetDeviceInfo(containerId, type);
-            return pRetunValue;
+            return this.ocx.RS_KeyGetDeviceInfo(containerId, type);
         }
 
         public virtual string RS_HardwareInfo()
@@ -220,8 +203,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_HardwareInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_HardwareInfo();
-            return pRetunValue;
+            return this.ocx.RS_HardwareInfo();
         }
 
         public virtual string RS_GetVersion()
@@ -230,8 +212,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetVersion();
-            return pRetunValue;
+            return this.ocx.RS_GetVersion();
         }
 
         public virtual string RS_GetCheckResult(string keySn)
@@ -240,8 +221,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetCheckResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetCheckResult(keySn);
-            return pRetunValue;
+            return this.ocx.RS_GetCheckResult(keySn);
         }
 
         public virtual string RS_GetKeyIdent()
@@ -250,8 +230,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetKeyIdent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetKeyIdent();
-            return pRetunValue;
+            return this.ocx.RS_GetKeyIdent();
         }
 
         public virtual string RS_GetHRZSVersion()
@@ -260,8 +239,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetHRZSVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetHRZSVersion();
-            return pRetunValue;
+            return this.ocx.RS_GetHRZSVersion();
         }
 
         public virtual string RS_GetH5SealUrl(string keySn, string url)
@@ -270,8 +248,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetH5SealUrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetH5SealUrl(keySn, url);
-            return pRetunValue;
+            return this.ocx.RS_GetH5SealUrl(keySn, url);
         }
 
         public virtual string RS_CloudReceiveSealResult(string keySn, string transid, string sealResult)
@@ -280,8 +257,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudReceiveSealResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudReceiveSealResult(keySn, transid, sealResult);
-            return pRetunValue;
+            return this.ocx.RS_CloudReceiveSealResult(keySn, transid, sealResult);
         }
 
         public virtual string RS_KeyEncryptDataByDigitalEnvelope(string dataStr, string certBase64)
@@ -290,8 +266,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyEncryptDataByDigitalEnvelope", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyEncryptDataByDigitalEnvelope(dataStr, certBase64);
-            return pRetunValue;
+            return this.ocx.RS_KeyEncryptDataByDigitalEnvelope(dataStr, certBase64);
         }
 
         public virtual string RS_KeyDecryptDataByDigitalEnvelope(string encDataStr, string containerId)
@@ -300,8 +275,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyDecryptDataByDigitalEnvelope", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyDecryptDataByDigitalEnvelope(encDataStr, containerId);
-            return pRetunValue;
+            return this.ocx.RS_KeyDecryptDataByDigitalEnvelope(encDataStr, containerId);
         }
 
         public virtual string RS_CloudEncryptDataByDigitalEnvelope(string dataStr, string certBase64)
@@ -310,8 +284,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudEncryptDataByDigitalEnvelope", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudEncryptDataByDigitalEnvelope(dataStr, certBase64);
-            return pRetunValue;
+            return this.ocx.RS_CloudEncryptDataByDigitalEnvelope(dataStr, certBase64);
         }
 
         /// <summary>
@@ -325,8 +298,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudDecryptDataByDigitalEnvelope", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudDecryptDataByDigitalEnvelope(encDataStr, url, transid, token);
-            return pRetunValue;
+            return this.ocx.RS_CloudDecryptDataByDigitalEnvelope(encDataStr, url, transid, token);
         }
 
         /// <summary>
@@ -347,8 +319,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyGetKeySn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyGetKeySn();
-            return pRetunValue;
+            return this.ocx.RS_KeyGetKeySn();
         }
 
         public virtual string RS_KeyGetKeySnExt(string containerId)
@@ -357,8 +328,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyGetKeySnExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyGetKeySnExt(containerId);
-            return pRetunValue;
+            return this.ocx.RS_KeyGetKeySnExt(containerId);
         }
 
         public virtual string RS_GetUserList()
@@ -367,8 +337,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetUserList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetUserList();
-            return pRetunValue;
+            return this.ocx.RS_GetUserList();
         }
 
         /// <summary>
@@ -381,8 +350,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetCertBase64String", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetCertBase64String(containerId, certType);
-            return pRetunValue;
+            return this.ocx.RS_GetCertBase64String(containerId, certType);
         }
 
         /// <summary>
@@ -395,8 +363,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CertLogin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CertLogin(containerId, password);
-            return pRetunValue;
+            return this.ocx.RS_CertLogin(containerId, password);
         }
 
         public virtual string RS_GetPinRetryCount(string containerId)
@@ -405,8 +372,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetPinRetryCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetPinRetryCount(containerId);
-            return pRetunValue;
+            return this.ocx.RS_GetPinRetryCount(containerId);
         }
 
         /// <summary>
@@ -419,8 +385,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_ChangePassWd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_ChangePassWd(containerId, oldCdoe, newCode);
-            return pRetunValue;
+            return this.ocx.RS_ChangePassWd(containerId, oldCdoe, newCode);
         }
 
         public virtual string RS_KeySignByP1(string msg, string containerId)
@@ -429,8 +394,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeySignByP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeySignByP1(msg, containerId);
-            return pRetunValue;
+            return this.ocx.RS_KeySignByP1(msg, containerId);
         }
 
         public virtual string RS_VerifySignByP1(string certBase64, string msg, string signdMsg)
@@ -439,8 +403,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_VerifySignByP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_VerifySignByP1(certBase64, msg, signdMsg);
-            return pRetunValue;
+            return this.ocx.RS_VerifySignByP1(certBase64, msg, signdMsg);
         }
 
         public virtual string RS_KeyEncryptData(string rsKey, string certBase64)
@@ -449,8 +412,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyEncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyEncryptData(rsKey, certBase64);
-            return pRetunValue;
+            return this.ocx.RS_KeyEncryptData(rsKey, certBase64);
         }
 
         public virtual string RS_KeyDecryptData(string encRsKey, string containerId)
@@ -459,8 +421,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeyDecryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeyDecryptData(encRsKey, containerId);
-            return pRetunValue;
+            return this.ocx.RS_KeyDecryptData(encRsKey, containerId);
         }
 
         public virtual string RS_GetCertInfo(string certBase64, string type)
@@ -469,8 +430,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_GetCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_GetCertInfo(certBase64, type);
-            return pRetunValue;
+            return this.ocx.RS_GetCertInfo(certBase64, type);
         }
 
         public virtual string RS_KeySignByP7(string msg, string flag, string containerId)
@@ -479,8 +439,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_KeySignByP7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_KeySignByP7(msg, flag, containerId);
-            return pRetunValue;
+            return this.ocx.RS_KeySignByP7(msg, flag, containerId);
         }
 
         public virtual string RS_VerifySignByP7(string msg, string signdMsg, string flag)
@@ -489,8 +448,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_VerifySignByP7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_VerifySignByP7(msg, signdMsg, flag);
-            return pRetunValue;
+            return this.ocx.RS_VerifySignByP7(msg, signdMsg, flag);
         }
 
         public virtual string RS_CloudLoginAuth(string transid)
@@ -499,8 +457,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudLoginAuth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudLoginAuth(transid);
-            return pRetunValue;
+            return this.ocx.RS_CloudLoginAuth(transid);
         }
 
         public virtual string RS_CloudSealAuth(string transid)
@@ -509,8 +466,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudSealAuth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudSealAuth(transid);
-            return pRetunValue;
+            return this.ocx.RS_CloudSealAuth(transid);
         }
 
         public virtual string RS_CloudGetAuth(string transid)
@@ -519,8 +475,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudGetAuth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudGetAuth(transid);
-            return pRetunValue;
+            return this.ocx.RS_CloudGetAuth(transid);
         }
 
         public virtual string RS_CloudGetSealList(string token)
@@ -529,8 +484,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudGetSealList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudGetSealList(token);
-            return pRetunValue;
+            return this.ocx.RS_CloudGetSealList(token);
         }
 
         public virtual string RS_CloudSignByP7(string msg, string keySn, string transid, string token)
@@ -539,8 +493,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudSignByP7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudSignByP7(msg, keySn, transid, token);
-            return pRetunValue;
+            return this.ocx.RS_CloudSignByP7(msg, keySn, transid, token);
         }
 
         public virtual string RS_CloudGetSignResult(string transid)
@@ -549,8 +502,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudGetSignResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudGetSignResult(transid);
-            return pRetunValue;
+            return this.ocx.RS_CloudGetSignResult(transid);
         }
 
         public virtual string RS_CloudLogoutAuth(string token)
@@ -559,8 +511,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudLogoutAuth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudLogoutAuth(token);
-            return pRetunValue;
+            return this.ocx.RS_CloudLogoutAuth(token);
         }
 
         public virtual string RS_CloudEncryptAuth(string transid)
@@ -569,8 +520,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudEncryptAuth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudEncryptAuth(transid);
-            return pRetunValue;
+            return this.ocx.RS_CloudEncryptAuth(transid);
         }
 
         public virtual string RS_CloudEncryptData(string reachKey, string transid, string token)
@@ -579,8 +529,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudEncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudEncryptData(reachKey, transid, token);
-            return pRetunValue;
+            return this.ocx.RS_CloudEncryptData(reachKey, transid, token);
         }
 
         public virtual string RS_CloudEncryptFile(string souceFilePath, string encFilePath, string transid, 
@@ -590,8 +539,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudEncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudEncryptFile(souceFilePath, encFilePath, transid, token);
-            return pRetunValue;
+            return this.ocx.RS_CloudEncryptFile(souceFilePath, encFilePath, transid, token);
         }
 
         public virtual string RS_CloudDevryptAuth(string transid)
@@ -600,8 +548,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudDevryptAuth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudDevryptAuth(transid);
-            return pRetunValue;
+            return this.ocx.RS_CloudDevryptAuth(transid);
         }
 
         public virtual string RS_CloudDevryptData(string encReachKey, string url, string transid, string token)
@@ -610,8 +557,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudDevryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudDevryptData(encReachKey, url, transid, token);
-            return pRetunValue;
+            return this.ocx.RS_CloudDevryptData(encReachKey, url, transid, token);
         }
 
         public virtual string RS_CloudDevryptFile(string encFilePath, string dncFilePath, string url, string transid, 
@@ -621,8 +567,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudDevryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudDevryptFile(encFilePath, dncFilePath, url, transid, token);
-            return pRetunValue;
+            return this.ocx.RS_CloudDevryptFile(encFilePath, dncFilePath, url, transid, token);
         }
 
         public virtual string RS_CloudReceiveDevryptResult(string transid, string token, string devResult)
@@ -631,8 +576,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudReceiveDevryptResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudReceiveDevryptResult(transid, token, devResult);
-            return pRetunValue;
+            return this.ocx.RS_CloudReceiveDevryptResult(transid, token, devResult);
         }
 
         public virtual string RS_CloudGetCompanyCert(string transid, string token)
@@ -641,8 +585,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudGetCompanyCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudGetCompanyCert(transid, token);
-            return pRetunValue;
+            return this.ocx.RS_CloudGetCompanyCert(transid, token);
         }
 
         public virtual string RS_CloudGetCertAuth(string transid)
@@ -651,8 +594,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudGetCertAuth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudGetCertAuth(transid);
-            return pRetunValue;
+            return this.ocx.RS_CloudGetCertAuth(transid);
         }
 
         public virtual string RS_CloudGetCertBase64(string transid, string token)
@@ -661,8 +603,7 @@ namespace AxRS_CertSafeLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RS_CloudGetCertBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetunValue = this.ocx.RS_CloudGetCertBase64(transid, token);
-            return pRetunValue;
+            return this.ocx.RS_CloudGetCertBase64(transid, token);
         }
 
         /// <summary>
