@@ -46,8 +46,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_Login", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_Login(containerName, password);
-            return returnValue;
+            return this.ocx.SOF_Login(containerName, password);
         }
         public virtual System.Boolean SOF_Logout()
         {
@@ -55,8 +54,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_Logout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_Logout();
-            return returnValue;
+            return this.ocx.SOF_Logout();
         }
         public virtual System.String SOF_ExportUserCert(System.String containerName)
         {
@@ -64,8 +62,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ExportUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_ExportUserCert(containerName);
-            return returnValue;
+            return this.ocx.SOF_ExportUserCert(containerName);
         }
         public virtual System.String SOF_ExportExChangeUserCert(System.String containerName)
         {
@@ -73,8 +70,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ExportExChangeUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_ExportExChangeUserCert(containerName);
-            return returnValue;
+            return this.ocx.SOF_ExportExChangeUserCert(containerName);
         }
         public virtual System.String SOF_SignData(System.String containerName, System.String inData)
         {
@@ -82,8 +78,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_SignData(containerName, inData);
-            return returnValue;
+            return this.ocx.SOF_SignData(containerName, inData);
         }
         public virtual System.String SOF_GetCertInfo(System.String cert, System.Int32 infoType)
         {
@@ -91,8 +86,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_GetCertInfo(cert, infoType);
-            return returnValue;
+            return this.ocx.SOF_GetCertInfo(cert, infoType);
         }
         public virtual System.String SOF_GetCertInfoByOid(System.String cert, System.String oid)
         {
@@ -100,8 +94,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetCertInfoByOid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_GetCertInfoByOid(cert, oid);
-            return returnValue;
+            return this.ocx.SOF_GetCertInfoByOid(cert, oid);
         }
         public virtual System.String SOF_PubKeyEncrypt(System.String cert, System.String inData)
         {
@@ -109,8 +102,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_PubKeyEncrypt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_PubKeyEncrypt(cert, inData);
-            return returnValue;
+            return this.ocx.SOF_PubKeyEncrypt(cert, inData);
         }
         /// <summary>
         /// This takes a certificate id, while SOF_PubKeyEncrypt takes a certificate. The two are
@@ -122,8 +114,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_PriKeyDecrypt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_PriKeyDecrypt(certID, inData);
-            return returnValue;
+            return this.ocx.SOF_PriKeyDecrypt(certID, inData);
         }
         /// <summary>
         /// These are the long-data variants, kept separate from SOF_PubKeyEncrypt and
@@ -135,8 +126,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_PubKeyEncryptLongData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_PubKeyEncryptLongData(cert, inData);
-            return returnValue;
+            return this.ocx.SOF_PubKeyEncryptLongData(cert, inData);
         }
         public virtual System.String SOF_PriKeyDecryptLongData(System.String certID, System.String inData)
         {
@@ -144,8 +134,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_PriKeyDecryptLongData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_PriKeyDecryptLongData(certID, inData);
-            return returnValue;
+            return this.ocx.SOF_PriKeyDecryptLongData(certID, inData);
         }
         public virtual System.String SOF_GetDeviceInfo()
         {
@@ -153,8 +142,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetDeviceInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_GetDeviceInfo();
-            return returnValue;
+            return this.ocx.SOF_GetDeviceInfo();
         }
         /// <summary>
         /// randomLen is passed through without any range check. Zero or negative values are left
@@ -166,8 +154,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GenRandom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_GenRandom(randomLen);
-            return returnValue;
+            return this.ocx.SOF_GenRandom(randomLen);
         }
         public virtual System.Boolean SOF_CheckUsbKeyConnected()
         {
@@ -175,8 +162,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_CheckUsbKeyConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_CheckUsbKeyConnected();
-            return returnValue;
+            return this.ocx.SOF_CheckUsbKeyConnected();
         }
         public virtual System.String SOF_GetKeyType()
         {
@@ -184,8 +170,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetKeyType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_GetKeyType();
-            return returnValue;
+            return this.ocx.SOF_GetKeyType();
         }
         public virtual System.String SOF_LoginGetKeyType(System.String password)
         {
@@ -193,8 +178,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_LoginGetKeyType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_LoginGetKeyType(password);
-            return returnValue;
+            return this.ocx.SOF_LoginGetKeyType(password);
         }
         public virtual System.Boolean SOF_VerifySignedData(System.String cert, System.String inData, System.String signData)
         {
@@ -202,8 +186,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_VerifySignedData(cert, inData, signData);
-            return returnValue;
+            return this.ocx.SOF_VerifySignedData(cert, inData, signData);
         }
         /// <summary>
         /// As the parameter name shows, inDataBase64 is expected to be Base64 text. It is not
@@ -215,8 +198,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignByteArrayData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String returnValue = this.ocx.SOF_SignByteArrayData(containerName, inDataBase64);
-            return returnValue;
+            return this.ocx.SOF_SignByteArrayData(containerName, inDataBase64);
         }
         public virtual System.Boolean SOF_VerifySignedByteArrayData(System.String cert, System.String inDataBase64, System.String signData)
         {
@@ -224,8 +206,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedByteArrayData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_VerifySignedByteArrayData(cert, inDataBase64, signData);
-            return returnValue;
+            return this.ocx.SOF_VerifySignedByteArrayData(cert, inDataBase64, signData);
         }
         /// <summary>
         /// The methods ending in Gui show the control's own dialog and block the calling thread
@@ -237,8 +218,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ChangeUserPasswordGui", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_ChangeUserPasswordGui();
-            return returnValue;
+            return this.ocx.SOF_ChangeUserPasswordGui();
         }
         public virtual System.Int32 SOF_GetKeyTypeIndex()
         {
@@ -246,8 +226,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetKeyTypeIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.SOF_GetKeyTypeIndex();
-            return returnValue;
+            return this.ocx.SOF_GetKeyTypeIndex();
         }
         public virtual System.Boolean SOF_Reset()
         {
@@ -255,8 +234,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_Reset", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_Reset();
-            return returnValue;
+            return this.ocx.SOF_Reset();
         }
         public virtual System.Boolean SOF_CheckKeyConnected()
         {
@@ -264,8 +242,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_CheckKeyConnected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_CheckKeyConnected();
-            return returnValue;
+            return this.ocx.SOF_CheckKeyConnected();
         }
         public virtual System.Boolean SOF_TokenLoginGui()
         {
@@ -273,8 +250,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_TokenLoginGui", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_TokenLoginGui();
-            return returnValue;
+            return this.ocx.SOF_TokenLoginGui();
         }
         public virtual System.Boolean SOF_QrLoginGui()
         {
@@ -282,8 +258,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_QrLoginGui", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_QrLoginGui();
-            return returnValue;
+            return this.ocx.SOF_QrLoginGui();
         }
         public virtual System.Boolean SOF_UKeyLoginGui()
         {
@@ -291,8 +266,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_UKeyLoginGui", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_UKeyLoginGui();
-            return returnValue;
+            return this.ocx.SOF_UKeyLoginGui();
         }
         public virtual System.Boolean SOF_LoginGui()
         {
@@ -300,8 +274,7 @@ namespace AxRacloudSecCtrlLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_LoginGui", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean returnValue = this.ocx.SOF_LoginGui();
-            return returnValue;
+            return this.ocx.SOF_LoginGui();
         }
         /// <summary>
         /// Any failure, including a null ocx or a control with no _DRacloudSecCtrlEvents connection
