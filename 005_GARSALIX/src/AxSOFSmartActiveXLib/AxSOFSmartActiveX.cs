@@ -141,8 +141,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_GetLastError();
-            return p1;
+            return ocx.SOF_GetLastError();
         }
         
         public virtual string SOF_ExportExChangeUserCert(string containerName)
@@ -151,8 +150,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ExportExChangeUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_ExportExChangeUserCert(containerName);
-            return p1;
+            return ocx.SOF_ExportExChangeUserCert(containerName);
         }
 
         public virtual string SOF_SignMessage(short flag, string containerName, string inData)
@@ -161,8 +159,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_SignMessage(flag, containerName, inData);
-            return p1;
+            return ocx.SOF_SignMessage(flag, containerName, inData);
         }
         
         public virtual int SOF_VerifySignedMessage(string messageData, string inData)
@@ -171,8 +168,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_VerifySignedMessage(messageData, inData);
-            return p1;
+            return ocx.SOF_VerifySignedMessage(messageData, inData);
         }
         
         public virtual string SOF_GetInfoFromSignedMessage(string signedMessage, short type)
@@ -181,8 +177,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetInfoFromSignedMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_GetInfoFromSignedMessage(signedMessage, type);
-            return p1;
+            return ocx.SOF_GetInfoFromSignedMessage(signedMessage, type);
         }
         
         public virtual string SOF_SignDataEx(string containerName, string inData)
@@ -191,8 +186,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignDataEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_SignDataEx(containerName, inData);
-            return p1;
+            return ocx.SOF_SignDataEx(containerName, inData);
         }
 
         public virtual int SOF_IsDefaultPin(string containerName)
@@ -201,8 +195,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_IsDefaultPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_IsDefaultPin(containerName);
-            return p1;
+            return ocx.SOF_IsDefaultPin(containerName);
         }
         
         public virtual string SOF_EncryptFileEx(string base64EncodeCert, string inFile, string outFile)
@@ -211,8 +204,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_EncryptFileEx(base64EncodeCert, inFile, outFile);
-            return p1;
+            return ocx.SOF_EncryptFileEx(base64EncodeCert, inFile, outFile);
         }
         
         public virtual int SOF_DecryptFileEx(string containerName, string base64EnvelopData, string inFile, string outFile)
@@ -221,8 +213,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_DecryptFileEx(containerName, base64EnvelopData, inFile, outFile);
-            return p1;
+            return ocx.SOF_DecryptFileEx(containerName, base64EnvelopData, inFile, outFile);
         }
 
         public virtual string SOF_EncryptFile_hrzd(string base64EncodeCert, string inFile, string outFile)
@@ -231,8 +222,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptFile_hrzd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_EncryptFile_hrzd(base64EncodeCert, inFile, outFile);
-            return p1;
+            return ocx.SOF_EncryptFile_hrzd(base64EncodeCert, inFile, outFile);
         }
         
         public virtual string SOF_GetUkeySn(string containerName)
@@ -241,8 +231,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetUkeySn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_GetUkeySn(containerName);
-            return p1;
+            return ocx.SOF_GetUkeySn(containerName);
         }
         
         public virtual string SOF_GetSealPic(string containerName, string eSealFileName)
@@ -251,8 +240,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetSealPic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_GetSealPic(containerName, eSealFileName);
-            return p1;
+            return ocx.SOF_GetSealPic(containerName, eSealFileName);
         }
         
         public virtual string SOF_GetCertInfoByOid(string base64EncodeCert, string oid)
@@ -261,8 +249,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetCertInfoByOid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_GetCertInfoByOid(base64EncodeCert, oid);
-            return p1;
+            return ocx.SOF_GetCertInfoByOid(base64EncodeCert, oid);
         }
         
         /// <summary>
@@ -283,8 +270,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetCertInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_GetCertInfo(base64EncodeCert, infoType);
-            return p1;
+            return ocx.SOF_GetCertInfo(base64EncodeCert, infoType);
         }
         
         public virtual bool Test()
@@ -293,8 +279,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Test", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean p1 = ocx.Test();
-            return p1;
+            return ocx.Test();
         }
         
         public virtual short SOF_WritePicFile(string fileName, string fileContent, string userPin)
@@ -303,8 +288,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_WritePicFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 p1 = ocx.SOF_WritePicFile(fileName, fileContent, userPin);
-            return p1;
+            return ocx.SOF_WritePicFile(fileName, fileContent, userPin);
         }
         
         public virtual string SOF_ReadPicFile(string fileName, string userPin)
@@ -313,8 +297,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ReadPicFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_ReadPicFile(fileName, userPin);
-            return p1;
+            return ocx.SOF_ReadPicFile(fileName, userPin);
         }
         
         public virtual string SOF_SignData(string containerName, string inData)
@@ -323,8 +306,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_SignData(containerName, inData);
-            return p1;
+            return ocx.SOF_SignData(containerName, inData);
         }
         
         public virtual int SOF_VerifySignedData(string base64EncodeCert, string inData, string signValue)
@@ -333,8 +315,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_VerifySignedData(base64EncodeCert, inData, signValue);
-            return p1;
+            return ocx.SOF_VerifySignedData(base64EncodeCert, inData, signValue);
         }
         
         /// <summary>
@@ -347,8 +328,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_Login", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Boolean p1 = ocx.SOF_Login(containerName, passWd);
-            return p1;
+            return ocx.SOF_Login(containerName, passWd);
         }
         
         public virtual int SOF_GetPinRetryCount(string containerName)
@@ -357,8 +337,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetPinRetryCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_GetPinRetryCount(containerName);
-            return p1;
+            return ocx.SOF_GetPinRetryCount(containerName);
         }
         
         public virtual int SOF_ChangePassWd(string containerName, string oldPassWd, string newPassWd)
@@ -367,8 +346,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ChangePassWd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_ChangePassWd(containerName, oldPassWd, newPassWd);
-            return p1;
+            return ocx.SOF_ChangePassWd(containerName, oldPassWd, newPassWd);
         }
 
         public virtual string SOF_ExportUserCert(string containerName)
@@ -377,8 +355,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_ExportUserCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_ExportUserCert(containerName);
-            return p1;
+            return ocx.SOF_ExportUserCert(containerName);
         }
         
         public virtual string TestFun(string path)
@@ -387,8 +364,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TestFun", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.TestFun(path);
-            return p1;
+            return ocx.TestFun(path);
         }
 
         public virtual string SOF_GetUserList()
@@ -397,8 +373,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetUserList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_GetUserList();
-            return p1;
+            return ocx.SOF_GetUserList();
         }
         
         public virtual int SOF_SetSignMethod(int signMethos)
@@ -407,8 +382,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SetSignMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_SetSignMethod(signMethos);
-            return p1;
+            return ocx.SOF_SetSignMethod(signMethos);
         }
         
         public virtual int SOF_GetSignMethod()
@@ -417,8 +391,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetSignMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_GetSignMethod();
-            return p1;
+            return ocx.SOF_GetSignMethod();
         }
         
         /// <summary>
@@ -431,8 +404,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GenRandom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_GenRandom(randomLen);
-            return p1;
+            return ocx.SOF_GenRandom(randomLen);
         }
         
         public virtual string SOF_SignFile(string containerName, string inFile)
@@ -441,8 +413,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SignFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_SignFile(containerName, inFile);
-            return p1;
+            return ocx.SOF_SignFile(containerName, inFile);
         }
         
         public virtual int SOF_VerifySignedFile(string base64EncodeCert, string inFile, string signValue)
@@ -451,8 +422,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySignedFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_VerifySignedFile(base64EncodeCert, inFile, signValue);
-            return p1;
+            return ocx.SOF_VerifySignedFile(base64EncodeCert, inFile, signValue);
         }
         
         public virtual string SOF_EncryptData(string base64EncodeCert, string inData)
@@ -461,8 +431,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_EncryptData(base64EncodeCert, inData);
-            return p1;
+            return ocx.SOF_EncryptData(base64EncodeCert, inData);
         }
         
         /// <summary>
@@ -475,8 +444,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_SetEncryptMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_SetEncryptMethod(encryptMethod);
-            return p1;
+            return ocx.SOF_SetEncryptMethod(encryptMethod);
         }
         
         public virtual int SOF_GetEncryptMethod()
@@ -485,8 +453,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetEncryptMethod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_GetEncryptMethod();
-            return p1;
+            return ocx.SOF_GetEncryptMethod();
         }
         
         public virtual string SOF_DecryptData(string containerName, string inData)
@@ -495,8 +462,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.String p1 = ocx.SOF_DecryptData(containerName, inData);
-            return p1;
+            return ocx.SOF_DecryptData(containerName, inData);
         }
         
         public virtual int SOF_EncryptFile(string base64EncodeCert, string inFile, string outFile)
@@ -505,8 +471,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_EncryptFile(base64EncodeCert, inFile, outFile);
-            return p1;
+            return ocx.SOF_EncryptFile(base64EncodeCert, inFile, outFile);
         }
         
         public virtual int SOF_DecryptFile(string containerName, string inFile, string outFile)
@@ -515,8 +480,7 @@ namespace AxSOFSmartActiveXLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 p1 = ocx.SOF_DecryptFile(containerName, inFile, outFile);
-            return p1;
+            return ocx.SOF_DecryptFile(containerName, inFile, outFile);
         }
 
         /// <summary>
