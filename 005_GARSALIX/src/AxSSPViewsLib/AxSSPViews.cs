@@ -112,8 +112,7 @@ namespace AxSSPViewsLib {
         public virtual bool AddBookmark(string strItem, short pageNum) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("AddBookmark", AxHost.ActiveXInvokeKind.MethodInvoke); }
             // The cast unboxes the control's return value, so its type must be exactly bool.
-            bool retVal = (bool)ocx.AddBookmark(strItem, pageNum);
-            return retVal;
+            return (bool)ocx.AddBookmark(strItem, pageNum);
         }
 
         /// <summary>
@@ -124,32 +123,27 @@ namespace AxSSPViewsLib {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("StampFileXY", AxHost.ActiveXInvokeKind.MethodInvoke); }
             // Unboxing to short needs the returned value to be a boxed Int16. An int would throw
             // InvalidCastException.
-            short retVal = (short)ocx.StampFileXY(pageNum, cx, cy);
-            return retVal;
+            return (short)ocx.StampFileXY(pageNum, cx, cy);
         }
 
         public virtual short HaveKeyWord(string bstrkeyword) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("HaveKeyWord", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.HaveKeyWord(bstrkeyword);
-            return retVal;
+            return (short)ocx.HaveKeyWord(bstrkeyword);
         }
 
         public virtual short StampWithWord(string stampWord) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("StampWithWord", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.StampWithWord(stampWord);
-            return retVal;
+            return (short)ocx.StampWithWord(stampWord);
         }
 
         public virtual short GoToThisPage(short pageNum) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GoToThisPage", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.GoToThisPage(pageNum);
-            return retVal;
+            return (short)ocx.GoToThisPage(pageNum);
         }
 
         public virtual short HaveStamp() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("HaveStamp", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.HaveStamp();
-            return retVal;
+            return (short)ocx.HaveStamp();
         }
 
         /// <summary>
@@ -157,26 +151,22 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual short StampFileNoUI(string inFile, string outFile, short stampPos) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("StampFileNoUI", AxHost.ActiveXInvokeKind.MethodInvoke); }
-        short retVal = (short)ocx.StampFileNoUI(inFile, outFile, stampPos);
-            return retVal;
+        return (short)ocx.StampFileNoUI(inFile, outFile, stampPos);
         }
 
         public virtual string SelectFileDlg() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SelectFileDlg", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.SelectFileDlg();
-            return retVal;
+            return (string)ocx.SelectFileDlg();
         }
 
         public virtual short ConvertToFile(string inFile, string outFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ConvertToFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.ConvertToFile(inFile, outFile);
-            return retVal;
+            return (short)ocx.ConvertToFile(inFile, outFile);
         }
 
         public virtual short LoadFromSrcByType(string srcUrl, short fileType) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("LoadFromSrcByType", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.LoadFromSrcByType(srcUrl, fileType);
-            return retVal;
+            return (short)ocx.LoadFromSrcByType(srcUrl, fileType);
         }
 
         /// <summary>
@@ -185,74 +175,62 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual short UploadFileURL(string srcUrl, string inFile, string @params, string isupload, string pcinfo, string fileinfo, string cainfo) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("UploadFileURL", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.UploadFileURL(srcUrl, inFile, @params, isupload, pcinfo, fileinfo, cainfo);
-            return retVal;
+            return (short)ocx.UploadFileURL(srcUrl, inFile, @params, isupload, pcinfo, fileinfo, cainfo);
         }
 
         public virtual short BookMark() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("BookMark", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.BookMark();
-            return retVal;
+            return (short)ocx.BookMark();
         }
 
         public virtual short GotoByBookmark(string strBookmark) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GotoByBookmark", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.GotoByBookmark(strBookmark);
-            return retVal;
+            return (short)ocx.GotoByBookmark(strBookmark);
         }
 
         public virtual short RemoveBookMark(string strBookMarkName) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("RemoveBookMark", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.RemoveBookMark(strBookMarkName);
-            return retVal;
+            return (short)ocx.RemoveBookMark(strBookMarkName);
         }
 
         public virtual string GetStampMsg() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampMsg", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.GetStampMsg();
-            return retVal;
+            return (string)ocx.GetStampMsg();
         }
 
         public virtual short InsertStampXML(string strXML) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("InsertStampXML", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.InsertStampXML(strXML);
-            return retVal;
+            return (short)ocx.InsertStampXML(strXML);
         }
 
         public virtual string GetStampXmlFromFile(string inFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampXmlFromFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.GetStampXmlFromFile(inFile);
-            return retVal;
+            return (string)ocx.GetStampXmlFromFile(inFile);
         }
 
         public virtual short InsertStampXMLToFile(string strXML, string outFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("InsertStampXMLToFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.InsertStampXMLToFile(strXML, outFile);
-            return retVal;
+            return (short)ocx.InsertStampXMLToFile(strXML, outFile);
         }
 
         public virtual short InsertXMLFromFileToFile(string inFile, string outFile, string strXML) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("InsertXMLFromFileToFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.InsertXMLFromFileToFile(inFile, outFile, strXML);
-            return retVal;
+            return (short)ocx.InsertXMLFromFileToFile(inFile, outFile, strXML);
         }
 
         public virtual string GetLastChangeStamp() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetLastChangeStamp", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.GetLastChangeStamp();
-            return retVal;
+            return (string)ocx.GetLastChangeStamp();
         }
 
         public virtual short MergePdfFilesInXmlInfo(string strXmlInfo) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("MergePdfFilesInXmlInfo", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.MergePdfFilesInXmlInfo(strXmlInfo);
-            return retVal;
+            return (short)ocx.MergePdfFilesInXmlInfo(strXmlInfo);
         }
 
         public virtual bool SealFileToPDF(string inFile, string outFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SealFileToPDF", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            bool retVal = (bool)ocx.SealFileToPDF(inFile, outFile);
-            return retVal;
+            return (bool)ocx.SealFileToPDF(inFile, outFile);
         }
 
         /// <summary>
@@ -261,38 +239,32 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual string MergePdfFilesInXmlInfoReturnBase64(string strXmlInfo) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("MergePdfFilesInXmlInfoReturnBase64", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.MergePdfFilesInXmlInfoReturnBase64(strXmlInfo);
-            return retVal;
+            return (string)ocx.MergePdfFilesInXmlInfoReturnBase64(strXmlInfo);
         }
 
         public virtual string GetSealPic() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetSealPic", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.GetSealPic();
-            return retVal;
+            return (string)ocx.GetSealPic();
         }
 
         public virtual string GetStampstr() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampstr", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.GetStampstr();
-            return retVal;
+            return (string)ocx.GetStampstr();
         }
 
         public virtual short ImportDocFileNoSeal(string inFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ImportDocFileNoSeal", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.ImportDocFileNoSeal(inFile);
-            return retVal;
+            return (short)ocx.ImportDocFileNoSeal(inFile);
         }
 
         public virtual short OpenRemoteFileNoSeal(string acUrlfile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("OpenRemoteFileNoSeal", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.OpenRemoteFileNoSeal(acUrlfile);
-            return retVal;
+            return (short)ocx.OpenRemoteFileNoSeal(acUrlfile);
         }
 
         public virtual short GetStampCount() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampCount", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.GetStampCount();
-            return retVal;
+            return (short)ocx.GetStampCount();
         }
 
         /// <summary>
@@ -306,20 +278,17 @@ namespace AxSSPViewsLib {
 
         public virtual short DefSaveHttpWrite(string strUrl) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("DefSaveHttpWrite", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.DefSaveHttpWrite(strUrl);
-            return retVal;
+            return (short)ocx.DefSaveHttpWrite(strUrl);
         }
 
         public virtual short FixCreatStamp(short iPageNo, short iX, short iY) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("FixCreatStamp", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.FixCreatStamp(iPageNo, iX, iY);
-            return retVal;
+            return (short)ocx.FixCreatStamp(iPageNo, iX, iY);
         }
 
         public virtual short OpenRemoteFile(string acUrlfile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("OpenRemoteFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.OpenRemoteFile(acUrlfile);
-            return retVal;
+            return (short)ocx.OpenRemoteFile(acUrlfile);
         }
 
         /// <summary>
@@ -328,38 +297,32 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual int OpenFileByBase64StringData(string fileType, string base64StringData) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("OpenFileByBase64StringData", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            int retVal = (int)ocx.OpenFileByBase64StringData(fileType, base64StringData);
-            return retVal;
+            return (int)ocx.OpenFileByBase64StringData(fileType, base64StringData);
         }
 
         public virtual string SaveFileToBase64StringData() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SaveFileToBase64StringData", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.SaveFileToBase64StringData();
-            return retVal;
+            return (string)ocx.SaveFileToBase64StringData();
         }
 
         public virtual short ImportDocFile(string inFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ImportDocFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.ImportDocFile(inFile);
-            return retVal;
+            return (short)ocx.ImportDocFile(inFile);
         }
 
         public virtual short SaveStampFile(string outFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SaveStampFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.SaveStampFile(outFile);
-            return retVal;
+            return (short)ocx.SaveStampFile(outFile);
         }
 
         public virtual short ShowButtonIndex(short index) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ShowButtonIndex", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.ShowButtonIndex(index);
-            return retVal;
+            return (short)ocx.ShowButtonIndex(index);
         }
 
         public virtual short HideButtonIndex(short index) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("HideButtonIndex", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.HideButtonIndex(index);
-            return retVal;
+            return (short)ocx.HideButtonIndex(index);
         }
 
         /// <summary>
@@ -367,80 +330,67 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual bool SetSealToolVis(bool bVis) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SetSealToolVis", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            bool retVal = (bool)ocx.SetSealToolVis(bVis);
-            return retVal;
+            return (bool)ocx.SetSealToolVis(bVis);
         }
 
         public virtual string GetVerInfo(short isshow) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetVerInfo", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.GetVerInfo(isshow);
-            return retVal;
+            return (string)ocx.GetVerInfo(isshow);
         }
 
         public virtual short LoadFromSrc(string srcUrl) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("LoadFromSrc", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.LoadFromSrc(srcUrl);
-            return retVal;
+            return (short)ocx.LoadFromSrc(srcUrl);
         }
 
         public virtual string GetOpenFileFullName() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOpenFileFullName", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            string retVal = (string)ocx.GetOpenFileFullName();
-            return retVal;
+            return (string)ocx.GetOpenFileFullName();
         }
 
         public virtual short GetPageTotal() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetPageTotal", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.GetPageTotal();
-            return retVal;
+            return (short)ocx.GetPageTotal();
         }
 
         public virtual short GetPageCurrent() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetPageCurrent", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.GetPageCurrent();
-            return retVal;
+            return (short)ocx.GetPageCurrent();
         }
 
         public virtual short GetStampNum() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampNum", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.GetStampNum();
-            return retVal;
+            return (short)ocx.GetStampNum();
         }
 
         public virtual short GetStampTotal() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampTotal", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.GetStampTotal();
-            return retVal;
+            return (short)ocx.GetStampTotal();
         }
 
         public virtual short CloseStampFile() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("CloseStampFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.CloseStampFile();
-            return retVal;
+            return (short)ocx.CloseStampFile();
         }
 
         public virtual short HideStampBut() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("HideStampBut", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.HideStampBut();
-            return retVal;
+            return (short)ocx.HideStampBut();
         }
 
         public virtual short ShowStampBut() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ShowStampBut", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.ShowStampBut();
-            return retVal;
+            return (short)ocx.ShowStampBut();
         }
 
         public virtual short EnablePrint() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("EnablePrint", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.EnablePrint();
-            return retVal;
+            return (short)ocx.EnablePrint();
         }
 
         public virtual short UnablePrint() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("UnablePrint", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            short retVal = (short)ocx.UnablePrint();
-            return retVal;
+            return (short)ocx.UnablePrint();
         }
 
         /// <summary>
