@@ -217,8 +217,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int LoadFile(string strFilePath)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.LoadFile(strFilePath);
-			  return ret;
+			  return ocx.LoadFile(strFilePath);
 		  }
 
 		  /// <summary>
@@ -227,8 +226,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int LoadFileStream(string strFileStream)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFileStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.LoadFileStream(strFileStream);
-			  return ret;
+			  return ocx.LoadFileStream(strFileStream);
 		  }
 
 		  /// <summary>
@@ -237,8 +235,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int QuietlySign(int nPage, int nX, int nY)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("QuietlySign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.QuietlySign(nPage, nX, nY);
-			  return ret;
+			  return ocx.QuietlySign(nPage, nX, nY);
 		  }
 
 		  /// <summary>
@@ -247,8 +244,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int FindText(string strText, bool bMatchCase)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.FindText(strText, bMatchCase);
-			  return ret;
+			  return ocx.FindText(strText, bMatchCase);
 		  }
 
 		  /// <summary>
@@ -292,8 +288,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int GetPageCount()
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.GetPageCount();
-			  return ret;
+			  return ocx.GetPageCount();
 		  }
 
 		  /// <summary>
@@ -302,8 +297,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int GetCurPageNo()
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.GetCurPageNo();
-			  return ret;
+			  return ocx.GetCurPageNo();
 		  }
 
 		  /// <summary>
@@ -312,8 +306,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int GoToPage(int nPageNo, int nX, int nY)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.GoToPage(nPageNo, nX, nY);
-			  return ret;
+			  return ocx.GoToPage(nPageNo, nX, nY);
 		  }
 
 		  /// <summary>
@@ -322,8 +315,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int GetSealCount()
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSealCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.GetSealCount();
-			  return ret;
+			  return ocx.GetSealCount();
 		  }
 
 		  /// <summary>
@@ -356,8 +348,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int SaveFile(string lpszFilePath)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.SaveFile(lpszFilePath);
-			  return ret;
+			  return ocx.SaveFile(lpszFilePath);
 		  }
 
 		  /// <summary>
@@ -366,8 +357,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int SignAtText(string strText, bool bMatchCase, int nOffsetX, int nOffsetY)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignAtText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.SignAtText(strText, bMatchCase, nOffsetX, nOffsetY);
-			  return ret;
+			  return ocx.SignAtText(strText, bMatchCase, nOffsetX, nOffsetY);
 		  }
 
 		  /// <summary>
@@ -376,8 +366,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int PrintFile()
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.PrintFile();
-			  return ret;
+			  return ocx.PrintFile();
 		  }
 
 		  /// <summary>
@@ -388,8 +377,7 @@ namespace AxSZPdfReaderLib
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintFileSilenty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
 			  // Arguments are passed through in the component's order; the page range, scale mode
 			  // and duplex flag are not checked here.
-			  int ret = ocx.PrintFileSilenty(strPrinterName, nFromPage, nToPage, nScaleMode, copies, bDulpex);
-			  return ret;
+			  return ocx.PrintFileSilenty(strPrinterName, nFromPage, nToPage, nScaleMode, copies, bDulpex);
 		  }
 
 		  /// <summary>
@@ -398,8 +386,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int GoToLink(string strBookMark)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.GoToLink(strBookMark);
-			  return ret;
+			  return ocx.GoToLink(strBookMark);
 		  }
 
 		  /// <summary>
@@ -408,8 +395,7 @@ namespace AxSZPdfReaderLib
 		  public virtual string GetMergeData(int nIndex)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMergeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  string ret = ocx.GetMergeData(nIndex);
-			  return ret;
+			  return ocx.GetMergeData(nIndex);
 		  }
 
 		  /// <summary>
@@ -418,8 +404,7 @@ namespace AxSZPdfReaderLib
 		  public virtual int MergeSign(string strMergeData)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.MergeSign(strMergeData);
-			  return ret;
+			  return ocx.MergeSign(strMergeData);
 		  }
 
 		  /// <summary>
@@ -428,15 +413,13 @@ namespace AxSZPdfReaderLib
 		  public virtual int LoadFileFromUrl(string strUrl)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFileFromUrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  int ret = ocx.LoadFileFromUrl(strUrl);
-			  return ret;
+			  return ocx.LoadFileFromUrl(strUrl);
 		  }
 
 		  public virtual string GetNewMergeData(string strHash, string strOldMergeData)
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNewMergeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  string ret = ocx.GetNewMergeData(strHash, strOldMergeData);
-			  return ret;
+			  return ocx.GetNewMergeData(strHash, strOldMergeData);
 		  }
 
 		  public virtual void UnloadFile()
