@@ -45,8 +45,7 @@ namespace AxSZSealReaderLib
 		  public virtual string GetSealImage()
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSealImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  string ret = ocx.GetSealImage();
-			  return ret;
+			  return ocx.GetSealImage();
 		  }
 
 		  /// <summary>
@@ -55,8 +54,7 @@ namespace AxSZSealReaderLib
 		  public virtual string GetSealImageForAlvoRio()
 		  {
 			  if(ocx == null){ throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSealImageForAlvoRio", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); }
-			  string ret = ocx.GetSealImageForAlvoRio();
-			  return ret;
+			  return ocx.GetSealImageForAlvoRio();
 		  }
 
 		#endregion
