@@ -43,8 +43,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetUserInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetUserInfo(certID, infoType);
-			return ret;
+			return ocx.SOF_GetUserInfo(certID, infoType);
 		}
 		
 		public virtual bool SOF_ValidateCert(string cert)
@@ -53,8 +52,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_ValidateCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_ValidateCert(cert);
-			return ret;
+			return ocx.SOF_ValidateCert(cert);
 		}
 		
 		/// <summary>
@@ -67,8 +65,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_SignData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_SignData(certID, inData, inDataLen);
-			return ret;
+			return ocx.SOF_SignData(certID, inData, inDataLen);
 		}
 		
 		public virtual bool SOF_VerifySignedData(string cert, string inData, int inDataLen, string signValue)
@@ -77,8 +74,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_VerifySignedData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_VerifySignedData(cert, inData, inDataLen, signValue);
-			return ret;
+			return ocx.SOF_VerifySignedData(cert, inData, inDataLen, signValue);
 		}
 		
 		public virtual string SOF_SignFile(string certID, string inFile)
@@ -87,8 +83,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_SignFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_SignFile(certID, inFile);
-			return ret;
+			return ocx.SOF_SignFile(certID, inFile);
 		}
 		
 		public virtual bool SOF_VerifySignedFile(string cert, string inFile, string signValue)
@@ -97,8 +92,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_VerifySignedFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_VerifySignedFile(cert, inFile, signValue);
-			return ret;
+			return ocx.SOF_VerifySignedFile(cert, inFile, signValue);
 		}
 		
 		public virtual string SOF_EncryptData(string symmKey, string inData)
@@ -107,8 +101,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_EncryptData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_EncryptData(symmKey, inData);
-			return ret;
+			return ocx.SOF_EncryptData(symmKey, inData);
 		}
 		
 		public virtual string SOF_DecryptData(string symmKey, string inData)
@@ -117,8 +110,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_DecryptData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_DecryptData(symmKey, inData);
-			return ret;
+			return ocx.SOF_DecryptData(symmKey, inData);
 		}
 		
 		public virtual bool SOF_EncryptFile(string symmKey, string inFile, string outFile)
@@ -127,8 +119,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_EncryptFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_EncryptFile(symmKey, inFile, outFile);
-			return ret;
+			return ocx.SOF_EncryptFile(symmKey, inFile, outFile);
 		}
 		
 		public virtual bool SOF_DecryptFile(string symmKey, string inFile, string outFile)
@@ -137,8 +128,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_DecryptFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_DecryptFile(symmKey, inFile, outFile);
-			return ret;
+			return ocx.SOF_DecryptFile(symmKey, inFile, outFile);
 		}
 		
 		public virtual string SOF_PubKeyEncrypt(string cert, string inData)
@@ -147,8 +137,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_PubKeyEncrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_PubKeyEncrypt(cert, inData);
-			return ret;
+			return ocx.SOF_PubKeyEncrypt(cert, inData);
 		}
 		
 		public virtual string SOF_PriKeyDecrypt(string certID, string inData)
@@ -157,8 +146,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_PriKeyDecrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_PriKeyDecrypt(certID, inData);
-			return ret;
+			return ocx.SOF_PriKeyDecrypt(certID, inData);
 		}
 		
 		public virtual string SOF_SignDataByP7(string certID, string inData)
@@ -167,8 +155,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_SignDataByP7", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_SignDataByP7(certID, inData);
-			return ret;
+			return ocx.SOF_SignDataByP7(certID, inData);
 		}
 		
 		public virtual bool SOF_VerifySignedDataByP7(string p7Data)
@@ -177,8 +164,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_VerifySignedDataByP7", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_VerifySignedDataByP7(p7Data);
-			return ret;
+			return ocx.SOF_VerifySignedDataByP7(p7Data);
 		}
 		
 		public virtual string SOF_GetP7SignDataInfo(string p7Data, int infoType)
@@ -187,8 +173,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetP7SignDataInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetP7SignDataInfo(p7Data, infoType);
-			return ret;
+			return ocx.SOF_GetP7SignDataInfo(p7Data, infoType);
 		}
 		
 		public virtual string SOF_SignDataXML(string certID, string inData)
@@ -197,8 +182,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_SignDataXML", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_SignDataXML(certID, inData);
-			return ret;
+			return ocx.SOF_SignDataXML(certID, inData);
 		}
 		
 		public virtual bool SOF_VerifySignedDataXML(string inData)
@@ -207,8 +191,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_VerifySignedDataXML", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_VerifySignedDataXML(inData);
-			return ret;
+			return ocx.SOF_VerifySignedDataXML(inData);
 		}
 		
 		public virtual string SOF_GetXMLSignatureInfo(string xMLSignedData, int infoType)
@@ -217,8 +200,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetXMLSignatureInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetXMLSignatureInfo(xMLSignedData, infoType);
-			return ret;
+			return ocx.SOF_GetXMLSignatureInfo(xMLSignedData, infoType);
 		}
 		
 		public virtual int SOF_CheckSupport()
@@ -227,8 +209,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_CheckSupport", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ret = ocx.SOF_CheckSupport();
-			return ret;
+			return ocx.SOF_CheckSupport();
 		}
 		
 		public virtual string SOF_GenRandom(int randomLen)
@@ -237,8 +218,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GenRandom", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GenRandom(randomLen);
-			return ret;
+			return ocx.SOF_GenRandom(randomLen);
 		}
 		
 		public virtual string SOF_GetDeviceInfoOnUsbKey()
@@ -247,8 +227,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetDeviceInfoOnUsbKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetDeviceInfoOnUsbKey();
-			return ret;
+			return ocx.SOF_GetDeviceInfoOnUsbKey();
 		}
 		
 		public virtual string SOF_PubKeyEncryptLongData(string cert, string inData)
@@ -257,8 +236,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_PubKeyEncryptLongData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_PubKeyEncryptLongData(cert, inData);
-			return ret;
+			return ocx.SOF_PubKeyEncryptLongData(cert, inData);
 		}
 		
 		public virtual string SOF_PriKeyDecryptLongData(string certID, string inData)
@@ -267,8 +245,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_PriKeyDecryptLongData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_PriKeyDecryptLongData(certID, inData);
-			return ret;
+			return ocx.SOF_PriKeyDecryptLongData(certID, inData);
 		}
 		
 		public virtual bool OpenUSBKey()
@@ -277,8 +254,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OpenUSBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.OpenUSBKey();
-			return ret;
+			return ocx.OpenUSBKey();
 		}
 		
 		public virtual bool OpenFJCAUSBKey()
@@ -287,8 +263,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OpenFJCAUSBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.OpenFJCAUSBKey();
-			return ret;
+			return ocx.OpenFJCAUSBKey();
 		}
 		
 		public virtual bool OpenUSBKeyWithPassword(string password)
@@ -297,8 +272,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OpenUSBKeyWithPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.OpenUSBKeyWithPassword(password);
-			return ret;
+			return ocx.OpenUSBKeyWithPassword(password);
 		}
 		
 		public virtual bool CloseUSBKey()
@@ -307,8 +281,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("CloseUSBKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.CloseUSBKey();
-			return ret;
+			return ocx.CloseUSBKey();
 		}
 		
 		public virtual bool ReadCertFromKey()
@@ -317,8 +290,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ReadCertFromKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.ReadCertFromKey();
-			return ret;
+			return ocx.ReadCertFromKey();
 		}
 		
 		public virtual string GetCertData()
@@ -327,8 +299,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetCertData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetCertData();
-			return ret;
+			return ocx.GetCertData();
 		}
 		
 		public virtual bool ReadCertNameFromKey()
@@ -337,8 +308,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ReadCertNameFromKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.ReadCertNameFromKey();
-			return ret;
+			return ocx.ReadCertNameFromKey();
 		}
 		
 		public virtual string GetCertName()
@@ -347,8 +317,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetCertName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetCertName();
-			return ret;
+			return ocx.GetCertName();
 		}
 		
 		public virtual string GetCertSerial()
@@ -357,8 +326,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetCertSerial", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetCertSerial();
-			return ret;
+			return ocx.GetCertSerial();
 		}
 		
 		public virtual bool ReadEncryptCertFromUsbKey()
@@ -367,8 +335,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ReadEncryptCertFromUsbKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.ReadEncryptCertFromUsbKey();
-			return ret;
+			return ocx.ReadEncryptCertFromUsbKey();
 		}
 		
 		public virtual string GetEncryptCertData()
@@ -377,8 +344,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetEncryptCertData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetEncryptCertData();
-			return ret;
+			return ocx.GetEncryptCertData();
 		}
 		
 		public virtual string GetCertExtensionInfoById(string cert, string id)
@@ -387,8 +353,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetCertExtensionInfoById", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetCertExtensionInfoById(cert, id);
-			return ret;
+			return ocx.GetCertExtensionInfoById(cert, id);
 		}
 		
 		public virtual bool SignDataWithKey(string originData)
@@ -397,8 +362,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SignDataWithKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SignDataWithKey(originData);
-			return ret;
+			return ocx.SignDataWithKey(originData);
 		}
 		
 		public virtual string GetSignData()
@@ -407,8 +371,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetSignData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetSignData();
-			return ret;
+			return ocx.GetSignData();
 		}
 		
 		public virtual string GetCertSignatureAlgorithmFromCert(string cert)
@@ -417,8 +380,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetCertSignatureAlgorithmFromCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetCertSignatureAlgorithmFromCert(cert);
-			return ret;
+			return ocx.GetCertSignatureAlgorithmFromCert(cert);
 		}
 		
 		public virtual string GetLastSavedPassword()
@@ -427,8 +389,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetLastSavedPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetLastSavedPassword();
-			return ret;
+			return ocx.GetLastSavedPassword();
 		}
 		
 		public virtual bool VALLEMEX_OpenKey(string password)
@@ -437,8 +398,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("VALLEMEX_OpenKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.VALLEMEX_OpenKey(password);
-			return ret;
+			return ocx.VALLEMEX_OpenKey(password);
 		}
 		
 		public virtual void VALLEMEX_CloseKey()
@@ -456,8 +416,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("VALLEMEX_ExportUserCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.VALLEMEX_ExportUserCert(certType);
-			return ret;
+			return ocx.VALLEMEX_ExportUserCert(certType);
 		}
 		
 		public virtual string VALLEMEX_SignData(string originData)
@@ -466,8 +425,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("VALLEMEX_SignData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.VALLEMEX_SignData(originData);
-			return ret;
+			return ocx.VALLEMEX_SignData(originData);
 		}
 		
 		/// <summary>
@@ -480,8 +438,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ret = ocx.SOF_GetVersion(ref puiVersion);
-			return ret;
+			return ocx.SOF_GetVersion(ref puiVersion);
 		}
 		
 		public virtual void SOF_SetSignMethod(int signMethod)
@@ -499,8 +456,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetSignMethod", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetSignMethod();
-			return ret;
+			return ocx.SOF_GetSignMethod();
 		}
 		
 		public virtual void SOF_SetEncryptMethod(int encryptMethod)
@@ -518,8 +474,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetEncryptMethod", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetEncryptMethod();
-			return ret;
+			return ocx.SOF_GetEncryptMethod();
 		}
 		
 		public virtual string SOF_GetUserList()
@@ -528,8 +483,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetUserList", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetUserList();
-			return ret;
+			return ocx.SOF_GetUserList();
 		}
 		
 		public virtual bool SOF_ChangePassWd(string certID, string oldPassWd, string newPassWd)
@@ -538,8 +492,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_ChangePassWd", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_ChangePassWd(certID, oldPassWd, newPassWd);
-			return ret;
+			return ocx.SOF_ChangePassWd(certID, oldPassWd, newPassWd);
 		}
 		
 		/// <summary>
@@ -552,8 +505,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_Login", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_Login(certID, passWd, ref nRetryCount);
-			return ret;
+			return ocx.SOF_Login(certID, passWd, ref nRetryCount);
 		}
 		
 		public virtual string SOF_ExportUserCert(string certID)
@@ -562,8 +514,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_ExportUserCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_ExportUserCert(certID);
-			return ret;
+			return ocx.SOF_ExportUserCert(certID);
 		}
 		
 		public virtual string SOF_ExportExChangeUserCert(string certID)
@@ -572,8 +523,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_ExportExChangeUserCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_ExportExChangeUserCert(certID);
-			return ret;
+			return ocx.SOF_ExportExChangeUserCert(certID);
 		}
 		
 		public virtual string SOF_GetCertInfo(string cert, int infoType)
@@ -582,8 +532,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetCertInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetCertInfo(cert, infoType);
-			return ret;
+			return ocx.SOF_GetCertInfo(cert, infoType);
 		}
 		
 		public virtual string SOF_GetCertInfoByOid(string cert)
@@ -592,8 +541,7 @@ namespace AxSecNdjzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetCertInfoByOid", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetCertInfoByOid(cert);
-			return ret;
+			return ocx.SOF_GetCertInfoByOid(cert);
 		}
 
         /// <summary>
