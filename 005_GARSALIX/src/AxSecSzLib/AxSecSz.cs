@@ -40,8 +40,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_Login", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_Login(containerName, password);
-			return ret;
+			return ocx.SOF_Login(containerName, password);
 		}
 		
 		public virtual bool SOF_Logout()
@@ -50,8 +49,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_Logout", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_Logout();
-			return ret;
+			return ocx.SOF_Logout();
 		}
 		
 		public virtual string SOF_ExportUserCert(string containerName)
@@ -60,8 +58,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_ExportUserCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_ExportUserCert(containerName);
-			return ret;
+			return ocx.SOF_ExportUserCert(containerName);
 		}
 		
 		public virtual string SOF_ExportExChangeUserCert(string containerName)
@@ -70,8 +67,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_ExportExChangeUserCert", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_ExportExChangeUserCert(containerName);
-			return ret;
+			return ocx.SOF_ExportExChangeUserCert(containerName);
 		}
 		
 		public virtual string SOF_SignData(string containerName, string inData)
@@ -80,8 +76,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_SignData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_SignData(containerName, inData);
-			return ret;
+			return ocx.SOF_SignData(containerName, inData);
 		}
 		
 		public virtual string SOF_GetCertInfo(string cert, int infoType)
@@ -90,8 +85,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetCertInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetCertInfo(cert, infoType);
-			return ret;
+			return ocx.SOF_GetCertInfo(cert, infoType);
 		}
 		
 		public virtual string SOF_GetCertInfoByOid(string cert, string oid)
@@ -100,8 +94,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetCertInfoByOid", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetCertInfoByOid(cert, oid);
-			return ret;
+			return ocx.SOF_GetCertInfoByOid(cert, oid);
 		}
 		
 		public virtual string SOF_PubKeyEncrypt(string cert, string inData)
@@ -110,8 +103,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_PubKeyEncrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_PubKeyEncrypt(cert, inData);
-			return ret;
+			return ocx.SOF_PubKeyEncrypt(cert, inData);
 		}
 		
 		public virtual string SOF_PriKeyDecrypt(string certID, string inData)
@@ -120,8 +112,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_PriKeyDecrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_PriKeyDecrypt(certID, inData);
-			return ret;
+			return ocx.SOF_PriKeyDecrypt(certID, inData);
 		}
 		
 		public virtual string SOF_PubKeyEncryptLongData(string cert, string inData)
@@ -130,8 +121,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_PubKeyEncryptLongData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_PubKeyEncryptLongData(cert, inData);
-			return ret;
+			return ocx.SOF_PubKeyEncryptLongData(cert, inData);
 		}
 		
 		public virtual string SOF_PriKeyDecryptLongData(string certID, string inData)
@@ -140,8 +130,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_PriKeyDecryptLongData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_PriKeyDecryptLongData(certID, inData);
-			return ret;
+			return ocx.SOF_PriKeyDecryptLongData(certID, inData);
 		}
 		
 		public virtual string SOF_GetDeviceInfoOnUsbKey()
@@ -150,8 +139,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetDeviceInfoOnUsbKey", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetDeviceInfoOnUsbKey();
-			return ret;
+			return ocx.SOF_GetDeviceInfoOnUsbKey();
 		}
 		
 		public virtual string SOF_GenRandom(int randomLen)
@@ -160,8 +148,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GenRandom", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GenRandom(randomLen);
-			return ret;
+			return ocx.SOF_GenRandom(randomLen);
 		}
 		
 		public virtual bool SOF_IsDeviceConnect()
@@ -170,8 +157,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_IsDeviceConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_IsDeviceConnect();
-			return ret;
+			return ocx.SOF_IsDeviceConnect();
 		}
 		
 		public virtual string SOF_GetKeyType()
@@ -180,8 +166,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_GetKeyType", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_GetKeyType();
-			return ret;
+			return ocx.SOF_GetKeyType();
 		}
 		
 		public virtual string SOF_LoginGetKeyType(string password)
@@ -190,8 +175,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_LoginGetKeyType", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_LoginGetKeyType(password);
-			return ret;
+			return ocx.SOF_LoginGetKeyType(password);
 		}
 		
 		public virtual bool SOF_VerifySignedData(string cert, string inData, string signData)
@@ -200,8 +184,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_VerifySignedData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_VerifySignedData(cert, inData, signData);
-			return ret;
+			return ocx.SOF_VerifySignedData(cert, inData, signData);
 		}
 		
 		/// <summary>
@@ -214,8 +197,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_SignByteArrayData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.SOF_SignByteArrayData(containerName, inDataBase64);
-			return ret;
+			return ocx.SOF_SignByteArrayData(containerName, inDataBase64);
 		}
 		
 		public virtual bool SOF_VerifySignedByteArrayData(string cert, string inDataBase64, string signData)
@@ -224,8 +206,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_VerifySignedByteArrayData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_VerifySignedByteArrayData(cert, inDataBase64, signData);
-			return ret;
+			return ocx.SOF_VerifySignedByteArrayData(cert, inDataBase64, signData);
 		}
 		
 		public virtual bool SOF_ChangeUserPasswordGui()
@@ -234,8 +215,7 @@ namespace AxSecSzLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SOF_ChangeUserPasswordGui", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.SOF_ChangeUserPasswordGui();
-			return ret;
+			return ocx.SOF_ChangeUserPasswordGui();
 		}
 		
         /// <summary>
