@@ -152,24 +152,21 @@ namespace AxSybeLor {
             }
             // The int results of these calls are passed through untranslated; callers must read
             // them as the control defines them.
-            int retVal = this.ocx.OpenFile(filename);
-            return retVal;
+            return this.ocx.OpenFile(filename);
         }
         
         public virtual int SearchTextForWhole(string word, int color) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SearchTextForWhole", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SearchTextForWhole(word, color);
-            return retVal;
+            return this.ocx.SearchTextForWhole(word, color);
         }
         
         public virtual int ClearWord(string word) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ClearWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ClearWord(word);
-            return retVal;
+            return this.ocx.ClearWord(word);
         }
         
         /// <summary>
@@ -180,48 +177,42 @@ namespace AxSybeLor {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SearchText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SearchText(text, color, whole, cur, page);
-            return retVal;
+            return this.ocx.SearchText(text, color, whole, cur, page);
         }
         
         public virtual int DoSave() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DoSave", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DoSave();
-            return retVal;
+            return this.ocx.DoSave();
         }
         
         public virtual int DoSeal() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DoSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DoSeal();
-            return retVal;
+            return this.ocx.DoSeal();
         }
         
         public virtual string GetFilePath() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFilePath();
-            return retVal;
+            return this.ocx.GetFilePath();
         }
         
         public virtual int GetPageCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPageCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetPageCount();
-            return retVal;
+            return this.ocx.GetPageCount();
         }
         
         public virtual int GetCurrentPageNo() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentPageNo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCurrentPageNo();
-            return retVal;
+            return this.ocx.GetCurrentPageNo();
         }
         
         public virtual void GoToFirstPage() {
@@ -260,16 +251,14 @@ namespace AxSybeLor {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSignature();
-            return retVal;
+            return this.ocx.GetSignature();
         }
         
         public virtual int HasSignature() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HasSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.HasSignature();
-            return retVal;
+            return this.ocx.HasSignature();
         }
         
         public virtual void ShowHideToolbarBtn(string config) {
@@ -297,96 +286,84 @@ namespace AxSybeLor {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SetSealMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SetSealMode(sealmode);
-            return retVal;
+            return this.ocx.SetSealMode(sealmode);
         }
         
         public virtual int OpenRemoteFile(string url, string filename) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenRemoteFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.OpenRemoteFile(url, filename);
-            return retVal;
+            return this.ocx.OpenRemoteFile(url, filename);
         }
         
         public virtual int PostFileToRemote(string url, string param) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PostFileToRemote", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PostFileToRemote(url, param);
-            return retVal;
+            return this.ocx.PostFileToRemote(url, param);
         }
         
         public virtual string GetTempSignature() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetTempSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetTempSignature();
-            return retVal;
+            return this.ocx.GetTempSignature();
         }
         
         public virtual int HasTempSignature() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HasTempSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.HasTempSignature();
-            return retVal;
+            return this.ocx.HasTempSignature();
         }
         
         public virtual int OpenFileDialog() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OpenFileDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.OpenFileDialog();
-            return retVal;
+            return this.ocx.OpenFileDialog();
         }
         
         public virtual int SaveAsFileDialog() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveAsFileDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SaveAsFileDialog();
-            return retVal;
+            return this.ocx.SaveAsFileDialog();
         }
         
         public virtual int GetSignatureCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetSignatureCount();
-            return retVal;
+            return this.ocx.GetSignatureCount();
         }
         
         public virtual int GetTempSignatureCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetTempSignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetTempSignatureCount();
-            return retVal;
+            return this.ocx.GetTempSignatureCount();
         }
         
         public virtual string GetVerInfo() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetVerInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVerInfo();
-            return retVal;
+            return this.ocx.GetVerInfo();
         }
         
         public virtual int PrintFile() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("PrintFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.PrintFile();
-            return retVal;
+            return this.ocx.PrintFile();
         }
         
         public virtual int CloseFile() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CloseFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.CloseFile();
-            return retVal;
+            return this.ocx.CloseFile();
         }
         
         /// <summary>
@@ -397,40 +374,35 @@ namespace AxSybeLor {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DoPosSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DoPosSeal(page, x, y);
-            return retVal;
+            return this.ocx.DoPosSeal(page, x, y);
         }
         
         public virtual int DoKeywordSeal(string keyword, int pageNum) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DoKeywordSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DoKeywordSeal(keyword, pageNum);
-            return retVal;
+            return this.ocx.DoKeywordSeal(keyword, pageNum);
         }
         
         public virtual int DoRevoke() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("DoRevoke", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.DoRevoke();
-            return retVal;
+            return this.ocx.DoRevoke();
         }
         
         public virtual int SaveAsFile(string savePath) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SaveAsFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SaveAsFile(savePath);
-            return retVal;
+            return this.ocx.SaveAsFile(savePath);
         }
         
         public virtual string GetStampStrs() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetStampStrs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetStampStrs();
-            return retVal;
+            return this.ocx.GetStampStrs();
         }
         
         /// <summary>
