@@ -388,8 +388,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddGenerateCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return retVal;
+            return this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         public virtual int AddQRCodeEx(string numStr, string search_string, float picWidth, float picHeight)
@@ -398,8 +397,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddQRCodeEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.AddQRCodeEx(numStr, search_string, picWidth, picHeight);
-            return retVal;
+            return this.ocx.AddQRCodeEx(numStr, search_string, picWidth, picHeight);
         }
         
         public virtual bool OpenFileAndHideAllText(string file_path, string password, string searchstring, bool bMatchCase, bool bMatchWholeWord)
@@ -408,8 +406,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenFileAndHideAllText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return retVal;
+            return this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
         
         public virtual bool OpenFileAndHighlightAllText(string file_path, string password, string searchstring, bool bMatchCase, bool bMatchWholeWord)
@@ -418,8 +415,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenFileAndHighlightAllText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OpenFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return retVal;
+            return this.ocx.OpenFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
         
         public virtual void PrintWithDialog()
@@ -497,8 +493,7 @@ namespace AxTZPDFViewerLib
             }
             // The explicit cast fixes the return type at float regardless of the numeric type the
             // interop interface reports.
-            float retVal =  ((float)(this.ocx.GetPageHeight(nPageIndex)));
-            return retVal;
+            return ((float)(this.ocx.GetPageHeight(nPageIndex)));
         }
         
         public virtual float GetPageWidth(short nPageIndex)
@@ -507,8 +502,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPageWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal =  ((float)(this.ocx.GetPageWidth(nPageIndex)));
-            return retVal;
+            return ((float)(this.ocx.GetPageWidth(nPageIndex)));
         }
         
         /// <summary>
@@ -521,8 +515,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddWaterMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.AddWaterMark(page, szString, left, bottom, fontsize, fontcolor, textmode, alpha, rotate);
-            return retVal;
+            return this.ocx.AddWaterMark(page, szString, left, bottom, fontsize, fontcolor, textmode, alpha, rotate);
         }
         
         public virtual bool VerifySignatureState(short nSignatureIndex)
@@ -531,8 +524,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("VerifySignatureState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.VerifySignatureState(nSignatureIndex);
-            return retVal;
+            return this.ocx.VerifySignatureState(nSignatureIndex);
         }
         
         public virtual bool FileExists(string file_path)
@@ -541,8 +533,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("FileExists", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.FileExists(file_path);
-            return retVal;
+            return this.ocx.FileExists(file_path);
         }
         
         /// <summary>
@@ -564,8 +555,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("SaveAs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.SaveAs(strFileName);
-            return retVal;
+            return this.ocx.SaveAs(strFileName);
         }
         
         public virtual short ShowFullScreen(short nMode)
@@ -574,8 +564,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("ShowFullScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.ShowFullScreen(nMode);
-            return retVal;
+            return this.ocx.ShowFullScreen(nMode);
         }
         
         public virtual int MergeFile(string strPath, string password)
@@ -584,8 +573,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("MergeFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.MergeFile(strPath, password);
-            return retVal;
+            return this.ocx.MergeFile(strPath, password);
         }
         
         public virtual void AddMergeDataFromFile(string strFilePath)
@@ -612,8 +600,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetNewAppendSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetNewAppendSignature();
-            return retVal;
+            return this.ocx.GetNewAppendSignature();
         }
         
         /// <summary>
@@ -626,8 +613,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("USBKeyReady", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.USBKeyReady();
-            return retVal;
+            return this.ocx.USBKeyReady();
         }
         
         public virtual void AddLicense(string code)
@@ -645,8 +631,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetRealSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetRealSignature(strParam);
-            return retVal;
+            return this.ocx.GetRealSignature(strParam);
         }
         
         public virtual bool MergeRealSignature(string fileName, string signInfo)
@@ -655,8 +640,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("MergeRealSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.MergeRealSignature(fileName, signInfo);
-            return retVal;
+            return this.ocx.MergeRealSignature(fileName, signInfo);
         }
         
         public virtual string ReadSealInfoBase64()
@@ -665,8 +649,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadSealInfoBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.ReadSealInfoBase64();
-            return retVal;
+            return this.ocx.ReadSealInfoBase64();
         }
         
         public virtual void SetUI(int value)
@@ -697,8 +680,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromMouseType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.AddSignatureFromMouseType(nPageStart, nPageEnd, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromMouseType(nPageStart, nPageEnd, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual void ShowSealDlgEx(int mode)
@@ -716,8 +698,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GotoBookMarkByBookMarkName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.GotoBookMarkByBookMarkName(strBookMarkName);
-            return retVal;
+            return this.ocx.GotoBookMarkByBookMarkName(strBookMarkName);
         }
         
         /// <summary>
@@ -731,8 +712,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurPageNo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal =  this.ocx.GetCurPageNo();
-            return retVal;
+            return this.ocx.GetCurPageNo();
         }
         
         public virtual short OpenFileByBase64(string fileBase64)
@@ -741,8 +721,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenFileByBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.OpenFileByBase64(fileBase64);
-            return retVal;
+            return this.ocx.OpenFileByBase64(fileBase64);
         }
         
         public virtual short TZInsertMoreESeal()
@@ -751,8 +730,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZInsertMoreESeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZInsertMoreESeal();
-            return retVal;
+            return this.ocx.TZInsertMoreESeal();
         }
         
         public virtual string TZGetSealInfo()
@@ -761,8 +739,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZGetSealInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.TZGetSealInfo();
-            return retVal;
+            return this.ocx.TZGetSealInfo();
         }
         
         public virtual short TZSetDisplayMode(short mode)
@@ -771,8 +748,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZSetDisplayMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZSetDisplayMode(mode);
-            return retVal;
+            return this.ocx.TZSetDisplayMode(mode);
         }
         
         public virtual short TZDelAllSeals()
@@ -781,8 +757,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZDelAllSeals", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZDelAllSeals();
-            return retVal;
+            return this.ocx.TZDelAllSeals();
         }
         
         public virtual bool Ep_OpenFile(string filePath, string password, string destPath)
@@ -791,8 +766,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_OpenFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.Ep_OpenFile(filePath, password, destPath);
-            return retVal;
+            return this.ocx.Ep_OpenFile(filePath, password, destPath);
         }
         
         public virtual void Ep_CloseFile()
@@ -828,8 +802,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetCurrentFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_GetCurrentFilePath();
-            return retVal;
+            return this.ocx.Ep_GetCurrentFilePath();
         }
         
         public virtual void Ep_AddAboutLicense(string signLicense)
@@ -847,8 +820,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_GetVersion();
-            return retVal;
+            return this.ocx.Ep_GetVersion();
         }
         
         public virtual uint Ep_GetPageCount()
@@ -857,8 +829,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetPageCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal =  this.ocx.Ep_GetPageCount();
-            return retVal;
+            return this.ocx.Ep_GetPageCount();
         }
         
         public virtual uint Ep_GetCurrentPageNo()
@@ -867,8 +838,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetCurrentPageNo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal =  this.ocx.Ep_GetCurrentPageNo();
-            return retVal;
+            return this.ocx.Ep_GetCurrentPageNo();
         }
         
         public virtual void Ep_GoToPage(short pageNo)
@@ -895,8 +865,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_PrintFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal =  this.ocx.Ep_PrintFile();
-            return retVal;
+            return this.ocx.Ep_PrintFile();
         }
         
         public virtual void Ep_GoToNextPage()
@@ -941,8 +910,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetSignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Ep_GetSignatureCount();
-            return retVal;
+            return this.ocx.Ep_GetSignatureCount();
         }
         
         public virtual string Ep_GetSignatureData()
@@ -951,8 +919,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetSignatureData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_GetSignatureData();
-            return retVal;
+            return this.ocx.Ep_GetSignatureData();
         }
         
         public virtual string Ep_GetHashSignatureData(string hashData)
@@ -961,8 +928,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetHashSignatureData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_GetHashSignatureData(hashData);
-            return retVal;
+            return this.ocx.Ep_GetHashSignatureData(hashData);
         }
         
         public virtual string Ep_GetFileHashOnServer(string filePath)
@@ -971,8 +937,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetFileHashOnServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_GetFileHashOnServer(filePath);
-            return retVal;
+            return this.ocx.Ep_GetFileHashOnServer(filePath);
         }
         
         public virtual string Ep_GetSignatureInfo()
@@ -981,8 +946,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetSignatureInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_GetSignatureInfo();
-            return retVal;
+            return this.ocx.Ep_GetSignatureInfo();
         }
         
         public virtual bool Ep_AddSignatureFromKeyWord(string strText, short nSignatureIndex, string strUsbkeyPassword, short nParam, short nDeltaPos)
@@ -991,8 +955,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_AddSignatureFromKeyWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.Ep_AddSignatureFromKeyWord(strText, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
-            return retVal;
+            return this.ocx.Ep_AddSignatureFromKeyWord(strText, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
         }
         
         public virtual int Ep_AddSignatureFromKeyPosition(short nPage, short nXPos, short nYPos, short nSignatureIndex, string strUsbkeyPassword)
@@ -1001,8 +964,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_AddSignatureFromKeyPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.Ep_AddSignatureFromKeyPosition(nPage, nXPos, nYPos, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.Ep_AddSignatureFromKeyPosition(nPage, nXPos, nYPos, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual void Ep_EnableDeleteSign(bool bEnable)
@@ -1020,8 +982,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_AddGenerateCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
-            return retVal;
+            return this.ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
         }
         
         public virtual int Ep_AddWaterMark(short nPageIndex, string strWaterMarkContent, float left, float bottom, float picHeight, float picWidth, short alpha, short rotate)
@@ -1030,8 +991,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_AddWaterMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, left, bottom, picHeight, picWidth, alpha, rotate);
-            return retVal;
+            return this.ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         public virtual short Ep_AddComment(short nPageIndex, short nXPos, short nYPos, string strContent, string strAuthor)
@@ -1040,8 +1000,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_AddComment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return retVal;
+            return this.ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
         
         public virtual string Ep_GetComment()
@@ -1050,8 +1009,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetComment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_GetComment();
-            return retVal;
+            return this.ocx.Ep_GetComment();
         }
         
         public virtual short Ep_SaveComment()
@@ -1060,8 +1018,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_SaveComment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Ep_SaveComment();
-            return retVal;
+            return this.ocx.Ep_SaveComment();
         }
         
         public virtual short Ep_AppendSignData(string strSignatureData)
@@ -1070,8 +1027,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_AppendSignData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Ep_AppendSignData(strSignatureData);
-            return retVal;
+            return this.ocx.Ep_AppendSignData(strSignatureData);
         }
         
         public virtual short Ep_MergeServerSignature(string strPdfpath, string strSignatureData)
@@ -1080,8 +1036,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_MergeServerSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
-            return retVal;
+            return this.ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
         }
         
         public virtual short Ep_API_MergePDFSignature(string strPdfpath, string strSignatureData)
@@ -1090,8 +1045,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_API_MergePDFSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
-            return retVal;
+            return this.ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
         }
         
         public virtual short Ep_AddCommentFromNote(string strNotesInfo, string strVal)
@@ -1100,8 +1054,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_AddCommentFromNote", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
-            return retVal;
+            return this.ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
         }
         
         /// <summary>
@@ -1114,8 +1067,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_InitCloudStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_InitCloudStamp(userAccount, userPassword, ip, port, certSN);
-            return retVal;
+            return this.ocx.Ep_InitCloudStamp(userAccount, userPassword, ip, port, certSN);
         }
         
         public virtual void Ep_SetMode(short controlMode)
@@ -1151,8 +1103,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_Upload", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.Ep_Upload(strURL);
-            return retVal;
+            return this.ocx.Ep_Upload(strURL);
         }
         
         public virtual string Ep_GetPreSignatureData()
@@ -1161,8 +1112,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Ep_GetPreSignatureData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.Ep_GetPreSignatureData();
-            return retVal;
+            return this.ocx.Ep_GetPreSignatureData();
         }
         
         public virtual short TZPingweiSign()
@@ -1171,8 +1121,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPingweiSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPingweiSign();
-            return retVal;
+            return this.ocx.TZPingweiSign();
         }
         
         public virtual short TZSetSignMode(short isPwSign)
@@ -1181,8 +1130,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZSetSignMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZSetSignMode(isPwSign);
-            return retVal;
+            return this.ocx.TZSetSignMode(isPwSign);
         }
         
         /// <summary>
@@ -1204,8 +1152,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZOpenPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZOpenPdf();
-            return retVal;
+            return this.ocx.TZOpenPdf();
         }
         
         public virtual short TZClosePdf()
@@ -1214,8 +1161,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZClosePdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZClosePdf();
-            return retVal;
+            return this.ocx.TZClosePdf();
         }
         
         public virtual short TZPrintPdf()
@@ -1224,8 +1170,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPrintPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPrintPdf();
-            return retVal;
+            return this.ocx.TZPrintPdf();
         }
         
         public virtual short TZFWPrintPdf(string userName)
@@ -1234,8 +1179,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZFWPrintPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZFWPrintPdf(userName);
-            return retVal;
+            return this.ocx.TZFWPrintPdf(userName);
         }
         
         public virtual short TZInsertESeal()
@@ -1244,8 +1188,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZInsertESeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZInsertESeal();
-            return retVal;
+            return this.ocx.TZInsertESeal();
         }
         
         public virtual short TZInsertHW()
@@ -1254,8 +1197,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZInsertHW", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZInsertHW();
-            return retVal;
+            return this.ocx.TZInsertHW();
         }
         
         public virtual short TZInsertQFESeal()
@@ -1264,8 +1206,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZInsertQFESeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZInsertQFESeal();
-            return retVal;
+            return this.ocx.TZInsertQFESeal();
         }
         
         public virtual short TZSysSet()
@@ -1274,8 +1215,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZSysSet", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZSysSet();
-            return retVal;
+            return this.ocx.TZSysSet();
         }
         
         public virtual short TZBatchVerify()
@@ -1284,8 +1224,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZBatchVerify", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZBatchVerify();
-            return retVal;
+            return this.ocx.TZBatchVerify();
         }
         
         public virtual short TZOpenPdfByPath(string szFilePath, short iType)
@@ -1294,8 +1233,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZOpenPdfByPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZOpenPdfByPath(szFilePath, iType);
-            return retVal;
+            return this.ocx.TZOpenPdfByPath(szFilePath, iType);
         }
         
         public virtual short TZPdfSaveAs()
@@ -1304,8 +1242,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPdfSaveAs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPdfSaveAs();
-            return retVal;
+            return this.ocx.TZPdfSaveAs();
         }
         
         public virtual void TZPdfTest()
@@ -1323,8 +1260,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPrintRealPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPrintRealPdf();
-            return retVal;
+            return this.ocx.TZPrintRealPdf();
         }
         
         public virtual bool HttpInit()
@@ -1333,8 +1269,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("HttpInit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.HttpInit();
-            return retVal;
+            return this.ocx.HttpInit();
         }
         
         public virtual bool HttpAddPostString(string filedName, string fieldValue)
@@ -1343,8 +1278,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.HttpAddPostString(filedName, fieldValue);
-            return retVal;
+            return this.ocx.HttpAddPostString(filedName, fieldValue);
         }
         
         public virtual bool HttpAddPostFile(string fieldName, string fileName)
@@ -1353,8 +1287,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.HttpAddPostFile(fieldName, fileName);
-            return retVal;
+            return this.ocx.HttpAddPostFile(fieldName, fileName);
         }
         
         public virtual bool HttpPost(string url)
@@ -1363,8 +1296,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("HttpPost", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.HttpPost(url);
-            return retVal;
+            return this.ocx.HttpPost(url);
         }
         
         public virtual bool HttpAddPostCurrFile(string filedName, string reserved)
@@ -1373,8 +1305,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("HttpAddPostCurrFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.HttpAddPostCurrFile(filedName, reserved);
-            return retVal;
+            return this.ocx.HttpAddPostCurrFile(filedName, reserved);
         }
         
         public virtual short TZPdfZoomLarge()
@@ -1383,8 +1314,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPdfZoomLarge", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPdfZoomLarge();
-            return retVal;
+            return this.ocx.TZPdfZoomLarge();
         }
         
         public virtual short TZPdfZoomSmall()
@@ -1393,8 +1323,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPdfZoomSmall", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPdfZoomSmall();
-            return retVal;
+            return this.ocx.TZPdfZoomSmall();
         }
         
         public virtual short TZPdfRotateRight()
@@ -1403,8 +1332,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPdfRotateRight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPdfRotateRight();
-            return retVal;
+            return this.ocx.TZPdfRotateRight();
         }
         
         public virtual short TZPdfRotateLeft()
@@ -1413,8 +1341,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPdfRotateLeft", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPdfRotateLeft();
-            return retVal;
+            return this.ocx.TZPdfRotateLeft();
         }
         
         public virtual short TZPdfSetWaterMarkText(string waterMarkText)
@@ -1423,8 +1350,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPdfSetWaterMarkText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPdfSetWaterMarkText(waterMarkText);
-            return retVal;
+            return this.ocx.TZPdfSetWaterMarkText(waterMarkText);
         }
         
         public virtual short TZPrintWithESeal(short pageNo, short x0, short y0, short x1, short y1)
@@ -1433,8 +1359,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPrintWithESeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZPrintWithESeal(pageNo, x0, y0, x1, y1);
-            return retVal;
+            return this.ocx.TZPrintWithESeal(pageNo, x0, y0, x1, y1);
         }
         
         public virtual short Test()
@@ -1443,8 +1368,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("Test", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Test();
-            return retVal;
+            return this.ocx.Test();
         }
         
         public virtual short TZInsertESealByKeyWord(string szKeyWord)
@@ -1453,8 +1377,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZInsertESealByKeyWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZInsertESealByKeyWord(szKeyWord);
-            return retVal;
+            return this.ocx.TZInsertESealByKeyWord(szKeyWord);
         }
         
         public virtual ushort TZPrintRealPdfWithRight(string userName)
@@ -1463,8 +1386,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZPrintRealPdfWithRight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ushort retVal =  this.ocx.TZPrintRealPdfWithRight(userName);
-            return retVal;
+            return this.ocx.TZPrintRealPdfWithRight(userName);
         }
         
         public virtual string TZGetKeyID()
@@ -1473,8 +1395,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZGetKeyID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.TZGetKeyID();
-            return retVal;
+            return this.ocx.TZGetKeyID();
         }
         
         public virtual short TZGoToPage(short pageNo)
@@ -1483,8 +1404,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZGoToPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZGoToPage(pageNo);
-            return retVal;
+            return this.ocx.TZGoToPage(pageNo);
         }
         
         public virtual short TZIsPdfSigned()
@@ -1493,8 +1413,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZIsPdfSigned", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZIsPdfSigned();
-            return retVal;
+            return this.ocx.TZIsPdfSigned();
         }
         
         public virtual short TZGetCurrentPageNum()
@@ -1503,8 +1422,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZGetCurrentPageNum", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZGetCurrentPageNum();
-            return retVal;
+            return this.ocx.TZGetCurrentPageNum();
         }
         
         public virtual string TZGetSignInfo()
@@ -1513,8 +1431,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZGetSignInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.TZGetSignInfo();
-            return retVal;
+            return this.ocx.TZGetSignInfo();
         }
         
         public virtual string TZGenQR(string tMString)
@@ -1523,8 +1440,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZGenQR", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.TZGenQR(tMString);
-            return retVal;
+            return this.ocx.TZGenQR(tMString);
         }
         
         public virtual short TZKeyWordSign(string keyWord)
@@ -1533,8 +1449,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZKeyWordSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZKeyWordSign(keyWord);
-            return retVal;
+            return this.ocx.TZKeyWordSign(keyWord);
         }
         
         public virtual short TZGetASealsToB(string aFile, string bFile)
@@ -1543,8 +1458,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZGetASealsToB", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZGetASealsToB(aFile, bFile);
-            return retVal;
+            return this.ocx.TZGetASealsToB(aFile, bFile);
         }
         
         public virtual short TZBatchVerify2()
@@ -1553,8 +1467,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZBatchVerify2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZBatchVerify2();
-            return retVal;
+            return this.ocx.TZBatchVerify2();
         }
         
         public virtual short TZOpenPdfByStream(string action)
@@ -1563,8 +1476,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZOpenPdfByStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZOpenPdfByStream(action);
-            return retVal;
+            return this.ocx.TZOpenPdfByStream(action);
         }
         
         public virtual short TZOpenPdfByFileBase64(string base64Data)
@@ -1573,8 +1485,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("TZOpenPdfByFileBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.TZOpenPdfByFileBase64(base64Data);
-            return retVal;
+            return this.ocx.TZOpenPdfByFileBase64(base64Data);
         }
         
         /// <summary>
@@ -1587,8 +1498,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("CallWebJs", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.CallWebJs(scriptCallback);
-            return retVal;
+            return this.ocx.CallWebJs(scriptCallback);
         }
         
         /// <summary>
@@ -1619,8 +1529,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("OpenFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OpenFile(filePath, password);
-            return retVal;
+            return this.ocx.OpenFile(filePath, password);
         }
         
         public virtual void CloseFile()
@@ -1638,8 +1547,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSDKVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetSDKVersion();
-            return retVal;
+            return this.ocx.GetSDKVersion();
         }
         
         public virtual string GetFilePath()
@@ -1648,8 +1556,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetFilePath();
-            return retVal;
+            return this.ocx.GetFilePath();
         }
         
         public virtual int GetPageCounts()
@@ -1658,8 +1565,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPageCounts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetPageCounts();
-            return retVal;
+            return this.ocx.GetPageCounts();
         }
         
         public virtual string GetCurrentSign2_MergeData()
@@ -1668,8 +1574,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentSign2_MergeData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetCurrentSign2_MergeData();
-            return retVal;
+            return this.ocx.GetCurrentSign2_MergeData();
         }
         
         public virtual bool MergeClientSignature(string strBase64)
@@ -1678,8 +1583,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("MergeClientSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.MergeClientSignature(strBase64);
-            return retVal;
+            return this.ocx.MergeClientSignature(strBase64);
         }
         
         /// <summary>
@@ -1692,8 +1596,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromNormalType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual void EnableDeleteSign(bool val)
@@ -1711,8 +1614,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromSearchType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual short GetCurrentSignatureCount()
@@ -1721,8 +1623,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentSignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.GetCurrentSignatureCount();
-            return retVal;
+            return this.ocx.GetCurrentSignatureCount();
         }
         
         public virtual bool GoToPageFromBookMark(string strBookMarkString)
@@ -1731,8 +1632,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("GoToPageFromBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.GoToPageFromBookMark(strBookMarkString);
-            return retVal;
+            return this.ocx.GoToPageFromBookMark(strBookMarkString);
         }
         
         public virtual void GoToPage(int page_index)
@@ -1750,8 +1650,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("AddComment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return retVal;
+            return this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
         
         public virtual void InitAuthorName(string csAuthor)
@@ -1769,8 +1668,7 @@ namespace AxTZPDFViewerLib
             {
                 throw new AxHost.InvalidActiveXStateException("InitPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.InitPrint(bEnablePrint);
-            return retVal;
+            return this.ocx.InitPrint(bEnablePrint);
         }
         
         /// <summary>
