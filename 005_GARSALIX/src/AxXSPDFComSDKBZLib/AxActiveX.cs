@@ -266,24 +266,21 @@ namespace AxXSPDFComSDKBZLib
             }
             // The return code comes from the control unchanged. This wrapper does not interpret
             // it.
-            int retVal = this.ocx.XS_API_AddSignatureMutiPageFromNormalType(nStartPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.XS_API_AddSignatureMutiPageFromNormalType(nStartPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual int XS_API_InitFileSignature(int lparam) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_InitFileSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_InitFileSignature(lparam);
-            return retVal;
+            return this.ocx.XS_API_InitFileSignature(lparam);
         }
         
         public virtual int XSFindTxtAndAddSignature(string strTxt, short nSignatureIndex, string strUsbkeyPassword, short nParam, int nDeltaPos, int nDeltaYPos) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAndAddSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSFindTxtAndAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos, nDeltaYPos);
-            return retVal;
+            return this.ocx.XSFindTxtAndAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos, nDeltaYPos);
         }
         
         /// <summary>
@@ -293,8 +290,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAndAddWaterMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSFindTxtAndAddWaterMark(strFindTxt, strWatermarkPath, nParam, nDeltaData, fZoom, nAngle);
-            return retVal;
+            return this.ocx.XSFindTxtAndAddWaterMark(strFindTxt, strWatermarkPath, nParam, nDeltaData, fZoom, nAngle);
         }
         
         public virtual void XSSetSignatureTransparency(short nTransparency) {
@@ -311,56 +307,49 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddSignatureFromNormalTypeEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_AddSignatureFromNormalTypeEx(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword, bDel);
-            return retVal;
+            return this.ocx.XS_API_AddSignatureFromNormalTypeEx(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword, bDel);
         }
         
         public virtual short XS_API_CaCheckSign(string aPageNo, short aSignType) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_CaCheckSign", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_CaCheckSign(aPageNo, aSignType);
-            return retVal;
+            return this.ocx.XS_API_CaCheckSign(aPageNo, aSignType);
         }
         
         public virtual string XS_API_XSGetPagesSealCountsEx(string strPageIndex, short nFlag) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPagesSealCountsEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XS_API_XSGetPagesSealCountsEx(strPageIndex, nFlag);
-            return retVal;
+            return this.ocx.XS_API_XSGetPagesSealCountsEx(strPageIndex, nFlag);
         }
         
         public virtual int XS_API_XSGetPagesSealCounts(string strPageIndex, short nFlag) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPagesSealCounts", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_XSGetPagesSealCounts(strPageIndex, nFlag);
-            return retVal;
+            return this.ocx.XS_API_XSGetPagesSealCounts(strPageIndex, nFlag);
         }
         
         public virtual string XS_API_XSGetAllTxt() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetAllTxt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XS_API_XSGetAllTxt();
-            return retVal;
+            return this.ocx.XS_API_XSGetAllTxt();
         }
         
         public virtual short XS_API_AddWaterMarkFromFile(short nStartPageIndex, short nEndPageIndex, string strWaterMarkFilePath, short nXPos, short nYPos, float fTransparency, float fZoom, short nAngle) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddWaterMarkFromFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_AddWaterMarkFromFile(nStartPageIndex, nEndPageIndex, strWaterMarkFilePath, nXPos, nYPos, fTransparency, fZoom, nAngle);
-            return retVal;
+            return this.ocx.XS_API_AddWaterMarkFromFile(nStartPageIndex, nEndPageIndex, strWaterMarkFilePath, nXPos, nYPos, fTransparency, fZoom, nAngle);
         }
         
         public virtual short XS_API_AddWaterMark(short nStartPageIndex, short nEndPageIndex, string @string, float left, float bottom, short fontsize, uint fontcolor, short alpha, short rotate) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddWaterMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_AddWaterMark(nStartPageIndex, nEndPageIndex, @string, left, bottom, fontsize, fontcolor, alpha, rotate);
-            return retVal;
+            return this.ocx.XS_API_AddWaterMark(nStartPageIndex, nEndPageIndex, @string, left, bottom, fontsize, fontcolor, alpha, rotate);
         }
         
         public virtual void XS_API_DelAllWaterMark() {
@@ -388,24 +377,21 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetTxtPositon", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XS_API_GetTxtPositon(bstrPath, bstrPwd, bstrKeyword);
-            return retVal;
+            return this.ocx.XS_API_GetTxtPositon(bstrPath, bstrPwd, bstrKeyword);
         }
         
         public virtual short XS_API_GoToPagePos(int nPageIndex, int nXPos, int nYPos) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GoToPagePos", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_GoToPagePos(nPageIndex, nXPos, nYPos);
-            return retVal;
+            return this.ocx.XS_API_GoToPagePos(nPageIndex, nXPos, nYPos);
         }
         
         public virtual string XSReadRealDocName() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadRealDocName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadRealDocName();
-            return retVal;
+            return this.ocx.XSReadRealDocName();
         }
         
         /// <summary>
@@ -416,8 +402,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetTimeSource", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_SetTimeSource(lType, lpUrl, lpUserName, password);
-            return retVal;
+            return this.ocx.XS_API_SetTimeSource(lType, lpUrl, lpUserName, password);
         }
         
         public virtual void XS_API_ShowThumbnailsPageNumber(int showParam) {
@@ -431,8 +416,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPageBmp", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_XSGetPageBmp(bPath, lPageNum);
-            return retVal;
+            return this.ocx.XS_API_XSGetPageBmp(bPath, lPageNum);
         }
 
         /// <summary>
@@ -460,8 +444,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetUserId", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_SetUserId(strUserId);
-            return retVal;
+            return this.ocx.XS_API_SetUserId(strUserId);
         }
         
         public virtual void PrintFile() {
@@ -475,32 +458,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSDKVersion", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSDKVersion();
-            return retVal;
+            return this.ocx.GetSDKVersion();
         }
         
         public virtual string GetFilePath() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilePath", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFilePath();
-            return retVal;
+            return this.ocx.GetFilePath();
         }
         
         public virtual short ShowFullScreen(short nMode) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFullScreen", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.ShowFullScreen(nMode);
-            return retVal;
+            return this.ocx.ShowFullScreen(nMode);
         }
         
         public virtual short AddComment(short nPageIndex, short nXPos, short nYPos, string strContent, string strAuthor) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddComment", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return retVal;
+            return this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
         
         public virtual void SetDelParam(int nDelParam) {
@@ -514,8 +493,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddGenerateCode", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return retVal;
+            return this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         /// <summary>
@@ -525,32 +503,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromSealType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromSealType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSealType, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromSealType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSealType, strUsbkeyPassword);
         }
         
         public virtual string GetRealSignature(string strParam) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRealSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetRealSignature(strParam);
-            return retVal;
+            return this.ocx.GetRealSignature(strParam);
         }
         
         public virtual bool USBKeyReady() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("USBKeyReady", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.USBKeyReady();
-            return retVal;
+            return this.ocx.USBKeyReady();
         }
         
         public virtual int XSExpandAllAnnots(int nFlag) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSExpandAllAnnots", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSExpandAllAnnots(nFlag);
-            return retVal;
+            return this.ocx.XSExpandAllAnnots(nFlag);
         }
         
         public virtual void XSSetDefaultMode(short nMode, short nFlag) {
@@ -564,48 +538,42 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddCommentsFromNotesInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSAddCommentsFromNotesInfo(strNotesInfo, strVal);
-            return retVal;
+            return this.ocx.XSAddCommentsFromNotesInfo(strNotesInfo, strVal);
         }
         
         public virtual string XSGetNotesInfo2(int nPageNo, short nFlag) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetNotesInfo2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetNotesInfo2(nPageNo, nFlag);
-            return retVal;
+            return this.ocx.XSGetNotesInfo2(nPageNo, nFlag);
         }
         
         public virtual short XSAddCommentsFromNotesInfo2(string strNotesInfo, short nFlag, string strVal) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddCommentsFromNotesInfo2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSAddCommentsFromNotesInfo2(strNotesInfo, nFlag, strVal);
-            return retVal;
+            return this.ocx.XSAddCommentsFromNotesInfo2(strNotesInfo, nFlag, strVal);
         }
         
         public virtual short SaveCommentsToFile() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveCommentsToFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SaveCommentsToFile();
-            return retVal;
+            return this.ocx.SaveCommentsToFile();
         }
         
         public virtual string XSGetPDFDocState() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPDFDocState", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetPDFDocState();
-            return retVal;
+            return this.ocx.XSGetPDFDocState();
         }
         
         public virtual short XSSetPDFDocState(string strState) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSetPDFDocState", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSSetPDFDocState(strState);
-            return retVal;
+            return this.ocx.XSSetPDFDocState(strState);
         }
         
         public virtual void XSSetAutoHideToolBar(short nFlag) {
@@ -619,8 +587,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoPageByNoteInfo2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSGotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
-            return retVal;
+            return this.ocx.XSGotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
         }
         
         public virtual void XSSetDelParam(int nDelParam) {
@@ -655,16 +622,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllXMLSealInfoFromPDF", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadAllXMLSealInfoFromPDF(nParam);
-            return retVal;
+            return this.ocx.XSReadAllXMLSealInfoFromPDF(nParam);
         }
         
         public virtual short XSLimitSealArea(short nPage, short nStartX, short nStartY, short nEndX, short nEndY, short nAll) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSLimitSealArea", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSLimitSealArea(nPage, nStartX, nStartY, nEndX, nEndY, nAll);
-            return retVal;
+            return this.ocx.XSLimitSealArea(nPage, nStartX, nStartY, nEndX, nEndY, nAll);
         }
         
         public virtual void XSSetAStyleToolBar(short nFlag) {
@@ -678,8 +643,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowPrintPreview", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSShowPrintPreview(nIndex, nIndex2, nFlag);
-            return retVal;
+            return this.ocx.XSShowPrintPreview(nIndex, nIndex2, nFlag);
         }
         
         public virtual void XSSetFileSizeLimit(float lFileSize, string strMsg) {
@@ -700,16 +664,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetRealSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetRealSignature(strParam);
-            return retVal;
+            return this.ocx.XSGetRealSignature(strParam);
         }
         
         public virtual short SetShowSealDlgParamEx(string strSealPath, string strSealName, short nSealMode, short nShowDlg, short nSignatureMode, string strParam) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowSealDlgParamEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SetShowSealDlgParamEx(strSealPath, strSealName, nSealMode, nShowDlg, nSignatureMode, strParam);
-            return retVal;
+            return this.ocx.SetShowSealDlgParamEx(strSealPath, strSealName, nSealMode, nShowDlg, nSignatureMode, strParam);
         }
         
         public virtual void ZoomLevel(string strZoomLevel) {
@@ -730,56 +692,49 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSetHandWriteParams", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSSetHandWriteParams(strFindTxt, nPageIndex, lParam1, lParam2, lParam3, lParam4, strPwd, strParam);
-            return retVal;
+            return this.ocx.XSSetHandWriteParams(strFindTxt, nPageIndex, lParam1, lParam2, lParam3, lParam4, strPwd, strParam);
         }
         
         public virtual string XSHashDigitalSignature(string bstrHashVal) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSHashDigitalSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSHashDigitalSignature(bstrHashVal);
-            return retVal;
+            return this.ocx.XSHashDigitalSignature(bstrHashVal);
         }
         
         public virtual string XSHashDigitalSignatureEx(string bstrHashVal) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSHashDigitalSignatureEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSHashDigitalSignatureEx(bstrHashVal);
-            return retVal;
+            return this.ocx.XSHashDigitalSignatureEx(bstrHashVal);
         }
         
         public virtual int SaveAsImg(string desDir) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAsImg", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SaveAsImg(desDir);
-            return retVal;
+            return this.ocx.SaveAsImg(desDir);
         }
         
         public virtual int HWSecondScreen(string lpPwd) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HWSecondScreen", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.HWSecondScreen(lpPwd);
-            return retVal;
+            return this.ocx.HWSecondScreen(lpPwd);
         }
         
         public virtual int XSSocketSendFile(string file_path) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSocketSendFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSSocketSendFile(file_path);
-            return retVal;
+            return this.ocx.XSSocketSendFile(file_path);
         }
         
         public virtual int XSSendFileToAndroid(string lpPwd) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSendFileToAndroid", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSSendFileToAndroid(lpPwd);
-            return retVal;
+            return this.ocx.XSSendFileToAndroid(lpPwd);
         }
         
         public virtual void XS_API_AddAboutLicense(string strCode) {
@@ -793,8 +748,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSignatureInfo(nSignatureIndex);
-            return retVal;
+            return this.ocx.GetSignatureInfo(nSignatureIndex);
         }
         
         public virtual void EnableSignaturePassword(bool bEnable) {
@@ -808,8 +762,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileDataEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFileDataEx();
-            return retVal;
+            return this.ocx.GetFileDataEx();
         }
         
         public virtual void ShowBookMarkTool(bool bEnable) {
@@ -823,40 +776,35 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteBookMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeleteBookMark(strBookMarkString, isAll, nIndex);
-            return retVal;
+            return this.ocx.DeleteBookMark(strBookMarkString, isAll, nIndex);
         }
         
         public virtual bool RenameBookMark(string strBookMarkString, string strNewBookMarkString, int nIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("RenameBookMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.RenameBookMark(strBookMarkString, strNewBookMarkString, nIndex);
-            return retVal;
+            return this.ocx.RenameBookMark(strBookMarkString, strNewBookMarkString, nIndex);
         }
         
         public virtual bool InsertBookMark(string strBookMarkStringAfter, string strNewBookMarkString, int flPos, int nIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertBookMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InsertBookMark(strBookMarkStringAfter, strNewBookMarkString, flPos, nIndex);
-            return retVal;
+            return this.ocx.InsertBookMark(strBookMarkStringAfter, strNewBookMarkString, flPos, nIndex);
         }
         
         public virtual int GetVScrollLocation() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVScrollLocation", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVScrollLocation();
-            return retVal;
+            return this.ocx.GetVScrollLocation();
         }
         
         public virtual string GetNoteInfo() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNoteInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetNoteInfo();
-            return retVal;
+            return this.ocx.GetNoteInfo();
         }
         
         public virtual void OpenFileForPrinterEx(string file_path) {
@@ -877,16 +825,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromFile(nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromFile(nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual bool AddSignatureFromFileEx(string strFileName, int nBeginPage, int nEndPage, float dbXAxisCoordinate, float dbYAxisCoordinate, short nSignatureIndex, string strUsbkeyPassword) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromFileEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromFileEx(strFileName, nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromFileEx(strFileName, nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual void InitSignKeys(string strUsbKeyNumList) {
@@ -907,32 +853,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSStartSpeaking", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSStartSpeaking();
-            return retVal;
+            return this.ocx.XSStartSpeaking();
         }
         
         public virtual short XSStopSpeaking() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSStopSpeaking", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSStopSpeaking();
-            return retVal;
+            return this.ocx.XSStopSpeaking();
         }
         
         public virtual short XSPauseSpeaking() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPauseSpeaking", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSPauseSpeaking();
-            return retVal;
+            return this.ocx.XSPauseSpeaking();
         }
         
         public virtual short XSResumeSpeaking() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSResumeSpeaking", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSResumeSpeaking();
-            return retVal;
+            return this.ocx.XSResumeSpeaking();
         }
         
         public virtual void XSSetShowMode(short nShowMode) {
@@ -946,8 +888,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetAllTxt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetAllTxt();
-            return retVal;
+            return this.ocx.XSGetAllTxt();
         }
         
         /// <summary>
@@ -958,8 +899,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSOpenFromStream", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.XSOpenFromStream(fileStream);
-            return retVal;
+            return this.ocx.XSOpenFromStream(fileStream);
         }
         
         /// <summary>
@@ -970,96 +910,84 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSaveAsStream", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object retVal = this.ocx.XSSaveAsStream();
-            return retVal;
+            return this.ocx.XSSaveAsStream();
         }
         
         public virtual short AddCustomizeSignatureFromNormalType(short nStartPageIndex, short nEndPageIndex, float dbXAxisCoordinate, float dbYAxisCoordinate, short nSignatureIndex, string strUsbkeyPassword) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCustomizeSignatureFromNormalType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.AddCustomizeSignatureFromNormalType(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddCustomizeSignatureFromNormalType(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual string XSGetPagesSealCountsEx(string strPageIndex, short nFlag) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPagesSealCountsEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetPagesSealCountsEx(strPageIndex, nFlag);
-            return retVal;
+            return this.ocx.XSGetPagesSealCountsEx(strPageIndex, nFlag);
         }
         
         public virtual short CaCheckSign(string aPageNo, short aSignType) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CaCheckSign", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.CaCheckSign(aPageNo, aSignType);
-            return retVal;
+            return this.ocx.CaCheckSign(aPageNo, aSignType);
         }
         
         public virtual short XSGotoBookMarkByBookMarkName(string strBookMarkName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoBookMarkByBookMarkName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSGotoBookMarkByBookMarkName(strBookMarkName);
-            return retVal;
+            return this.ocx.XSGotoBookMarkByBookMarkName(strBookMarkName);
         }
         
         public virtual short XSShowFullScreen(short nMode) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowFullScreen", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSShowFullScreen(nMode);
-            return retVal;
+            return this.ocx.XSShowFullScreen(nMode);
         }
         
         public virtual string XSGetAllLinksName(int nIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetAllLinksName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetAllLinksName(nIndex);
-            return retVal;
+            return this.ocx.XSGetAllLinksName(nIndex);
         }
         
         public virtual short XSGotoBookMarkByBookMarkNameNoSensitive(string strBookMarkName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoBookMarkByBookMarkNameNoSensitive", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSGotoBookMarkByBookMarkNameNoSensitive(strBookMarkName);
-            return retVal;
+            return this.ocx.XSGotoBookMarkByBookMarkNameNoSensitive(strBookMarkName);
         }
         
         public virtual int XSGotoPageByNoteInfo(int nPageNo, int posX, int posY) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoPageByNoteInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSGotoPageByNoteInfo(nPageNo, posX, posY);
-            return retVal;
+            return this.ocx.XSGotoPageByNoteInfo(nPageNo, posX, posY);
         }
         
         public virtual string XSGetNotesInfo(int nPageNo) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetNotesInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetNotesInfo(nPageNo);
-            return retVal;
+            return this.ocx.XSGetNotesInfo(nPageNo);
         }
         
         public virtual short FX_SignPDF_GetCurrentSignatureCount() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetCurrentSignatureCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.FX_SignPDF_GetCurrentSignatureCount();
-            return retVal;
+            return this.ocx.FX_SignPDF_GetCurrentSignatureCount();
         }
         
         public virtual string FX_SignPDF_GetFilePath() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetFilePath", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.FX_SignPDF_GetFilePath();
-            return retVal;
+            return this.ocx.FX_SignPDF_GetFilePath();
         }
         
         public virtual void FX_SignPDF_EnableLockPDF(bool bIsLock) {
@@ -1094,32 +1022,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_ValidSignatureState", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FX_SignPDF_ValidSignatureState(nSignatureIndex);
-            return retVal;
+            return this.ocx.FX_SignPDF_ValidSignatureState(nSignatureIndex);
         }
         
         public virtual bool FX_SignPDF_InitPrint(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_InitPrint", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FX_SignPDF_InitPrint(bEnablePrint);
-            return retVal;
+            return this.ocx.FX_SignPDF_InitPrint(bEnablePrint);
         }
         
         public virtual bool FX_SignPDF_InitPrintSignature(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_InitPrintSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FX_SignPDF_InitPrintSignature(bEnablePrint);
-            return retVal;
+            return this.ocx.FX_SignPDF_InitPrintSignature(bEnablePrint);
         }
         
         public virtual string FX_SignPDF_GetVersion() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetVersion", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.FX_SignPDF_GetVersion();
-            return retVal;
+            return this.ocx.FX_SignPDF_GetVersion();
         }
         
         public virtual void FX_SignPDF_InitUsbKeyState(bool bEnableUsbKey) {
@@ -1133,40 +1057,35 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergeDataToRemoteServer", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.FX_SignPDF_GetSignatureMergeDataToRemoteServer();
-            return retVal;
+            return this.ocx.FX_SignPDF_GetSignatureMergeDataToRemoteServer();
         }
         
         public virtual bool FX_SignPDF_FileExist(string file_path) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_FileExist", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FX_SignPDF_FileExist(file_path);
-            return retVal;
+            return this.ocx.FX_SignPDF_FileExist(file_path);
         }
         
         public virtual string FX_SignPDF_GetSignatureMergePosToRemoteServer() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergePosToRemoteServer", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.FX_SignPDF_GetSignatureMergePosToRemoteServer();
-            return retVal;
+            return this.ocx.FX_SignPDF_GetSignatureMergePosToRemoteServer();
         }
         
         public virtual string FX_SignPDF_GetSignatureMergeSizeToRemoteServer() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergeSizeToRemoteServer", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.FX_SignPDF_GetSignatureMergeSizeToRemoteServer();
-            return retVal;
+            return this.ocx.FX_SignPDF_GetSignatureMergeSizeToRemoteServer();
         }
         
         public virtual string GetCurrentSign2_MergeData() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSign2_MergeData", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCurrentSign2_MergeData();
-            return retVal;
+            return this.ocx.GetCurrentSign2_MergeData();
         }
         
         public virtual void AddMergeSignatureData(string strMergeSavePath) {
@@ -1180,16 +1099,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MergeSignature();
-            return retVal;
+            return this.ocx.MergeSignature();
         }
         
         public virtual bool MergeClientSignature(string strBase64) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeClientSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MergeClientSignature(strBase64);
-            return retVal;
+            return this.ocx.MergeClientSignature(strBase64);
         }
         
         public virtual void FX_SignPDF_EnableSignEncoder(bool bEnable) {
@@ -1231,24 +1148,21 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeletePage", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DeletePage(nStart, nCount);
-            return retVal;
+            return this.ocx.DeletePage(nStart, nCount);
         }
         
         public virtual bool InsertPage(string strPath, int nStartIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertPage", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InsertPage(strPath, nStartIndex);
-            return retVal;
+            return this.ocx.InsertPage(strPath, nStartIndex);
         }
         
         public virtual bool OpenFileAndHighlightAllText(string file_path, string password, string searchstring, bool bMatchCase, bool bMatchWholeWord) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileAndHighlightAllText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return retVal;
+            return this.ocx.OpenFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
         
         public virtual void FX_SignPDF_ShowAllSignatureInfo() {
@@ -1269,16 +1183,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileAndHideAllText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return retVal;
+            return this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
         
         public virtual int AddQRCodeEx(string numStr, string strFindText, float picHeight, float picWidth) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddQRCodeEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddQRCodeEx(numStr, strFindText, picHeight, picWidth);
-            return retVal;
+            return this.ocx.AddQRCodeEx(numStr, strFindText, picHeight, picWidth);
         }
         
         public virtual void SetProjectCspName(string strCspName) {
@@ -1299,16 +1211,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileData", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFileData();
-            return retVal;
+            return this.ocx.GetFileData();
         }
         
         public virtual bool UploadCurrentFile(string ftpName, string userName, string userPassword, int port, string filepath) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurrentFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.UploadCurrentFile(ftpName, userName, userPassword, port, filepath);
-            return retVal;
+            return this.ocx.UploadCurrentFile(ftpName, userName, userPassword, port, filepath);
         }
         
         public virtual void InitTimeStampParameter(string strURL, string strUserName, string strPassword) {
@@ -1322,24 +1232,21 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTimeStampSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddTimeStampSignature(strUnit, strSealName, strUserName, strDeletePassword, strUSBKEYNO, strPicPath, x, y);
-            return retVal;
+            return this.ocx.AddTimeStampSignature(strUnit, strSealName, strUserName, strDeletePassword, strUSBKEYNO, strPicPath, x, y);
         }
         
         public virtual bool InitPrint(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPrint", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InitPrint(bEnablePrint);
-            return retVal;
+            return this.ocx.InitPrint(bEnablePrint);
         }
         
         public virtual bool InitPrintSignature(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPrintSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InitPrintSignature(bEnablePrint);
-            return retVal;
+            return this.ocx.InitPrintSignature(bEnablePrint);
         }
         
         public virtual void InitUpLoadFileParameter(string serverName, string userName, string password, int port, string fileName) {
@@ -1353,8 +1260,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignActiveXVersion", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSignActiveXVersion();
-            return retVal;
+            return this.ocx.GetSignActiveXVersion();
         }
         
         public virtual void InitUsbKeyState(bool bEnableUsbKey) {
@@ -1368,8 +1274,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureMergeDataToRemoteServer", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSignatureMergeDataToRemoteServer();
-            return retVal;
+            return this.ocx.GetSignatureMergeDataToRemoteServer();
         }
         
         public virtual void ComparePDFFile(string strSorceFilePath, string strDestFilePath) {
@@ -1383,24 +1288,21 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FileExists", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FileExists(file_path);
-            return retVal;
+            return this.ocx.FileExists(file_path);
         }
         
         public virtual string GetSignatureMergePosToRemoteServer() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureMergePosToRemoteServer", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSignatureMergePosToRemoteServer();
-            return retVal;
+            return this.ocx.GetSignatureMergePosToRemoteServer();
         }
         
         public virtual string GetSignatureMergeSizeToRemoteServer() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureMergeSizeToRemoteServer", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSignatureMergeSizeToRemoteServer();
-            return retVal;
+            return this.ocx.GetSignatureMergeSizeToRemoteServer();
         }
         
         public virtual void DeleteAllWindowCertItems() {
@@ -1414,8 +1316,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportPFXCertTOIE", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ImportPFXCertTOIE(strPFXPath, strPassword);
-            return retVal;
+            return this.ocx.ImportPFXCertTOIE(strPFXPath, strPassword);
         }
         
         public virtual void EnableSignEncoder(bool bEnable) {
@@ -1443,8 +1344,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPFXFilePath", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InitPFXFilePath(strPFXFile, strPassword);
-            return retVal;
+            return this.ocx.InitPFXFilePath(strPFXFile, strPassword);
         }
         
         public virtual void InitUpLoadFileParameterEx(string strServiceUrl, string strFilePath, string strFileID, string strUserId, string strUserName, int iUsingType) {
@@ -1458,8 +1358,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRemoteFileTempPath", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetRemoteFileTempPath();
-            return retVal;
+            return this.ocx.GetRemoteFileTempPath();
         }
         
         public virtual void InitUpLoadFlag(bool bIsTradingCenter) {
@@ -1494,8 +1393,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_AddGenerateCode", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FX_SignPDF_AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return retVal;
+            return this.ocx.FX_SignPDF_AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         public virtual void FX_SignPDF_GoToFirstPage() {
@@ -1516,8 +1414,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GoToPageFromBookMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FX_SignPDF_GoToPageFromBookMark(strBookMarkString);
-            return retVal;
+            return this.ocx.FX_SignPDF_GoToPageFromBookMark(strBookMarkString);
         }
         
         public virtual void FX_SignPDF_SetSignatureParameter(bool bAutomaticsSignature, bool bDisplayTimestamp, bool bDisplayMessageBox, bool bAutoRotationSignature, bool bClickSignature, bool bDisplayEditSignatureButton, bool bDisplayRightDeleteButton, short iBmpPictureSize) {
@@ -1531,8 +1428,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetLogFile(filepath);
-            return retVal;
+            return this.ocx.SetLogFile(filepath);
         }
         
         public virtual void SetFacingCoverLeft(bool bLeft) {
@@ -1560,32 +1456,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableToolTip", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EnableToolTip(bEnable);
-            return retVal;
+            return this.ocx.EnableToolTip(bEnable);
         }
         
         public virtual bool OpenFtpFile(string ftpName, string userName, string userPassword, int port, string filepath, string filePassword, bool passive) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFtpFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenFtpFile(ftpName, userName, userPassword, port, filepath, filePassword, passive);
-            return retVal;
+            return this.ocx.OpenFtpFile(ftpName, userName, userPassword, port, filepath, filePassword, passive);
         }
         
         public virtual bool UploadCurFileToFTP(string ftpName, string userName, string userPassword, int port, string filepath) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurFileToFTP", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.UploadCurFileToFTP(ftpName, userName, userPassword, port, filepath);
-            return retVal;
+            return this.ocx.UploadCurFileToFTP(ftpName, userName, userPassword, port, filepath);
         }
         
         public virtual bool SetPDFMeasureUnit(short nType) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPDFMeasureUnit", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetPDFMeasureUnit(nType);
-            return retVal;
+            return this.ocx.SetPDFMeasureUnit(nType);
         }
         
         public virtual void SetCurrentWnd(int hWnd) {
@@ -1599,48 +1491,42 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserPassword", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetUserPassword(lpszNewValue);
-            return retVal;
+            return this.ocx.SetUserPassword(lpszNewValue);
         }
         
         public virtual bool SetUserPermission(int dwPermission) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserPermission", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetUserPermission(dwPermission);
-            return retVal;
+            return this.ocx.SetUserPermission(dwPermission);
         }
         
         public virtual bool SetOwnerPassword(string lpszNewValue) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetOwnerPassword", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SetOwnerPassword(lpszNewValue);
-            return retVal;
+            return this.ocx.SetOwnerPassword(lpszNewValue);
         }
         
         public virtual int GetCurrentWnd() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentWnd", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCurrentWnd();
-            return retVal;
+            return this.ocx.GetCurrentWnd();
         }
         
         public virtual int GetCtrlInstance() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCtrlInstance", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCtrlInstance();
-            return retVal;
+            return this.ocx.GetCtrlInstance();
         }
         
         public virtual bool GetPanelStatus() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPanelStatus", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetPanelStatus();
-            return retVal;
+            return this.ocx.GetPanelStatus();
         }
         
         public virtual void UnLockActiveXEx(string lpFolderName) {
@@ -1654,8 +1540,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowNavPanelByString", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShowNavPanelByString(lpszPanelName);
-            return retVal;
+            return this.ocx.ShowNavPanelByString(lpszPanelName);
         }
         
         /// <summary>
@@ -1666,8 +1551,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFirstEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindFirstEx(search_string, bMatchCase, bMatchWholeWord);
-            return retVal;
+            return this.ocx.FindFirstEx(search_string, bMatchCase, bMatchWholeWord);
         }
         
         public virtual void SetModulePath(string lpFolderName) {
@@ -1681,16 +1565,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurFileToFTPEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.UploadCurFileToFTPEx(filepath);
-            return retVal;
+            return this.ocx.UploadCurFileToFTPEx(filepath);
         }
         
         public virtual int AddQRCode(string numStr, int nPageIndex, float left, float bottom, float picHeight, float picWidth, short alpha, short rotate) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddQRCode", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddQRCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return retVal;
+            return this.ocx.AddQRCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         public virtual void GoToFirstPage() {
@@ -1711,8 +1593,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToPageFromBookMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GoToPageFromBookMark(strBookMarkString);
-            return retVal;
+            return this.ocx.GoToPageFromBookMark(strBookMarkString);
         }
         
         public virtual void InitSignatureParameter(bool bAutomaticsSignature, bool bDisplayTimestamp, bool bDisplayMessageBox, bool bAutoRotationSignature, bool bClickSignature, bool bDisplayEditSignatureButton, bool bDisplayRightDeleteButton) {
@@ -1726,32 +1607,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromSearchType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual bool AddSignatureFromHandWriteType(short nPageIndex, float dbXAxisCoordinate, float dbYAxisCoordinate) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromHandWriteType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromHandWriteType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate);
-            return retVal;
+            return this.ocx.AddSignatureFromHandWriteType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate);
         }
         
         public virtual bool ConvertDataToFile(string strBaseCode64, string strFileName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertDataToFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ConvertDataToFile(strBaseCode64, strFileName);
-            return retVal;
+            return this.ocx.ConvertDataToFile(strBaseCode64, strFileName);
         }
         
         public virtual string GetCurrentFilePath() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentFilePath", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCurrentFilePath();
-            return retVal;
+            return this.ocx.GetCurrentFilePath();
         }
         
         public virtual void InitLockFile(bool bIsLock) {
@@ -1772,48 +1649,42 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromDialog", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromDialog(nSignatureType, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromDialog(nSignatureType, strUsbkeyPassword);
         }
         
         public virtual string GetPageText(int nPageIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetPageText(nPageIndex);
-            return retVal;
+            return this.ocx.GetPageText(nPageIndex);
         }
         
         public virtual bool AddImageObject(int nPageIndex, float left, float bottom, float width, float height, string bmpFileName, short alpha, short rotate) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddImageObject", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddImageObject(nPageIndex, left, bottom, width, height, bmpFileName, alpha, rotate);
-            return retVal;
+            return this.ocx.AddImageObject(nPageIndex, left, bottom, width, height, bmpFileName, alpha, rotate);
         }
         
         public virtual bool FindFormFieldsTextFirst(string searchstring, bool bMatchCase) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFormFieldsTextFirst", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindFormFieldsTextFirst(searchstring, bMatchCase);
-            return retVal;
+            return this.ocx.FindFormFieldsTextFirst(searchstring, bMatchCase);
         }
         
         public virtual bool FindFormFieldsTextNext() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFormFieldsTextNext", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindFormFieldsTextNext();
-            return retVal;
+            return this.ocx.FindFormFieldsTextNext();
         }
         
         public virtual bool SubmitForm(string csDestination) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SubmitForm", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SubmitForm(csDestination);
-            return retVal;
+            return this.ocx.SubmitForm(csDestination);
         }
         
         /// <summary>
@@ -1824,32 +1695,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenBuffer", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenBuffer(vBuffer, size, password);
-            return retVal;
+            return this.ocx.OpenBuffer(vBuffer, size, password);
         }
         
         public virtual bool ExportAnnotsToFDFFile(string fDFFileName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportAnnotsToFDFFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ExportAnnotsToFDFFile(fDFFileName);
-            return retVal;
+            return this.ocx.ExportAnnotsToFDFFile(fDFFileName);
         }
         
         public virtual bool ImportAnnotsFromFDFFile(string fDFFileName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportAnnotsFromFDFFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ImportAnnotsFromFDFFile(fDFFileName);
-            return retVal;
+            return this.ocx.ImportAnnotsFromFDFFile(fDFFileName);
         }
         
         public virtual short CountHyperLinks(short nPageIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CountHyperLinks", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.CountHyperLinks(nPageIndex);
-            return retVal;
+            return this.ocx.CountHyperLinks(nPageIndex);
         }
         
         public virtual void HighlightHyperLink(short nPageIndex, short nLinkIndex) {
@@ -1863,8 +1730,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSelectedText();
-            return retVal;
+            return this.ocx.GetSelectedText();
         }
         
         public virtual void ShowDocumentInfoDialog() {
@@ -1920,16 +1786,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDocPermissions", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetDocPermissions();
-            return retVal;
+            return this.ocx.GetDocPermissions();
         }
         
         public virtual int GetVisibleLeftTopPage() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleLeftTopPage", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetVisibleLeftTopPage();
-            return retVal;
+            return this.ocx.GetVisibleLeftTopPage();
         }
         
         public virtual void SetBDrawAnnot(bool bDrawAnnot) {
@@ -1943,32 +1807,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDualPage", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsDualPage(pageIndex);
-            return retVal;
+            return this.ocx.IsDualPage(pageIndex);
         }
         
         public virtual bool AddWaterMark(short page, string @string, float left, float bottom, short fontsize, uint fontcolor, short textmode, short alpha, short rotate) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddWaterMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddWaterMark(page, @string, left, bottom, fontsize, fontcolor, textmode, alpha, rotate);
-            return retVal;
+            return this.ocx.AddWaterMark(page, @string, left, bottom, fontsize, fontcolor, textmode, alpha, rotate);
         }
         
         public virtual bool ExportPagesToPDF(string lpszPDFFileName, string lpszPageRangeString) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportPagesToPDF", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ExportPagesToPDF(lpszPDFFileName, lpszPageRangeString);
-            return retVal;
+            return this.ocx.ExportPagesToPDF(lpszPDFFileName, lpszPageRangeString);
         }
         
         public virtual int GetBitmap(short nPageIndex, int pixelWidth, int pixelHeight, float rectLeft, float rectTop, float rectRight, float rectBottom, int pixelFormat) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBitmap", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetBitmap(nPageIndex, pixelWidth, pixelHeight, rectLeft, rectTop, rectRight, rectBottom, pixelFormat);
-            return retVal;
+            return this.ocx.GetBitmap(nPageIndex, pixelWidth, pixelHeight, rectLeft, rectTop, rectRight, rectBottom, pixelFormat);
         }
         
         public virtual float GetPageHeight(short nPageIndex) {
@@ -1977,16 +1837,14 @@ namespace AxXSPDFComSDKBZLib
             }
             // The cast to float keeps the public signature float whatever numeric type the interop
             // interface returns.
-            float retVal = ((float)(this.ocx.GetPageHeight(nPageIndex)));
-            return retVal;
+            return ((float)(this.ocx.GetPageHeight(nPageIndex)));
         }
 
         public virtual float GetPageWidth(short nPageIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageWidth", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetPageWidth(nPageIndex)));
-            return retVal;
+            return ((float)(this.ocx.GetPageWidth(nPageIndex)));
         }
         
         public virtual void GoToNextPage() {
@@ -2028,48 +1886,42 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSAddWaterMark2(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom);
-            return retVal;
+            return this.ocx.XSAddWaterMark2(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom);
         }
         
         public virtual int XSGetPagesSealCounts(string strPageIndex, short nFlag) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPagesSealCounts", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSGetPagesSealCounts(strPageIndex, nFlag);
-            return retVal;
+            return this.ocx.XSGetPagesSealCounts(strPageIndex, nFlag);
         }
         
         public virtual short XSAddWaterMark3(short nPageIndex, string strWaterMarkContent, short nXPos, short nYPos, float fTransparency, float fZoom, short nAngle) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark3", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSAddWaterMark3(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
-            return retVal;
+            return this.ocx.XSAddWaterMark3(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
         }
         
         public virtual int XSGetPageWidth(int nPageIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPageWidth", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSGetPageWidth(nPageIndex);
-            return retVal;
+            return this.ocx.XSGetPageWidth(nPageIndex);
         }
         
         public virtual int XSGetPageHeight(int nPageIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPageHeight", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSGetPageHeight(nPageIndex);
-            return retVal;
+            return this.ocx.XSGetPageHeight(nPageIndex);
         }
         
         public virtual string XSGetSealSize(short nIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetSealSize", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetSealSize(nIndex);
-            return retVal;
+            return this.ocx.XSGetSealSize(nIndex);
         }
         
         public virtual void XSSetSealSize(short nSealIndex, short nSealWidth, short nSealHeight) {
@@ -2090,8 +1942,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowSealDlgParam", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SetShowSealDlgParam(strSealPath, strSealName, nSealMode);
-            return retVal;
+            return this.ocx.SetShowSealDlgParam(strSealPath, strSealName, nSealMode);
         }
         
         public virtual void ShowStatusBar(bool bShow) {
@@ -2122,48 +1973,42 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenMemFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenMemFile(pBuffer, size, password);
-            return retVal;
+            return this.ocx.OpenMemFile(pBuffer, size, password);
         }
         
         public virtual bool FindNext(bool bSearchDown) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindNext", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindNext(bSearchDown);
-            return retVal;
+            return this.ocx.FindNext(bSearchDown);
         }
         
         public virtual bool GoForwardStack() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GoForwardStack", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GoForwardStack();
-            return retVal;
+            return this.ocx.GoForwardStack();
         }
         
         public virtual bool GoBackwardStack() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GoBackwardStack", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GoBackwardStack();
-            return retVal;
+            return this.ocx.GoBackwardStack();
         }
         
         public virtual bool ExistForwardStack() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ExistForwardStack", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ExistForwardStack();
-            return retVal;
+            return this.ocx.ExistForwardStack();
         }
         
         public virtual bool ExistBackwardStack() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ExistBackwardStack", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ExistBackwardStack();
-            return retVal;
+            return this.ocx.ExistBackwardStack();
         }
         
         public virtual void PrintWithDialog() {
@@ -2184,16 +2029,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CountTools", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.CountTools();
-            return retVal;
+            return this.ocx.CountTools();
         }
         
         public virtual string GetToolByIndex(short nIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolByIndex", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetToolByIndex(nIndex);
-            return retVal;
+            return this.ocx.GetToolByIndex(nIndex);
         }
         
         public virtual void Highlight(int nPageIndex, float left, float top, float right, float bottom) {
@@ -2214,16 +2057,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportFormToFDFFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ExportFormToFDFFile(fDFFileName);
-            return retVal;
+            return this.ocx.ExportFormToFDFFile(fDFFileName);
         }
         
         public virtual bool ImportFormFromFDFFile(string fDFFileName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFormFromFDFFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ImportFormFromFDFFile(fDFFileName);
-            return retVal;
+            return this.ocx.ImportFormFromFDFFile(fDFFileName);
         }
         
         public virtual void Save() {
@@ -2237,8 +2078,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFirst", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FindFirst(search_string, bMatchCase, bMatchWholeWord);
-            return retVal;
+            return this.ocx.FindFirst(search_string, bMatchCase, bMatchWholeWord);
         }
         
         public virtual void SearchAndHighlightAllTextOnPage(string searchstring, bool bMatchCase, bool bMatchWholeWord, int pageNo) {
@@ -2259,8 +2099,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenCustomFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenCustomFile(password);
-            return retVal;
+            return this.ocx.OpenCustomFile(password);
         }
         
         public virtual void ShowFormFieldsMessageBar(bool bShow) {
@@ -2274,24 +2113,21 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSServerSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSServerSignature(nPageIndex, nStartPos, nEndPos, strPicBase64Code);
-            return retVal;
+            return this.ocx.XSServerSignature(nPageIndex, nStartPos, nEndPos, strPicBase64Code);
         }
         
         public virtual short XSAddComment(short nPageIndex, short nXPos, short nYPos, string strContent, string strAuthor) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddComment", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSAddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return retVal;
+            return this.ocx.XSAddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
         
         public virtual short XSAddWaterMark(short nPageIndex, string strWaterMarkContent, short nXPos, short nYPos, float fTransparency) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSAddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency);
-            return retVal;
+            return this.ocx.XSAddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency);
         }
         
         public virtual void XSShowSignaturePane(short bShow) {
@@ -2305,8 +2141,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddQRCode", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSAddQRCode(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency);
-            return retVal;
+            return this.ocx.XSAddQRCode(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency);
         }
         
         public virtual void DelSeal(string strSN) {
@@ -2324,64 +2159,56 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal = this.ocx.XSFindTxtAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.XSFindTxtAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual int XSFindTxtAddSignatureEx(string strTxt, short nSignatureIndex, string strUsbkeyPassword, short nParam) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignatureEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSFindTxtAddSignatureEx(strTxt, nSignatureIndex, strUsbkeyPassword, nParam);
-            return retVal;
+            return this.ocx.XSFindTxtAddSignatureEx(strTxt, nSignatureIndex, strUsbkeyPassword, nParam);
         }
         
         public virtual int XSFindTxtAddSignature2(string strTxt, short nSignatureIndex, string strUsbkeyPassword, short nParam, int nDeltaPos) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignature2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSFindTxtAddSignature2(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
-            return retVal;
+            return this.ocx.XSFindTxtAddSignature2(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
         }
         
         public virtual string XSConvertPDFToBase64() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSConvertPDFToBase64", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSConvertPDFToBase64();
-            return retVal;
+            return this.ocx.XSConvertPDFToBase64();
         }
         
         public virtual int ConvertBase64ToPDF(string strBs64Data, string strFileName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertBase64ToPDF", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ConvertBase64ToPDF(strBs64Data, strFileName);
-            return retVal;
+            return this.ocx.ConvertBase64ToPDF(strBs64Data, strFileName);
         }
         
         public virtual string XSReadUserName() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadUserName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadUserName();
-            return retVal;
+            return this.ocx.XSReadUserName();
         }
         
         public virtual int XSFindTxtAddSignature3(string strTxt, short nSignatureIndex, string strUsbkeyPassword, short nParam, int nDeltaPos) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignature3", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSFindTxtAddSignature3(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
-            return retVal;
+            return this.ocx.XSFindTxtAddSignature3(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
         }
         
         public virtual int XSVerifyUserPin(string strUserPin) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSVerifyUserPin", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSVerifyUserPin(strUserPin);
-            return retVal;
+            return this.ocx.XSVerifyUserPin(strUserPin);
         }
         
         public virtual void XSSetUI(int lValue) {
@@ -2395,56 +2222,49 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllSealInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadAllSealInfo();
-            return retVal;
+            return this.ocx.XSReadAllSealInfo();
         }
         
         public virtual int XSShowSealDlg() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowSealDlg", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSShowSealDlg();
-            return retVal;
+            return this.ocx.XSShowSealDlg();
         }
         
         public virtual string XSReadDocName() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadDocName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadDocName();
-            return retVal;
+            return this.ocx.XSReadDocName();
         }
         
         public virtual short XSPrintPDFNoUI(string strName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintPDFNoUI", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSPrintPDFNoUI(strName);
-            return retVal;
+            return this.ocx.XSPrintPDFNoUI(strName);
         }
         
         public virtual short XSPrintFile2(short bFirst, string strName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintFile2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSPrintFile2(bFirst, strName);
-            return retVal;
+            return this.ocx.XSPrintFile2(bFirst, strName);
         }
         
         public virtual short SetSignatureStyle(short nSignatureStyle) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSignatureStyle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SetSignatureStyle(nSignatureStyle);
-            return retVal;
+            return this.ocx.SetSignatureStyle(nSignatureStyle);
         }
         
         public virtual string XSReadAllSealInfoFromPDF(int nParam) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllSealInfoFromPDF", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadAllSealInfoFromPDF(nParam);
-            return retVal;
+            return this.ocx.XSReadAllSealInfoFromPDF(nParam);
         }
         
         public virtual void SetShowMode(short nMode) {
@@ -2472,48 +2292,42 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("Zoom", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Zoom(nParam, nParam2);
-            return retVal;
+            return this.ocx.Zoom(nParam, nParam2);
         }
         
         public virtual short Roate(short nParam) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("Roate", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.Roate(nParam);
-            return retVal;
+            return this.ocx.Roate(nParam);
         }
         
         public virtual short XSAddQRCode2(short nPageIndex, string strQRCodeContent, short nXPos, short nYPos, float fTransparency, float fZoom) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddQRCode2", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSAddQRCode2(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency, fZoom);
-            return retVal;
+            return this.ocx.XSAddQRCode2(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency, fZoom);
         }
         
         public virtual int XSGetCurPageNo() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetCurPageNo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSGetCurPageNo();
-            return retVal;
+            return this.ocx.XSGetCurPageNo();
         }
         
         public virtual short XSGoToPage(short nPage) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGoToPage", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSGoToPage(nPage);
-            return retVal;
+            return this.ocx.XSGoToPage(nPage);
         }
         
         public virtual short XSSearchTxt(string strContent, short bForward, short bModify) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSearchTxt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSSearchTxt(strContent, bForward, bModify);
-            return retVal;
+            return this.ocx.XSSearchTxt(strContent, bForward, bModify);
         }
         
         public virtual void XSReleaseSearchTxt() {
@@ -2538,40 +2352,35 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OpenFile(file_path, password);
-            return retVal;
+            return this.ocx.OpenFile(file_path, password);
         }
         
         public virtual short SaveAs(string strFileName) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAs", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SaveAs(strFileName);
-            return retVal;
+            return this.ocx.SaveAs(strFileName);
         }
         
         public virtual bool AddSignatureFromNormalType(short nPageIndex, float dbXAxisCoordinate, float dbYAxisCoordinate, float nSignatureIndex, string strUsbkeyPassword) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromNormalType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual bool VerifySignatureState(short nSignatureIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureState", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.VerifySignatureState(nSignatureIndex);
-            return retVal;
+            return this.ocx.VerifySignatureState(nSignatureIndex);
         }
         
         public virtual bool AddSignatureFromNormalTypeEx(short nPageIndex, float dbXAxisCoordinate, float dbYAxisCoordinate, short nSignatureIndex, string strUsbkeyPassword) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromNormalTypeEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromNormalTypeEx(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromNormalTypeEx(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual void CloseFile() {
@@ -2588,32 +2397,28 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddSignatureFromNormalType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSAddSignatureFromNormalType(lPageIndex, xPos, yPos, keyPwd);
-            return retVal;
+            return this.ocx.XSAddSignatureFromNormalType(lPageIndex, xPos, yPos, keyPwd);
         }
         
         public virtual int XSOpenFile(string file_path, string password) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSOpenFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSOpenFile(file_path, password);
-            return retVal;
+            return this.ocx.XSOpenFile(file_path, password);
         }
         
         public virtual short ChangeSkin(short nIndex) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeSkin", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.ChangeSkin(nIndex);
-            return retVal;
+            return this.ocx.ChangeSkin(nIndex);
         }
         
         public virtual int GetPageCounts() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageCounts", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetPageCounts();
-            return retVal;
+            return this.ocx.GetPageCounts();
         }
         
         public virtual void FX_SignPDF_AddAboutLicense(string strCode) {
@@ -2627,8 +2432,7 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageSealCounts", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPageSealCounts(nPageIndex, nFlag);
-            return retVal;
+            return this.ocx.GetPageSealCounts(nPageIndex, nFlag);
         }
         
         public virtual void UnLockActiveX(string lisence_id, string unlock_code) {
@@ -2642,16 +2446,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSignatureCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCurrentSignatureCount();
-            return retVal;
+            return this.ocx.GetCurrentSignatureCount();
         }
         
         public virtual int XSOpenFileEx(string file_path, string password) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSOpenFileEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSOpenFileEx(file_path, password);
-            return retVal;
+            return this.ocx.XSOpenFileEx(file_path, password);
         }
         
         public virtual void XSCloseFileEx() {
@@ -2665,16 +2467,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSVerifySignatureState", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSVerifySignatureState(lIndex);
-            return retVal;
+            return this.ocx.XSVerifySignatureState(lIndex);
         }
         
         public virtual int XSPrintFile() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSPrintFile();
-            return retVal;
+            return this.ocx.XSPrintFile();
         }
         
         public virtual void ShowToolBarButton(short nIndex, bool bShow) {
@@ -2688,16 +2488,14 @@ namespace AxXSPDFComSDKBZLib
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetSignature", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetSignature();
-            return retVal;
+            return this.ocx.XSGetSignature();
         }
         
         public virtual string GetCurVersion() {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurVersion", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCurVersion();
-            return retVal;
+            return this.ocx.GetCurVersion();
         }
         
         public virtual void ShowToolBar(bool bShow) {
