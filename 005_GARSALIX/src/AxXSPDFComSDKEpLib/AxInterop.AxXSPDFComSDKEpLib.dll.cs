@@ -442,8 +442,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // String results are returned exactly as the control gives them; this wrapper does not
             // check them for null or empty values.
-            string pRetVal = this.ocx.XS_API_GetSealInfo(nMode);
-            return pRetVal;
+            return this.ocx.XS_API_GetSealInfo(nMode);
         }
 
         /// <summary>
@@ -455,8 +454,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetAllBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XS_API_GetAllBookMark();
-            return pRetVal;
+            return this.ocx.XS_API_GetAllBookMark();
         }
 
         /// <summary>
@@ -470,8 +468,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // Numeric results are status values defined by the control. They are passed back
             // unchanged and are not interpreted here.
-            System.Int32 pRetVal = this.ocx.Ep_VerifySignatureState(lIndex);
-            return pRetVal;
+            return this.ocx.Ep_VerifySignatureState(lIndex);
         }
 
         /// <summary>
@@ -483,8 +480,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_IsOpenHyperlinkClicked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_IsOpenHyperlinkClicked(nShow);
-            return pRetVal;
+            return this.ocx.Ep_IsOpenHyperlinkClicked(nShow);
         }
 
         /// <summary>
@@ -496,8 +492,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_IsOpenHyperlinkClicked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XS_API_IsOpenHyperlinkClicked(nShow);
-            return pRetVal;
+            return this.ocx.XS_API_IsOpenHyperlinkClicked(nShow);
         }
 
         /// <summary>
@@ -509,8 +504,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.Ep_GetSignatureInfo();
-            return pRetVal;
+            return this.ocx.Ep_GetSignatureInfo();
         }
 
         /// <summary>
@@ -524,8 +518,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // Passwords and other credential strings in these methods go straight to the control;
             // this wrapper neither keeps nor changes them.
-            System.Int32 pRetVal = this.ocx.Ep_AddSignatureFromKeyWord(strText, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
-            return pRetVal;
+            return this.ocx.Ep_AddSignatureFromKeyWord(strText, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
         }
 
         /// <summary>
@@ -537,8 +530,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddSignatureFromKeyPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.Ep_AddSignatureFromKeyPosition(nPage, nXPos, nYPos, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.Ep_AddSignatureFromKeyPosition(nPage, nXPos, nYPos, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -562,8 +554,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddGenerateCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
-            return pRetVal;
+            return this.ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
         }
 
         /// <summary>
@@ -575,8 +566,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
-            return pRetVal;
+            return this.ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
         }
 
         /// <summary>
@@ -588,8 +578,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return pRetVal;
+            return this.ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
 
         /// <summary>
@@ -601,8 +590,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.Ep_GetComment();
-            return pRetVal;
+            return this.ocx.Ep_GetComment();
         }
 
         /// <summary>
@@ -614,8 +602,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_SaveComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_SaveComment();
-            return pRetVal;
+            return this.ocx.Ep_SaveComment();
         }
 
         /// <summary>
@@ -627,8 +614,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AppendSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_AppendSignData(strSignatureData);
-            return pRetVal;
+            return this.ocx.Ep_AppendSignData(strSignatureData);
         }
 
         /// <summary>
@@ -640,8 +626,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_MergeServerSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
-            return pRetVal;
+            return this.ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
         }
 
         /// <summary>
@@ -653,8 +638,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_API_MergePDFSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
-            return pRetVal;
+            return this.ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
         }
 
         /// <summary>
@@ -666,8 +650,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddCommentFromNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
-            return pRetVal;
+            return this.ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
         }
 
         /// <summary>
@@ -727,8 +710,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_Upload", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.Ep_Upload(strURL);
-            return pRetVal;
+            return this.ocx.Ep_Upload(strURL);
         }
 
         /// <summary>
@@ -752,8 +734,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetHandWritingImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XS_API_GetHandWritingImage(nImgWidth, nImgHeight);
-            return pRetVal;
+            return this.ocx.XS_API_GetHandWritingImage(nImgWidth, nImgHeight);
         }
 
         /// <summary>
@@ -765,8 +746,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetPageRotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_GetPageRotation(nPage);
-            return pRetVal;
+            return this.ocx.XS_API_GetPageRotation(nPage);
         }
 
         /// <summary>
@@ -778,8 +758,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetSealData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_SetSealData(sealdata, nType);
-            return pRetVal;
+            return this.ocx.XS_API_SetSealData(sealdata, nType);
         }
 
         /// <summary>
@@ -791,8 +770,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetAdditionalSealdata", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_SetAdditionalSealdata(sealdata);
-            return pRetVal;
+            return this.ocx.XS_API_SetAdditionalSealdata(sealdata);
         }
 
         /// <summary>
@@ -804,8 +782,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GotoBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_GotoBookMark(strBookMarkName);
-            return pRetVal;
+            return this.ocx.Ep_GotoBookMark(strBookMarkName);
         }
 
         /// <summary>
@@ -817,8 +794,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetAllTxt();
-            return pRetVal;
+            return this.ocx.GetAllTxt();
         }
 
         /// <summary>
@@ -830,8 +806,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPDFDocState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetPDFDocState();
-            return pRetVal;
+            return this.ocx.GetPDFDocState();
         }
 
         /// <summary>
@@ -843,8 +818,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPDFDocState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.SetPDFDocState(strState);
-            return pRetVal;
+            return this.ocx.SetPDFDocState(strState);
         }
 
         /// <summary>
@@ -868,8 +842,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoPageByNoteInfo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.GotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
-            return pRetVal;
+            return this.ocx.GotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
         }
 
         /// <summary>
@@ -881,8 +854,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPageIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.GetCurrentPageIndex();
-            return pRetVal;
+            return this.ocx.GetCurrentPageIndex();
         }
 
         /// <summary>
@@ -894,8 +866,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSignProgressbarUI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.SetSignProgressbarUI(nMode);
-            return pRetVal;
+            return this.ocx.SetSignProgressbarUI(nMode);
         }
 
         /// <summary>
@@ -907,8 +878,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVerifyStatusUI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.SetVerifyStatusUI(nMode);
-            return pRetVal;
+            return this.ocx.SetVerifyStatusUI(nMode);
         }
 
         /// <summary>
@@ -922,8 +892,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // The signature index is passed as a float here, unlike the Int16 index used by
             // similar methods, because the control's method takes it in that form.
-            System.Int32 pRetVal = this.ocx.XS_API_AddSignatureMutiPageFromNormalType(nStartPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.XS_API_AddSignatureMutiPageFromNormalType(nStartPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -935,8 +904,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_InitFileSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_InitFileSignature(lparam);
-            return pRetVal;
+            return this.ocx.XS_API_InitFileSignature(lparam);
         }
 
         /// <summary>
@@ -948,8 +916,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_CloseInternetFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_CloseInternetFile();
-            return pRetVal;
+            return this.ocx.XS_API_CloseInternetFile();
         }
 
         /// <summary>
@@ -961,8 +928,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadSealInfoBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.ReadSealInfoBase64();
-            return pRetVal;
+            return this.ocx.ReadSealInfoBase64();
         }
 
         /// <summary>
@@ -986,8 +952,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromMouseType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddSignatureFromMouseType(nPageStart, nPageEnd, nSigntureIndex, dbXAxisCoordinate, dbYAxisCoordinate, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddSignatureFromMouseType(nPageStart, nPageEnd, nSigntureIndex, dbXAxisCoordinate, dbYAxisCoordinate, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -999,8 +964,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSealDlgEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.ShowSealDlgEx(mode);
-            return pRetVal;
+            return this.ocx.ShowSealDlgEx(mode);
         }
 
         /// <summary>
@@ -1048,8 +1012,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToBookMarkByBookMarkName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.GoToBookMarkByBookMarkName(strBookMarkNme);
-            return pRetVal;
+            return this.ocx.GoToBookMarkByBookMarkName(strBookMarkNme);
         }
 
         /// <summary>
@@ -1061,8 +1024,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetCurPageNo();
-            return pRetVal;
+            return this.ocx.GetCurPageNo();
         }
 
         /// <summary>
@@ -1086,8 +1048,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddSignatureFromNormalTypeByPfx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_AddSignatureFromNormalTypeByPfx(param);
-            return pRetVal;
+            return this.ocx.XS_API_AddSignatureFromNormalTypeByPfx(param);
         }
 
         /// <summary>
@@ -1099,8 +1060,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_OpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.Ep_OpenFile(filepath, password, destPath);
-            return pRetVal;
+            return this.ocx.Ep_OpenFile(filepath, password, destPath);
         }
 
         /// <summary>
@@ -1148,8 +1108,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCurrentFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.Ep_GetCurrentFilePath();
-            return pRetVal;
+            return this.ocx.Ep_GetCurrentFilePath();
         }
 
         /// <summary>
@@ -1173,8 +1132,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.Ep_GetVersion();
-            return pRetVal;
+            return this.ocx.Ep_GetVersion();
         }
 
         /// <summary>
@@ -1186,8 +1144,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.Ep_GetPageCount();
-            return pRetVal;
+            return this.ocx.Ep_GetPageCount();
         }
 
         /// <summary>
@@ -1199,8 +1156,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetCurrentPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.Ep_GetCurrentPageNo();
-            return pRetVal;
+            return this.ocx.Ep_GetCurrentPageNo();
         }
 
         /// <summary>
@@ -1224,8 +1180,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_PrintFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.Ep_PrintFile();
-            return pRetVal;
+            return this.ocx.Ep_PrintFile();
         }
 
         /// <summary>
@@ -1285,8 +1240,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Ep_GetSignatureCount();
-            return pRetVal;
+            return this.ocx.Ep_GetSignatureCount();
         }
 
         /// <summary>
@@ -1298,8 +1252,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetSignatureData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.Ep_GetSignatureData();
-            return pRetVal;
+            return this.ocx.Ep_GetSignatureData();
         }
 
         /// <summary>
@@ -1311,8 +1264,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetHashSignatureData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.Ep_GetHashSignatureData(hashData);
-            return pRetVal;
+            return this.ocx.Ep_GetHashSignatureData(hashData);
         }
 
         /// <summary>
@@ -1324,8 +1276,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAndAddSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSFindTxtAndAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos, nDeltaYPos);
-            return pRetVal;
+            return this.ocx.XSFindTxtAndAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos, nDeltaYPos);
         }
 
         /// <summary>
@@ -1337,8 +1288,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAndAddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSFindTxtAndAddWaterMark(strFindTxt, strWatermarkPath, nParam, nDeltaData, fZoom, nAngle);
-            return pRetVal;
+            return this.ocx.XSFindTxtAndAddWaterMark(strFindTxt, strWatermarkPath, nParam, nDeltaData, fZoom, nAngle);
         }
 
         /// <summary>
@@ -1362,8 +1312,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddSignatureFromNormalTypeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XS_API_AddSignatureFromNormalTypeEx(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword, bDel);
-            return pRetVal;
+            return this.ocx.XS_API_AddSignatureFromNormalTypeEx(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword, bDel);
         }
 
         /// <summary>
@@ -1375,8 +1324,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_CaCheckSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XS_API_CaCheckSign(aPageNo, aSignType);
-            return pRetVal;
+            return this.ocx.XS_API_CaCheckSign(aPageNo, aSignType);
         }
 
         /// <summary>
@@ -1388,8 +1336,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPagesSealCountsEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XS_API_XSGetPagesSealCountsEx(strPageIndex, nFlag);
-            return pRetVal;
+            return this.ocx.XS_API_XSGetPagesSealCountsEx(strPageIndex, nFlag);
         }
 
         /// <summary>
@@ -1401,8 +1348,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPagesSealCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_XSGetPagesSealCounts(strPageIndex, nFlag);
-            return pRetVal;
+            return this.ocx.XS_API_XSGetPagesSealCounts(strPageIndex, nFlag);
         }
 
         /// <summary>
@@ -1414,8 +1360,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetAllTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XS_API_XSGetAllTxt();
-            return pRetVal;
+            return this.ocx.XS_API_XSGetAllTxt();
         }
 
         /// <summary>
@@ -1427,8 +1372,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddWaterMarkFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XS_API_AddWaterMarkFromFile(nStartPageIndex, nEndPageIndex, strWaterMarkFilePath, nXPos, nYPos, fTransparency, fZoom, nAngle);
-            return pRetVal;
+            return this.ocx.XS_API_AddWaterMarkFromFile(nStartPageIndex, nEndPageIndex, strWaterMarkFilePath, nXPos, nYPos, fTransparency, fZoom, nAngle);
         }
 
         /// <summary>
@@ -1442,8 +1386,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // The parameter is named @string because string is a C# keyword; the @ prefix lets the
             // COM parameter name be kept.
-            System.Int16 pRetVal = this.ocx.XS_API_AddWaterMark(nStartPageIndex, nEndPageIndex, @string, left, bottom, fontsize, fontcolor, alpha, rotate);
-            return pRetVal;
+            return this.ocx.XS_API_AddWaterMark(nStartPageIndex, nEndPageIndex, @string, left, bottom, fontsize, fontcolor, alpha, rotate);
         }
 
         /// <summary>
@@ -1491,8 +1434,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetTxtPositon", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XS_API_GetTxtPositon(bstrPath, bstrPwd, bstrKeyword);
-            return pRetVal;
+            return this.ocx.XS_API_GetTxtPositon(bstrPath, bstrPwd, bstrKeyword);
         }
 
         /// <summary>
@@ -1504,8 +1446,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GoToPagePos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XS_API_GoToPagePos(nPageIndex, nXPos, nYPos);
-            return pRetVal;
+            return this.ocx.XS_API_GoToPagePos(nPageIndex, nXPos, nYPos);
         }
 
         /// <summary>
@@ -1517,8 +1458,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadRealDocName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSReadRealDocName();
-            return pRetVal;
+            return this.ocx.XSReadRealDocName();
         }
 
         /// <summary>
@@ -1530,8 +1470,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetTimeSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_SetTimeSource(lType, lpUrl, lpUserName, password);
-            return pRetVal;
+            return this.ocx.XS_API_SetTimeSource(lType, lpUrl, lpUserName, password);
         }
 
         /// <summary>
@@ -1555,8 +1494,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPageBmp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_XSGetPageBmp(bPath, lPageNum);
-            return pRetVal;
+            return this.ocx.XS_API_XSGetPageBmp(bPath, lPageNum);
         }
 
         /// <summary>
@@ -1592,8 +1530,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetUserId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XS_API_SetUserId(strUserId);
-            return pRetVal;
+            return this.ocx.XS_API_SetUserId(strUserId);
         }
 
         /// <summary>
@@ -1617,8 +1554,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSDKVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetSDKVersion();
-            return pRetVal;
+            return this.ocx.GetSDKVersion();
         }
 
         /// <summary>
@@ -1630,8 +1566,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetFilePath();
-            return pRetVal;
+            return this.ocx.GetFilePath();
         }
 
         /// <summary>
@@ -1643,8 +1578,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFullScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.ShowFullScreen(nMode);
-            return pRetVal;
+            return this.ocx.ShowFullScreen(nMode);
         }
 
         /// <summary>
@@ -1656,8 +1590,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return pRetVal;
+            return this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
 
         /// <summary>
@@ -1681,8 +1614,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddGenerateCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return pRetVal;
+            return this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
 
         /// <summary>
@@ -1694,8 +1626,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromSealType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddSignatureFromSealType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSealType, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddSignatureFromSealType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSealType, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -1707,8 +1638,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRealSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetRealSignature(strParam);
-            return pRetVal;
+            return this.ocx.GetRealSignature(strParam);
         }
 
         /// <summary>
@@ -1720,8 +1650,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("USBKeyReady", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.USBKeyReady();
-            return pRetVal;
+            return this.ocx.USBKeyReady();
         }
 
         /// <summary>
@@ -1733,8 +1662,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSExpandAllAnnots", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSExpandAllAnnots(nFlag);
-            return pRetVal;
+            return this.ocx.XSExpandAllAnnots(nFlag);
         }
 
         /// <summary>
@@ -1758,8 +1686,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddCommentsFromNotesInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSAddCommentsFromNotesInfo(strNotesInfo, strVal);
-            return pRetVal;
+            return this.ocx.XSAddCommentsFromNotesInfo(strNotesInfo, strVal);
         }
 
         /// <summary>
@@ -1771,8 +1698,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetNotesInfo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetNotesInfo2(nPageNo, nFlag);
-            return pRetVal;
+            return this.ocx.XSGetNotesInfo2(nPageNo, nFlag);
         }
 
         /// <summary>
@@ -1784,8 +1710,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddCommentsFromNotesInfo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSAddCommentsFromNotesInfo2(strNotesInfo, nFlag, strVal);
-            return pRetVal;
+            return this.ocx.XSAddCommentsFromNotesInfo2(strNotesInfo, nFlag, strVal);
         }
 
         /// <summary>
@@ -1797,8 +1722,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveCommentsToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.SaveCommentsToFile();
-            return pRetVal;
+            return this.ocx.SaveCommentsToFile();
         }
 
         /// <summary>
@@ -1810,8 +1734,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPDFDocState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetPDFDocState();
-            return pRetVal;
+            return this.ocx.XSGetPDFDocState();
         }
 
         /// <summary>
@@ -1823,8 +1746,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSetPDFDocState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSSetPDFDocState(strState);
-            return pRetVal;
+            return this.ocx.XSSetPDFDocState(strState);
         }
 
         /// <summary>
@@ -1848,8 +1770,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoPageByNoteInfo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSGotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
-            return pRetVal;
+            return this.ocx.XSGotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
         }
 
         /// <summary>
@@ -1909,8 +1830,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllXMLSealInfoFromPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSReadAllXMLSealInfoFromPDF(nParam);
-            return pRetVal;
+            return this.ocx.XSReadAllXMLSealInfoFromPDF(nParam);
         }
 
         /// <summary>
@@ -1922,8 +1842,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSLimitSealArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSLimitSealArea(nPage, nStartX, nStartY, nEndX, nEndY, nAll);
-            return pRetVal;
+            return this.ocx.XSLimitSealArea(nPage, nStartX, nStartY, nEndX, nEndY, nAll);
         }
 
         /// <summary>
@@ -1947,8 +1866,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowPrintPreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSShowPrintPreview(nIndex, nIndex2, nFlag);
-            return pRetVal;
+            return this.ocx.XSShowPrintPreview(nIndex, nIndex2, nFlag);
         }
 
         /// <summary>
@@ -1984,8 +1902,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetRealSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetRealSignature(strParam);
-            return pRetVal;
+            return this.ocx.XSGetRealSignature(strParam);
         }
 
         /// <summary>
@@ -1997,8 +1914,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowSealDlgParamEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.SetShowSealDlgParamEx(strSealPath, strSealName, nSealMode, nShowDlg, nSignatureMode, strParam);
-            return pRetVal;
+            return this.ocx.SetShowSealDlgParamEx(strSealPath, strSealName, nSealMode, nShowDlg, nSignatureMode, strParam);
         }
 
         /// <summary>
@@ -2034,8 +1950,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSetHandWriteParams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSSetHandWriteParams(strFindTxt, nPageIndex, lParam1, lParam2, lParam3, lParam4, strPwd, strParam);
-            return pRetVal;
+            return this.ocx.XSSetHandWriteParams(strFindTxt, nPageIndex, lParam1, lParam2, lParam3, lParam4, strPwd, strParam);
         }
 
         /// <summary>
@@ -2047,8 +1962,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSHashDigitalSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSHashDigitalSignature(bstrHashVal);
-            return pRetVal;
+            return this.ocx.XSHashDigitalSignature(bstrHashVal);
         }
 
         /// <summary>
@@ -2060,8 +1974,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSHashDigitalSignatureEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSHashDigitalSignatureEx(bstrHashVal);
-            return pRetVal;
+            return this.ocx.XSHashDigitalSignatureEx(bstrHashVal);
         }
 
         /// <summary>
@@ -2073,8 +1986,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAsImg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.SaveAsImg(desDir);
-            return pRetVal;
+            return this.ocx.SaveAsImg(desDir);
         }
 
         /// <summary>
@@ -2086,8 +1998,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HWSecondScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.HWSecondScreen(lpPwd);
-            return pRetVal;
+            return this.ocx.HWSecondScreen(lpPwd);
         }
 
         /// <summary>
@@ -2099,8 +2010,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSocketSendFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSSocketSendFile(file_path);
-            return pRetVal;
+            return this.ocx.XSSocketSendFile(file_path);
         }
 
         /// <summary>
@@ -2112,8 +2022,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSendFileToAndroid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSSendFileToAndroid(lpPwd);
-            return pRetVal;
+            return this.ocx.XSSendFileToAndroid(lpPwd);
         }
 
         /// <summary>
@@ -2137,8 +2046,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetSignatureInfo(nSignatureIndex);
-            return pRetVal;
+            return this.ocx.GetSignatureInfo(nSignatureIndex);
         }
 
         /// <summary>
@@ -2162,8 +2070,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileDataEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetFileDataEx();
-            return pRetVal;
+            return this.ocx.GetFileDataEx();
         }
 
         /// <summary>
@@ -2187,8 +2094,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.DeleteBookMark(strBookMarkString, isAll, nIndex);
-            return pRetVal;
+            return this.ocx.DeleteBookMark(strBookMarkString, isAll, nIndex);
         }
 
         /// <summary>
@@ -2200,8 +2106,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RenameBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.RenameBookMark(strBookMarkString, strNewBookMarkString, nIndex);
-            return pRetVal;
+            return this.ocx.RenameBookMark(strBookMarkString, strNewBookMarkString, nIndex);
         }
 
         /// <summary>
@@ -2213,8 +2118,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.InsertBookMark(strBookMarkStringAfter, strNewBookMarkString, flPos, nIndex);
-            return pRetVal;
+            return this.ocx.InsertBookMark(strBookMarkStringAfter, strNewBookMarkString, flPos, nIndex);
         }
 
         /// <summary>
@@ -2226,8 +2130,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVScrollLocation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetVScrollLocation();
-            return pRetVal;
+            return this.ocx.GetVScrollLocation();
         }
 
         /// <summary>
@@ -2239,8 +2142,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNoteInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetNoteInfo();
-            return pRetVal;
+            return this.ocx.GetNoteInfo();
         }
 
         /// <summary>
@@ -2276,8 +2178,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddSignatureFromFile(nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddSignatureFromFile(nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -2289,8 +2190,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddSignatureFromFileEx(strFileName, nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddSignatureFromFileEx(strFileName, nBeginPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -2326,8 +2226,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSStartSpeaking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSStartSpeaking();
-            return pRetVal;
+            return this.ocx.XSStartSpeaking();
         }
 
         /// <summary>
@@ -2339,8 +2238,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSStopSpeaking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSStopSpeaking();
-            return pRetVal;
+            return this.ocx.XSStopSpeaking();
         }
 
         /// <summary>
@@ -2352,8 +2250,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPauseSpeaking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSPauseSpeaking();
-            return pRetVal;
+            return this.ocx.XSPauseSpeaking();
         }
 
         /// <summary>
@@ -2365,8 +2262,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSResumeSpeaking", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSResumeSpeaking();
-            return pRetVal;
+            return this.ocx.XSResumeSpeaking();
         }
 
         /// <summary>
@@ -2390,8 +2286,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetAllTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetAllTxt();
-            return pRetVal;
+            return this.ocx.XSGetAllTxt();
         }
 
         /// <summary>
@@ -2405,8 +2300,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // The stream is passed as a plain object. The control decides which stream types it
             // accepts; nothing is checked or converted here.
-            bool pRetVal = this.ocx.XSOpenFromStream(fileStream);
-            return pRetVal;
+            return this.ocx.XSOpenFromStream(fileStream);
         }
 
         /// <summary>
@@ -2420,8 +2314,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // The saved stream comes back as an untyped object, and callers must cast it to
             // whatever type the control returns.
-            object pRetVal = this.ocx.XSSaveAsStream();
-            return pRetVal;
+            return this.ocx.XSSaveAsStream();
         }
 
         /// <summary>
@@ -2433,8 +2326,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCustomizeSignatureFromNormalType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.AddCustomizeSignatureFromNormalType(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddCustomizeSignatureFromNormalType(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -2446,8 +2338,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPagesSealCountsEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetPagesSealCountsEx(strPageIndex, nFlag);
-            return pRetVal;
+            return this.ocx.XSGetPagesSealCountsEx(strPageIndex, nFlag);
         }
 
         /// <summary>
@@ -2459,8 +2350,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaCheckSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.CaCheckSign(aPageNo, aSignType);
-            return pRetVal;
+            return this.ocx.CaCheckSign(aPageNo, aSignType);
         }
 
         /// <summary>
@@ -2472,8 +2362,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoBookMarkByBookMarkName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSGotoBookMarkByBookMarkName(strBookMarkName);
-            return pRetVal;
+            return this.ocx.XSGotoBookMarkByBookMarkName(strBookMarkName);
         }
 
         /// <summary>
@@ -2485,8 +2374,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowFullScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSShowFullScreen(nMode);
-            return pRetVal;
+            return this.ocx.XSShowFullScreen(nMode);
         }
 
         /// <summary>
@@ -2498,8 +2386,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetAllLinksName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetAllLinksName(nIndex);
-            return pRetVal;
+            return this.ocx.XSGetAllLinksName(nIndex);
         }
 
         /// <summary>
@@ -2511,8 +2398,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoBookMarkByBookMarkNameNoSensitive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSGotoBookMarkByBookMarkNameNoSensitive(strBookMarkName);
-            return pRetVal;
+            return this.ocx.XSGotoBookMarkByBookMarkNameNoSensitive(strBookMarkName);
         }
 
         /// <summary>
@@ -2524,8 +2410,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoPageByNoteInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSGotoPageByNoteInfo(nPageNo, posX, posY);
-            return pRetVal;
+            return this.ocx.XSGotoPageByNoteInfo(nPageNo, posX, posY);
         }
 
         /// <summary>
@@ -2537,8 +2422,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetNotesInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetNotesInfo(nPageNo);
-            return pRetVal;
+            return this.ocx.XSGetNotesInfo(nPageNo);
         }
 
         /// <summary>
@@ -2550,8 +2434,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetCurrentSignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.FX_SignPDF_GetCurrentSignatureCount();
-            return pRetVal;
+            return this.ocx.FX_SignPDF_GetCurrentSignatureCount();
         }
 
         /// <summary>
@@ -2563,8 +2446,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.FX_SignPDF_GetFilePath();
-            return pRetVal;
+            return this.ocx.FX_SignPDF_GetFilePath();
         }
 
         /// <summary>
@@ -2624,8 +2506,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_ValidSignatureState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FX_SignPDF_ValidSignatureState(nSignatureIndex);
-            return pRetVal;
+            return this.ocx.FX_SignPDF_ValidSignatureState(nSignatureIndex);
         }
 
         /// <summary>
@@ -2637,8 +2518,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_InitPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FX_SignPDF_InitPrint(bEnablePrint);
-            return pRetVal;
+            return this.ocx.FX_SignPDF_InitPrint(bEnablePrint);
         }
 
         /// <summary>
@@ -2650,8 +2530,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_InitPrintSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FX_SignPDF_InitPrintSignature(bEnablePrint);
-            return pRetVal;
+            return this.ocx.FX_SignPDF_InitPrintSignature(bEnablePrint);
         }
 
         /// <summary>
@@ -2663,8 +2542,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.FX_SignPDF_GetVersion();
-            return pRetVal;
+            return this.ocx.FX_SignPDF_GetVersion();
         }
 
         /// <summary>
@@ -2688,8 +2566,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergeDataToRemoteServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.FX_SignPDF_GetSignatureMergeDataToRemoteServer();
-            return pRetVal;
+            return this.ocx.FX_SignPDF_GetSignatureMergeDataToRemoteServer();
         }
 
         /// <summary>
@@ -2701,8 +2578,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_FileExist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FX_SignPDF_FileExist(file_path);
-            return pRetVal;
+            return this.ocx.FX_SignPDF_FileExist(file_path);
         }
 
         /// <summary>
@@ -2714,8 +2590,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergePosToRemoteServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.FX_SignPDF_GetSignatureMergePosToRemoteServer();
-            return pRetVal;
+            return this.ocx.FX_SignPDF_GetSignatureMergePosToRemoteServer();
         }
 
         /// <summary>
@@ -2727,8 +2602,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GetSignatureMergeSizeToRemoteServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.FX_SignPDF_GetSignatureMergeSizeToRemoteServer();
-            return pRetVal;
+            return this.ocx.FX_SignPDF_GetSignatureMergeSizeToRemoteServer();
         }
 
         /// <summary>
@@ -2740,8 +2614,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSign2_MergeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetCurrentSign2_MergeData(strSavePath);
-            return pRetVal;
+            return this.ocx.GetCurrentSign2_MergeData(strSavePath);
         }
 
         /// <summary>
@@ -2765,8 +2638,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.MergeSignature();
-            return pRetVal;
+            return this.ocx.MergeSignature();
         }
 
         /// <summary>
@@ -2778,8 +2650,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeClientSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.MergeClientSignature(strBase64);
-            return pRetVal;
+            return this.ocx.MergeClientSignature(strBase64);
         }
 
         /// <summary>
@@ -2851,8 +2722,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeletePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.DeletePage(nStart, nCount);
-            return pRetVal;
+            return this.ocx.DeletePage(nStart, nCount);
         }
 
         /// <summary>
@@ -2864,8 +2734,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.InsertPage(strPath, nStartIndex);
-            return pRetVal;
+            return this.ocx.InsertPage(strPath, nStartIndex);
         }
 
         /// <summary>
@@ -2877,8 +2746,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileAndHighlightAllText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.OpenFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return pRetVal;
+            return this.ocx.OpenFileAndHighlightAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
 
         /// <summary>
@@ -2914,8 +2782,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileAndHideAllText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
-            return pRetVal;
+            return this.ocx.OpenFileAndHideAllText(file_path, password, searchstring, bMatchCase, bMatchWholeWord);
         }
 
         /// <summary>
@@ -2927,8 +2794,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddQRCodeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.AddQRCodeEx(numStr, strFindText, picHeight, picWidth);
-            return pRetVal;
+            return this.ocx.AddQRCodeEx(numStr, strFindText, picHeight, picWidth);
         }
 
         /// <summary>
@@ -2964,8 +2830,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetFileData();
-            return pRetVal;
+            return this.ocx.GetFileData();
         }
 
         /// <summary>
@@ -2977,8 +2842,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurrentFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.UploadCurrentFile(ftpName, userName, userPassword, port, filepath);
-            return pRetVal;
+            return this.ocx.UploadCurrentFile(ftpName, userName, userPassword, port, filepath);
         }
 
         /// <summary>
@@ -3002,8 +2866,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTimeStampSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddTimeStampSignature(strUnit, strSealName, strUserName, strDeletePassword, strUSBKEYNO, strPicPath, x, y);
-            return pRetVal;
+            return this.ocx.AddTimeStampSignature(strUnit, strSealName, strUserName, strDeletePassword, strUSBKEYNO, strPicPath, x, y);
         }
 
         /// <summary>
@@ -3015,8 +2878,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.InitPrint(bEnablePrint);
-            return pRetVal;
+            return this.ocx.InitPrint(bEnablePrint);
         }
 
         /// <summary>
@@ -3028,8 +2890,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPrintSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.InitPrintSignature(bEnablePrint);
-            return pRetVal;
+            return this.ocx.InitPrintSignature(bEnablePrint);
         }
 
         /// <summary>
@@ -3053,8 +2914,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignActiveXVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetSignActiveXVersion();
-            return pRetVal;
+            return this.ocx.GetSignActiveXVersion();
         }
 
         /// <summary>
@@ -3078,8 +2938,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureMergeDataToRemoteServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetSignatureMergeDataToRemoteServer();
-            return pRetVal;
+            return this.ocx.GetSignatureMergeDataToRemoteServer();
         }
 
         /// <summary>
@@ -3103,8 +2962,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FileExists", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FileExists(file_path);
-            return pRetVal;
+            return this.ocx.FileExists(file_path);
         }
 
         /// <summary>
@@ -3116,8 +2974,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureMergePosToRemoteServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetSignatureMergePosToRemoteServer();
-            return pRetVal;
+            return this.ocx.GetSignatureMergePosToRemoteServer();
         }
 
         /// <summary>
@@ -3129,8 +2986,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureMergeSizeToRemoteServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetSignatureMergeSizeToRemoteServer();
-            return pRetVal;
+            return this.ocx.GetSignatureMergeSizeToRemoteServer();
         }
 
         /// <summary>
@@ -3154,8 +3010,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportPFXCertTOIE", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ImportPFXCertTOIE(strPFXPath, strPassword);
-            return pRetVal;
+            return this.ocx.ImportPFXCertTOIE(strPFXPath, strPassword);
         }
 
         /// <summary>
@@ -3203,8 +3058,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPFXFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.InitPFXFilePath(strPFXFile, strPassword);
-            return pRetVal;
+            return this.ocx.InitPFXFilePath(strPFXFile, strPassword);
         }
 
         /// <summary>
@@ -3228,8 +3082,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRemoteFileTempPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetRemoteFileTempPath();
-            return pRetVal;
+            return this.ocx.GetRemoteFileTempPath();
         }
 
         /// <summary>
@@ -3289,8 +3142,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_AddGenerateCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.FX_SignPDF_AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return pRetVal;
+            return this.ocx.FX_SignPDF_AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
 
         /// <summary>
@@ -3326,8 +3178,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FX_SignPDF_GoToPageFromBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FX_SignPDF_GoToPageFromBookMark(strBookMarkString);
-            return pRetVal;
+            return this.ocx.FX_SignPDF_GoToPageFromBookMark(strBookMarkString);
         }
 
         /// <summary>
@@ -3351,8 +3202,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.SetLogFile(filepath);
-            return pRetVal;
+            return this.ocx.SetLogFile(filepath);
         }
 
         /// <summary>
@@ -3400,8 +3250,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableToolTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.EnableToolTip(bEnable);
-            return pRetVal;
+            return this.ocx.EnableToolTip(bEnable);
         }
 
         /// <summary>
@@ -3413,8 +3262,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFtpFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.OpenFtpFile(ftpName, userName, userPassword, port, filepath, filePassword, passive);
-            return pRetVal;
+            return this.ocx.OpenFtpFile(ftpName, userName, userPassword, port, filepath, filePassword, passive);
         }
 
         /// <summary>
@@ -3426,8 +3274,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurFileToFTP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.UploadCurFileToFTP(ftpName, userName, userPassword, port, filepath);
-            return pRetVal;
+            return this.ocx.UploadCurFileToFTP(ftpName, userName, userPassword, port, filepath);
         }
 
         /// <summary>
@@ -3439,8 +3286,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPDFMeasureUnit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.SetPDFMeasureUnit(nType);
-            return pRetVal;
+            return this.ocx.SetPDFMeasureUnit(nType);
         }
 
         /// <summary>
@@ -3464,8 +3310,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.SetUserPassword(lpszNewValue);
-            return pRetVal;
+            return this.ocx.SetUserPassword(lpszNewValue);
         }
 
         /// <summary>
@@ -3477,8 +3322,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserPermission", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.SetUserPermission(dwPermission);
-            return pRetVal;
+            return this.ocx.SetUserPermission(dwPermission);
         }
 
         /// <summary>
@@ -3490,8 +3334,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetOwnerPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.SetOwnerPassword(lpszNewValue);
-            return pRetVal;
+            return this.ocx.SetOwnerPassword(lpszNewValue);
         }
 
         /// <summary>
@@ -3503,8 +3346,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentWnd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetCurrentWnd();
-            return pRetVal;
+            return this.ocx.GetCurrentWnd();
         }
 
         /// <summary>
@@ -3516,8 +3358,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCtrlInstance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetCtrlInstance();
-            return pRetVal;
+            return this.ocx.GetCtrlInstance();
         }
 
         /// <summary>
@@ -3529,8 +3370,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPanelStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.GetPanelStatus();
-            return pRetVal;
+            return this.ocx.GetPanelStatus();
         }
 
         /// <summary>
@@ -3554,8 +3394,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowNavPanelByString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ShowNavPanelByString(lpszPanelName);
-            return pRetVal;
+            return this.ocx.ShowNavPanelByString(lpszPanelName);
         }
 
         /// <summary>
@@ -3567,8 +3406,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFirstEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FindFirstEx(search_string, bMatchCase, bMatchWholeWord);
-            return pRetVal;
+            return this.ocx.FindFirstEx(search_string, bMatchCase, bMatchWholeWord);
         }
 
         /// <summary>
@@ -3592,8 +3430,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurFileToFTPEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.UploadCurFileToFTPEx(filepath);
-            return pRetVal;
+            return this.ocx.UploadCurFileToFTPEx(filepath);
         }
 
         /// <summary>
@@ -3605,8 +3442,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddQRCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.AddQRCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return pRetVal;
+            return this.ocx.AddQRCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
 
         /// <summary>
@@ -3642,8 +3478,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToPageFromBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.GoToPageFromBookMark(strBookMarkString);
-            return pRetVal;
+            return this.ocx.GoToPageFromBookMark(strBookMarkString);
         }
 
         /// <summary>
@@ -3667,8 +3502,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromSearchType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddSignatureFromSearchType(strFindText, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -3680,8 +3514,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromHandWriteType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddSignatureFromHandWriteType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate);
-            return pRetVal;
+            return this.ocx.AddSignatureFromHandWriteType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate);
         }
 
         /// <summary>
@@ -3693,8 +3526,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertDataToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ConvertDataToFile(strBaseCode64, strFileName);
-            return pRetVal;
+            return this.ocx.ConvertDataToFile(strBaseCode64, strFileName);
         }
 
         /// <summary>
@@ -3706,8 +3538,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetCurrentFilePath();
-            return pRetVal;
+            return this.ocx.GetCurrentFilePath();
         }
 
         /// <summary>
@@ -3743,8 +3574,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddSignatureFromDialog(nSignatureType, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddSignatureFromDialog(nSignatureType, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -3756,8 +3586,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetPageText(nPageIndex);
-            return pRetVal;
+            return this.ocx.GetPageText(nPageIndex);
         }
 
         /// <summary>
@@ -3769,8 +3598,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddImageObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddImageObject(nPageIndex, left, bottom, width, height, bmpFileName, alpha, rotate);
-            return pRetVal;
+            return this.ocx.AddImageObject(nPageIndex, left, bottom, width, height, bmpFileName, alpha, rotate);
         }
 
         /// <summary>
@@ -3782,8 +3610,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFormFieldsTextFirst", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FindFormFieldsTextFirst(searchstring, bMatchCase);
-            return pRetVal;
+            return this.ocx.FindFormFieldsTextFirst(searchstring, bMatchCase);
         }
 
         /// <summary>
@@ -3795,8 +3622,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFormFieldsTextNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FindFormFieldsTextNext();
-            return pRetVal;
+            return this.ocx.FindFormFieldsTextNext();
         }
 
         /// <summary>
@@ -3808,8 +3634,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SubmitForm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.SubmitForm(csDestination);
-            return pRetVal;
+            return this.ocx.SubmitForm(csDestination);
         }
 
         /// <summary>
@@ -3823,8 +3648,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // The buffer is passed as an object together with an explicit size, so the caller has
             // to keep the two consistent.
-            bool pRetVal = this.ocx.OpenBuffer(vBuffer, size, password);
-            return pRetVal;
+            return this.ocx.OpenBuffer(vBuffer, size, password);
         }
 
         /// <summary>
@@ -3836,8 +3660,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportAnnotsToFDFFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ExportAnnotsToFDFFile(fDFFileName);
-            return pRetVal;
+            return this.ocx.ExportAnnotsToFDFFile(fDFFileName);
         }
 
         /// <summary>
@@ -3849,8 +3672,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportAnnotsFromFDFFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ImportAnnotsFromFDFFile(fDFFileName);
-            return pRetVal;
+            return this.ocx.ImportAnnotsFromFDFFile(fDFFileName);
         }
 
         /// <summary>
@@ -3862,8 +3684,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CountHyperLinks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.CountHyperLinks(nPageIndex);
-            return pRetVal;
+            return this.ocx.CountHyperLinks(nPageIndex);
         }
 
         /// <summary>
@@ -3887,8 +3708,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetSelectedText();
-            return pRetVal;
+            return this.ocx.GetSelectedText();
         }
 
         /// <summary>
@@ -3984,8 +3804,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDocPermissions", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetDocPermissions();
-            return pRetVal;
+            return this.ocx.GetDocPermissions();
         }
 
         /// <summary>
@@ -3997,8 +3816,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleLeftTopPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetVisibleLeftTopPage();
-            return pRetVal;
+            return this.ocx.GetVisibleLeftTopPage();
         }
 
         /// <summary>
@@ -4022,8 +3840,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDualPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.IsDualPage(pageIndex);
-            return pRetVal;
+            return this.ocx.IsDualPage(pageIndex);
         }
 
         /// <summary>
@@ -4035,8 +3852,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddWaterMark(page, @string, left, bottom, fontsize, fontcolor, textmode, alpha, rotate);
-            return pRetVal;
+            return this.ocx.AddWaterMark(page, @string, left, bottom, fontsize, fontcolor, textmode, alpha, rotate);
         }
 
         /// <summary>
@@ -4048,8 +3864,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportPagesToPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ExportPagesToPDF(lpszPDFFileName, lpszPageRangeString);
-            return pRetVal;
+            return this.ocx.ExportPagesToPDF(lpszPDFFileName, lpszPageRangeString);
         }
 
         /// <summary>
@@ -4061,8 +3876,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBitmap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetBitmap(nPageIndex, pixelWidth, pixelHeight, rectLeft, rectTop, rectRight, rectBottom, pixelFormat);
-            return pRetVal;
+            return this.ocx.GetBitmap(nPageIndex, pixelWidth, pixelHeight, rectLeft, rectTop, rectRight, rectBottom, pixelFormat);
         }
 
         /// <summary>
@@ -4076,8 +3890,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // The control's page height is cast to float before it is returned, and GetPageWidth
             // below does the same. Any precision beyond float is lost.
-            float pRetVal = ((float)(this.ocx.GetPageHeight(nPageIndex)));
-            return pRetVal;
+            return ((float)(this.ocx.GetPageHeight(nPageIndex)));
         }
 
         /// <summary>
@@ -4089,8 +3902,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float pRetVal = ((float)(this.ocx.GetPageWidth(nPageIndex)));
-            return pRetVal;
+            return ((float)(this.ocx.GetPageWidth(nPageIndex)));
         }
 
         /// <summary>
@@ -4162,8 +3974,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSAddWaterMark2(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom);
-            return pRetVal;
+            return this.ocx.XSAddWaterMark2(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom);
         }
 
         /// <summary>
@@ -4175,8 +3986,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPagesSealCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSGetPagesSealCounts(strPageIndex, nFlag);
-            return pRetVal;
+            return this.ocx.XSGetPagesSealCounts(strPageIndex, nFlag);
         }
 
         /// <summary>
@@ -4188,8 +3998,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSAddWaterMark3(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
-            return pRetVal;
+            return this.ocx.XSAddWaterMark3(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
         }
 
         /// <summary>
@@ -4201,8 +4010,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSGetPageWidth(nPageIndex);
-            return pRetVal;
+            return this.ocx.XSGetPageWidth(nPageIndex);
         }
 
         /// <summary>
@@ -4214,8 +4022,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSGetPageHeight(nPageIndex);
-            return pRetVal;
+            return this.ocx.XSGetPageHeight(nPageIndex);
         }
 
         /// <summary>
@@ -4227,8 +4034,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetSealSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetSealSize(nIndex);
-            return pRetVal;
+            return this.ocx.XSGetSealSize(nIndex);
         }
 
         /// <summary>
@@ -4264,8 +4070,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowSealDlgParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.SetShowSealDlgParam(strSealPath, strSealName, nSealMode);
-            return pRetVal;
+            return this.ocx.SetShowSealDlgParam(strSealPath, strSealName, nSealMode);
         }
 
         /// <summary>
@@ -4314,8 +4119,7 @@ namespace AxXSPDFComSDKEpLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenMemFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // pBuffer is a 32-bit integer that is passed straight through to the control.
-            bool pRetVal = this.ocx.OpenMemFile(pBuffer, size, password);
-            return pRetVal;
+            return this.ocx.OpenMemFile(pBuffer, size, password);
         }
 
         /// <summary>
@@ -4327,8 +4131,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindNext", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FindNext(bSearchDown);
-            return pRetVal;
+            return this.ocx.FindNext(bSearchDown);
         }
 
         /// <summary>
@@ -4340,8 +4143,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoForwardStack", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.GoForwardStack();
-            return pRetVal;
+            return this.ocx.GoForwardStack();
         }
 
         /// <summary>
@@ -4353,8 +4155,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoBackwardStack", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.GoBackwardStack();
-            return pRetVal;
+            return this.ocx.GoBackwardStack();
         }
 
         /// <summary>
@@ -4366,8 +4167,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExistForwardStack", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ExistForwardStack();
-            return pRetVal;
+            return this.ocx.ExistForwardStack();
         }
 
         /// <summary>
@@ -4379,8 +4179,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExistBackwardStack", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ExistBackwardStack();
-            return pRetVal;
+            return this.ocx.ExistBackwardStack();
         }
 
         /// <summary>
@@ -4416,8 +4215,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CountTools", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.CountTools();
-            return pRetVal;
+            return this.ocx.CountTools();
         }
 
         /// <summary>
@@ -4429,8 +4227,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolByIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetToolByIndex(nIndex);
-            return pRetVal;
+            return this.ocx.GetToolByIndex(nIndex);
         }
 
         /// <summary>
@@ -4466,8 +4263,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportFormToFDFFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ExportFormToFDFFile(fDFFileName);
-            return pRetVal;
+            return this.ocx.ExportFormToFDFFile(fDFFileName);
         }
 
         /// <summary>
@@ -4479,8 +4275,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFormFromFDFFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.ImportFormFromFDFFile(fDFFileName);
-            return pRetVal;
+            return this.ocx.ImportFormFromFDFFile(fDFFileName);
         }
 
         /// <summary>
@@ -4504,8 +4299,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFirst", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.FindFirst(search_string, bMatchCase, bMatchWholeWord);
-            return pRetVal;
+            return this.ocx.FindFirst(search_string, bMatchCase, bMatchWholeWord);
         }
 
         /// <summary>
@@ -4541,8 +4335,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenCustomFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.OpenCustomFile(password);
-            return pRetVal;
+            return this.ocx.OpenCustomFile(password);
         }
 
         /// <summary>
@@ -4566,8 +4359,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSServerSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSServerSignature(nPageIndex, nStartPos, nEndPos, strPicBase64Code);
-            return pRetVal;
+            return this.ocx.XSServerSignature(nPageIndex, nStartPos, nEndPos, strPicBase64Code);
         }
 
         /// <summary>
@@ -4579,8 +4371,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSAddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return pRetVal;
+            return this.ocx.XSAddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
 
         /// <summary>
@@ -4592,8 +4383,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSAddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency);
-            return pRetVal;
+            return this.ocx.XSAddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency);
         }
 
         /// <summary>
@@ -4617,8 +4407,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddQRCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSAddQRCode(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency);
-            return pRetVal;
+            return this.ocx.XSAddQRCode(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency);
         }
 
         /// <summary>
@@ -4644,8 +4433,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // Unlike its sibling methods, this one returns an unsigned value, so comparing the
             // result with a negative status will never match.
-            uint pRetVal = this.ocx.XSFindTxtAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.XSFindTxtAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -4657,8 +4445,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignatureEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSFindTxtAddSignatureEx(strTxt, nSignatureIndex, strUsbkeyPassword, nParam);
-            return pRetVal;
+            return this.ocx.XSFindTxtAddSignatureEx(strTxt, nSignatureIndex, strUsbkeyPassword, nParam);
         }
 
         /// <summary>
@@ -4670,8 +4457,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignature2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSFindTxtAddSignature2(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
-            return pRetVal;
+            return this.ocx.XSFindTxtAddSignature2(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
         }
 
         /// <summary>
@@ -4683,8 +4469,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSConvertPDFToBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSConvertPDFToBase64();
-            return pRetVal;
+            return this.ocx.XSConvertPDFToBase64();
         }
 
         /// <summary>
@@ -4696,8 +4481,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertBase64ToPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.ConvertBase64ToPDF(strBs64Data, strFileName);
-            return pRetVal;
+            return this.ocx.ConvertBase64ToPDF(strBs64Data, strFileName);
         }
         
         /// <summary>
@@ -4709,8 +4493,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadUserName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSReadUserName();
-            return pRetVal;
+            return this.ocx.XSReadUserName();
         }
         
         /// <summary>
@@ -4722,8 +4505,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignature3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSFindTxtAddSignature3(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
-            return pRetVal;
+            return this.ocx.XSFindTxtAddSignature3(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
         }
         
         /// <summary>
@@ -4735,8 +4517,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSVerifyUserPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSVerifyUserPin(strUserPin);
-            return pRetVal;
+            return this.ocx.XSVerifyUserPin(strUserPin);
         }
 
         /// <summary>
@@ -4760,8 +4541,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllSealInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSReadAllSealInfo();
-            return pRetVal;
+            return this.ocx.XSReadAllSealInfo();
         }
 
         /// <summary>
@@ -4773,8 +4553,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowSealDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSShowSealDlg();
-            return pRetVal;
+            return this.ocx.XSShowSealDlg();
         }
 
         /// <summary>
@@ -4786,8 +4565,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadDocName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSReadDocName();
-            return pRetVal;
+            return this.ocx.XSReadDocName();
         }
 
         /// <summary>
@@ -4799,8 +4577,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintPDFNoUI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSPrintPDFNoUI(strName);
-            return pRetVal;
+            return this.ocx.XSPrintPDFNoUI(strName);
         }
 
         /// <summary>
@@ -4812,8 +4589,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintFile2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSPrintFile2(bFirst, strName);
-            return pRetVal;
+            return this.ocx.XSPrintFile2(bFirst, strName);
         }
 
         /// <summary>
@@ -4825,8 +4601,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSignatureStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.SetSignatureStyle(nSignatureStyle);
-            return pRetVal;
+            return this.ocx.SetSignatureStyle(nSignatureStyle);
         }
 
         /// <summary>
@@ -4838,8 +4613,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllSealInfoFromPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSReadAllSealInfoFromPDF(nParam);
-            return pRetVal;
+            return this.ocx.XSReadAllSealInfoFromPDF(nParam);
         }
 
         /// <summary>
@@ -4887,8 +4661,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Zoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Zoom(nParam, nParam2);
-            return pRetVal;
+            return this.ocx.Zoom(nParam, nParam2);
         }
 
         /// <summary>
@@ -4900,8 +4673,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Roate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.Roate(nParam);
-            return pRetVal;
+            return this.ocx.Roate(nParam);
         }
 
         /// <summary>
@@ -4913,8 +4685,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddQRCode2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSAddQRCode2(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency, fZoom);
-            return pRetVal;
+            return this.ocx.XSAddQRCode2(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency, fZoom);
         }
 
         /// <summary>
@@ -4926,8 +4697,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetCurPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSGetCurPageNo();
-            return pRetVal;
+            return this.ocx.XSGetCurPageNo();
         }
 
         /// <summary>
@@ -4939,8 +4709,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGoToPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSGoToPage(nPage);
-            return pRetVal;
+            return this.ocx.XSGoToPage(nPage);
         }
 
         /// <summary>
@@ -4952,8 +4721,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSearchTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.XSSearchTxt(strContent, bForward, bModify);
-            return pRetVal;
+            return this.ocx.XSSearchTxt(strContent, bForward, bModify);
         }
 
         /// <summary>
@@ -4989,8 +4757,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.OpenFile(file_path, password);
-            return pRetVal;
+            return this.ocx.OpenFile(file_path, password);
         }
 
         /// <summary>
@@ -5016,8 +4783,7 @@ namespace AxXSPDFComSDKEpLib
             }
             // Here the signature index is typed as a float, as the control's method takes it,
             // while AddSignatureFromNormalTypeEx below takes an Int16.
-            bool pRetVal = this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -5029,8 +4795,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.VerifySignatureState(nSignatureIndex);
-            return pRetVal;
+            return this.ocx.VerifySignatureState(nSignatureIndex);
         }
 
         /// <summary>
@@ -5042,8 +4807,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromNormalTypeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool pRetVal = this.ocx.AddSignatureFromNormalTypeEx(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return pRetVal;
+            return this.ocx.AddSignatureFromNormalTypeEx(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
 
         /// <summary>
@@ -5067,8 +4831,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddSignatureFromNormalType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSAddSignatureFromNormalType(lPageIndex, xPos, yPos, keyPwd);
-            return pRetVal;
+            return this.ocx.XSAddSignatureFromNormalType(lPageIndex, xPos, yPos, keyPwd);
         }
 
         /// <summary>
@@ -5080,8 +4843,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSOpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSOpenFile(file_path, password);
-            return pRetVal;
+            return this.ocx.XSOpenFile(file_path, password);
         }
 
         /// <summary>
@@ -5093,8 +4855,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeSkin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.ChangeSkin(nIndex);
-            return pRetVal;
+            return this.ocx.ChangeSkin(nIndex);
         }
 
         /// <summary>
@@ -5106,8 +4867,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetPageCounts();
-            return pRetVal;
+            return this.ocx.GetPageCounts();
         }
 
         /// <summary>
@@ -5131,8 +4891,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageSealCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int16 pRetVal = this.ocx.GetPageSealCounts(nPageIndex, nFlag);
-            return pRetVal;
+            return this.ocx.GetPageSealCounts(nPageIndex, nFlag);
         }
 
         /// <summary>
@@ -5156,8 +4915,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.GetCurrentSignatureCount();
-            return pRetVal;
+            return this.ocx.GetCurrentSignatureCount();
         }
 
         /// <summary>
@@ -5169,8 +4927,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSOpenFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSOpenFileEx(file_path, password);
-            return pRetVal;
+            return this.ocx.XSOpenFileEx(file_path, password);
         }
 
         /// <summary>
@@ -5194,8 +4951,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSVerifySignatureState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSVerifySignatureState(lIndex);
-            return pRetVal;
+            return this.ocx.XSVerifySignatureState(lIndex);
         }
 
         /// <summary>
@@ -5207,8 +4963,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 pRetVal = this.ocx.XSPrintFile();
-            return pRetVal;
+            return this.ocx.XSPrintFile();
         }
 
         /// <summary>
@@ -5232,8 +4987,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.XSGetSignature();
-            return pRetVal;
+            return this.ocx.XSGetSignature();
         }
 
         /// <summary>
@@ -5245,8 +4999,7 @@ namespace AxXSPDFComSDKEpLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string pRetVal = this.ocx.GetCurVersion();
-            return pRetVal;
+            return this.ocx.GetCurVersion();
         }
 
         /// <summary>
