@@ -46,16 +46,14 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientVersionInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetClientVersionInfo();
-            return returnValue;
+            return this.ocx.GetClientVersionInfo();
         }
         
         public virtual string GetClientDetailVersionInfo() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientDetailVersionInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetClientDetailVersionInfo();
-            return returnValue;
+            return this.ocx.GetClientDetailVersionInfo();
         }
         
         public virtual void VerifyCert(string cert) {
@@ -100,32 +98,28 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsConfigEditable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsConfigEditable(cfgItemName);
-            return returnValue;
+            return this.ocx.IsConfigEditable(cfgItemName);
         }
         
         public virtual bool AutoRefresh(bool isRefresh, int delay) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AutoRefresh", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.AutoRefresh(isRefresh, delay);
-            return returnValue;
+            return this.ocx.AutoRefresh(isRefresh, delay);
         }
         
         public virtual string SignAndSealWithoutTimeStampCert(string content, string sealSN, ZenvaRen.CONTENT_ENCODE contentEncode, bool isShow) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignAndSealWithoutTimeStampCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignAndSealWithoutTimeStampCert(content, sealSN, contentEncode, isShow);
-            return returnValue;
+            return this.ocx.SignAndSealWithoutTimeStampCert(content, sealSN, contentEncode, isShow);
         }
         
         public virtual string GetTimeStampCert() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTimeStampCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetTimeStampCert();
-            return returnValue;
+            return this.ocx.GetTimeStampCert();
         }
         
         public virtual void ShowSealWithTimeStampCert(string seal, string cert, string timestamp, string timestampCert, string verifyResult) {
@@ -178,16 +172,14 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVerifySealPic", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetVerifySealPic();
-            return returnValue;
+            return this.ocx.GetVerifySealPic();
         }
         
         public virtual int GetSealCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSealCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSealCount();
-            return returnValue;
+            return this.ocx.GetSealCount();
         }
         
         /// <summary>
@@ -198,8 +190,7 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSealSn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSealSn(index);
-            return returnValue;
+            return this.ocx.GetSealSn(index);
         }
         
         /// <summary>
@@ -209,32 +200,28 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSealName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSealName(index);
-            return returnValue;
+            return this.ocx.GetSealName(index);
         }
         
         public virtual object GetSealInfo(string sealSN, string name) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSealInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetSealInfo(sealSN, name);
-            return returnValue;
+            return this.ocx.GetSealInfo(sealSN, name);
         }
         
         public virtual string GetCert(string sealSN) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCert(sealSN);
-            return returnValue;
+            return this.ocx.GetCert(sealSN);
         }
         
         public virtual string GetSeal(string sealSN) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSeal(sealSN);
-            return returnValue;
+            return this.ocx.GetSeal(sealSN);
         }
         
         public virtual void Login(string sealSN, string password) {
@@ -255,24 +242,21 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectSealByCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SelectSealByCert(cert);
-            return returnValue;
+            return this.ocx.SelectSealByCert(cert);
         }
         
         public virtual string Sign(string content, string sealSN, ZenvaRen.CONTENT_ENCODE contentEncode) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Sign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Sign(content, sealSN, contentEncode);
-            return returnValue;
+            return this.ocx.Sign(content, sealSN, contentEncode);
         }
         
         public virtual string SignAndSeal(string content, string sealSN, ZenvaRen.CONTENT_ENCODE contentEncode, bool isShow) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignAndSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignAndSeal(content, sealSN, contentEncode, isShow);
-            return returnValue;
+            return this.ocx.SignAndSeal(content, sealSN, contentEncode, isShow);
         }
         
         public virtual void SignAndSealAsyn(string content, string sealSN, ZenvaRen.CONTENT_ENCODE contentEncode, bool isShow, object pNotify) {
@@ -288,16 +272,14 @@ namespace AxZenvaRen
             }
             // The result type defaults to SEAL_RESULT_TYPE_AUTO. The same default is applied by
             // every overload that omits sealResultType.
-            string returnValue = this.ocx.SignAndSealForResult(content, sealSN, contentEncode, attachContent, isShow, ZenvaRen.SEAL_RESULT_TYPE.SEAL_RESULT_TYPE_AUTO);
-            return returnValue;
+            return this.ocx.SignAndSealForResult(content, sealSN, contentEncode, attachContent, isShow, ZenvaRen.SEAL_RESULT_TYPE.SEAL_RESULT_TYPE_AUTO);
         }
         
         public virtual string SignAndSealForResult(string content, string sealSN, ZenvaRen.CONTENT_ENCODE contentEncode, bool attachContent, bool isShow, ZenvaRen.SEAL_RESULT_TYPE sealResultType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignAndSealForResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SignAndSealForResult(content, sealSN, contentEncode, attachContent, isShow, sealResultType);
-            return returnValue;
+            return this.ocx.SignAndSealForResult(content, sealSN, contentEncode, attachContent, isShow, sealResultType);
         }
         
         public virtual void SignAndSealForResultAsyn(string content, string sealSN, ZenvaRen.CONTENT_ENCODE contentEncode, bool attachContent, bool isShow, object pNotify) {
@@ -320,16 +302,14 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSelectedSeal();
-            return returnValue;
+            return this.ocx.GetSelectedSeal();
         }
         
         public virtual string GetTimeStamp() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTimeStamp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetTimeStamp();
-            return returnValue;
+            return this.ocx.GetTimeStamp();
         }
         
         public virtual void ShowSeal(string seal, string cert, string timestamp, string verifyResult) {
@@ -408,16 +388,14 @@ namespace AxZenvaRen
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVerifyResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // With no argument, this queries the VT_VERIFY_RESULT item.
-            int returnValue = this.ocx.GetVerifyResult(ZenvaRen.VERIFY_TYPE.VT_VERIFY_RESULT);
-            return returnValue;
+            return this.ocx.GetVerifyResult(ZenvaRen.VERIFY_TYPE.VT_VERIFY_RESULT);
         }
         
         public virtual int GetVerifyResult(ZenvaRen.VERIFY_TYPE verifyItem) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVerifyResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetVerifyResult(verifyItem);
-            return returnValue;
+            return this.ocx.GetVerifyResult(verifyItem);
         }
         
         public virtual string GetVerifyResultMessage() {
@@ -426,32 +404,28 @@ namespace AxZenvaRen
             }
             // With no argument, this reads the message for VT_VERIFY_RESULT, the same item that
             // the parameterless GetVerifyResult reads.
-            string returnValue = this.ocx.GetVerifyResultMessage(ZenvaRen.VERIFY_TYPE.VT_VERIFY_RESULT);
-            return returnValue;
+            return this.ocx.GetVerifyResultMessage(ZenvaRen.VERIFY_TYPE.VT_VERIFY_RESULT);
         }
         
         public virtual string GetVerifyResultMessage(ZenvaRen.VERIFY_TYPE verifyItem) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVerifyResultMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetVerifyResultMessage(verifyItem);
-            return returnValue;
+            return this.ocx.GetVerifyResultMessage(verifyItem);
         }
         
         public virtual object GetCurrentSealInfo(string name) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSealInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetCurrentSealInfo(name);
-            return returnValue;
+            return this.ocx.GetCurrentSealInfo(name);
         }
         
         public virtual object GetCurrentSealResultInfo(string name) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSealResultInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetCurrentSealResultInfo(name);
-            return returnValue;
+            return this.ocx.GetCurrentSealResultInfo(name);
         }
         
         public virtual void SetAppInfo(string appName, string appVersion) {
@@ -472,8 +446,7 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetConfig", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = this.ocx.GetConfig(argName);
-            return returnValue;
+            return this.ocx.GetConfig(argName);
         }
         
         public virtual void SetConfig(string argName, object varValue) {
@@ -487,24 +460,21 @@ namespace AxZenvaRen
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetVersion();
-            return returnValue;
+            return this.ocx.GetVersion();
         }
         
         public virtual int GetClientVersion() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetClientVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetClientVersion();
-            return returnValue;
+            return this.ocx.GetClientVersion();
         }
         
         public virtual ZenvaRen.VersionType GetBaseVersionType() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBaseVersionType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ZenvaRen.VersionType returnValue = this.ocx.GetBaseVersionType();
-            return returnValue;
+            return this.ocx.GetBaseVersionType();
         }
 
         /// <summary>
