@@ -27,8 +27,7 @@ namespace AxevnoBex {
         /// </summary>
         public virtual int GetUKeyCount() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetUKeyCount", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            int retVal = (int)ocx.GetUKeyCount();
-            return retVal;
+            return (int)ocx.GetUKeyCount();
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace AxevnoBex {
         /// </summary>
         public virtual evnoBex.KeyObject GetUKey(int nIndex) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetUKey", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            evnoBex.KeyObject retVal = (evnoBex.KeyObject)ocx.GetUKey(nIndex);
-            return retVal;
+            return (evnoBex.KeyObject)ocx.GetUKey(nIndex);
         }
 
         protected override void CreateSink() {

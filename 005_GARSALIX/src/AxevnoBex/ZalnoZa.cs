@@ -73,8 +73,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptSymmInitFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.EncryptSymmInitFile(encType, lpszKey, lpszFile);
-            return returnObject;
+            return this.ocx.EncryptSymmInitFile(encType, lpszKey, lpszFile);
         }
 
         /// <summary>
@@ -87,8 +86,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptSymmFinalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EncryptSymmFinalFile(handle);
-            return returnObject;
+            return this.ocx.EncryptSymmFinalFile(handle);
         }
 
         /// <summary>
@@ -101,8 +99,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptSymmInitFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.DecryptSymmInitFile(encType, lpszKey, lpszFile);
-            return returnObject;
+            return this.ocx.DecryptSymmInitFile(encType, lpszKey, lpszFile);
         }
 
         public virtual bool DecryptSymmFinalFile(int handle)
@@ -111,8 +108,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptSymmFinalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.DecryptSymmFinalFile(handle);
-            return returnObject;
+            return this.ocx.DecryptSymmFinalFile(handle);
         }
 
         /// <summary>
@@ -124,8 +120,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptInitFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.EncryptInitFile(lpszCertData, lpszFileEnc);
-            return returnObject;
+            return this.ocx.EncryptInitFile(lpszCertData, lpszFileEnc);
         }
 
         public virtual bool EncryptFinalFile(int handle)
@@ -134,8 +129,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptFinalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EncryptFinalFile(handle);
-            return returnObject;
+            return this.ocx.EncryptFinalFile(handle);
         }
 
         /// <summary>
@@ -148,8 +142,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Envelope", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.Envelope(encType, lpszPlainData, lpszCert);
-            return returnObject;
+            return this.ocx.Envelope(encType, lpszPlainData, lpszCert);
         }
 
         /// <summary>
@@ -162,8 +155,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnvelopeInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.EnvelopeInit(encType, lpszCert);
-            return returnObject;
+            return this.ocx.EnvelopeInit(encType, lpszCert);
         }
 
         /// <summary>
@@ -175,8 +167,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnvelopeInitFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.EnvelopeInitFile(encType, lpszCert, lpszEnvelopeFile, lpszCipherFile);
-            return returnObject;
+            return this.ocx.EnvelopeInitFile(encType, lpszCert, lpszEnvelopeFile, lpszCipherFile);
         }
 
         /// <summary>
@@ -189,8 +180,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnvelopeUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EnvelopeUpdate(hHandle, lpszOriginal);
-            return returnObject;
+            return this.ocx.EnvelopeUpdate(hHandle, lpszOriginal);
         }
 
         /// <summary>
@@ -202,8 +192,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnvelopeFinal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.EnvelopeFinal(hHandle);
-            return returnObject;
+            return this.ocx.EnvelopeFinal(hHandle);
         }
 
         /// <summary>
@@ -216,8 +205,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnvelopeFinalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EnvelopeFinalFile(hHandle);
-            return returnObject;
+            return this.ocx.EnvelopeFinalFile(hHandle);
         }
 
         public virtual string DigestFile(int digType, string filePath)
@@ -226,8 +214,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DigestFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.DigestFile(digType, filePath);
-            return returnObject;
+            return this.ocx.DigestFile(digType, filePath);
         }
 
         public virtual bool EncryptSymmFile(int encType, string symmKey, string oriFilePath, string cipFilePath)
@@ -236,8 +223,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptSymmFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EncryptSymmFile(encType, symmKey, oriFilePath, cipFilePath);
-            return returnObject;
+            return this.ocx.EncryptSymmFile(encType, symmKey, oriFilePath, cipFilePath);
         }
 
         /// <summary>
@@ -250,8 +236,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptSymmFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.DecryptSymmFile(encType, symmKey, cipFilePath, oriFilePath);
-            return returnObject;
+            return this.ocx.DecryptSymmFile(encType, symmKey, cipFilePath, oriFilePath);
         }
 
         public virtual bool EncryptFile(string certData, string oriFilePath, string cipFilePath)
@@ -260,8 +245,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EncryptFile(certData, oriFilePath, cipFilePath);
-            return returnObject;
+            return this.ocx.EncryptFile(certData, oriFilePath, cipFilePath);
         }
 
         public virtual bool EncryptEnvelopeFile(int encType, string certData, string oriFilePath, string cipFilePath)
@@ -270,8 +254,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptEnvelopeFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EncryptEnvelopeFile(encType, certData, oriFilePath, cipFilePath);
-            return returnObject;
+            return this.ocx.EncryptEnvelopeFile(encType, certData, oriFilePath, cipFilePath);
         }
 
         public virtual string EncryptOfECKey(string lpszPlainData, string lpszKeyData)
@@ -280,8 +263,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptOfECKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.EncryptOfECKey(lpszPlainData, lpszKeyData);
-            return returnObject;
+            return this.ocx.EncryptOfECKey(lpszPlainData, lpszKeyData);
         }
 
         /// <summary>
@@ -294,8 +276,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDigest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetDigest(dtHash, lpszPlainData, certData);
-            return returnObject;
+            return this.ocx.GetDigest(dtHash, lpszPlainData, certData);
         }
 
         /// <summary>
@@ -307,8 +288,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DigestInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.DigestInit(dtHash, lpszCertData);
-            return returnObject;
+            return this.ocx.DigestInit(dtHash, lpszCertData);
         }
 
         public virtual bool DigestUpdate(int handle, string lpszData)
@@ -317,8 +297,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DigestUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.DigestUpdate(handle, lpszData);
-            return returnObject;
+            return this.ocx.DigestUpdate(handle, lpszData);
         }
 
         /// <summary>
@@ -330,8 +309,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DigestFinal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.DigestFinal(handle);
-            return returnObject;
+            return this.ocx.DigestFinal(handle);
         }
 
         /// <summary>
@@ -344,8 +322,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GenerateSymmKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GenerateSymmKey(encType);
-            return returnObject;
+            return this.ocx.GenerateSymmKey(encType);
         }
 
         public virtual string EncryptSymm(int encType, string lpszPlainData, string lpszKey)
@@ -354,8 +331,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptSymm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.EncryptSymm(encType, lpszPlainData, lpszKey);
-            return returnObject;
+            return this.ocx.EncryptSymm(encType, lpszPlainData, lpszKey);
         }
 
         /// <summary>
@@ -368,8 +344,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptSymmInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.EncryptSymmInit(encType, lpszKey);
-            return returnObject;
+            return this.ocx.EncryptSymmInit(encType, lpszKey);
         }
 
         public virtual bool EncryptSymmUpdate(int handle, string lpszData)
@@ -378,8 +353,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptSymmUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EncryptSymmUpdate(handle, lpszData);
-            return returnObject;
+            return this.ocx.EncryptSymmUpdate(handle, lpszData);
         }
 
         public virtual string EncryptSymmFinal(int handle)
@@ -388,8 +362,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptSymmFinal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.EncryptSymmFinal(handle);
-            return returnObject;
+            return this.ocx.EncryptSymmFinal(handle);
         }
 
         /// <summary>
@@ -402,8 +375,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastErrorCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint returnObject = this.ocx.GetLastErrorCode();
-            return returnObject;
+            return this.ocx.GetLastErrorCode();
         }
 
         public virtual string DecryptSymm(int encType, string lpszEncData, string lpszKey)
@@ -412,8 +384,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptSymm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.DecryptSymm(encType, lpszEncData, lpszKey);
-            return returnObject;
+            return this.ocx.DecryptSymm(encType, lpszEncData, lpszKey);
         }
 
         /// <summary>
@@ -426,8 +397,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptSymmInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.DecryptSymmInit(encType, lpszKey);
-            return returnObject;
+            return this.ocx.DecryptSymmInit(encType, lpszKey);
         }
 
         public virtual bool DecryptSymmUpdate(int handle, string lpszData)
@@ -436,8 +406,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptSymmUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.DecryptSymmUpdate(handle, lpszData);
-            return returnObject;
+            return this.ocx.DecryptSymmUpdate(handle, lpszData);
         }
 
         public virtual string DecryptSymmFinal(int handle)
@@ -446,8 +415,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DecryptSymmFinal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.DecryptSymmFinal(handle);
-            return returnObject;
+            return this.ocx.DecryptSymmFinal(handle);
         }
 
         public virtual string Encrypt(string lpszPlainData, string lpszCertData)
@@ -456,8 +424,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Encrypt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.Encrypt(lpszPlainData, lpszCertData);
-            return returnObject;
+            return this.ocx.Encrypt(lpszPlainData, lpszCertData);
         }
 
         /// <summary>
@@ -470,8 +437,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.EncryptInit(lpszCertData);
-            return returnObject;
+            return this.ocx.EncryptInit(lpszCertData);
         }
 
         public virtual bool EncryptUpdate(int handle, string lpszData)
@@ -480,8 +446,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.EncryptUpdate(handle, lpszData);
-            return returnObject;
+            return this.ocx.EncryptUpdate(handle, lpszData);
         }
 
         public virtual string EncryptFinal(int handle)
@@ -490,8 +455,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EncryptFinal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.EncryptFinal(handle);
-            return returnObject;
+            return this.ocx.EncryptFinal(handle);
         }
 
         /// <summary>
@@ -504,8 +468,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureP1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            evnoBex.VerifyInfo returnObject = this.ocx.VerifySignatureP1(lpszPlainData, lpszSignedData, lpszCertData);
-            return returnObject;
+            return this.ocx.VerifySignatureP1(lpszPlainData, lpszSignedData, lpszCertData);
         }
 
         /// <summary>
@@ -518,8 +481,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureP1Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.VerifySignatureP1Init(lpszCertData, lpszSignedData);
-            return returnObject;
+            return this.ocx.VerifySignatureP1Init(lpszCertData, lpszSignedData);
         }
 
         public virtual bool VerifySignatureP1Update(int handle, string lpszPlainData)
@@ -528,8 +490,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureP1Update", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.VerifySignatureP1Update(handle, lpszPlainData);
-            return returnObject;
+            return this.ocx.VerifySignatureP1Update(handle, lpszPlainData);
         }
 
         /// <summary>
@@ -541,8 +502,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureP1Final", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            evnoBex.VerifyInfo returnObject = this.ocx.VerifySignatureP1Final(handle);
-            return returnObject;
+            return this.ocx.VerifySignatureP1Final(handle);
         }
 
         public virtual evnoBex.VerifyInfo VerifySignatureP7(string lpszPlainData, string lpszSignedData)
@@ -551,8 +511,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureP7", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            evnoBex.VerifyInfo returnObject = this.ocx.VerifySignatureP7(lpszPlainData, lpszSignedData);
-            return returnObject;
+            return this.ocx.VerifySignatureP7(lpszPlainData, lpszSignedData);
         }
 
         /// <summary>
@@ -564,8 +523,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureP7Init", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.VerifySignatureP7Init(lpszSignedData);
-            return returnObject;
+            return this.ocx.VerifySignatureP7Init(lpszSignedData);
         }
 
         public virtual bool VerifySignatureP7Update(int handle, string lpszPlainData)
@@ -574,8 +532,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureP7Update", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.VerifySignatureP7Update(handle, lpszPlainData);
-            return returnObject;
+            return this.ocx.VerifySignatureP7Update(handle, lpszPlainData);
         }
 
         public virtual evnoBex.VerifyInfo VerifySignatureP7Final(int handle)
@@ -584,8 +541,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureP7Final", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            evnoBex.VerifyInfo returnObject = this.ocx.VerifySignatureP7Final(handle);
-            return returnObject;
+            return this.ocx.VerifySignatureP7Final(handle);
         }
 
         /// <summary>
@@ -598,8 +554,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TimestampSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.TimestampSign(lpszData, dtHash, lpszUrl, lpszUser, lpszPassword);
-            return returnObject;
+            return this.ocx.TimestampSign(lpszData, dtHash, lpszUrl, lpszUser, lpszPassword);
         }
 
         public virtual bool CheckCertificateWithRoot(string lpszCertData, string lpszRootCertData)
@@ -608,8 +563,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckCertificateWithRoot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.CheckCertificateWithRoot(lpszCertData, lpszRootCertData);
-            return returnObject;
+            return this.ocx.CheckCertificateWithRoot(lpszCertData, lpszRootCertData);
         }
 
         public virtual bool CheckCertificateWithCRL(string lpszCertData, string lpszCrlData)
@@ -618,8 +572,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckCertificateWithCRL", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.CheckCertificateWithCRL(lpszCertData, lpszCrlData);
-            return returnObject;
+            return this.ocx.CheckCertificateWithCRL(lpszCertData, lpszCrlData);
         }
 
         /// <summary>
@@ -631,8 +584,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckCertificateWithOCSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.CheckCertificateWithOCSP(lpszCertData, lpszRootCertData, lpszUrl);
-            return returnObject;
+            return this.ocx.CheckCertificateWithOCSP(lpszCertData, lpszRootCertData, lpszUrl);
         }
 
         /// <summary>
@@ -727,8 +679,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Decode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnObject = this.ocx.Decode(lpszCertStream);
-            return returnObject;
+            return this.ocx.Decode(lpszCertStream);
         }
 
         public virtual string GetCertData()
@@ -737,8 +688,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCertData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetCertData();
-            return returnObject;
+            return this.ocx.GetCertData();
         }
 
         public virtual string GetVersion()
@@ -747,8 +697,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetVersion();
-            return returnObject;
+            return this.ocx.GetVersion();
         }
 
         public virtual string GetSerialNumber()
@@ -757,8 +706,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSerialNumber", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetSerialNumber();
-            return returnObject;
+            return this.ocx.GetSerialNumber();
         }
 
         /// <summary>
@@ -771,8 +719,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIssuer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetIssuer(distName);
-            return returnObject;
+            return this.ocx.GetIssuer(distName);
         }
 
         public virtual string GetSubject(int distName)
@@ -781,8 +728,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSubject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetSubject(distName);
-            return returnObject;
+            return this.ocx.GetSubject(distName);
         }
 
         /// <summary>
@@ -794,8 +740,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetExpdateBegin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            long returnObject = this.ocx.GetExpdateBegin();
-            return returnObject;
+            return this.ocx.GetExpdateBegin();
         }
 
         public virtual long GetExpdateEnd()
@@ -804,8 +749,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetExpdateEnd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            long returnObject = this.ocx.GetExpdateEnd();
-            return returnObject;
+            return this.ocx.GetExpdateEnd();
         }
 
         /// <summary>
@@ -817,8 +761,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetExtion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetExtion(lpszOID);
-            return returnObject;
+            return this.ocx.GetExtion(lpszOID);
         }
 
         public virtual int GetSignatureAlgorithmType()
@@ -827,8 +770,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureAlgorithmType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.GetSignatureAlgorithmType();
-            return returnObject;
+            return this.ocx.GetSignatureAlgorithmType();
         }
 
         public virtual int GetUsage()
@@ -837,8 +779,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetUsage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnObject = this.ocx.GetUsage();
-            return returnObject;
+            return this.ocx.GetUsage();
         }
 
         public virtual string GetPublicKey()
@@ -847,8 +788,7 @@ namespace AxevnoBex
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPublicKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnObject = this.ocx.GetPublicKey();
-            return returnObject;
+            return this.ocx.GetPublicKey();
         }
 
         protected override void CreateSink()
