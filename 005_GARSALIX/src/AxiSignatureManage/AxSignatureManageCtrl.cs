@@ -525,8 +525,7 @@ namespace AxiSignatureManage
         public virtual int WebSaveSignFile(string userName, string signName, string signPass)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebSaveSignFile", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebSaveSignFile(userName, signName, signPass);
-			return pRetVal;
+			return this.ocx.WebSaveSignFile(userName, signName, signPass);
 		}
 
 		/// <summary>
@@ -551,8 +550,7 @@ namespace AxiSignatureManage
 			MethodInfo meth = targ.GetMethod("WebShowDialog");
 			// The result is whatever the control returns, boxed as object. This wrapper does no
 			// conversion.
-			object pRetVal = meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -561,8 +559,7 @@ namespace AxiSignatureManage
         public virtual object WebShowDialog(int openOrSave, string filter, object fileName, object option, object reserved1, object reserved2)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebShowDialog", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.WebShowDialog(openOrSave, filter, fileName, option, reserved1, reserved2);
-			return pRetVal;
+			return this.ocx.WebShowDialog(openOrSave, filter, fileName, option, reserved1, reserved2);
 		}
 
 		/// <summary>
@@ -578,8 +575,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("WebSelectDirectory");
-			object pRetVal = meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -588,8 +584,7 @@ namespace AxiSignatureManage
         public virtual object WebSelectDirectory(string title, object nEWUI)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebSelectDirectory", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.WebSelectDirectory(title, nEWUI);
-			return pRetVal;
+			return this.ocx.WebSelectDirectory(title, nEWUI);
 		}
 
 		/// <summary>
@@ -598,8 +593,7 @@ namespace AxiSignatureManage
         public virtual int ReplaceUserName(object oldName, object newName)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("ReplaceUserName", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.ReplaceUserName(oldName, newName);
-			return pRetVal;
+			return this.ocx.ReplaceUserName(oldName, newName);
 		}
 
 		/// <summary>
@@ -608,8 +602,7 @@ namespace AxiSignatureManage
         public virtual bool QueryFunctionSupport(int clientType, int modType)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("QueryFunctionSupport", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.QueryFunctionSupport(clientType, modType);
-			return pRetVal;
+			return this.ocx.QueryFunctionSupport(clientType, modType);
 		}
 
 		/// <summary>
@@ -618,8 +611,7 @@ namespace AxiSignatureManage
         public virtual bool QueryKeyIsSupportClientType(int clientType, string keySN)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("QueryKeyIsSupportClientType", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.QueryKeyIsSupportClientType(clientType, keySN);
-			return pRetVal;
+			return this.ocx.QueryKeyIsSupportClientType(clientType, keySN);
 		}
 
 		/// <summary>
@@ -636,8 +628,7 @@ namespace AxiSignatureManage
 			paramsArray[2] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("VerifyPinEx");
-			bool pRetVal = (bool)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (bool)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -646,8 +637,7 @@ namespace AxiSignatureManage
         public virtual bool VerifyPinEx(string keySN, string userPin, object flag)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("VerifyPinEx", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.VerifyPinEx(keySN, userPin, flag);
-			return pRetVal;
+			return this.ocx.VerifyPinEx(keySN, userPin, flag);
 		}
 
 		/// <summary>
@@ -683,8 +673,7 @@ namespace AxiSignatureManage
         public virtual int WebGetLicensed(string date)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebGetLicensed", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebGetLicensed(date);
-			return pRetVal;
+			return this.ocx.WebGetLicensed(date);
 		}
 
 		/// <summary>
@@ -693,8 +682,7 @@ namespace AxiSignatureManage
         public virtual string GetLicCode()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("GetLicCode", ActiveXInvokeKind.MethodInvoke);
-			string pRetVal = this.ocx.GetLicCode();
-			return pRetVal;
+			return this.ocx.GetLicCode();
 		}
 
 		/// <summary>
@@ -728,8 +716,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("WebVerifyPin");
-			bool pRetVal = (bool)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (bool)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -738,8 +725,7 @@ namespace AxiSignatureManage
         public virtual bool WebVerifyPin(string userPin, object flag)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebVerifyPin", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebVerifyPin(userPin, flag);
-			return pRetVal;
+			return this.ocx.WebVerifyPin(userPin, flag);
 		}
 
 		/// <summary>
@@ -748,8 +734,7 @@ namespace AxiSignatureManage
         public virtual int WebLoadSignatureEx(bool loadImg, int loadIndex)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebLoadSignatureEx", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebLoadSignatureEx(loadImg, loadIndex);
-			return pRetVal;
+			return this.ocx.WebLoadSignatureEx(loadImg, loadIndex);
 		}
 
 		/// <summary>
@@ -765,8 +750,7 @@ namespace AxiSignatureManage
 			MethodInfo meth = targ.GetMethod("VerifyPin2");
 			// This unboxes with a cast to int. The value returned through reflection must be a
 			// boxed Int32 for the cast to succeed.
-			int pRetVal = (int)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (int)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -775,8 +759,7 @@ namespace AxiSignatureManage
         public virtual int VerifyPin2(string userPin, object flag)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("VerifyPin2", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.VerifyPin2(userPin, flag);
-			return pRetVal;
+			return this.ocx.VerifyPin2(userPin, flag);
 		}
 
 		/// <summary>
@@ -791,8 +774,7 @@ namespace AxiSignatureManage
 			paramsArray[2] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("VerifyPinEx2");
-			int pRetVal = (int)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (int)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -801,8 +783,7 @@ namespace AxiSignatureManage
         public virtual int VerifyPinEx2(string keySN, string userPin, object flag)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("VerifyPinEx2", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.VerifyPinEx2(keySN, userPin, flag);
-			return pRetVal;
+			return this.ocx.VerifyPinEx2(keySN, userPin, flag);
 		}
 
 		/// <summary>
@@ -816,8 +797,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("WebVerifyPin2");
-			int pRetVal = (int)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (int)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -826,8 +806,7 @@ namespace AxiSignatureManage
         public virtual int WebVerifyPin2(string userPin, object flag)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebVerifyPin2", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebVerifyPin2(userPin, flag);
-			return pRetVal;
+			return this.ocx.WebVerifyPin2(userPin, flag);
 		}
 
 		/// <summary>
@@ -836,8 +815,7 @@ namespace AxiSignatureManage
         public virtual bool WebWritePin(string pin)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebWritePin", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebWritePin(pin);
-			return pRetVal;
+			return this.ocx.WebWritePin(pin);
 		}
 
 		/// <summary>
@@ -846,8 +824,7 @@ namespace AxiSignatureManage
         public virtual string WebReadPin()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebReadPin", ActiveXInvokeKind.MethodInvoke);
-			string pRetVal = this.ocx.WebReadPin();
-			return pRetVal;
+			return this.ocx.WebReadPin();
 		}
 
 		/// <summary>
@@ -856,8 +833,7 @@ namespace AxiSignatureManage
         public virtual bool WebAddGlobalPinTag()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebAddGlobalPinTag", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebAddGlobalPinTag();
-			return pRetVal;
+			return this.ocx.WebAddGlobalPinTag();
 		}
 
 		/// <summary>
@@ -866,8 +842,7 @@ namespace AxiSignatureManage
         public virtual bool WebExistsGlobalPinTag()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebExistsGlobalPinTag", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebExistsGlobalPinTag();
-			return pRetVal;
+			return this.ocx.WebExistsGlobalPinTag();
 		}
 
 		/// <summary>
@@ -876,8 +851,7 @@ namespace AxiSignatureManage
         public virtual bool WebDelGlobalPinTag()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebDelGlobalPinTag", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebDelGlobalPinTag();
-			return pRetVal;
+			return this.ocx.WebDelGlobalPinTag();
 		}
 
 		/// <summary>
@@ -886,8 +860,7 @@ namespace AxiSignatureManage
         public virtual bool LoadXMLData(object xMLData, iSignatureManage.TxXMLSource xMLSource)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("LoadXMLData", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.LoadXMLData(xMLData, xMLSource);
-			return pRetVal;
+			return this.ocx.LoadXMLData(xMLData, xMLSource);
 		}
 
 		/// <summary>
@@ -896,8 +869,7 @@ namespace AxiSignatureManage
         public virtual object SaveXMLData(object xMLData, iSignatureManage.TxXMLSource dataSource)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("SaveXMLData", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.SaveXMLData(xMLData, dataSource);
-			return pRetVal;
+			return this.ocx.SaveXMLData(xMLData, dataSource);
 		}
 
 		/// <summary>
@@ -906,8 +878,7 @@ namespace AxiSignatureManage
         public virtual int XMLNodeCount(object xMLPath)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("XMLNodeCount", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.XMLNodeCount(xMLPath);
-			return pRetVal;
+			return this.ocx.XMLNodeCount(xMLPath);
 		}
 		
 		/// <summary>
@@ -923,8 +894,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("GetXMLNodeValue");
-			object pRetVal = meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -933,8 +903,7 @@ namespace AxiSignatureManage
         public virtual object GetXMLNodeValue(object xMLPath, object indexOrName)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("GetXMLNodeValue", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.GetXMLNodeValue(xMLPath, indexOrName);
-			return pRetVal;
+			return this.ocx.GetXMLNodeValue(xMLPath, indexOrName);
 		}
 
 		/// <summary>
@@ -951,8 +920,7 @@ namespace AxiSignatureManage
 			paramsArray[2] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("GetXMLNodeAttribute");
-			object pRetVal = meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -961,8 +929,7 @@ namespace AxiSignatureManage
         public virtual object GetXMLNodeAttribute(object xMLPath, object attrName, object indexOrName)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("GetXMLNodeAttribute", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.GetXMLNodeAttribute(xMLPath, attrName, indexOrName);
-			return pRetVal;
+			return this.ocx.GetXMLNodeAttribute(xMLPath, attrName, indexOrName);
 		}
 		
 		/// <summary>
@@ -1022,8 +989,7 @@ namespace AxiSignatureManage
         public virtual bool VerifyStamp(object aCertData)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("VerifyStamp", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.VerifyStamp(aCertData);
-			return pRetVal;
+			return this.ocx.VerifyStamp(aCertData);
 		}
 
 		/// <summary>
@@ -1032,8 +998,7 @@ namespace AxiSignatureManage
         public virtual object LoadTrialDate()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("LoadTrialDate", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.LoadTrialDate();
-			return pRetVal;
+			return this.ocx.LoadTrialDate();
 		}
 
 		/// <summary>
@@ -1042,8 +1007,7 @@ namespace AxiSignatureManage
         public virtual object EnCodeSignData(object userName, object signName, object signPass, object signExt, object signWidth, object signHeight, object serviceSN, object signImage)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("EnCodeSignData", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.EnCodeSignData(userName, signName, signPass, signExt, signWidth, signHeight, serviceSN, signImage);
-			return pRetVal;
+			return this.ocx.EnCodeSignData(userName, signName, signPass, signExt, signWidth, signHeight, serviceSN, signImage);
 		}
 
 		/// <summary>
@@ -1052,8 +1016,7 @@ namespace AxiSignatureManage
         public virtual int WebSaveSignGDCA(object userName, object signName, object signPass, object signExt, object signWidth, object signHeight, object signImage, object signValue)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebSaveSignGDCA", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebSaveSignGDCA(userName, signName, signPass, signExt, signWidth, signHeight, signImage, signValue);
-			return pRetVal;
+			return this.ocx.WebSaveSignGDCA(userName, signName, signPass, signExt, signWidth, signHeight, signImage, signValue);
 		}
 
 		/// <summary>
@@ -1078,8 +1041,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("WebDelSignGDCA");
-			int pRetVal = (int)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (int)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -1088,8 +1050,7 @@ namespace AxiSignatureManage
         public virtual int WebDelSignGDCA(string signSN, object userPin)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebDelSignGDCA", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebDelSignGDCA(signSN, userPin);
-			return pRetVal;
+			return this.ocx.WebDelSignGDCA(signSN, userPin);
 		}
 
 		/// <summary>
@@ -1109,8 +1070,7 @@ namespace AxiSignatureManage
 			paramsArray[5] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("WebInitGDCA");
-			bool pRetVal = (bool)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (bool)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -1119,8 +1079,7 @@ namespace AxiSignatureManage
         public virtual bool WebInitGDCA(object unitName, object admin, object date, object endDate, object format, object isNet)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebInitGDCA", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebInitGDCA(unitName, admin, date, endDate, format, isNet);
-			return pRetVal;
+			return this.ocx.WebInitGDCA(unitName, admin, date, endDate, format, isNet);
 		}
 
 		/// <summary>
@@ -1129,8 +1088,7 @@ namespace AxiSignatureManage
         public virtual object WebGetServiceSN()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebGetServiceSN", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.WebGetServiceSN();
-			return pRetVal;
+			return this.ocx.WebGetServiceSN();
 		}
 
 		/// <summary>
@@ -1139,8 +1097,7 @@ namespace AxiSignatureManage
         public virtual object BaseEncodeImgValue()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("BaseEncodeImgValue", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.BaseEncodeImgValue();
-			return pRetVal;
+			return this.ocx.BaseEncodeImgValue();
 		}
 
 		/// <summary>
@@ -1161,8 +1118,7 @@ namespace AxiSignatureManage
         public virtual bool WebInitGDCATrial(object unitName, object admin, object date)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebInitGDCATrial", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebInitGDCATrial(unitName, admin, date);
-			return pRetVal;
+			return this.ocx.WebInitGDCATrial(unitName, admin, date);
 		}
 
 		/// <summary>
@@ -1181,8 +1137,7 @@ namespace AxiSignatureManage
         public virtual int CheckLimitCount(string userName)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("CheckLimitCount", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.CheckLimitCount(userName);
-			return pRetVal;
+			return this.ocx.CheckLimitCount(userName);
 		}
 
 		/// <summary>
@@ -1198,8 +1153,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("ResetPin");
-			bool pRetVal = (bool)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (bool)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -1208,8 +1162,7 @@ namespace AxiSignatureManage
         public virtual bool ResetPin(object sOPin, object userPin)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("ResetPin", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.ResetPin(sOPin, userPin);
-			return pRetVal;
+			return this.ocx.ResetPin(sOPin, userPin);
 		}
 
 		/// <summary>
@@ -1218,8 +1171,7 @@ namespace AxiSignatureManage
         public virtual bool WebKeyExists()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebKeyExists", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebKeyExists();
-			return pRetVal;
+			return this.ocx.WebKeyExists();
 		}
 
 		/// <summary>
@@ -1228,8 +1180,7 @@ namespace AxiSignatureManage
         public virtual bool WebCreateKeyObject()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebCreateKeyObject", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebCreateKeyObject();
-			return pRetVal;
+			return this.ocx.WebCreateKeyObject();
 		}
 
 		/// <summary>
@@ -1238,8 +1189,7 @@ namespace AxiSignatureManage
         public virtual bool WebDeleteKeyObject()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebDeleteKeyObject", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebDeleteKeyObject();
-			return pRetVal;
+			return this.ocx.WebDeleteKeyObject();
 		}
 
 		/// <summary>
@@ -1248,8 +1198,7 @@ namespace AxiSignatureManage
         public virtual int WebGetKeyCount()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebGetKeyCount", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebGetKeyCount();
-			return pRetVal;
+			return this.ocx.WebGetKeyCount();
 		}
 
 		/// <summary>
@@ -1258,8 +1207,7 @@ namespace AxiSignatureManage
         public virtual bool WebConnectKey(int index)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebConnectKey", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebConnectKey(index);
-			return pRetVal;
+			return this.ocx.WebConnectKey(index);
 		}
 
 		/// <summary>
@@ -1274,8 +1222,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("WebInitKey");
-			bool pRetVal = (bool)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (bool)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -1284,8 +1231,7 @@ namespace AxiSignatureManage
         public virtual bool WebInitKey(object unitName, object admin)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebInitKey", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebInitKey(unitName, admin);
-			return pRetVal;
+			return this.ocx.WebInitKey(unitName, admin);
 		}
 
 		/// <summary>
@@ -1294,8 +1240,7 @@ namespace AxiSignatureManage
         public virtual object WebNewBase64()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebNewBase64", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.WebNewBase64();
-			return pRetVal;
+			return this.ocx.WebNewBase64();
 		}
 
 		/// <summary>
@@ -1304,8 +1249,7 @@ namespace AxiSignatureManage
         public virtual bool WebOpenKeyObject()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebOpenKeyObject", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebOpenKeyObject();
-			return pRetVal;
+			return this.ocx.WebOpenKeyObject();
 		}
 
 		/// <summary>
@@ -1314,8 +1258,7 @@ namespace AxiSignatureManage
         public virtual object WebGetKeySerialNumber()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebGetKeySerialNumber", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.WebGetKeySerialNumber();
-			return pRetVal;
+			return this.ocx.WebGetKeySerialNumber();
 		}
 
 		/// <summary>
@@ -1324,8 +1267,7 @@ namespace AxiSignatureManage
         public virtual bool WebKeyIsAdmin()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebKeyIsAdmin", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebKeyIsAdmin();
-			return pRetVal;
+			return this.ocx.WebKeyIsAdmin();
 		}
 
 		/// <summary>
@@ -1334,8 +1276,7 @@ namespace AxiSignatureManage
         public virtual object WebBase64Encode(object table, object value)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebBase64Encode", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.WebBase64Encode(table, value);
-			return pRetVal;
+			return this.ocx.WebBase64Encode(table, value);
 		}
 
 		/// <summary>
@@ -1344,8 +1285,7 @@ namespace AxiSignatureManage
         public virtual object WebBase64Decode(object table, object value)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebBase64Decode", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.WebBase64Decode(table, value);
-			return pRetVal;
+			return this.ocx.WebBase64Decode(table, value);
 		}
 
 		/// <summary>
@@ -1354,8 +1294,7 @@ namespace AxiSignatureManage
         public virtual bool WebSendMessageEx()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebSendMessageEx", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebSendMessageEx();
-			return pRetVal;
+			return this.ocx.WebSendMessageEx();
 		}
 
 		/// <summary>
@@ -1373,8 +1312,7 @@ namespace AxiSignatureManage
         public virtual int GetLimitCount()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("GetLimitCount", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.GetLimitCount();
-			return pRetVal;
+			return this.ocx.GetLimitCount();
 		}
 
 		/// <summary>
@@ -1383,8 +1321,7 @@ namespace AxiSignatureManage
         public virtual int WebVerifyFinger()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebVerifyFinger", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebVerifyFinger();
-			return pRetVal;
+			return this.ocx.WebVerifyFinger();
 		}
 
 		/// <summary>
@@ -1393,8 +1330,7 @@ namespace AxiSignatureManage
         public virtual int LoadSignatureEx(bool loadImg, int loadIndex)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("LoadSignatureEx", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.LoadSignatureEx(loadImg, loadIndex);
-			return pRetVal;
+			return this.ocx.LoadSignatureEx(loadImg, loadIndex);
 		}
 
 		/// <summary>
@@ -1403,8 +1339,7 @@ namespace AxiSignatureManage
         public virtual int WebLogin(string keyPin)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebLogin", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebLogin(keyPin);
-			return pRetVal;
+			return this.ocx.WebLogin(keyPin);
 		}
 
 		/// <summary>
@@ -1422,8 +1357,7 @@ namespace AxiSignatureManage
         public virtual string GetMsgByName(string fieldName)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("GetMsgByName", ActiveXInvokeKind.MethodInvoke);
-			string pRetVal = this.ocx.GetMsgByName(fieldName);
-			return pRetVal;
+			return this.ocx.GetMsgByName(fieldName);
 		}
 
 		/// <summary>
@@ -1432,8 +1366,7 @@ namespace AxiSignatureManage
         public virtual string WebGetKeySN()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebGetKeySN", ActiveXInvokeKind.MethodInvoke);
-			string pRetVal = this.ocx.WebGetKeySN();
-			return pRetVal;
+			return this.ocx.WebGetKeySN();
 		}
 
 		/// <summary>
@@ -1442,8 +1375,7 @@ namespace AxiSignatureManage
         public virtual string WebGetKeyUnit()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebGetKeyUnit", ActiveXInvokeKind.MethodInvoke);
-			string pRetVal = this.ocx.WebGetKeyUnit();
-			return pRetVal;
+			return this.ocx.WebGetKeyUnit();
 		}
 
 		/// <summary>
@@ -1452,8 +1384,7 @@ namespace AxiSignatureManage
         public virtual int WebSaveSign(string userName, string signName, string signPass)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebSaveSign", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebSaveSign(userName, signName, signPass);
-			return pRetVal;
+			return this.ocx.WebSaveSign(userName, signName, signPass);
 		}
 
 		/// <summary>
@@ -1471,8 +1402,7 @@ namespace AxiSignatureManage
         public virtual bool WebSendMessage()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebSendMessage", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebSendMessage();
-			return pRetVal;
+			return this.ocx.WebSendMessage();
 		}
 
 		/// <summary>
@@ -1481,8 +1411,7 @@ namespace AxiSignatureManage
         public virtual string WebGetLocalIP()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebGetLocalIP", ActiveXInvokeKind.MethodInvoke);
-			string pRetVal = this.ocx.WebGetLocalIP();
-			return pRetVal;
+			return this.ocx.WebGetLocalIP();
 		}
 
 		/// <summary>
@@ -1498,8 +1427,7 @@ namespace AxiSignatureManage
 			paramsArray[2] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("WebEditPass");
-			int pRetVal = (int)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (int)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -1508,8 +1436,7 @@ namespace AxiSignatureManage
         public virtual int WebEditPass(string oldPass, string newPass, object flag)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebEditPass", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebEditPass(oldPass, newPass, flag);
-			return pRetVal;
+			return this.ocx.WebEditPass(oldPass, newPass, flag);
 		}
 
 		/// <summary>
@@ -1518,8 +1445,7 @@ namespace AxiSignatureManage
         public virtual int WebLoadSign(bool loadImg)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebLoadSign", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebLoadSign(loadImg);
-			return pRetVal;
+			return this.ocx.WebLoadSign(loadImg);
 		}
 
         public virtual iSignatureManage.HeadInformations get_HeadInformations(int index)
@@ -1527,8 +1453,7 @@ namespace AxiSignatureManage
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("get_HeadInformations", ActiveXInvokeKind.MethodInvoke);
 			// This reads the interface's indexed default property. The name get_HeadInformations
 			// only mirrors the COM accessor; it is not a C# property.
-			iSignatureManage.HeadInformations pRetVal = this.ocx[index];
-			return pRetVal;
+			return this.ocx[index];
 		}
 
 		/// <summary>
@@ -1578,8 +1503,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("WebDelSign");
-			int pRetVal = (int)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (int)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -1588,8 +1512,7 @@ namespace AxiSignatureManage
         public virtual int WebDelSign(string signSN, object userPin)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebDelSign", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.WebDelSign(signSN, userPin);
-			return pRetVal;
+			return this.ocx.WebDelSign(signSN, userPin);
 		}
 
 		/// <summary>
@@ -1598,8 +1521,7 @@ namespace AxiSignatureManage
         public virtual bool WebSetUser()
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("WebSetUser", ActiveXInvokeKind.MethodInvoke);
-			bool pRetVal = this.ocx.WebSetUser();
-			return pRetVal;
+			return this.ocx.WebSetUser();
 		}
 
 		/// <summary>
@@ -1608,8 +1530,7 @@ namespace AxiSignatureManage
         public virtual int LoadSignature(bool loadImg)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("LoadSignature", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.LoadSignature(loadImg);
-			return pRetVal;
+			return this.ocx.LoadSignature(loadImg);
 		}
 
 		/// <summary>
@@ -1618,8 +1539,7 @@ namespace AxiSignatureManage
         public virtual object DeCodeImgData(string enCodeImgData)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("DeCodeImgData", ActiveXInvokeKind.MethodInvoke);
-			object pRetVal = this.ocx.DeCodeImgData(enCodeImgData);
-			return pRetVal;
+			return this.ocx.DeCodeImgData(enCodeImgData);
 		}
 
 		/// <summary>
@@ -1635,8 +1555,7 @@ namespace AxiSignatureManage
 			paramsArray[1] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("VerifyPin");
-			int pRetVal = (int)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (int)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -1645,8 +1564,7 @@ namespace AxiSignatureManage
         public virtual int VerifyPin(string userPin, object flag)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("VerifyPin", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.VerifyPin(userPin, flag);
-			return pRetVal;
+			return this.ocx.VerifyPin(userPin, flag);
 		}
 
 		/// <summary>
@@ -1662,8 +1580,7 @@ namespace AxiSignatureManage
 			paramsArray[2] = Missing.Value;
 			Type targ = typeof(iSignatureManage.ISignatureManageCtrl);
 			MethodInfo meth = targ.GetMethod("ModifyPin");
-			int pRetVal = (int)meth.Invoke(this.ocx, paramsArray);
-			return pRetVal;
+			return (int)meth.Invoke(this.ocx, paramsArray);
 		}
 
 		/// <summary>
@@ -1672,8 +1589,7 @@ namespace AxiSignatureManage
         public virtual int ModifyPin(string oldPin, string newPin, object flag)
 		{
 			if (this.ocx == null) throw new AxHost.InvalidActiveXStateException("ModifyPin", ActiveXInvokeKind.MethodInvoke);
-			int pRetVal = this.ocx.ModifyPin(oldPin, newPin, flag);
-			return pRetVal;
+			return this.ocx.ModifyPin(oldPin, newPin, flag);
 		}
         
         #endregion
