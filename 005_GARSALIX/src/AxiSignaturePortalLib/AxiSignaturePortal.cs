@@ -56,8 +56,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebRegisterKey", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebRegisterKey(strUserName, strKeyPin, bJni, srtExt);
-            return returnValue;
+            return this.ocx.WebRegisterKey(strUserName, strKeyPin, bJni, srtExt);
         }
         
         public virtual int WebVerifyPin(string strKeyPin)
@@ -66,8 +65,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebVerifyPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebVerifyPin(strKeyPin);
-            return returnValue;
+            return this.ocx.WebVerifyPin(strKeyPin);
         }
         
         public virtual string Web3DesCrypt(string pCryptData, string pKeyPin)
@@ -76,8 +74,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("Web3DesCrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Web3DesCrypt(pCryptData, pKeyPin);
-            return returnValue;
+            return this.ocx.Web3DesCrypt(pCryptData, pKeyPin);
         }
         
         public virtual string WebGetUserName(string strKeyPin)
@@ -86,8 +83,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGetUserName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGetUserName(strKeyPin);
-            return returnValue;
+            return this.ocx.WebGetUserName(strKeyPin);
         }
         
         public virtual string WebHashData(string pHashData)
@@ -96,8 +92,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebHashData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebHashData(pHashData);
-            return returnValue;
+            return this.ocx.WebHashData(pHashData);
         }
         
         public virtual string WebGetKeySn()
@@ -106,8 +101,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGetKeySn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGetKeySn();
-            return returnValue;
+            return this.ocx.WebGetKeySn();
         }
         
         public virtual int WebChangeUserPin(string strOldPin, string strNewPin)
@@ -116,8 +110,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebChangeUserPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebChangeUserPin(strOldPin, strNewPin);
-            return returnValue;
+            return this.ocx.WebChangeUserPin(strOldPin, strNewPin);
         }
         
         public virtual int WebSaveUserData(string pData)
@@ -126,8 +119,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebSaveUserData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebSaveUserData(pData);
-            return returnValue;
+            return this.ocx.WebSaveUserData(pData);
         }
         
         public virtual string WebGetUserData()
@@ -136,8 +128,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGetUserData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGetUserData();
-            return returnValue;
+            return this.ocx.WebGetUserData();
         }
         
         public virtual int WebKeyExist()
@@ -146,8 +137,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebKeyExist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebKeyExist();
-            return returnValue;
+            return this.ocx.WebKeyExist();
         }
         
         public virtual void WebShowInternalMsg(bool showMsg)
@@ -168,8 +158,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGetErrorCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebGetErrorCode();
-            return returnValue;
+            return this.ocx.WebGetErrorCode();
         }
         
         public virtual string WebGet_IDEID()
@@ -178,8 +167,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGet_IDEID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGet_IDEID();
-            return returnValue;
+            return this.ocx.WebGet_IDEID();
         }
         
         public virtual string WebGet_CPUID()
@@ -188,8 +176,7 @@ namespace AxiSignaturePortalLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGet_CPUID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGet_CPUID();
-            return returnValue;
+            return this.ocx.WebGet_CPUID();
         }
         
         /// <summary>
