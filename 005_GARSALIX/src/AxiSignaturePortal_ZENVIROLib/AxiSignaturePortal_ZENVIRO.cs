@@ -62,8 +62,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebRegisterKey", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebRegisterKey(strUserName, strKeyPin, bJni, srtExt);
-            return returnValue;
+            return this.ocx.WebRegisterKey(strUserName, strKeyPin, bJni, srtExt);
         }
         
         /// <summary>
@@ -76,8 +75,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebVerifyPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebVerifyPin(strKeyPin);
-            return returnValue;
+            return this.ocx.WebVerifyPin(strKeyPin);
         }
         
         public virtual string Web3DesCrypt(string pCryptData, string pKeyPin)
@@ -86,8 +84,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("Web3DesCrypt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.Web3DesCrypt(pCryptData, pKeyPin);
-            return returnValue;
+            return this.ocx.Web3DesCrypt(pCryptData, pKeyPin);
         }
         
         public virtual string WebGetUserName(string strKeyPin)
@@ -96,8 +93,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGetUserName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGetUserName(strKeyPin);
-            return returnValue;
+            return this.ocx.WebGetUserName(strKeyPin);
         }
         
         public virtual string WebHashData(string pHashData)
@@ -106,8 +102,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebHashData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebHashData(pHashData);
-            return returnValue;
+            return this.ocx.WebHashData(pHashData);
         }
         
         public virtual string WebGetKeySn()
@@ -116,8 +111,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGetKeySn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGetKeySn();
-            return returnValue;
+            return this.ocx.WebGetKeySn();
         }
         
         public virtual int WebChangeUserPin(string strOldPin, string strNewPin)
@@ -126,8 +120,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebChangeUserPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebChangeUserPin(strOldPin, strNewPin);
-            return returnValue;
+            return this.ocx.WebChangeUserPin(strOldPin, strNewPin);
         }
         
         public virtual int WebSaveUserData(string pData)
@@ -136,8 +129,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebSaveUserData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebSaveUserData(pData);
-            return returnValue;
+            return this.ocx.WebSaveUserData(pData);
         }
         
         public virtual string WebGetUserData()
@@ -146,8 +138,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGetUserData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGetUserData();
-            return returnValue;
+            return this.ocx.WebGetUserData();
         }
         
         public virtual int WebKeyExist()
@@ -156,8 +147,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebKeyExist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebKeyExist();
-            return returnValue;
+            return this.ocx.WebKeyExist();
         }
         
         /// <summary>
@@ -182,8 +172,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGetErrorCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WebGetErrorCode();
-            return returnValue;
+            return this.ocx.WebGetErrorCode();
         }
         
         public virtual string WebGet_IDEID()
@@ -192,8 +181,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGet_IDEID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGet_IDEID();
-            return returnValue;
+            return this.ocx.WebGet_IDEID();
         }
         
         public virtual string WebGet_CPUID()
@@ -202,8 +190,7 @@ namespace AxiSignaturePortal_ZENVIROLib
             {
                 throw new AxHost.InvalidActiveXStateException("WebGet_CPUID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.WebGet_CPUID();
-            return returnValue;
+            return this.ocx.WebGet_CPUID();
         }
         
         /// <summary>
