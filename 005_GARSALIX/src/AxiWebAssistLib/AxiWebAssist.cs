@@ -48,8 +48,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGCrySignMessageEX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGCrySignMessageEX(userPin, signMessage, signLength, originalType);
-            return returnValue;
+            return this.ocx.KGCrySignMessageEX(userPin, signMessage, signLength, originalType);
         }
         
         /// <summary>
@@ -62,8 +61,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("SetParamByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SetParamByName(paramName, paramValue);
-            return returnValue;
+            return this.ocx.SetParamByName(paramName, paramValue);
         }
         
         public virtual string KGWriterLicensed2Dog(string licInfo)
@@ -72,8 +70,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGWriterLicensed2Dog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGWriterLicensed2Dog(licInfo);
-            return returnValue;
+            return this.ocx.KGWriterLicensed2Dog(licInfo);
         }
         
         public virtual string KGGetDogRegCount()
@@ -82,8 +79,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetDogRegCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetDogRegCount();
-            return returnValue;
+            return this.ocx.KGGetDogRegCount();
         }
         
         public virtual string KGResetPin(string szOPin, string szUserPin)
@@ -92,8 +88,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGResetPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGResetPin(szOPin, szUserPin);
-            return returnValue;
+            return this.ocx.KGResetPin(szOPin, szUserPin);
         }
         
         public virtual string KGAddSealEX(string userPin, string sealInfo)
@@ -102,8 +97,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGAddSealEX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGAddSealEX(userPin, sealInfo);
-            return returnValue;
+            return this.ocx.KGAddSealEX(userPin, sealInfo);
         }
         
         public virtual void AboutBox()
@@ -121,8 +115,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetLocalIP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetLocalIP();
-            return returnValue;
+            return this.ocx.KGGetLocalIP();
         }
         
         public virtual string KGGetPublicParm(string fatherNode, string sunNode, string grandsonNode)
@@ -131,8 +124,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetPublicParm", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetPublicParm(fatherNode, sunNode, grandsonNode);
-            return returnValue;
+            return this.ocx.KGGetPublicParm(fatherNode, sunNode, grandsonNode);
         }
         
         /// <summary>
@@ -145,8 +137,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGReadRegiste", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGReadRegiste(root, thePath, key);
-            return returnValue;
+            return this.ocx.KGReadRegiste(root, thePath, key);
         }
         
         public virtual string KGModifyRegiste(string root, string thePath, string key, string values)
@@ -155,8 +146,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGModifyRegiste", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGModifyRegiste(root, thePath, key, values);
-            return returnValue;
+            return this.ocx.KGModifyRegiste(root, thePath, key, values);
         }
         
         /// <summary>
@@ -169,8 +159,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGDeleteRegiste", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.KGDeleteRegiste(root, thePath, key, kVFlag);
-            return returnValue;
+            return this.ocx.KGDeleteRegiste(root, thePath, key, kVFlag);
         }
         
         public virtual string KGGetFilesAtt(string kGFilesPath)
@@ -179,8 +168,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetFilesAtt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetFilesAtt(kGFilesPath);
-            return returnValue;
+            return this.ocx.KGGetFilesAtt(kGFilesPath);
         }
         
         /// <summary>
@@ -193,8 +181,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGCreateFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.KGCreateFiles(kGFilesPath, kGFlag);
-            return returnValue;
+            return this.ocx.KGCreateFiles(kGFilesPath, kGFlag);
         }
         
         public virtual bool KGDeleteFiles(string kGFilesPath, string kGFlag)
@@ -203,8 +190,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGDeleteFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.KGDeleteFiles(kGFilesPath, kGFlag);
-            return returnValue;
+            return this.ocx.KGDeleteFiles(kGFilesPath, kGFlag);
         }
         
         public virtual bool KGCopyFiles(string soursFiles, string destFiles)
@@ -213,8 +199,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGCopyFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.KGCopyFiles(soursFiles, destFiles);
-            return returnValue;
+            return this.ocx.KGCopyFiles(soursFiles, destFiles);
         }
         
         public virtual bool KGModifyFiles(string newName, string kGFilesPath)
@@ -223,8 +208,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGModifyFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.KGModifyFiles(newName, kGFilesPath);
-            return returnValue;
+            return this.ocx.KGModifyFiles(newName, kGFilesPath);
         }
         
         /// <summary>
@@ -237,8 +221,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGUploadFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.KGUploadFiles(localFile, remoteFile, serverPath);
-            return returnValue;
+            return this.ocx.KGUploadFiles(localFile, remoteFile, serverPath);
         }
         
         public virtual bool KGDownloadFiles(string remoteFile, string localFile)
@@ -247,8 +230,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGDownloadFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.KGDownloadFiles(remoteFile, localFile);
-            return returnValue;
+            return this.ocx.KGDownloadFiles(remoteFile, localFile);
         }
         
         public virtual bool KGOpenFiles()
@@ -257,8 +239,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGOpenFiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.KGOpenFiles();
-            return returnValue;
+            return this.ocx.KGOpenFiles();
         }
         
         public virtual string KGGetComputerMsg()
@@ -267,8 +248,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetComputerMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetComputerMsg();
-            return returnValue;
+            return this.ocx.KGGetComputerMsg();
         }
         
         public virtual string KGGetSystmMsg()
@@ -277,8 +257,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetSystmMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetSystmMsg();
-            return returnValue;
+            return this.ocx.KGGetSystmMsg();
         }
         
         public virtual string KGInstallOfClient()
@@ -287,8 +266,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGInstallOfClient", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGInstallOfClient();
-            return returnValue;
+            return this.ocx.KGInstallOfClient();
         }
         
         /// <summary>
@@ -301,8 +279,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetError", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.KGGetError();
-            return returnValue;
+            return this.ocx.KGGetError();
         }
         
         /// <summary>
@@ -315,8 +292,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGFindFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGFindFile(kGDirPath, kGFileExtName, kGLikeName, kGFlag);
-            return returnValue;
+            return this.ocx.KGFindFile(kGDirPath, kGFileExtName, kGLikeName, kGFlag);
         }
         
         public virtual string KGGetCertificate(string cardPin, string cSPName)
@@ -325,8 +301,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetCertificate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetCertificate(cardPin, cSPName);
-            return returnValue;
+            return this.ocx.KGGetCertificate(cardPin, cSPName);
         }
         
         public virtual string KGGetKeyInfo()
@@ -335,8 +310,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetKeyInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetKeyInfo();
-            return returnValue;
+            return this.ocx.KGGetKeyInfo();
         }
         
         /// <summary>
@@ -349,8 +323,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGCrySignMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGCrySignMessage(userPin, signMessage, signLength);
-            return returnValue;
+            return this.ocx.KGCrySignMessage(userPin, signMessage, signLength);
         }
         
         public virtual string KGVerifySignMessage(string userPin, string originalData, string verifyMessage)
@@ -359,8 +332,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGVerifySignMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGVerifySignMessage(userPin, originalData, verifyMessage);
-            return returnValue;
+            return this.ocx.KGVerifySignMessage(userPin, originalData, verifyMessage);
         }
         
         public virtual string KGVerifyPin(string userPin, string keySN)
@@ -369,8 +341,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGVerifyPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGVerifyPin(userPin, keySN);
-            return returnValue;
+            return this.ocx.KGVerifyPin(userPin, keySN);
         }
         
         public virtual string KGGetCerInfo(string userPin)
@@ -379,8 +350,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetCerInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetCerInfo(userPin);
-            return returnValue;
+            return this.ocx.KGGetCerInfo(userPin);
         }
         
         /// <summary>
@@ -393,8 +363,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGWriteLicensed", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGWriteLicensed(licInfo, licFormate, licFlag, licOther);
-            return returnValue;
+            return this.ocx.KGWriteLicensed(licInfo, licFormate, licFlag, licOther);
         }
         
         /// <summary>
@@ -406,8 +375,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetLicensed", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetLicensed(strDate);
-            return returnValue;
+            return this.ocx.KGGetLicensed(strDate);
         }
         
         public virtual string KGDelSeal(string keySN, string signSN, string userPin, string otherFlag)
@@ -416,8 +384,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGDelSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGDelSeal(keySN, signSN, userPin, otherFlag);
-            return returnValue;
+            return this.ocx.KGDelSeal(keySN, signSN, userPin, otherFlag);
         }
         
         /// <summary>
@@ -430,8 +397,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGControlPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGControlPin(keySN, firstPin, secondPin, controlType, otherFlag);
-            return returnValue;
+            return this.ocx.KGControlPin(keySN, firstPin, secondPin, controlType, otherFlag);
         }
         
         public virtual string KGGetKeyOtherInfo(string infoType)
@@ -440,8 +406,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetKeyOtherInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetKeyOtherInfo(infoType);
-            return returnValue;
+            return this.ocx.KGGetKeyOtherInfo(infoType);
         }
         
         /// <summary>
@@ -454,8 +419,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGAddSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGAddSeal(imgStr, imgWidth, imgHeight, imgSource, imgOtherInfo);
-            return returnValue;
+            return this.ocx.KGAddSeal(imgStr, imgWidth, imgHeight, imgSource, imgOtherInfo);
         }
         
         public virtual string KGGetCerInfo2(string strCes)
@@ -464,8 +428,7 @@ namespace AxiWebAssistLib
             {
                 throw new AxHost.InvalidActiveXStateException("KGGetCerInfo2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.KGGetCerInfo2(strCes);
-            return returnValue;
+            return this.ocx.KGGetCerInfo2(strCes);
         }
         
         /// <summary>
