@@ -20,9 +20,8 @@ namespace AxiWebPDFEditorLib
             }
             // Arguments are passed in the interface's order. Reordering them here would silently
             // swap values, because most of them share the int type.
-            int result = this.ocx.AddFingerPrintPfx(id, startPage, endPage, posMode, position, width
+            return this.ocx.AddFingerPrintPfx(id, startPage, endPage, posMode, position, width
                         , height);
-            return result;
         }
 
         /// <summary>
@@ -37,8 +36,7 @@ namespace AxiWebPDFEditorLib
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtractTextFromPdf", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returns the control's int result unchanged.
-            int result = this.ocx.ExtractTextFromPdf(pdfFileName, txtFileName);
-            return result;
+            return this.ocx.ExtractTextFromPdf(pdfFileName, txtFileName);
         }
 
         /// <summary>
@@ -52,9 +50,8 @@ namespace AxiWebPDFEditorLib
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddPfxSealFromIE", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // All eight arguments are forwarded in their declared order.
-            int result = this.ocx.AddPfxSealFromIE(id, signType, startPage, endPage, mode, pos, sealCode
+            return this.ocx.AddPfxSealFromIE(id, signType, startPage, endPage, mode, pos, sealCode
                         , certFilter);
-            return result;
         }
 
         /// <summary>
@@ -67,8 +64,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVersionInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetVersionInfo();
-            return result;
+            return this.ocx.GetVersionInfo();
         }
 
         /// <summary>
@@ -81,8 +77,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDocumentPathName", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetDocumentPathName();
-            return result;
+            return this.ocx.GetDocumentPathName();
         }
 
         /// <summary>
@@ -96,8 +91,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoBookMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.GotoBookMark(sBookMarkName);
-            return result;
+            return this.ocx.GotoBookMark(sBookMarkName);
         }
 
         /// <summary>
@@ -110,8 +104,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddBookMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.AddBookMark(nPage, iPos, pValue);
-            return result;
+            return this.ocx.AddBookMark(nPage, iPos, pValue);
         }
 
         /// <summary>
@@ -124,8 +117,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFileWithSignData", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.LoadFileWithSignData(oldPDFData, sealData);
-            return result;
+            return this.ocx.LoadFileWithSignData(oldPDFData, sealData);
         }
 
         /// <summary>
@@ -138,8 +130,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("PDFSearchData", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.PDFSearchData(searchData);
-            return result;
+            return this.ocx.PDFSearchData(searchData);
         }
 
         /// <summary>
@@ -152,8 +143,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetKeyID", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetKeyID();
-            return result;
+            return this.ocx.GetKeyID();
         }
 
         /// <summary>
@@ -166,8 +156,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignImage", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetSignImage(iType);
-            return result;
+            return this.ocx.GetSignImage(iType);
         }
 
         /// <summary>
@@ -180,8 +169,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertAllAnnot", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.InsertAllAnnot();
-            return result;
+            return this.ocx.InsertAllAnnot();
         }
 
         /// <summary>
@@ -195,9 +183,8 @@ namespace AxiWebPDFEditorLib
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddPDFCode", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Forwarded in the declared order. Width and height come after barCodeData.
-            int result = this.ocx.AddPDFCode(signType, startPage, endPage, posMode, position, barCodeData
+            return this.ocx.AddPDFCode(signType, startPage, endPage, posMode, position, barCodeData
                         , width, height);
-            return result;
         }
 
         /// <summary>
@@ -210,8 +197,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ShieldData", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.ShieldData(data, chars);
-            return result;
+            return this.ocx.ShieldData(data, chars);
         }
 
         /// <summary>
@@ -224,8 +210,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.MergeFile(sourcePDF, originPDF);
-            return result;
+            return this.ocx.MergeFile(sourcePDF, originPDF);
         }
 
         /// <summary>
@@ -251,8 +236,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("PDFRotate", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.PDFRotate(rotation);
-            return result;
+            return this.ocx.PDFRotate(rotation);
         }
 
         /// <summary>
@@ -265,8 +249,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteBookMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.DeleteBookMark(bookMarkName);
-            return result;
+            return this.ocx.DeleteBookMark(bookMarkName);
         }
 
         /// <summary>
@@ -292,8 +275,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotData", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetAnnotData();
-            return result;
+            return this.ocx.GetAnnotData();
         }
 
         /// <summary>
@@ -306,8 +288,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAnnotData", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SetAnnotData(currentPos, isInsert, annotData);
-            return result;
+            return this.ocx.SetAnnotData(currentPos, isInsert, annotData);
         }
 
         /// <summary>
@@ -333,8 +314,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeSeal", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.MergeSeal(sealData);
-            return result;
+            return this.ocx.MergeSeal(sealData);
         }
 
         /// <summary>
@@ -347,8 +327,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SealDataByHash", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.SealDataByHash(fileHash);
-            return result;
+            return this.ocx.SealDataByHash(fileHash);
         }
 
         /// <summary>
@@ -361,8 +340,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTempPfxSeal", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddTempPfxSeal(certInfo, startPage, endPage, mode, pos);
-            return result;
+            return this.ocx.AddTempPfxSeal(certInfo, startPage, endPage, mode, pos);
         }
 
         /// <summary>
@@ -375,8 +353,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddBatchPageSeal", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddBatchPageSeal(pos);
-            return result;
+            return this.ocx.AddBatchPageSeal(pos);
         }
 
         /// <summary>
@@ -430,9 +407,8 @@ namespace AxiWebPDFEditorLib
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertMoveText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The argument order must match the interface exactly.
-            int result = this.ocx.InsertMoveText(strInput, startPage, endPage, posMode, position, fName
+            return this.ocx.InsertMoveText(strInput, startPage, endPage, posMode, position, fName
                         , fSize, fColor, bSign);
-            return result;
         }
 
         /// <summary>
@@ -445,8 +421,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("Save", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.Save();
-            return result;
+            return this.ocx.Save();
         }
 
         /// <summary>
@@ -459,8 +434,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertPages", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.InsertPages(fileName, insertPos, startPage, endPage);
-            return result;
+            return this.ocx.InsertPages(fileName, insertPos, startPage, endPage);
         }
 
         /// <summary>
@@ -473,8 +447,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFileByBase64", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.OpenFileByBase64(fileBase64);
-            return result;
+            return this.ocx.OpenFileByBase64(fileBase64);
         }
 
         /// <summary>
@@ -488,9 +461,8 @@ namespace AxiWebPDFEditorLib
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertMoveTextByDlg", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Forwarded in the declared order.
-            int result = this.ocx.InsertMoveTextByDlg(page, x, y, width, height, fName, fSize, fColor, canMove
+            return this.ocx.InsertMoveTextByDlg(page, x, y, width, height, fName, fSize, fColor, canMove
                         , showTool);
-            return result;
         }
 
         /// <summary>
@@ -503,8 +475,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSignDlg", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.ShowSignDlg(uType, sParam);
-            return result;
+            return this.ocx.ShowSignDlg(uType, sParam);
         }
 
         /// <summary>
@@ -517,8 +488,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignCount", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetSignCount();
-            return result;
+            return this.ocx.GetSignCount();
         }
 
         /// <summary>
@@ -531,8 +501,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.InsertText(sText, page, x, y, width, height, bEdit);
-            return result;
+            return this.ocx.InsertText(sText, page, x, y, width, height, bEdit);
         }
 
         /// <summary>
@@ -545,8 +514,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FinishInsertText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.FinishInsertText();
-            return result;
+            return this.ocx.FinishInsertText();
         }
 
         /// <summary>
@@ -572,8 +540,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddPfxSeal", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddPfxSeal(id, signType, startPage, endPage, mode, pos, sealCode);
-            return result;
+            return this.ocx.AddPfxSeal(id, signType, startPage, endPage, mode, pos, sealCode);
         }
 
         /// <summary>
@@ -587,9 +554,8 @@ namespace AxiWebPDFEditorLib
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertMoveTextPfx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Forwarded in the declared order.
-            int result = this.ocx.InsertMoveTextPfx(id, strInput, startPage, endPage, posMode, position
+            return this.ocx.InsertMoveTextPfx(id, strInput, startPage, endPage, posMode, position
                         , fName, fSize, color, bSign);
-            return result;
         }
 
         /// <summary>
@@ -628,8 +594,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSignServer", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.SetSignServer(sSignServer);
-            return result;
+            return this.ocx.SetSignServer(sSignServer);
         }
 
         /// <summary>
@@ -643,9 +608,8 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMultPageSeal", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddMultPageSeal(signType, sealPages, y, layout, bSignAllPage
+            return this.ocx.AddMultPageSeal(signType, sealPages, y, layout, bSignAllPage
                         , sealCode);
-            return result;
         }
 
         /// <summary>
@@ -684,8 +648,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertWaterMark", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.InsertWaterMark(startPage, endPage, posMode, position, type, bSign);
-            return result;
+            return this.ocx.InsertWaterMark(startPage, endPage, posMode, position, type, bSign);
         }
 
         /// <summary>
@@ -698,8 +661,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintEx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.PrintEx(nAllowCopies, bDisableVitualPrinter);
-            return result;
+            return this.ocx.PrintEx(nAllowCopies, bDisableVitualPrinter);
         }
 
         /// <summary>
@@ -714,9 +676,8 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSealMultiClient", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddSealMultiClient(signType, startPage, endPage, mode, pos, sealCode
+            return this.ocx.AddSealMultiClient(signType, startPage, endPage, mode, pos, sealCode
                         );
-            return result;
         }
 
         /// <summary>
@@ -729,8 +690,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FinishMultiClientSign", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.FinishMultiClientSign();
-            return result;
+            return this.ocx.FinishMultiClientSign();
         }
 
         /// <summary>
@@ -743,8 +703,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("RenderToDc", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.RenderToDc(pDc, iLeft, iTop, iWidth, iHeight);
-            return result;
+            return this.ocx.RenderToDc(pDc, iLeft, iTop, iWidth, iHeight);
         }
 
         /// <summary>
@@ -758,9 +717,8 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HandSignAtTouchMonitor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.HandSignAtTouchMonitor(startPage, endPage, posMode, position, width
+            return this.ocx.HandSignAtTouchMonitor(startPage, endPage, posMode, position, width
                         , height);
-            return result;
         }
 
         /// <summary>
@@ -786,9 +744,8 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HandSignAtTouchMonitorPfx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.HandSignAtTouchMonitorPfx(id, startPage, endPage, posMode, position, width
+            return this.ocx.HandSignAtTouchMonitorPfx(id, startPage, endPage, posMode, position, width
                         , height);
-            return result;
         }
 
         /// <summary>
@@ -801,8 +758,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HandSign", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.HandSign(startPage, endPage, posMode, position, width, height);
-            return result;
+            return this.ocx.HandSign(startPage, endPage, posMode, position, width, height);
         }
 
         /// <summary>
@@ -815,9 +771,8 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("HandSignPfx", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.HandSignPfx(id, startPage, endPage, posMode, position, width, height
+            return this.ocx.HandSignPfx(id, startPage, endPage, posMode, position, width, height
                         );
-            return result;
         }
 
         /// <summary>
@@ -830,9 +785,8 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFingerPrint", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddFingerPrint(startPage, endPage, posMode, position, width, height, bSign
+            return this.ocx.AddFingerPrint(startPage, endPage, posMode, position, width, height, bSign
                         );
-            return result;
         }
 
         /// <summary>
@@ -858,8 +812,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFromFile", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.LoadFromFile(fileName);
-            return result;
+            return this.ocx.LoadFromFile(fileName);
         }
 
         /// <summary>
@@ -872,8 +825,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFromWeb", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.LoadFromWeb(sUrl);
-            return result;
+            return this.ocx.LoadFromWeb(sUrl);
         }
 
         /// <summary>
@@ -886,8 +838,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAs", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SaveAs(fileName, lType, defDir, defFileName);
-            return result;
+            return this.ocx.SaveAs(fileName, lType, defDir, defFileName);
         }
 
         /// <summary>
@@ -900,8 +851,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToWeb", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.SaveToWeb(sUrl);
-            return result;
+            return this.ocx.SaveToWeb(sUrl);
         }
 
         /// <summary>
@@ -928,8 +878,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSeal", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.AddSeal(signType, startPage, endPage, mode, pos, sealCode);
-            return result;
+            return this.ocx.AddSeal(signType, startPage, endPage, mode, pos, sealCode);
         }
 
         /// <summary>
@@ -955,8 +904,7 @@ namespace AxiWebPDFEditorLib
             {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("DeletePages", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool result = this.ocx.DeletePages(startPage, endPage);
-            return result;
+            return this.ocx.DeletePages(startPage, endPage);
         }
 
         /// <summary>
