@@ -1780,10 +1780,9 @@ namespace AxiWebPDFHelperLib
 			}
 
 			// The cast is on a value already typed by the interface and does not convert it.
-			int ret = (int) ocx.FileSize(
+			return (int) ocx.FileSize(
 
 				);
-			return ret;
 		}
 
 		/// <summary>
@@ -1797,7 +1796,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SeriesSignatureExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SeriesSignatureExt(
+			return (int) ocx.SeriesSignatureExt(
 				startPageNo,
 				endPageNo,
 				index,
@@ -1807,7 +1806,6 @@ namespace AxiWebPDFHelperLib
 				area,
 				zoomPercent,
 				rDegree);
-			return ret;
 		}
 
 		public virtual int SaveLocalFileNoSignature(string fileName)
@@ -1817,9 +1815,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveLocalFileNoSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SaveLocalFileNoSignature(
+			return (int) ocx.SaveLocalFileNoSignature(
 				fileName);
-			return ret;
 		}
 
 		public virtual int InsertImageExt(int pageNo, float x, float y, float width, float height, string imagePic, bool tback, float dTran, float rotate)
@@ -1829,7 +1826,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertImageExt(
+			return (int) ocx.InsertImageExt(
 				pageNo,
 				x,
 				y,
@@ -1839,7 +1836,6 @@ namespace AxiWebPDFHelperLib
 				tback,
 				dTran,
 				rotate);
-			return ret;
 		}
 
 		public virtual string GetTextPositionAll(string strText, string strFileName)
@@ -1849,10 +1845,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextPositionAll", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetTextPositionAll(
+			return (string) ocx.GetTextPositionAll(
 				strText,
 				strFileName);
-			return ret;
 		}
 
 		public virtual int CreateSignatureByString(string strInput, int nPage, string pos, string fName, int fSize, int rColor, int gColor, int bColor, int mode)
@@ -1862,7 +1857,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignatureByString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateSignatureByString(
+			return (int) ocx.CreateSignatureByString(
 				strInput,
 				nPage,
 				pos,
@@ -1872,7 +1867,6 @@ namespace AxiWebPDFHelperLib
 				gColor,
 				bColor,
 				mode);
-			return ret;
 		}
 
 		public virtual void ClearImageSignSerial()
@@ -1909,14 +1903,13 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawRectExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.DrawRectExt(
+			return (int) ocx.DrawRectExt(
 				pageNo,
 				x1,
 				y1,
 				x2,
 				y2,
 				ishighlight);
-			return ret;
 		}
 
 		public virtual int InsertImageByCursorExt(string strImage, int isURL, int isTrans, int actWidth, int actHeight)
@@ -1926,13 +1919,12 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByCursorExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertImageByCursorExt(
+			return (int) ocx.InsertImageByCursorExt(
 				strImage,
 				isURL,
 				isTrans,
 				actWidth,
 				actHeight);
-			return ret;
 		}
 
 		public virtual string GetDocumentID()
@@ -1942,10 +1934,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDocumentID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetDocumentID(
+			return (string) ocx.GetDocumentID(
 
 				);
-			return ret;
 		}
 
 		public virtual int SetPublicInfo(int type, string value)
@@ -1955,10 +1946,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPublicInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SetPublicInfo(
+			return (int) ocx.SetPublicInfo(
 				type,
 				value);
-			return ret;
 		}
 
 		public virtual string GetPublicInfo(int type)
@@ -1968,9 +1958,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPublicInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetPublicInfo(
+			return (string) ocx.GetPublicInfo(
 				type);
-			return ret;
 		}
 
 		public virtual string GetTextPosition(int pageNo, string text, bool @case, int pType)
@@ -1980,12 +1969,11 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetTextPosition(
+			return (string) ocx.GetTextPosition(
 				pageNo,
 				text,
 				@case,
 				pType);
-			return ret;
 		}
 
 		public virtual string GetAnnotTextFile()
@@ -1995,10 +1983,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetAnnotTextFile(
+			return (string) ocx.GetAnnotTextFile(
 
 				);
-			return ret;
 		}
 
 		public virtual int DeletePagesExt(int start, int trail)
@@ -2008,10 +1995,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeletePagesExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.DeletePagesExt(
+			return (int) ocx.DeletePagesExt(
 				start,
 				trail);
-			return ret;
 		}
 
 		public virtual string GetAnnotString()
@@ -2021,10 +2007,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetAnnotString(
+			return (string) ocx.GetAnnotString(
 
 				);
-			return ret;
 		}
 
 		public virtual int AddCommentExt(int pageNo, float x, float y, string text, string cTime, string mTime, string uName, string uId, string tId)
@@ -2034,7 +2019,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCommentExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.AddCommentExt(
+			return (int) ocx.AddCommentExt(
 				pageNo,
 				x,
 				y,
@@ -2044,7 +2029,6 @@ namespace AxiWebPDFHelperLib
 				uName,
 				uId,
 				tId);
-			return ret;
 		}
 
 		public virtual int StartRect()
@@ -2054,10 +2038,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartRect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.StartRect(
+			return (int) ocx.StartRect(
 
 				);
-			return ret;
 		}
 
 		public virtual string GetRectInfo()
@@ -2067,10 +2050,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRectInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetRectInfo(
+			return (string) ocx.GetRectInfo(
 
 				);
-			return ret;
 		}
 
 		public virtual int InsertImageByString(int pageNo, float x, float y, string cTime, string mTime, string uName, string uId, string strPic, float width, float height)
@@ -2080,7 +2062,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertImageByString(
+			return (int) ocx.InsertImageByString(
 				pageNo,
 				x,
 				y,
@@ -2091,7 +2073,6 @@ namespace AxiWebPDFHelperLib
 				strPic,
 				width,
 				height);
-			return ret;
 		}
 
 		public virtual int SetPostilPenColor()
@@ -2101,10 +2082,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPostilPenColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SetPostilPenColor(
+			return (int) ocx.SetPostilPenColor(
 
 				);
-			return ret;
 		}
 
 		public virtual int SetPostilPenWidth(int pWidth)
@@ -2114,9 +2094,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPostilPenWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SetPostilPenWidth(
+			return (int) ocx.SetPostilPenWidth(
 				pWidth);
-			return ret;
 		}
 
 		public virtual bool CancelPostil()
@@ -2126,10 +2105,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CancelPostil", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			bool ret = (bool) ocx.CancelPostil(
+			return (bool) ocx.CancelPostil(
 
 				);
-			return ret;
 		}
 
 		public virtual int DrawRect(int pageNo, float x1, float y1, float x2, float y2)
@@ -2139,13 +2117,12 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawRect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.DrawRect(
+			return (int) ocx.DrawRect(
 				pageNo,
 				x1,
 				y1,
 				x2,
 				y2);
-			return ret;
 		}
 
 		public virtual string GetFieldNames()
@@ -2155,10 +2132,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldNames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetFieldNames(
+			return (string) ocx.GetFieldNames(
 
 				);
-			return ret;
 		}
 
 		public virtual string GetBookMarks()
@@ -2168,10 +2144,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBookMarks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetBookMarks(
+			return (string) ocx.GetBookMarks(
 
 				);
-			return ret;
 		}
 
 		public virtual int GoToAnnot(string strID)
@@ -2181,9 +2156,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToAnnot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GoToAnnot(
+			return (int) ocx.GoToAnnot(
 				strID);
-			return ret;
 		}
 
 		/// <summary>
@@ -2208,10 +2182,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHarDiskID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetHarDiskID(
+			return (string) ocx.GetHarDiskID(
 
 				);
-			return ret;
 		}
 
 		public virtual int InsertImageByPositionExt(string strLocationInfo, int mode, int nStartPage, int nEndPage, float width, float height, string strImagePath, int isURL, float tranPre)
@@ -2221,7 +2194,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByPositionExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertImageByPositionExt(
+			return (int) ocx.InsertImageByPositionExt(
 				strLocationInfo,
 				mode,
 				nStartPage,
@@ -2231,7 +2204,6 @@ namespace AxiWebPDFHelperLib
 				strImagePath,
 				isURL,
 				tranPre);
-			return ret;
 		}
 
 		public virtual int MakeDocOWP(string oWP)
@@ -2241,9 +2213,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeDocOWP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.MakeDocOWP(
+			return (int) ocx.MakeDocOWP(
 				oWP);
-			return ret;
 		}
 
 		public virtual int CommentWindow(int allOpen)
@@ -2253,9 +2224,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CommentWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CommentWindow(
+			return (int) ocx.CommentWindow(
 				allOpen);
-			return ret;
 		}
 
 		public virtual int CreateBarCodeImage(string barCode, int startPage, int endPage, int mode, string pos, int nType)
@@ -2265,14 +2235,13 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateBarCodeImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateBarCodeImage(
+			return (int) ocx.CreateBarCodeImage(
 				barCode,
 				startPage,
 				endPage,
 				mode,
 				pos,
 				nType);
-			return ret;
 		}
 
 		public virtual int CreateQRCodeSignature(string qRCodeString, int bShowDlg, string signPass, int lStartPage, int lEndPage, int mode, string position, string area)
@@ -2282,7 +2251,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateQRCodeSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateQRCodeSignature(
+			return (int) ocx.CreateQRCodeSignature(
 				qRCodeString,
 				bShowDlg,
 				signPass,
@@ -2291,7 +2260,6 @@ namespace AxiWebPDFHelperLib
 				mode,
 				position,
 				area);
-			return ret;
 		}
 
 		public virtual int InsertMoveText(string strInput, int nPage, string pos, string fName, int fSize, int rColor, int gColor, int bColor)
@@ -2301,7 +2269,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertMoveText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertMoveText(
+			return (int) ocx.InsertMoveText(
 				strInput,
 				nPage,
 				pos,
@@ -2310,7 +2278,6 @@ namespace AxiWebPDFHelperLib
 				rColor,
 				gColor,
 				bColor);
-			return ret;
 		}
 
 		public virtual int CreateSignatureByImage(string imageFile, string signPass, bool bProtected, int nStartPageNo, int nEndPageNo, int mode, string position)
@@ -2320,7 +2287,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignatureByImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateSignatureByImage(
+			return (int) ocx.CreateSignatureByImage(
 				imageFile,
 				signPass,
 				bProtected,
@@ -2328,7 +2295,6 @@ namespace AxiWebPDFHelperLib
 				nEndPageNo,
 				mode,
 				position);
-			return ret;
 		}
 
 		public virtual int InsertMoveTextExt(string strInput, int nPage, int mode, string pos, int posType, string fName, int fSize, int rColor, int gColor, int bColor)
@@ -2338,7 +2304,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertMoveTextExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertMoveTextExt(
+			return (int) ocx.InsertMoveTextExt(
 				strInput,
 				nPage,
 				mode,
@@ -2349,7 +2315,6 @@ namespace AxiWebPDFHelperLib
 				rColor,
 				gColor,
 				bColor);
-			return ret;
 		}
 
 		public virtual int GoToTextComment(string textID)
@@ -2359,9 +2324,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToTextComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GoToTextComment(
+			return (int) ocx.GoToTextComment(
 				textID);
-			return ret;
 		}
 
 		public virtual int FastSignatureByImage(string imageFile, string signPass, bool bProtected)
@@ -2371,11 +2335,10 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FastSignatureByImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.FastSignatureByImage(
+			return (int) ocx.FastSignatureByImage(
 				imageFile,
 				signPass,
 				bProtected);
-			return ret;
 		}
 
 		public virtual int GetSpecificSignCount(string pages, int signType)
@@ -2385,10 +2348,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSpecificSignCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GetSpecificSignCount(
+			return (int) ocx.GetSpecificSignCount(
 				pages,
 				signType);
-			return ret;
 		}
 
 		public virtual int CreateSignaturePages(int signIndex, string signPass, string pages, int mode, string position, string area)
@@ -2398,14 +2360,13 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignaturePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateSignaturePages(
+			return (int) ocx.CreateSignaturePages(
 				signIndex,
 				signPass,
 				pages,
 				mode,
 				position,
 				area);
-			return ret;
 		}
 
 		public virtual int GoToText(string strText, int page, bool @case, bool upDown, bool selected)
@@ -2415,13 +2376,12 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GoToText(
+			return (int) ocx.GoToText(
 				strText,
 				page,
 				@case,
 				upDown,
 				selected);
-			return ret;
 		}
 
 		public virtual int IsPagesSigned(string pages, int signType)
@@ -2431,10 +2391,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPagesSigned", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.IsPagesSigned(
+			return (int) ocx.IsPagesSigned(
 				pages,
 				signType);
-			return ret;
 		}
 
 		/// <summary>
@@ -2448,9 +2407,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.OpenStream(
+			return (int) ocx.OpenStream(
 				ref aStream);
-			return ret;
 		}
 
 		/// <summary>
@@ -2464,9 +2422,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SaveStream(
+			return (int) ocx.SaveStream(
 				ref aStream);
-			return ret;
 		}
 
 		public virtual int SetUserPassWord(string password)
@@ -2476,9 +2433,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserPassWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SetUserPassWord(
+			return (int) ocx.SetUserPassWord(
 				password);
-			return ret;
 		}
 
 		public virtual int WebImageToPDF(string sImagePath, string sPdfPath)
@@ -2488,10 +2444,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebImageToPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebImageToPDF(
+			return (int) ocx.WebImageToPDF(
 				sImagePath,
 				sPdfPath);
-			return ret;
 		}
 
 		public virtual int WebPrintControl(string printerName, int maxPrintCopies, int printCopies, string printPage, int showDlg)
@@ -2501,13 +2456,12 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebPrintControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebPrintControl(
+			return (int) ocx.WebPrintControl(
 				printerName,
 				maxPrintCopies,
 				printCopies,
 				printPage,
 				showDlg);
-			return ret;
 		}
 
 		public virtual int EnabledHideKeywords(int ch, bool value)
@@ -2517,10 +2471,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnabledHideKeywords", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.EnabledHideKeywords(
+			return (int) ocx.EnabledHideKeywords(
 				ch,
 				value);
-			return ret;
 		}
 
 		public virtual void AppendHideKeywords(string keywords)
@@ -2541,10 +2494,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSignDataToLocal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.SaveSignDataToLocal(
+			return (string) ocx.SaveSignDataToLocal(
 
 				);
-			return ret;
 		}
 
 		public virtual int LoadLocalSignData(string strSignData)
@@ -2554,9 +2506,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadLocalSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.LoadLocalSignData(
+			return (int) ocx.LoadLocalSignData(
 				strSignData);
-			return ret;
 		}
 
 		public virtual int CreateBarcodeSignature(string barcodeString, int bShowDlg, string signPass, int lStartPage, int lEndPage, int mode, string position, string area)
@@ -2566,7 +2517,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateBarcodeSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateBarcodeSignature(
+			return (int) ocx.CreateBarcodeSignature(
 				barcodeString,
 				bShowDlg,
 				signPass,
@@ -2575,7 +2526,6 @@ namespace AxiWebPDFHelperLib
 				mode,
 				position,
 				area);
-			return ret;
 		}
 
 		public virtual void AppendRevision(string revision)
@@ -2608,9 +2558,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentRevision", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetCurrentRevision(
+			return (string) ocx.GetCurrentRevision(
 				customData);
-			return ret;
 		}
 
 		public virtual string GetRevisionCustomData(int index)
@@ -2620,9 +2569,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRevisionCustomData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetRevisionCustomData(
+			return (string) ocx.GetRevisionCustomData(
 				index);
-			return ret;
 		}
 
 		public virtual bool SetCryptPassword(string pwd)
@@ -2632,9 +2580,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCryptPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			bool ret = (bool) ocx.SetCryptPassword(
+			return (bool) ocx.SetCryptPassword(
 				pwd);
-			return ret;
 		}
 
 		public virtual void AddImageText(int x, int y, int fontSize, int fontColor, string fontName, string text1)
@@ -2672,9 +2619,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebAddBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			bool ret = (bool) ocx.WebAddBookmark(
+			return (bool) ocx.WebAddBookmark(
 				newVal);
-			return ret;
 		}
 
 		public virtual bool WebDelBookmark(string sValue)
@@ -2684,9 +2630,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebDelBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			bool ret = (bool) ocx.WebDelBookmark(
+			return (bool) ocx.WebDelBookmark(
 				sValue);
-			return ret;
 		}
 
 		public virtual string WebGetFilePath()
@@ -2696,10 +2641,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.WebGetFilePath(
+			return (string) ocx.WebGetFilePath(
 
 				);
-			return ret;
 		}
 
 		public virtual int CreateSignatureByName(string sigName, int startPage, int endPage, string pin, int mode, string textPos, string area)
@@ -2709,7 +2653,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignatureByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateSignatureByName(
+			return (int) ocx.CreateSignatureByName(
 				sigName,
 				startPage,
 				endPage,
@@ -2717,7 +2661,6 @@ namespace AxiWebPDFHelperLib
 				mode,
 				textPos,
 				area);
-			return ret;
 		}
 
 		public virtual int CreateRayCodeSignature(string signPass, int pageNo, int mode, string position, string area)
@@ -2727,13 +2670,12 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateRayCodeSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateRayCodeSignature(
+			return (int) ocx.CreateRayCodeSignature(
 				signPass,
 				pageNo,
 				mode,
 				position,
 				area);
-			return ret;
 		}
 
 		public virtual string GetCoordinate()
@@ -2743,10 +2685,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCoordinate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetCoordinate(
+			return (string) ocx.GetCoordinate(
 
 				);
-			return ret;
 		}
 
 		public virtual int SeriesSignature(int startPageNo, int endPageNo, int index, string pass, int mode, string postil, string area)
@@ -2756,7 +2697,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SeriesSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SeriesSignature(
+			return (int) ocx.SeriesSignature(
 				startPageNo,
 				endPageNo,
 				index,
@@ -2764,7 +2705,6 @@ namespace AxiWebPDFHelperLib
 				mode,
 				postil,
 				area);
-			return ret;
 		}
 
 		public virtual void ShowSearchDlg()
@@ -2808,12 +2748,11 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.AddComment(
+			return (int) ocx.AddComment(
 				pageNo,
 				x,
 				y,
 				text1);
-			return ret;
 		}
 
 		public virtual int FastSignature(int signIndex, string signPass, string area)
@@ -2823,11 +2762,10 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FastSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.FastSignature(
+			return (int) ocx.FastSignature(
 				signIndex,
 				signPass,
 				area);
-			return ret;
 		}
 
 		public virtual int WebInsertImage(string value, int pageNo, int x, int y)
@@ -2837,12 +2775,11 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebInsertImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebInsertImage(
+			return (int) ocx.WebInsertImage(
 				value,
 				pageNo,
 				x,
 				y);
-			return ret;
 		}
 
 		public virtual int ImportFieldValueByXML(string sXML)
@@ -2852,9 +2789,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFieldValueByXML", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ImportFieldValueByXML(
+			return (int) ocx.ImportFieldValueByXML(
 				sXML);
-			return ret;
 		}
 
 		public virtual int WebSetScrollBarPos(int xPos, int yPos)
@@ -2864,10 +2800,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSetScrollBarPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebSetScrollBarPos(
+			return (int) ocx.WebSetScrollBarPos(
 				xPos,
 				yPos);
-			return ret;
 		}
 
 		public virtual string WebGetKeySN()
@@ -2877,10 +2812,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetKeySN", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.WebGetKeySN(
+			return (string) ocx.WebGetKeySN(
 
 				);
-			return ret;
 		}
 
 		public virtual int InsertImageByPosition(string sName, int mode, int nStartPage, int nEndPage, float width, float height, string sImagePath, int isURL)
@@ -2890,7 +2824,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertImageByPosition(
+			return (int) ocx.InsertImageByPosition(
 				sName,
 				mode,
 				nStartPage,
@@ -2899,7 +2833,6 @@ namespace AxiWebPDFHelperLib
 				height,
 				sImagePath,
 				isURL);
-			return ret;
 		}
 
 		public virtual int WebPrintEx(int copies, string printerName, string pageArea, bool showDlg)
@@ -2909,12 +2842,11 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebPrintEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebPrintEx(
+			return (int) ocx.WebPrintEx(
 				copies,
 				printerName,
 				pageArea,
 				showDlg);
-			return ret;
 		}
 
 		public virtual string GetTextPostilInfo()
@@ -2924,10 +2856,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextPostilInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetTextPostilInfo(
+			return (string) ocx.GetTextPostilInfo(
 
 				);
-			return ret;
 		}
 
 		public virtual string CheckPdfHasSignature(string filePath)
@@ -2937,9 +2868,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckPdfHasSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.CheckPdfHasSignature(
+			return (string) ocx.CheckPdfHasSignature(
 				filePath);
-			return ret;
 		}
 
 		public virtual int SetSelectState(int state)
@@ -2949,9 +2879,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelectState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SetSelectState(
+			return (int) ocx.SetSelectState(
 				state);
-			return ret;
 		}
 
 		public virtual int WebDoffSealToImage()
@@ -2961,10 +2890,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebDoffSealToImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebDoffSealToImage(
+			return (int) ocx.WebDoffSealToImage(
 
 				);
-			return ret;
 		}
 
 		public virtual int GrayDocument(string exParam)
@@ -2974,9 +2902,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GrayDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GrayDocument(
+			return (int) ocx.GrayDocument(
 				exParam);
-			return ret;
 		}
 
 		public virtual int ImportFieldValue(string fieldName, string fieldValue)
@@ -2986,10 +2913,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFieldValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ImportFieldValue(
+			return (int) ocx.ImportFieldValue(
 				fieldName,
 				fieldValue);
-			return ret;
 		}
 
 		public virtual string ExportFieldValue(string fieldName)
@@ -2999,9 +2925,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportFieldValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.ExportFieldValue(
+			return (string) ocx.ExportFieldValue(
 				fieldName);
-			return ret;
 		}
 
 		public virtual int ImportImagePage(string fileName, int zoom, int isMapping)
@@ -3011,11 +2936,10 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportImagePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ImportImagePage(
+			return (int) ocx.ImportImagePage(
 				fileName,
 				zoom,
 				isMapping);
-			return ret;
 		}
 
 		public virtual int ImportTemplate(string xML)
@@ -3025,9 +2949,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTemplate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ImportTemplate(
+			return (int) ocx.ImportTemplate(
 				xML);
-			return ret;
 		}
 
 		public virtual int WebSaveAccessory()
@@ -3037,10 +2960,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveAccessory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebSaveAccessory(
+			return (int) ocx.WebSaveAccessory(
 
 				);
-			return ret;
 		}
 
 		public virtual int GotoPreviousScreen()
@@ -3050,10 +2972,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoPreviousScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GotoPreviousScreen(
+			return (int) ocx.GotoPreviousScreen(
 
 				);
-			return ret;
 		}
 
 		public virtual int GotoNextScreen()
@@ -3063,10 +2984,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoNextScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GotoNextScreen(
+			return (int) ocx.GotoNextScreen(
 
 				);
-			return ret;
 		}
 
 		public virtual int GotoViewSignature(int index)
@@ -3076,9 +2996,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoViewSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GotoViewSignature(
+			return (int) ocx.GotoViewSignature(
 				index);
-			return ret;
 		}
 
 		public virtual void CancelSignature()
@@ -3100,14 +3019,13 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveLocalFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebSaveLocalFileEx(
+			return (int) ocx.WebSaveLocalFileEx(
 				fileName,
 				password,
 				localPath,
 				ext1,
 				ext2,
 				ext3);
-			return ret;
 		}
 
 		public virtual int WebOpenLocalFileEx(string fileName, string password, string localPath, string ext1, string ext2, string ext3)
@@ -3117,14 +3035,13 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenLocalFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebOpenLocalFileEx(
+			return (int) ocx.WebOpenLocalFileEx(
 				fileName,
 				password,
 				localPath,
 				ext1,
 				ext2,
 				ext3);
-			return ret;
 		}
 
 		public virtual string WebGetMAC()
@@ -3134,10 +3051,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetMAC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.WebGetMAC(
+			return (string) ocx.WebGetMAC(
 
 				);
-			return ret;
 		}
 
 		public virtual string WebGetIP()
@@ -3147,10 +3063,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetIP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.WebGetIP(
+			return (string) ocx.WebGetIP(
 
 				);
-			return ret;
 		}
 
 		public virtual int HandWriter(int type)
@@ -3160,9 +3075,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HandWriter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.HandWriter(
+			return (int) ocx.HandWriter(
 				type);
-			return ret;
 		}
 
 		public virtual int InsertImage(int pageNo, float x, float y, float width, float height, string image1)
@@ -3172,14 +3086,13 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertImage(
+			return (int) ocx.InsertImage(
 				pageNo,
 				x,
 				y,
 				width,
 				height,
 				image1);
-			return ret;
 		}
 
 		public virtual int InsertText(int pageNo, float x, float y, string text1, int fontSize)
@@ -3189,13 +3102,12 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertText(
+			return (int) ocx.InsertText(
 				pageNo,
 				x,
 				y,
 				text1,
 				fontSize);
-			return ret;
 		}
 
 		public virtual int InsertImageByCursor(string image1, int isURL)
@@ -3205,10 +3117,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.InsertImageByCursor(
+			return (int) ocx.InsertImageByCursor(
 				image1,
 				isURL);
-			return ret;
 		}
 
 		public virtual int LockScreen()
@@ -3218,10 +3129,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LockScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.LockScreen(
+			return (int) ocx.LockScreen(
 
 				);
-			return ret;
 		}
 
 		public virtual int UnlockScreen()
@@ -3231,10 +3141,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnlockScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.UnlockScreen(
+			return (int) ocx.UnlockScreen(
 
 				);
-			return ret;
 		}
 
 		public virtual int SetCoordinate(string value)
@@ -3244,9 +3153,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCoordinate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SetCoordinate(
+			return (int) ocx.SetCoordinate(
 				value);
-			return ret;
 		}
 
 		public virtual int LoadSignData()
@@ -3256,10 +3164,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.LoadSignData(
+			return (int) ocx.LoadSignData(
 
 				);
-			return ret;
 		}
 
 		public virtual int GotoBookMark(string bookMark)
@@ -3269,9 +3176,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GotoBookMark(
+			return (int) ocx.GotoBookMark(
 				bookMark);
-			return ret;
 		}
 
 		public virtual int SetPublicParam(string name, string value, string headerValue)
@@ -3281,11 +3187,10 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPublicParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SetPublicParam(
+			return (int) ocx.SetPublicParam(
 				name,
 				value,
 				headerValue);
-			return ret;
 		}
 
 		public virtual int SetSignatureParam(string name, string value, string headerValue)
@@ -3295,11 +3200,10 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSignatureParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SetSignatureParam(
+			return (int) ocx.SetSignatureParam(
 				name,
 				value,
 				headerValue);
-			return ret;
 		}
 
 		public virtual void AppendMenu(string index, string caption)
@@ -3358,12 +3262,11 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.MoveSignature(
+			return (int) ocx.MoveSignature(
 				index,
 				pass,
 				mode,
 				position);
-			return ret;
 		}
 
 		public virtual void FindFirst()
@@ -3421,12 +3324,11 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ImportPages(
+			return (int) ocx.ImportPages(
 				fileName,
 				start,
 				trail,
 				place);
-			return ret;
 		}
 
 		public virtual int DeletePages(int start, int trail)
@@ -3436,10 +3338,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeletePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.DeletePages(
+			return (int) ocx.DeletePages(
 				start,
 				trail);
-			return ret;
 		}
 
 		public virtual string SearchText(string text1)
@@ -3449,9 +3350,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.SearchText(
+			return (string) ocx.SearchText(
 				text1);
-			return ret;
 		}
 
 		public virtual int CreateSignature(int signIndex, string signPass, int pageNo, int mode, string position, string area)
@@ -3461,14 +3361,13 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CreateSignature(
+			return (int) ocx.CreateSignature(
 				signIndex,
 				signPass,
 				pageNo,
 				mode,
 				position,
 				area);
-			return ret;
 		}
 
 		public virtual int ShowSignDlg()
@@ -3480,9 +3379,8 @@ namespace AxiWebPDFHelperLib
 
 			// This overload always asks the control for dialog type 0. Call ShowSignDlg(int) for
 			// any other type.
-			int ret = (int) ocx.ShowSignDlg(
+			return (int) ocx.ShowSignDlg(
 				0);
-			return ret;
 		}
 		/// <summary>
 		/// Passes the dialog type through unchanged. The parameterless overload always uses 0.
@@ -3494,9 +3392,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSignDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ShowSignDlg(
+			return (int) ocx.ShowSignDlg(
 				type);
-			return ret;
 		}
 
 		public virtual int ShowCheckDlg()
@@ -3506,10 +3403,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCheckDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ShowCheckDlg(
+			return (int) ocx.ShowCheckDlg(
 
 				);
-			return ret;
 		}
 
 		public virtual int ShowParamDlg()
@@ -3519,10 +3415,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowParamDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ShowParamDlg(
+			return (int) ocx.ShowParamDlg(
 
 				);
-			return ret;
 		}
 
 		public virtual string SignatureNames()
@@ -3532,10 +3427,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignatureNames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.SignatureNames(
+			return (string) ocx.SignatureNames(
 
 				);
-			return ret;
 		}
 
 		public virtual string SignatureItem(int index)
@@ -3545,9 +3439,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignatureItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.SignatureItem(
+			return (string) ocx.SignatureItem(
 				index);
-			return ret;
 		}
 
 		public virtual int SignatureCount()
@@ -3557,10 +3450,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SignatureCount(
+			return (int) ocx.SignatureCount(
 
 				);
-			return ret;
 		}
 
 		/// <summary>
@@ -3579,12 +3471,11 @@ namespace AxiWebPDFHelperLib
 			// arrives wrapped in a TargetInvocationException, not raw as in the two-argument
 			// overload. GetMethod looks the method up by name only, so adding a second
 			// CertificateSign to the interface would make the lookup ambiguous.
-			int ret = (int) typeof(iWebPDFHelperLib.IPDFReaderHelper).GetMethod("CertificateSign").Invoke(
+			return (int) typeof(iWebPDFHelperLib.IPDFReaderHelper).GetMethod("CertificateSign").Invoke(
 				ocx,
 				new object[] {
 					index,
 					"NULL"});
-			return ret;
 		}
 
 		/// <summary>
@@ -3598,10 +3489,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CertificateSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.CertificateSign(
+			return (int) ocx.CertificateSign(
 				index,
 				cardPin);
-			return ret;
 		}
 
 		public virtual int DeleteSignature(string password)
@@ -3611,9 +3501,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.DeleteSignature(
+			return (int) ocx.DeleteSignature(
 				password);
-			return ret;
 		}
 
 		public virtual string GetErrorString(int code)
@@ -3623,9 +3512,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetErrorString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.GetErrorString(
+			return (string) ocx.GetErrorString(
 				code);
-			return ret;
 		}
 
 		public virtual bool VerifyPin(string cardPin)
@@ -3635,9 +3523,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			bool ret = (bool) ocx.VerifyPin(
+			return (bool) ocx.VerifyPin(
 				cardPin);
-			return ret;
 		}
 
 		public virtual int GetPageSize(int pageNo, int index)
@@ -3647,10 +3534,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GetPageSize(
+			return (int) ocx.GetPageSize(
 				pageNo,
 				index);
-			return ret;
 		}
 
 		public virtual int GetKeyCount()
@@ -3660,10 +3546,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetKeyCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GetKeyCount(
+			return (int) ocx.GetKeyCount(
 
 				);
-			return ret;
 		}
 
 		public virtual bool WateMark(int startPage, int endPage, string text1, int nstrok, int fontSize, int rotate, bool back)
@@ -3675,7 +3560,7 @@ namespace AxiWebPDFHelperLib
 
 			// This overload passes -1 for both x and y and leaves the placement to the control.
 			// Call the nine-argument overload to give a position.
-			bool ret = (bool) ocx.WateMark(
+			return (bool) ocx.WateMark(
 				startPage,
 				endPage,
 				text1,
@@ -3685,7 +3570,6 @@ namespace AxiWebPDFHelperLib
 				back,
 				-1,
 				-1);
-			return ret;
 		}
 
 		/// <summary>
@@ -3698,7 +3582,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WateMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			bool ret = (bool) ocx.WateMark(
+			return (bool) ocx.WateMark(
 				startPage,
 				endPage,
 				text1,
@@ -3708,7 +3592,6 @@ namespace AxiWebPDFHelperLib
 				back,
 				x,
 				y);
-			return ret;
 		}
 
 		public virtual int EnablePages(string pages, int enable, string text1)
@@ -3718,11 +3601,10 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnablePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.EnablePages(
+			return (int) ocx.EnablePages(
 				pages,
 				enable,
 				text1);
-			return ret;
 		}
 
 		public virtual int ShedCryptoDocument()
@@ -3734,9 +3616,8 @@ namespace AxiWebPDFHelperLib
 
 			// This overload always passes 1 for isSaveAs. Call ShedCryptoDocument(int) to pass
 			// anything else.
-			int ret = (int) ocx.ShedCryptoDocument(
+			return (int) ocx.ShedCryptoDocument(
 				1);
-			return ret;
 		}
 		/// <summary>
 		/// Passes isSaveAs through unchanged. The parameterless overload always uses 1.
@@ -3748,9 +3629,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShedCryptoDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.ShedCryptoDocument(
+			return (int) ocx.ShedCryptoDocument(
 				isSaveAs);
-			return ret;
 		}
 
 		public virtual int SaveSignData()
@@ -3760,10 +3640,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.SaveSignData(
+			return (int) ocx.SaveSignData(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebOpenUrlFile(string sWebUrl)
@@ -3773,9 +3652,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenUrlFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebOpenUrlFile(
+			return (int) ocx.WebOpenUrlFile(
 				sWebUrl);
-			return ret;
 		}
 
 		public virtual int WebDownLoadFile(string sWebUrl, string sFileName)
@@ -3785,10 +3663,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebDownLoadFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebDownLoadFile(
+			return (int) ocx.WebDownLoadFile(
 				sWebUrl,
 				sFileName);
-			return ret;
 		}
 
 		public virtual int GotoFirstPage()
@@ -3798,10 +3675,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoFirstPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GotoFirstPage(
+			return (int) ocx.GotoFirstPage(
 
 				);
-			return ret;
 		}
 
 		public virtual int GotoLastPage()
@@ -3811,10 +3687,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoLastPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GotoLastPage(
+			return (int) ocx.GotoLastPage(
 
 				);
-			return ret;
 		}
 
 		public virtual int GotoPreviousPage()
@@ -3824,10 +3699,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoPreviousPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GotoPreviousPage(
+			return (int) ocx.GotoPreviousPage(
 
 				);
-			return ret;
 		}
 
 		public virtual int GotoNextPage()
@@ -3837,10 +3711,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoNextPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.GotoNextPage(
+			return (int) ocx.GotoNextPage(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebOpen()
@@ -3850,10 +3723,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebOpen(
+			return (int) ocx.WebOpen(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebSave()
@@ -3863,10 +3735,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSave", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebSave(
+			return (int) ocx.WebSave(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebClose()
@@ -3876,10 +3747,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebClose", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebClose(
+			return (int) ocx.WebClose(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebSaveLocal()
@@ -3889,10 +3759,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveLocal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebSaveLocal(
+			return (int) ocx.WebSaveLocal(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebOpenLocal()
@@ -3902,10 +3771,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenLocal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebOpenLocal(
+			return (int) ocx.WebOpenLocal(
 
 				);
-			return ret;
 		}
 
 		public virtual string WebSaveLocalDialog()
@@ -3915,10 +3783,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveLocalDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.WebSaveLocalDialog(
+			return (string) ocx.WebSaveLocalDialog(
 
 				);
-			return ret;
 		}
 
 		public virtual string WebOpenLocalDialog()
@@ -3928,10 +3795,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenLocalDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.WebOpenLocalDialog(
+			return (string) ocx.WebOpenLocalDialog(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebSaveLocalFile(string sFileName)
@@ -3941,9 +3807,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveLocalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebSaveLocalFile(
+			return (int) ocx.WebSaveLocalFile(
 				sFileName);
-			return ret;
 		}
 
 		public virtual int WebOpenLocalFile(string sFileName)
@@ -3953,9 +3818,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenLocalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebOpenLocalFile(
+			return (int) ocx.WebOpenLocalFile(
 				sFileName);
-			return ret;
 		}
 
 		public virtual int WebSetMsgByName(string sFieldName, string sFieldValue)
@@ -3965,10 +3829,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSetMsgByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebSetMsgByName(
+			return (int) ocx.WebSetMsgByName(
 				sFieldName,
 				sFieldValue);
-			return ret;
 		}
 
 		public virtual string WebGetMsgByName(string sFieldName)
@@ -3978,9 +3841,8 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetMsgByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			string ret = (string) ocx.WebGetMsgByName(
+			return (string) ocx.WebGetMsgByName(
 				sFieldName);
-			return ret;
 		}
 
 		public virtual int WebClearMessage()
@@ -3990,10 +3852,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebClearMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebClearMessage(
+			return (int) ocx.WebClearMessage(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebSendMessage()
@@ -4003,10 +3864,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSendMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebSendMessage(
+			return (int) ocx.WebSendMessage(
 
 				);
-			return ret;
 		}
 
 		public virtual int WebPrint(int copies, string printName)
@@ -4018,13 +3878,12 @@ namespace AxiWebPDFHelperLib
 
 			// This overload passes 0 for both fromPage and toPage and always shows the dialog.
 			// Call the five-argument overload to print a page range or print silently.
-			int ret = (int) ocx.WebPrint(
+			return (int) ocx.WebPrint(
 				copies,
 				printName,
 				0,
 				0,
 				true);
-			return ret;
 		}
 
 		/// <summary>
@@ -4038,13 +3897,12 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.WebPrint(
+			return (int) ocx.WebPrint(
 				copies,
 				printName,
 				fromPage,
 				toPage,
 				showDlg);
-			return ret;
 		}
 
 		public virtual int EnableTools(string sTools, int bEnable)
@@ -4054,10 +3912,9 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableTools", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			int ret = (int) ocx.EnableTools(
+			return (int) ocx.EnableTools(
 				sTools,
 				bEnable);
-			return ret;
 		}
 
 		/// <summary>
