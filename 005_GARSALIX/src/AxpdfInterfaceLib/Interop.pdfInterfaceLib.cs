@@ -311,8 +311,7 @@ namespace AxpdfInterfaceLib {
             }
             // Page size comes from the control and is cast to float. Page numbering and units are
             // defined by the control, and an out-of-range page is not checked here.
-            float retVal = ((float)(this.ocx.GetPageWidth(nPage)));
-            return retVal;
+            return ((float)(this.ocx.GetPageWidth(nPage)));
         }
         
         /// <summary>
@@ -324,8 +323,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPageHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            float retVal = ((float)(this.ocx.GetPageHeight(nPage)));
-            return retVal;
+            return ((float)(this.ocx.GetPageHeight(nPage)));
         }
         
         /// <summary>
@@ -338,8 +336,7 @@ namespace AxpdfInterfaceLib {
             }
             // The sbyte result is the control's Boolean-style status, returned without
             // interpretation.
-            sbyte retVal = this.ocx.CmdAddSeal();
-            return retVal;
+            return this.ocx.CmdAddSeal();
         }
         
         /// <summary>
@@ -350,8 +347,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CmdAddAnnotText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.CmdAddAnnotText();
-            return retVal;
+            return this.ocx.CmdAddAnnotText();
         }
         
         /// <summary>
@@ -362,8 +358,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CmdAddAnnotHand", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.CmdAddAnnotHand();
-            return retVal;
+            return this.ocx.CmdAddAnnotHand();
         }
         
         /// <summary>
@@ -374,8 +369,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CleanAnnots", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.CleanAnnots();
-            return retVal;
+            return this.ocx.CleanAnnots();
         }
         
         /// <summary>
@@ -386,8 +380,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CmdAddTDCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.CmdAddTDCode();
-            return retVal;
+            return this.ocx.CmdAddTDCode();
         }
         
         /// <summary>
@@ -398,8 +391,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CmdSelectText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.CmdSelectText();
-            return retVal;
+            return this.ocx.CmdSelectText();
         }
         
         /// <summary>
@@ -410,8 +402,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetKeyCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetKeyCount();
-            return retVal;
+            return this.ocx.GetKeyCount();
         }
         
         /// <summary>
@@ -425,8 +416,7 @@ namespace AxpdfInterfaceLib {
             }
             // The password string is passed to the control unchanged and is not kept by this
             // wrapper.
-            sbyte retVal = this.ocx.OpenKey(strPassword);
-            return retVal;
+            return this.ocx.OpenKey(strPassword);
         }
         
         /// <summary>
@@ -437,8 +427,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CloseKey", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.CloseKey();
-            return retVal;
+            return this.ocx.CloseKey();
         }
         
         /// <summary>
@@ -449,8 +438,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetKeyID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetKeyID();
-            return retVal;
+            return this.ocx.GetKeyID();
         }
         
         /// <summary>
@@ -478,8 +466,7 @@ namespace AxpdfInterfaceLib {
             }
             // bShow is a Boolean-style sbyte. nIndex selects a toolbar button as numbered by the
             // control.
-            sbyte retVal = this.ocx.ShowToolbarButton(nIndex, bShow);
-            return retVal;
+            return this.ocx.ShowToolbarButton(nIndex, bShow);
         }
         
         /// <summary>
@@ -494,8 +481,7 @@ namespace AxpdfInterfaceLib {
             }
             // bAutoSave is an int, not an sbyte like the other flags, because it follows the COM
             // signature.
-            sbyte retVal = this.ocx.AddSealByFind(strValue, bAutoSave);
-            return retVal;
+            return this.ocx.AddSealByFind(strValue, bAutoSave);
         }
         
         /// <summary>
@@ -511,8 +497,7 @@ namespace AxpdfInterfaceLib {
             }
             // The page and coordinates go to the control as given. Their units and origin are
             // defined by the control.
-            sbyte retVal = this.ocx.AddSealByPosition(nPage, dX, dY);
-            return retVal;
+            return this.ocx.AddSealByPosition(nPage, dX, dY);
         }
         
         /// <summary>
@@ -529,8 +514,7 @@ namespace AxpdfInterfaceLib {
             }
             // nFrom and nTo give a page range, passed unchecked. The control decides whether they
             // are inclusive and what happens when nFrom is greater than nTo.
-            sbyte retVal = this.ocx.AddJRSeal(nFrom, nTo, dX, dY);
-            return retVal;
+            return this.ocx.AddJRSeal(nFrom, nTo, dX, dY);
         }
         
         /// <summary>
@@ -541,8 +525,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSealCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetSealCount();
-            return retVal;
+            return this.ocx.GetSealCount();
         }
         
         /// <summary>
@@ -555,8 +538,7 @@ namespace AxpdfInterfaceLib {
                 throw new AxHost.InvalidActiveXStateException("GetSealName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // nSealNO is not range-checked against GetSealCount here.
-            string retVal = this.ocx.GetSealName(nSealNO);
-            return retVal;
+            return this.ocx.GetSealName(nSealNO);
         }
         
         /// <summary>
@@ -568,8 +550,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsSealValid", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.IsSealValid(nSealNO);
-            return retVal;
+            return this.ocx.IsSealValid(nSealNO);
         }
         
         /// <summary>
@@ -611,8 +592,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GotoByBookmark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.GotoByBookmark(strBookmark);
-            return retVal;
+            return this.ocx.GotoByBookmark(strBookmark);
         }
         
         /// <summary>
@@ -626,8 +606,7 @@ namespace AxpdfInterfaceLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Goto", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.Goto(nPage, dX, dY);
-            return retVal;
+            return this.ocx.Goto(nPage, dX, dY);
         }
         
         /// <summary>
@@ -641,8 +620,7 @@ namespace AxpdfInterfaceLib {
             }
             // The command string is handed to the control, and its result string is returned
             // unchanged.
-            string retVal = this.ocx.ExecuteExtent(strCommand);
-            return retVal;
+            return this.ocx.ExecuteExtent(strCommand);
         }
         
         /// <summary>
@@ -666,8 +644,7 @@ namespace AxpdfInterfaceLib {
             }
             // The sbyte result reports the load status. OnPageChanged may also fire, depending on
             // the control.
-            sbyte retVal = this.ocx.LoadFile(strFileName);
-            return retVal;
+            return this.ocx.LoadFile(strFileName);
         }
         
         /// <summary>
