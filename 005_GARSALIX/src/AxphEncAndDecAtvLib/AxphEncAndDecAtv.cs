@@ -441,8 +441,7 @@ namespace AxphEncAndDecAtvLib
 			
 			// The explicit cast throws InvalidCastException if the control returns a value that is
 			// not an int. The status code is passed through as is and is not interpreted here.
-			int ret = (int)ocx.SOF_DecryptFileForBussSystem(i_systemCode, i_authCode, i_fileURL, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_DecryptFileForBussSystem(i_systemCode, i_authCode, i_fileURL, i_ip, i_port);
 		}
 
 		/// <summary>
@@ -456,8 +455,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptDataEmergency", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_DecryptDataEmergency(i_InData, i_emergInData, i_bussid, i_unsicid);
-			return ret;
+			return (int)ocx.SOF_DecryptDataEmergency(i_InData, i_emergInData, i_bussid, i_unsicid);
 		}
 
 		public virtual int SOF_DecryptFileEmergency(string i_InFileName, string i_emergInData, string i_bussid, string i_unsicid)
@@ -467,8 +465,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptFileEmergency", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_DecryptFileEmergency(i_InFileName, i_emergInData, i_bussid, i_unsicid);
-			return ret;
+			return (int)ocx.SOF_DecryptFileEmergency(i_InFileName, i_emergInData, i_bussid, i_unsicid);
 		}
 
 		/// <summary>
@@ -481,8 +478,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetUserPubID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			string ret = (string)ocx.SOF_GetUserPubID();
-			return ret;
+			return (string)ocx.SOF_GetUserPubID();
 		}
 
 		public virtual string SOF_GetUserExChangePubkey(string i_ContainerID)
@@ -492,8 +488,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetUserExChangePubkey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			string ret = (string)ocx.SOF_GetUserExChangePubkey(i_ContainerID);
-			return ret;
+			return (string)ocx.SOF_GetUserExChangePubkey(i_ContainerID);
 		}
 
 		public virtual int SOF_EncryptData(string i_systemCode, string i_authCode, string i_tenderNum, string i_entName, string i_unisCid, string i_InData, string i_ip, int i_port)
@@ -503,8 +498,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_EncryptData(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_InData, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_EncryptData(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_InData, i_ip, i_port);
 		}
 
 		public virtual int SOF_DecryptData(string i_systemCode, string i_authCode, string i_InData, string i_ip, int i_port)
@@ -514,8 +508,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_DecryptData(i_systemCode, i_authCode, i_InData, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_DecryptData(i_systemCode, i_authCode, i_InData, i_ip, i_port);
 		}
 
 		public virtual int SOF_EncryptFile(string i_systemCode, string i_authCode, string i_tenderNum, string i_entName, string i_unisCid, string i_InFile, string i_ip, int i_port)
@@ -525,8 +518,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_EncryptFile(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_InFile, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_EncryptFile(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_InFile, i_ip, i_port);
 		}
 
 		public virtual int SOF_DecryptFile(string i_systemCode, string i_authCode, string i_InFile, string i_ip, int i_port)
@@ -536,8 +528,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_DecryptFile(i_systemCode, i_authCode, i_InFile, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_DecryptFile(i_systemCode, i_authCode, i_InFile, i_ip, i_port);
 		}
 
 		public virtual int SOF_GetEncCert(string i_systemCode, string i_authCode, string i_tenderNum, string i_entName, string i_unisCid, string i_ip, int i_port)
@@ -547,8 +538,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetEncCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_GetEncCert(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_GetEncCert(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_ip, i_port);
 		}
 
 		/// <summary>
@@ -562,8 +552,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptByCert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_EncryptByCert(i_systemCode, i_authCode, i_encCert, i_tenderNum, i_optSn, allNumLen, i_secEncSn, i_optName, i_entName, i_unisCid, i_fileName, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_EncryptByCert(i_systemCode, i_authCode, i_encCert, i_tenderNum, i_optSn, allNumLen, i_secEncSn, i_optName, i_entName, i_unisCid, i_fileName, i_ip, i_port);
 		}
 
 		public virtual int SOF_GetQR(string i_systemCode, string i_authCode, string i_tenderNum, string i_entName, string i_unisCid, int i_qrtype, int i_retype, string i_InData, string i_ip, int i_port)
@@ -573,8 +562,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetQR", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_GetQR(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_qrtype, i_retype, i_InData, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_GetQR(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_qrtype, i_retype, i_InData, i_ip, i_port);
 		}
 
 		public virtual int SOF_GetEncKeyResult(string i_systemCode, string i_authCode, string i_tenderNum, string i_qrID, string i_InData, string i_ip, int i_port)
@@ -584,8 +572,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetEncKeyResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_GetEncKeyResult(i_systemCode, i_authCode, i_tenderNum, i_qrID, i_InData, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_GetEncKeyResult(i_systemCode, i_authCode, i_tenderNum, i_qrID, i_InData, i_ip, i_port);
 		}
 
 		public virtual int SOF_GetDecKeyResult(string i_systemCode, string i_authCode, string i_qrID, string i_InData, string i_ip, int i_port)
@@ -595,8 +582,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetDecKeyResult", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_GetDecKeyResult(i_systemCode, i_authCode, i_qrID, i_InData, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_GetDecKeyResult(i_systemCode, i_authCode, i_qrID, i_InData, i_ip, i_port);
 		}
 
 		/// <summary>
@@ -610,8 +596,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetBidKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_GetBidKey(i_iLen);
-			return ret;
+			return (int)ocx.SOF_GetBidKey(i_iLen);
 		}
 
 		public virtual int SOF_UnionEncryptData(string i_InKey, string i_InData)
@@ -621,8 +606,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_UnionEncryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_UnionEncryptData(i_InKey, i_InData);
-			return ret;
+			return (int)ocx.SOF_UnionEncryptData(i_InKey, i_InData);
 		}
 
 		public virtual int SOF_UnionDecryptData(string i_InKey, string i_InData)
@@ -632,8 +616,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_UnionDecryptData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_UnionDecryptData(i_InKey, i_InData);
-			return ret;
+			return (int)ocx.SOF_UnionDecryptData(i_InKey, i_InData);
 		}
 
 		public virtual int SOF_VerifySign(string i_cert, string i_signData, string i_originalData, int i_signalgo)
@@ -643,8 +626,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifySign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_VerifySign(i_cert, i_signData, i_originalData, i_signalgo);
-			return ret;
+			return (int)ocx.SOF_VerifySign(i_cert, i_signData, i_originalData, i_signalgo);
 		}
 
 		public virtual int SOF_EncryptSymmData(string i_systemCode, string i_authCode, string i_tenderNum, string i_entName, string i_unisCid, string i_InSymmData, string i_ip, int i_port)
@@ -654,8 +636,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptSymmData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_EncryptSymmData(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_InSymmData, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_EncryptSymmData(i_systemCode, i_authCode, i_tenderNum, i_entName, i_unisCid, i_InSymmData, i_ip, i_port);
 		}
 
 		public virtual int SOF_DecryptSymmData(string i_systemCode, string i_authCode, string i_InEncData, string i_ip, int i_port)
@@ -665,8 +646,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_DecryptSymmData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_DecryptSymmData(i_systemCode, i_authCode, i_InEncData, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_DecryptSymmData(i_systemCode, i_authCode, i_InEncData, i_ip, i_port);
 		}
 
 		public virtual int SOF_VerifyToken(string i_InData)
@@ -676,8 +656,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_VerifyToken", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_VerifyToken(i_InData);
-			return ret;
+			return (int)ocx.SOF_VerifyToken(i_InData);
 		}
 
 		/// <summary>
@@ -691,8 +670,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GenRandom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			string ret = (string)ocx.SOF_GenRandom(i_RandomLen);
-			return ret;
+			return (string)ocx.SOF_GenRandom(i_RandomLen);
 		}
 
 		/// <summary>
@@ -706,8 +684,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_GetLastError();
-			return ret;
+			return (int)ocx.SOF_GetLastError();
 		}
 
 		/// <summary>
@@ -721,8 +698,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_Base64Encode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_Base64Encode(inData);
-			return ret;
+			return (int)ocx.SOF_Base64Encode(inData);
 		}
 
 		public virtual int SOF_Base64Decode(string inData)
@@ -732,8 +708,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_Base64Decode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_Base64Decode(inData);
-			return ret;
+			return (int)ocx.SOF_Base64Decode(inData);
 		}
 
 		/// <summary>
@@ -760,8 +735,7 @@ namespace AxphEncAndDecAtvLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SOF_EncryptFileForBussSystem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
 			}
 			
-			int ret = (int)ocx.SOF_EncryptFileForBussSystem(i_systemCode, i_authCode, i_tenderNum, i_optSn, allNumLen, i_secEncSn, i_optName, i_entName, i_unisCid, i_fileURL, i_ip, i_port);
-			return ret;
+			return (int)ocx.SOF_EncryptFileForBussSystem(i_systemCode, i_authCode, i_tenderNum, i_optSn, allNumLen, i_secEncSn, i_optName, i_entName, i_unisCid, i_fileURL, i_ip, i_port);
 		}
 
 		#endregion
