@@ -126,9 +126,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.GetUKeyList();
-
-            return retVal;
+            return ocx.GetUKeyList();
         }
 
         /// <summary>
@@ -143,9 +141,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.ReadSealInfo(strKeySN);
-
-            return retVal;
+            return ocx.ReadSealInfo(strKeySN);
         }
 
         /// <summary>
@@ -160,9 +156,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.GetSignCert(uKeySN);
-
-            return retVal;
+            return ocx.GetSignCert(uKeySN);
         }
 
         /// <summary>
@@ -177,9 +171,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.GetEncryptCert(uKeySN);
-
-            return retVal;
+            return ocx.GetEncryptCert(uKeySN);
         }
 
         /// <summary>
@@ -194,9 +186,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.GetCertSN(strCertB64);
-
-            return retVal;
+            return ocx.GetCertSN(strCertB64);
         }
 
         /// <summary>
@@ -211,9 +201,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.GetCertSubjectUnit(strCertB64);
-
-            return retVal;
+            return ocx.GetCertSubjectUnit(strCertB64);
         }
 
         /// <summary>
@@ -228,9 +216,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.getCertNotBeforeDate(strCertB64);
-
-            return retVal;
+            return ocx.getCertNotBeforeDate(strCertB64);
         }
 
         /// <summary>
@@ -245,9 +231,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.getCertNotAfterDate(strCertB64);
-
-            return retVal;
+            return ocx.getCertNotAfterDate(strCertB64);
         }
 
         /// <summary>
@@ -262,9 +246,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.GetCertIssuerDN(strCertB64);
-
-            return retVal;
+            return ocx.GetCertIssuerDN(strCertB64);
         }
 
         /// <summary>
@@ -282,9 +264,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.VerifySignData(signCertB64, originalB64, signValueB64, signType);
-
-            return retVal;
+            return ocx.VerifySignData(signCertB64, originalB64, signValueB64, signType);
         }
 
         /// <summary>
@@ -302,9 +282,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.VerifySignDataBySvr(signCertB64, originalB64, signValueB64, signType);
-
-            return retVal;
+            return ocx.VerifySignDataBySvr(signCertB64, originalB64, signValueB64, signType);
         }
 
         /// <summary>
@@ -320,9 +298,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.EncryptData(strInDataB64, encCertB64);
-
-            return retVal;
+            return ocx.EncryptData(strInDataB64, encCertB64);
         }
 
         /// <summary>
@@ -338,9 +314,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.DecryptData(digitalEnvelopeB64, strPin);
-
-            return retVal;
+            return ocx.DecryptData(digitalEnvelopeB64, strPin);
         }
 
         /// <summary>
@@ -356,9 +330,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            bool retVal = ocx.VerifyPIN(uKeySN, strPin);
-
-            return retVal;
+            return ocx.VerifyPIN(uKeySN, strPin);
         }
 
         /// <summary>
@@ -375,9 +347,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.SignData(uKeySN, originalB64, signType);
-
-            return retVal;
+            return ocx.SignData(uKeySN, originalB64, signType);
         }
 
         /// <summary>
@@ -391,9 +361,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.GetLastErrorCode();
-
-            return retVal;
+            return ocx.GetLastErrorCode();
         }
 
         /// <summary>
@@ -408,9 +376,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.GetErrorString(nCode);
-
-            return retVal;
+            return ocx.GetErrorString(nCode);
         }
 
         /// <summary>
@@ -425,9 +391,7 @@ namespace AxzSignSealAPILib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.GetSubjectKeyID(strCertB64);
-
-            return retVal;
+            return ocx.GetSubjectKeyID(strCertB64);
         }
 
         /// <summary> 
@@ -629,9 +593,7 @@ namespace AxXSKeyActivationCtlLib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.XS_API_ApplyActivationcode(bstrparam);
-
-            return retVal;
+            return ocx.XS_API_ApplyActivationcode(bstrparam);
         }
 
         /// <summary>
@@ -646,9 +608,7 @@ namespace AxXSKeyActivationCtlLib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.XS_API_ActivateUK(bstrcode);
-
-            return retVal;
+            return ocx.XS_API_ActivateUK(bstrcode);
         }
 
         /// <summary>
@@ -663,9 +623,7 @@ namespace AxXSKeyActivationCtlLib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            string retVal = ocx.XS_API_SearchUKRecord(bstrparam);
-
-            return retVal;
+            return ocx.XS_API_SearchUKRecord(bstrparam);
         }
 
         /// <summary>
@@ -680,9 +638,7 @@ namespace AxXSKeyActivationCtlLib
                     System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
 
-            int retVal = ocx.XS_API_AddAboutLicense(bstrcode);
-
-            return retVal;
+            return ocx.XS_API_AddAboutLicense(bstrcode);
         }
 
         /// <summary> 
