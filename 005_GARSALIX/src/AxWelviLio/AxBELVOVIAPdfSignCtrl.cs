@@ -210,8 +210,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromMouseType", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.AddSignatureFromMouseType( nPageStart,  nPageEnd,  nSignatureIndex,  dbXAxisCoordinate,  dbYAxisCoordinate,  strUsbkeyPassword);
-                return retVal;
+                return this.ocx.AddSignatureFromMouseType( nPageStart,  nPageEnd,  nSignatureIndex,  dbXAxisCoordinate,  dbYAxisCoordinate,  strUsbkeyPassword);
             }
         }
 
@@ -219,8 +218,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("ShowSealDlgEX", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.ShowSealDlgEX( mode);
-                return retVal;
+                return this.ocx.ShowSealDlgEX( mode);
             }
         }
 
@@ -228,8 +226,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GotoBookMarkByBookMarkName", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                short  retVal = this.ocx.GotoBookMarkByBookMarkName( strBookMarkName);
-                return retVal;
+                return this.ocx.GotoBookMarkByBookMarkName( strBookMarkName);
             }
         }
 
@@ -237,8 +234,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetCurPageNo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.GetCurPageNo();
-                return retVal;
+                return this.ocx.GetCurPageNo();
             }
         }
 
@@ -250,8 +246,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetLastErrCode", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetLastErrCode();
-                return retVal;
+                return this.ocx.BELVOVIA_GetLastErrCode();
             }
         }
 
@@ -263,8 +258,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetErrMsg", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetErrMsg( lErrCode);
-                return retVal;
+                return this.ocx.BELVOVIA_GetErrMsg( lErrCode);
             }
         }
 
@@ -292,8 +286,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_PrintDocOFShowDlg", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_PrintDocOFShowDlg();
-                return retVal;
+                return this.ocx.BELVOVIA_PrintDocOFShowDlg();
             }
         }
 
@@ -301,8 +294,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetLocInfoByText", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.GetLocInfoByText( bstrText);
-                return retVal;
+                return this.ocx.GetLocInfoByText( bstrText);
             }
         }
 
@@ -318,8 +310,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetSealCountFromKeyEx", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetSealCountFromKeyEx();
-                return retVal;
+                return this.ocx.BELVOVIA_GetSealCountFromKeyEx();
             }
         }
 
@@ -331,8 +322,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("OpenFileAndHideAllText", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.OpenFileAndHideAllText( file_path,  password,  searchstring,  bMatchCase,  bMatchWholeWord);
-                return retVal;
+                return this.ocx.OpenFileAndHideAllText( file_path,  password,  searchstring,  bMatchCase,  bMatchWholeWord);
             }
         }
 
@@ -344,8 +334,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("OpenFileAndHighlightAllText", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.OpenFileAndHighlightAllText( file_path,  password,  searchstring,  bMatchCase,  bMatchWholeWord);
-                return retVal;
+                return this.ocx.OpenFileAndHighlightAllText( file_path,  password,  searchstring,  bMatchCase,  bMatchWholeWord);
             }
         }
 
@@ -365,8 +354,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("InitPrint", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.InitPrint( bEnablePrint);
-                return retVal;
+                return this.ocx.InitPrint( bEnablePrint);
             }
         }
 
@@ -439,8 +427,7 @@ namespace AxWelviLio
             } else { 
                 // The explicit cast keeps the public signature at float. If the control returns a
                 // wider type, precision beyond float is lost here.
-                float  retVal = (float)this.ocx.GetPageHeight( nPageIndex);
-                return retVal;
+                return (float)this.ocx.GetPageHeight( nPageIndex);
             }
         }
 
@@ -449,8 +436,7 @@ namespace AxWelviLio
                 throw new AxHost.InvalidActiveXStateException("GetPageWidth", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
                 // The same float cast as GetPageHeight applies to the width.
-                float  retVal = (float)this.ocx.GetPageWidth( nPageIndex);
-                return retVal;
+                return (float)this.ocx.GetPageWidth( nPageIndex);
             }
         }
 
@@ -462,8 +448,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("AddWaterMark", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.AddWaterMark( page,  strText,  left,  bottom,  fontsize,  fontcolor,  textmode,  alpha,  rotate);
-                return retVal;
+                return this.ocx.AddWaterMark( page,  strText,  left,  bottom,  fontsize,  fontcolor,  textmode,  alpha,  rotate);
             }
         }
 
@@ -475,8 +460,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("VerifySignatureState", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.VerifySignatureState( nSignatureIndex);
-                return retVal;
+                return this.ocx.VerifySignatureState( nSignatureIndex);
             }
         }
 
@@ -484,8 +468,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("FileExists", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.FileExists( file_path);
-                return retVal;
+                return this.ocx.FileExists( file_path);
             }
         }
 
@@ -504,8 +487,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetRealSignature", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.GetRealSignature( strParam);
-                return retVal;
+                return this.ocx.GetRealSignature( strParam);
             }
         }
 
@@ -517,8 +499,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("USBKeyReady", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.USBKeyReady();
-                return retVal;
+                return this.ocx.USBKeyReady();
             }
         }
 
@@ -538,8 +519,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SetLoadingDispModel", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SetLoadingDispModel( lDispModel);
-                return retVal;
+                return this.ocx.BELVOVIA_SetLoadingDispModel( lDispModel);
             }
         }
 
@@ -547,8 +527,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetAllSealLoc", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.GetAllSealLoc();
-                return retVal;
+                return this.ocx.GetAllSealLoc();
             }
         }
 
@@ -560,8 +539,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SetSignType", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SetSignType( lType,  bstrPfx,  bstrPass);
-                return retVal;
+                return this.ocx.BELVOVIA_SetSignType( lType,  bstrPfx,  bstrPass);
             }
         }
 
@@ -572,8 +550,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SetSeal", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SetSeal( bstrSealData);
-                return retVal;
+                return this.ocx.BELVOVIA_SetSeal( bstrSealData);
             }
         }
 
@@ -581,8 +558,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_IfAddPagingSeal", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_IfAddPagingSeal( lAddFlag);
-                return retVal;
+                return this.ocx.BELVOVIA_IfAddPagingSeal( lAddFlag);
             }
         }
 
@@ -590,8 +566,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_DoMakeSealByData", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_DoMakeSealByData( bstrSealData);
-                return retVal;
+                return this.ocx.BELVOVIA_DoMakeSealByData( bstrSealData);
             }
         }
 
@@ -599,8 +574,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_DoPagingSealByData", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_DoPagingSealByData( bstrSealData);
-                return retVal;
+                return this.ocx.BELVOVIA_DoPagingSealByData( bstrSealData);
             }
         }
 
@@ -608,8 +582,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_AddAnnotation", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_AddAnnotation();
-                return retVal;
+                return this.ocx.BELVOVIA_AddAnnotation();
             }
         }
 
@@ -621,8 +594,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetSealDataFromKeyEx", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetSealDataFromKeyEx( lType);
-                return retVal;
+                return this.ocx.BELVOVIA_GetSealDataFromKeyEx( lType);
             }
         }
 
@@ -633,8 +605,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("ReadSealInfoBase64", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.ReadSealInfoBase64();
-                return retVal;
+                return this.ocx.ReadSealInfoBase64();
             }
         }
 
@@ -661,8 +632,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_CombineSeal", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_CombineSeal( bstrSealData);
-                return retVal;
+                return this.ocx.BELVOVIA_CombineSeal( bstrSealData);
             }
         }
 
@@ -670,8 +640,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetSealCountEx", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetSealCountEx();
-                return retVal;
+                return this.ocx.BELVOVIA_GetSealCountEx();
             }
         }
 
@@ -682,8 +651,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_CombineAllSeal", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_CombineAllSeal( bstrAllSealData);
-                return retVal;
+                return this.ocx.BELVOVIA_CombineAllSeal( bstrAllSealData);
             }
         }
 
@@ -691,8 +659,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetSealDataFromKey", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetSealDataFromKey();
-                return retVal;
+                return this.ocx.BELVOVIA_GetSealDataFromKey();
             }
         }
 
@@ -708,8 +675,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SetFingerPrint", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SetFingerPrint( strSavePicPath);
-                return retVal;
+                return this.ocx.BELVOVIA_SetFingerPrint( strSavePicPath);
             }
         }
 
@@ -720,8 +686,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetHashForUrlFile", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetHashForUrlFile( bstrUrl);
-                return retVal;
+                return this.ocx.BELVOVIA_GetHashForUrlFile( bstrUrl);
             }
         }
 
@@ -733,8 +698,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetNewSealDataFromOld", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetNewSealDataFromOld( bstrHash,  bstrOldData);
-                return retVal;
+                return this.ocx.BELVOVIA_GetNewSealDataFromOld( bstrHash,  bstrOldData);
             }
         }
 
@@ -746,8 +710,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("CreateEnptySignatureFieldEx", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.CreateEnptySignatureFieldEx( bstrPdfFile,  nPageNo,  dX,  dY);
-                return retVal;
+                return this.ocx.CreateEnptySignatureFieldEx( bstrPdfFile,  nPageNo,  dX,  dY);
             }
         }
 
@@ -759,8 +722,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("SetEnptySignatureHWEx", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.SetEnptySignatureHWEx( dHeight,  dWidth);
-                return retVal;
+                return this.ocx.SetEnptySignatureHWEx( dHeight,  dWidth);
             }
         }
 
@@ -768,8 +730,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetEnptySignatureCountEx", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.GetEnptySignatureCountEx( bstrPdfFile);
-                return retVal;
+                return this.ocx.GetEnptySignatureCountEx( bstrPdfFile);
             }
         }
 
@@ -785,8 +746,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetHandWritePic", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetHandWritePic( strSavePicPath);
-                return retVal;
+                return this.ocx.BELVOVIA_GetHandWritePic( strSavePicPath);
             }
         }
 
@@ -798,8 +758,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("OpenFile", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.OpenFile( filePath,  password);
-                return retVal;
+                return this.ocx.OpenFile( filePath,  password);
             }
         }
 
@@ -818,8 +777,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("SaveAs", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                short  retVal = this.ocx.SaveAs( strFileName);
-                return retVal;
+                return this.ocx.SaveAs( strFileName);
             }
         }
 
@@ -827,8 +785,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetSDKVersion", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.GetSDKVersion();
-                return retVal;
+                return this.ocx.GetSDKVersion();
             }
         }
 
@@ -836,8 +793,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetFilePath", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.GetFilePath();
-                return retVal;
+                return this.ocx.GetFilePath();
             }
         }
 
@@ -845,8 +801,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetPageCounts", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.GetPageCounts();
-                return retVal;
+                return this.ocx.GetPageCounts();
             }
         }
 
@@ -854,8 +809,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("ShowFullScreen", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                short  retVal = this.ocx.ShowFullScreen( nMode);
-                return retVal;
+                return this.ocx.ShowFullScreen( nMode);
             }
         }
 
@@ -875,8 +829,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromNormalType", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.AddSignatureFromNormalType( nPageIndex,  dbXAxisCoordinate,  dbYAxisCoordinate,  nSignatureIndex,  strUsbkeyPassword);
-                return retVal;
+                return this.ocx.AddSignatureFromNormalType( nPageIndex,  dbXAxisCoordinate,  dbYAxisCoordinate,  nSignatureIndex,  strUsbkeyPassword);
             }
         }
 
@@ -888,8 +841,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("AddSignatureFromSearchType", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.AddSignatureFromSearchType( strFindText,  nSignatureIndex,  strUsbkeyPassword);
-                return retVal;
+                return this.ocx.AddSignatureFromSearchType( strFindText,  nSignatureIndex,  strUsbkeyPassword);
             }
         }
 
@@ -905,8 +857,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetCurrentSign2_MergeData", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.GetCurrentSign2_MergeData();
-                return retVal;
+                return this.ocx.GetCurrentSign2_MergeData();
             }
         }
 
@@ -918,8 +869,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetCurrentSignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                short  retVal = this.ocx.GetCurrentSignatureCount();
-                return retVal;
+                return this.ocx.GetCurrentSignatureCount();
             }
         }
 
@@ -930,8 +880,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("AddComment", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                short  retVal = this.ocx.AddComment( nPageIndex,  nXPos,  nYPos,  strContent,  strAuthor);
-                return retVal;
+                return this.ocx.AddComment( nPageIndex,  nXPos,  nYPos,  strContent,  strAuthor);
             }
         }
 
@@ -967,8 +916,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("AddGenerateCode", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.AddGenerateCode( numStr,  nPageIndex,  left,  bottom,  picHeight,  picWidth,  alpha,  rotate);
-                return retVal;
+                return this.ocx.AddGenerateCode( numStr,  nPageIndex,  left,  bottom,  picHeight,  picWidth,  alpha,  rotate);
             }
         }
 
@@ -980,8 +928,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("AddQRCodeEx", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.AddQRCodeEx( numStr,  search_string,  picWidth,  picHeight);
-                return retVal;
+                return this.ocx.AddQRCodeEx( numStr,  search_string,  picWidth,  picHeight);
             }
         }
 
@@ -989,8 +936,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_IfCurDocModified", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_IfCurDocModified();
-                return retVal;
+                return this.ocx.BELVOVIA_IfCurDocModified();
             }
         }
 
@@ -1001,8 +947,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_LoadFromString", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_LoadFromString( bstrPdf);
-                return retVal;
+                return this.ocx.BELVOVIA_LoadFromString( bstrPdf);
             }
         }
 
@@ -1013,8 +958,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetCurPdfString", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetCurPdfString();
-                return retVal;
+                return this.ocx.BELVOVIA_GetCurPdfString();
             }
         }
 
@@ -1022,8 +966,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_MakeSealBySearchText", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_MakeSealBySearchText( strCustomName,  strSignVal);
-                return retVal;
+                return this.ocx.BELVOVIA_MakeSealBySearchText( strCustomName,  strSignVal);
             }
         }
 
@@ -1031,8 +974,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_DoSealByPage", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_DoSealByPage( bstrCustomVal);
-                return retVal;
+                return this.ocx.BELVOVIA_DoSealByPage( bstrCustomVal);
             }
         }
 
@@ -1040,8 +982,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_getSealFileNo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_getSealFileNo( filedNoStr);
-                return retVal;
+                return this.ocx.BELVOVIA_getSealFileNo( filedNoStr);
             }
         }
 
@@ -1053,8 +994,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_getSealInfo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_getSealInfo( gnFieldNo,  inNum,  outSealInfo);
-                return retVal;
+                return this.ocx.BELVOVIA_getSealInfo( gnFieldNo,  inNum,  outSealInfo);
             }
         }
 
@@ -1062,8 +1002,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_MakeAllPageByCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_MakeAllPageByCoordinate( strCustomName,  page_x,  page_y);
-                return retVal;
+                return this.ocx.BELVOVIA_MakeAllPageByCoordinate( strCustomName,  page_x,  page_y);
             }
         }
 
@@ -1075,8 +1014,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_MakeBatchByPage", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_MakeBatchByPage( strCustomName,  pageStart,  pageEnd,  page_x,  page_y);
-                return retVal;
+                return this.ocx.BELVOVIA_MakeBatchByPage( strCustomName,  pageStart,  pageEnd,  page_x,  page_y);
             }
         }
 
@@ -1100,8 +1038,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetToolbarState", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetToolbarState();
-                return retVal;
+                return this.ocx.BELVOVIA_GetToolbarState();
             }
         }
 
@@ -1117,8 +1054,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetCurSealX", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.GetCurSealX();
-                return retVal;
+                return this.ocx.GetCurSealX();
             }
         }
 
@@ -1126,8 +1062,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("GetCurSealY", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.GetCurSealY();
-                return retVal;
+                return this.ocx.GetCurSealY();
             }
         }
 
@@ -1135,8 +1070,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_getSealInfoEx", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_getSealInfoEx( lIndex,  lType);
-                return retVal;
+                return this.ocx.BELVOVIA_getSealInfoEx( lIndex,  lType);
             }
         }
 
@@ -1144,8 +1078,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SetHWMenu", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SetHWMenu( lShow);
-                return retVal;
+                return this.ocx.BELVOVIA_SetHWMenu( lShow);
             }
         }
 
@@ -1153,8 +1086,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetIDInfo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetIDInfo( dX,  dY);
-                return retVal;
+                return this.ocx.BELVOVIA_GetIDInfo( dX,  dY);
             }
         }
 
@@ -1162,8 +1094,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetVDInfo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetVDInfo( dX,  dY);
-                return retVal;
+                return this.ocx.BELVOVIA_GetVDInfo( dX,  dY);
             }
         }
 
@@ -1171,8 +1102,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetHandleSignInfo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetHandleSignInfo( dX,  dY);
-                return retVal;
+                return this.ocx.BELVOVIA_GetHandleSignInfo( dX,  dY);
             }
         }
 
@@ -1183,8 +1113,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetCurrCertInfo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetCurrCertInfo( lType);
-                return retVal;
+                return this.ocx.BELVOVIA_GetCurrCertInfo( lType);
             }
         }
 
@@ -1195,8 +1124,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetCurrCertExt", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetCurrCertExt( bstrOid);
-                return retVal;
+                return this.ocx.BELVOVIA_GetCurrCertExt( bstrOid);
             }
         }
 
@@ -1204,8 +1132,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetLastLocation", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetLastLocation( lType);
-                return retVal;
+                return this.ocx.BELVOVIA_GetLastLocation( lType);
             }
         }
 
@@ -1213,8 +1140,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetCurrSealInfo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetCurrSealInfo( lType);
-                return retVal;
+                return this.ocx.BELVOVIA_GetCurrSealInfo( lType);
             }
         }
 
@@ -1222,8 +1148,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetSealInfoForUser", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                string  retVal = this.ocx.BELVOVIA_GetSealInfoForUser( lType);
-                return retVal;
+                return this.ocx.BELVOVIA_GetSealInfoForUser( lType);
             }
         }
 
@@ -1231,8 +1156,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_LoadFromURL", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_LoadFromURL( bstrUrl);
-                return retVal;
+                return this.ocx.BELVOVIA_LoadFromURL( bstrUrl);
             }
         }
 
@@ -1251,8 +1175,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SignPdf", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SignPdf( lPageNo,  lX,  lY);
-                return retVal;
+                return this.ocx.BELVOVIA_SignPdf( lPageNo,  lX,  lY);
             }
         }
 
@@ -1260,8 +1183,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_DeletePdfSign", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_DeletePdfSign();
-                return retVal;
+                return this.ocx.BELVOVIA_DeletePdfSign();
             }
         }
 
@@ -1305,8 +1227,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_MakeSealByDefault", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_MakeSealByDefault();
-                return retVal;
+                return this.ocx.BELVOVIA_MakeSealByDefault();
             }
         }
 
@@ -1314,8 +1235,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_CancelSeal", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_CancelSeal();
-                return retVal;
+                return this.ocx.BELVOVIA_CancelSeal();
             }
         }
 
@@ -1323,8 +1243,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_IsDocLoaded", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.BELVOVIA_IsDocLoaded();
-                return retVal;
+                return this.ocx.BELVOVIA_IsDocLoaded();
             }
         }
 
@@ -1332,8 +1251,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_LoadDoc", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_LoadDoc( bstrFilePath);
-                return retVal;
+                return this.ocx.BELVOVIA_LoadDoc( bstrFilePath);
             }
         }
 
@@ -1341,8 +1259,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SaveDoc", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SaveDoc( bstrSavePath);
-                return retVal;
+                return this.ocx.BELVOVIA_SaveDoc( bstrSavePath);
             }
         }
 
@@ -1350,8 +1267,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_DocSaveAs", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_DocSaveAs( bstrSaveAsPath);
-                return retVal;
+                return this.ocx.BELVOVIA_DocSaveAs( bstrSaveAsPath);
             }
         }
 
@@ -1359,8 +1275,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_CloseDoc", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_CloseDoc();
-                return retVal;
+                return this.ocx.BELVOVIA_CloseDoc();
             }
         }
 
@@ -1376,8 +1291,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SetSealPicDataB64", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SetSealPicDataB64( bstrSealPicDataB64);
-                return retVal;
+                return this.ocx.BELVOVIA_SetSealPicDataB64( bstrSealPicDataB64);
             }
         }
 
@@ -1385,8 +1299,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_MakeSeal", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_MakeSeal();
-                return retVal;
+                return this.ocx.BELVOVIA_MakeSeal();
             }
         }
 
@@ -1398,8 +1311,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SetPagingSealRange", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SetPagingSealRange( lStartPageNo,  lEndPageNo);
-                return retVal;
+                return this.ocx.BELVOVIA_SetPagingSealRange( lStartPageNo,  lEndPageNo);
             }
         }
 
@@ -1407,8 +1319,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_MakePagingSeal", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_MakePagingSeal();
-                return retVal;
+                return this.ocx.BELVOVIA_MakePagingSeal();
             }
         }
 
@@ -1440,8 +1351,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetUnSaveSealsCount", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetUnSaveSealsCount();
-                return retVal;
+                return this.ocx.BELVOVIA_GetUnSaveSealsCount();
             }
         }
 
@@ -1449,8 +1359,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_IsHasBookMark", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.BELVOVIA_IsHasBookMark();
-                return retVal;
+                return this.ocx.BELVOVIA_IsHasBookMark();
             }
         }
 
@@ -1458,8 +1367,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_IsBookMarkVisable", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.BELVOVIA_IsBookMarkVisable();
-                return retVal;
+                return this.ocx.BELVOVIA_IsBookMarkVisable();
             }
         }
 
@@ -1478,8 +1386,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetPageCount", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                uint  retVal = this.ocx.BELVOVIA_GetPageCount();
-                return retVal;
+                return this.ocx.BELVOVIA_GetPageCount();
             }
         }
 
@@ -1490,8 +1397,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetCurPageNo", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                uint  retVal = this.ocx.BELVOVIA_GetCurPageNo();
-                return retVal;
+                return this.ocx.BELVOVIA_GetCurPageNo();
             }
         }
 
@@ -1503,8 +1409,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_PrintDoc", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_PrintDoc( bstrPrinterName,  blShowDlg,  lFromPage,  lToPage,  blOriSize,  lCopies,  blCollate,  blDulpex);
-                return retVal;
+                return this.ocx.BELVOVIA_PrintDoc( bstrPrinterName,  blShowDlg,  lFromPage,  lToPage,  blOriSize,  lCopies,  blCollate,  blDulpex);
             }
         }
 
@@ -1524,8 +1429,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SaveDocAndClose", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SaveDocAndClose( bstrSavePath);
-                return retVal;
+                return this.ocx.BELVOVIA_SaveDocAndClose( bstrSavePath);
             }
         }
 
@@ -1541,8 +1445,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GoToCatelogPos", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                bool  retVal = this.ocx.BELVOVIA_GoToCatelogPos( bstrTitle);
-                return retVal;
+                return this.ocx.BELVOVIA_GoToCatelogPos( bstrTitle);
             }
         }
 
@@ -1550,8 +1453,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GoToPage", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GoToPage( lPageNo,  lX,  lY);
-                return retVal;
+                return this.ocx.BELVOVIA_GoToPage( lPageNo,  lX,  lY);
             }
         }
 
@@ -1562,8 +1464,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_SearchText", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_SearchText( bstrText,  lMatchCase,  lFindNext);
-                return retVal;
+                return this.ocx.BELVOVIA_SearchText( bstrText,  lMatchCase,  lFindNext);
             }
         }
 
@@ -1571,8 +1472,7 @@ namespace AxWelviLio
             if (this.ocx == null) { 
                 throw new AxHost.InvalidActiveXStateException("BELVOVIA_GetSealCount", AxHost.ActiveXInvokeKind.MethodInvoke); 
             } else { 
-                int  retVal = this.ocx.BELVOVIA_GetSealCount();
-                return retVal;
+                return this.ocx.BELVOVIA_GetSealCount();
             }
         }
 
