@@ -2061,8 +2061,7 @@ namespace AxiWebPDF {
             }
             // The return code is passed back unchanged; the wrapper never turns a failure code
             // into an exception.
-            int retVal  = ocx.MakeDocOWP(oWP);
-            return retVal;
+            return ocx.MakeDocOWP(oWP);
         }
 
         // Method: int CommentWindow(int allOpen)
@@ -2074,8 +2073,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CommentWindow", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.CommentWindow(allOpen);
-            return retVal;
+            return ocx.CommentWindow(allOpen);
         }
 
         // Method: int CreateBarCodeImage(string barCode, int startPage, int endPage, int mode, string pos, int nType)
@@ -2087,8 +2085,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateBarCodeImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The page range and mode are not checked here; the control validates them.
-            int retVal  = ocx.CreateBarCodeImage(barCode, startPage, endPage, mode, pos, nType);
-            return retVal;
+            return ocx.CreateBarCodeImage(barCode, startPage, endPage, mode, pos, nType);
         }
 
         // Method: int FileSize()
@@ -2100,8 +2097,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("FileSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The size in the control's units is returned unchanged.
-            int retVal  = ocx.FileSize();
-            return retVal;
+            return ocx.FileSize();
         }
 
         // Method: int SeriesSignatureExt(int startPageNo, int endPageNo, int index, string pass, int mode, string postil, string area, double zoomPercent, double rDegree)
@@ -2113,8 +2109,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SeriesSignatureExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The doubles are passed unchanged; there is no range check on the zoom or the angle.
-            int retVal  = ocx.SeriesSignatureExt(startPageNo, endPageNo, index, pass, mode, postil, area, zoomPercent, rDegree);
-            return retVal;
+            return ocx.SeriesSignatureExt(startPageNo, endPageNo, index, pass, mode, postil, area, zoomPercent, rDegree);
         }
 
         // Method: int SaveLocalFileNoSignature(string fileName)
@@ -2126,8 +2121,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SaveLocalFileNoSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The path is passed raw; failure shows only in the return code.
-            int retVal  = ocx.SaveLocalFileNoSignature(fileName);
-            return retVal;
+            return ocx.SaveLocalFileNoSignature(fileName);
         }
 
         // Method: int SetUserPassWord(string password)
@@ -2139,8 +2133,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetUserPassWord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The password is passed as given; null or empty is left to the control.
-            int retVal  = ocx.SetUserPassWord(password);
-            return retVal;
+            return ocx.SetUserPassWord(password);
         }
 
         // Method: int InsertImageByCursorExt(string image, int isURL, int isTrans, int actWidth, int actHeight)
@@ -2152,8 +2145,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("InsertImageByCursorExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The int flags are passed as given; the wrapper treats none of them as bool.
-            int retVal  = ocx.InsertImageByCursorExt(image, isURL, isTrans, actWidth, actHeight);
-            return retVal;
+            return ocx.InsertImageByCursorExt(image, isURL, isTrans, actWidth, actHeight);
         }
 
         // Method: string GetDocumentID()
@@ -2165,8 +2157,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetDocumentID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetDocumentID();
-            return retVal;
+            return ocx.GetDocumentID();
         }
 
         // Method: int SetPublicInfo(int type, string value)
@@ -2178,8 +2169,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetPublicInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The type code is not checked here.
-            int retVal  = ocx.SetPublicInfo(type, value);
-            return retVal;
+            return ocx.SetPublicInfo(type, value);
         }
 
         // Method: string GetPublicInfo(int type)
@@ -2191,8 +2181,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetPublicInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetPublicInfo(type);
-            return retVal;
+            return ocx.GetPublicInfo(type);
         }
 
         // Method: string GetTextPosition(int pageNo, string text, bool case, int pType)
@@ -2205,8 +2194,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetTextPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result string is returned unparsed.
-            string retVal  = ocx.GetTextPosition(pageNo, text, @case, pType);
-            return retVal;
+            return ocx.GetTextPosition(pageNo, text, @case, pType);
         }
 
         // Method: string GetAnnotTextFile()
@@ -2218,8 +2206,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetAnnotTextFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetAnnotTextFile();
-            return retVal;
+            return ocx.GetAnnotTextFile();
         }
 
         // Method: int DeletePagesExt(int start, int trail)
@@ -2231,8 +2218,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("DeletePagesExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // start and trail are not checked against PageCount here.
-            int retVal  = ocx.DeletePagesExt(start, trail);
-            return retVal;
+            return ocx.DeletePagesExt(start, trail);
         }
 
         // Method: string GetAnnotString()
@@ -2244,8 +2230,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetAnnotString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetAnnotString();
-            return retVal;
+            return ocx.GetAnnotString();
         }
 
         // Method: int AddCommentExt(int pageNo, float x, float y, string text, string cTime, string mTime, string uName, string uId, string tId)
@@ -2257,8 +2242,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("AddCommentExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Time and id strings are passed unformatted; their format is the control's concern.
-            int retVal  = ocx.AddCommentExt(pageNo, x, y, text, cTime, mTime, uName, uId, tId);
-            return retVal;
+            return ocx.AddCommentExt(pageNo, x, y, text, cTime, mTime, uName, uId, tId);
         }
 
         // Method: int StartRect()
@@ -2270,8 +2254,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("StartRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.StartRect();
-            return retVal;
+            return ocx.StartRect();
         }
 
         // Method: string GetRectInfo()
@@ -2283,8 +2266,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetRectInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetRectInfo();
-            return retVal;
+            return ocx.GetRectInfo();
         }
 
         // Method: int InsertImageByString(int pageNo, float x, float y, string cTime, string mTime, string uName, string uId, string strPic, float width, float height, string pId)
@@ -2296,8 +2278,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("InsertImageByString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The picture string and the coordinates are passed through unchanged.
-            int retVal  = ocx.InsertImageByString(pageNo, x, y, cTime, mTime, uName, uId, strPic, width, height, pId);
-            return retVal;
+            return ocx.InsertImageByString(pageNo, x, y, cTime, mTime, uName, uId, strPic, width, height, pId);
         }
 
         // Method: int SetPostilPenColor()
@@ -2309,8 +2290,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetPostilPenColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Takes no argument; any colour choice happens inside the control.
-            int retVal  = ocx.SetPostilPenColor();
-            return retVal;
+            return ocx.SetPostilPenColor();
         }
 
         // Method: int SetPostilPenWidth(int pWidth)
@@ -2322,8 +2302,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetPostilPenWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The width is not range-checked.
-            int retVal  = ocx.SetPostilPenWidth(pWidth);
-            return retVal;
+            return ocx.SetPostilPenWidth(pWidth);
         }
 
         // Method: bool CancelPostil()
@@ -2335,8 +2314,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CancelPostil", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Bool result as marshalled.
-            bool retVal  = ocx.CancelPostil();
-            return retVal;
+            return ocx.CancelPostil();
         }
 
         // Method: int DrawRect(int pageNo, float x1, float y1, float x2, float y2)
@@ -2348,8 +2326,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("DrawRect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Corners are passed as given; their order is not normalised.
-            int retVal  = ocx.DrawRect(pageNo, x1, y1, x2, y2);
-            return retVal;
+            return ocx.DrawRect(pageNo, x1, y1, x2, y2);
         }
 
         // Method: string GetFieldNames()
@@ -2361,8 +2338,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetFieldNames", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned as one string, unsplit.
-            string retVal  = ocx.GetFieldNames();
-            return retVal;
+            return ocx.GetFieldNames();
         }
 
         // Method: string GetBookMarks()
@@ -2374,8 +2350,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetBookMarks", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned as one string, unsplit.
-            string retVal  = ocx.GetBookMarks();
-            return retVal;
+            return ocx.GetBookMarks();
         }
 
         // Method: int GoToAnnot(string strID)
@@ -2387,8 +2362,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GoToAnnot", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The id is passed as given.
-            int retVal  = ocx.GoToAnnot(strID);
-            return retVal;
+            return ocx.GoToAnnot(strID);
         }
 
         // Method: string GetCPUID()
@@ -2400,8 +2374,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetCPUID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetCPUID();
-            return retVal;
+            return ocx.GetCPUID();
         }
 
         // Method: string GetHarDiskID()
@@ -2413,8 +2386,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetHarDiskID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetHarDiskID();
-            return retVal;
+            return ocx.GetHarDiskID();
         }
 
         // Method: int InsertImageByPositionExt(string strLocationInfo, int mode, int nStartPage, int nEndPage, float width, float height, string strImagePath, int isURL, float tranPre)
@@ -2427,8 +2399,7 @@ namespace AxiWebPDF {
             }
             // Parameter order must match the interface: the location comes first, the image path
             // later.
-            int retVal  = ocx.InsertImageByPositionExt(strLocationInfo, mode, nStartPage, nEndPage, width, height, strImagePath, isURL, tranPre);
-            return retVal;
+            return ocx.InsertImageByPositionExt(strLocationInfo, mode, nStartPage, nEndPage, width, height, strImagePath, isURL, tranPre);
         }
 
         // Method: int CreateSignatureByImageExt(string imageFile, string signPass, bool bProtected, int nStartPageNo, int nEndPageNo, int mode, string position, float tranPre)
@@ -2440,8 +2411,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateSignatureByImageExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Parameter order follows the interface declaration.
-            int retVal  = ocx.CreateSignatureByImageExt(imageFile, signPass, bProtected, nStartPageNo, nEndPageNo, mode, position, tranPre);
-            return retVal;
+            return ocx.CreateSignatureByImageExt(imageFile, signPass, bProtected, nStartPageNo, nEndPageNo, mode, position, tranPre);
         }
 
         // Method: int CreateQRCodeSignature(string qRCodeString, int bShowDlg, string sigPass, int lStartPage, int lEndPage, int mode, string position, string area)
@@ -2453,8 +2423,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateQRCodeSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // bShowDlg is an int, not a bool, and goes through as given.
-            int retVal  = ocx.CreateQRCodeSignature(qRCodeString, bShowDlg, sigPass, lStartPage, lEndPage, mode, position, area);
-            return retVal;
+            return ocx.CreateQRCodeSignature(qRCodeString, bShowDlg, sigPass, lStartPage, lEndPage, mode, position, area);
         }
 
         // Method: int InsertMoveText(string strInput, int nPage, string pos, string fName, int fSize, int rColor, int gColor, int bColor)
@@ -2466,8 +2435,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("InsertMoveText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Colour parts are separate ints with no range check.
-            int retVal  = ocx.InsertMoveText(strInput, nPage, pos, fName, fSize, rColor, gColor, bColor);
-            return retVal;
+            return ocx.InsertMoveText(strInput, nPage, pos, fName, fSize, rColor, gColor, bColor);
         }
 
         // Method: int CreateSignatureByImage(string imageFile, string signPass, bool bProtected, int nStartPage, int nEndPage, int mode, string position)
@@ -2479,8 +2447,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateSignatureByImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Parameter order follows the interface declaration.
-            int retVal  = ocx.CreateSignatureByImage(imageFile, signPass, bProtected, nStartPage, nEndPage, mode, position);
-            return retVal;
+            return ocx.CreateSignatureByImage(imageFile, signPass, bProtected, nStartPage, nEndPage, mode, position);
         }
 
         // Method: int InsertMoveTextExt(string strInput, int nPage, int mode, string pos, int posType, string fName, int fSize, int rColor, int gColor, int bColor)
@@ -2492,8 +2459,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("InsertMoveTextExt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Like InsertMoveText, with mode and posType inserted as extra arguments.
-            int retVal  = ocx.InsertMoveTextExt(strInput, nPage, mode, pos, posType, fName, fSize, rColor, gColor, bColor);
-            return retVal;
+            return ocx.InsertMoveTextExt(strInput, nPage, mode, pos, posType, fName, fSize, rColor, gColor, bColor);
         }
 
         // Method: int GoToTextComment(string textID)
@@ -2505,8 +2471,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GoToTextComment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The id is passed as given.
-            int retVal  = ocx.GoToTextComment(textID);
-            return retVal;
+            return ocx.GoToTextComment(textID);
         }
 
         // Method: int FastSignatureByImage(string imageFile, string signPass, bool bProtected)
@@ -2518,8 +2483,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("FastSignatureByImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Parameter order follows the interface declaration.
-            int retVal  = ocx.FastSignatureByImage(imageFile, signPass, bProtected);
-            return retVal;
+            return ocx.FastSignatureByImage(imageFile, signPass, bProtected);
         }
 
         // Method: int GetSpecificSignCount(string pages, int signType)
@@ -2531,8 +2495,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetSpecificSignCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The pages string is passed unparsed.
-            int retVal  = ocx.GetSpecificSignCount(pages, signType);
-            return retVal;
+            return ocx.GetSpecificSignCount(pages, signType);
         }
 
         // Method: int CreateSignaturePages(int signIndex, string signPass, string pages, int mode, string position, string area)
@@ -2544,8 +2507,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateSignaturePages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The pages string is passed unparsed.
-            int retVal  = ocx.CreateSignaturePages(signIndex, signPass, pages, mode, position, area);
-            return retVal;
+            return ocx.CreateSignaturePages(signIndex, signPass, pages, mode, position, area);
         }
 
         // Method: int GoToText(string text, int page, bool case, bool upDown, bool selected)
@@ -2558,8 +2520,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GoToText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Argument order must stay aligned with IPDFReader.GoToText.
-            int retVal  = ocx.GoToText(text, page, @case, upDown, selected);
-            return retVal;
+            return ocx.GoToText(text, page, @case, upDown, selected);
         }
 
         // Method: int IsPagesSigned(string pages, int signType)
@@ -2571,8 +2532,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("IsPagesSigned", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The pages string is passed unparsed.
-            int retVal  = ocx.IsPagesSigned(pages, signType);
-            return retVal;
+            return ocx.IsPagesSigned(pages, signType);
         }
 
         // Method: int OpenStream(ref object aStream)
@@ -2584,8 +2544,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("OpenStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Passed by reference, so the caller's variable may be replaced by the control.
-            int retVal  = ocx.OpenStream(ref aStream);
-            return retVal;
+            return ocx.OpenStream(ref aStream);
         }
 
         // Method: int SaveStream(out object aStream)
@@ -2598,8 +2557,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SaveStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // aStream is whatever the control returns.
-            int retVal  = ocx.SaveStream(out aStream);
-            return retVal;
+            return ocx.SaveStream(out aStream);
         }
 
         // Method: int WebImageToPDF(string sImagePath, string sPdfPath)
@@ -2611,8 +2569,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebImageToPDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Paths are passed raw.
-            int retVal  = ocx.WebImageToPDF(sImagePath, sPdfPath);
-            return retVal;
+            return ocx.WebImageToPDF(sImagePath, sPdfPath);
         }
 
         // Method: int WebPrintControl(string printerName, int maxPrintCopies, int printCopies, string printPage, int showDlg)
@@ -2624,8 +2581,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebPrintControl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The copy counts are not checked against each other here.
-            int retVal  = ocx.WebPrintControl(printerName, maxPrintCopies, printCopies, printPage, showDlg);
-            return retVal;
+            return ocx.WebPrintControl(printerName, maxPrintCopies, printCopies, printPage, showDlg);
         }
 
         // Method: int EnabledHideKeywords(int ch, bool value)
@@ -2637,8 +2593,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("EnabledHideKeywords", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.EnabledHideKeywords(ch, value);
-            return retVal;
+            return ocx.EnabledHideKeywords(ch, value);
         }
 
         // Method: void AppendHideKeywords(string keywords)
@@ -2662,8 +2617,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SaveSignDataToLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.SaveSignDataToLocal();
-            return retVal;
+            return ocx.SaveSignDataToLocal();
         }
 
         // Method: int LoadLocalSignData(string strSignData)
@@ -2675,8 +2629,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("LoadLocalSignData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The data string is passed as given.
-            int retVal  = ocx.LoadLocalSignData(strSignData);
-            return retVal;
+            return ocx.LoadLocalSignData(strSignData);
         }
 
         // Method: int CreateBarcodeSignature(string barcodeString, int bShowDlg, string signPass, int lStartPage, int lEndPage, int mode, string position, string area)
@@ -2688,8 +2641,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateBarcodeSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Same argument layout as CreateQRCodeSignature.
-            int retVal  = ocx.CreateBarcodeSignature(barcodeString, bShowDlg, signPass, lStartPage, lEndPage, mode, position, area);
-            return retVal;
+            return ocx.CreateBarcodeSignature(barcodeString, bShowDlg, signPass, lStartPage, lEndPage, mode, position, area);
         }
 
         // Method: void AppendRevision(string revision)
@@ -2725,8 +2677,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentRevision", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetCurrentRevision(customData);
-            return retVal;
+            return ocx.GetCurrentRevision(customData);
         }
 
         // Method: string GetRevisionCustomData(int index)
@@ -2738,8 +2689,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetRevisionCustomData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The index is not checked against RevisionCount here.
-            string retVal  = ocx.GetRevisionCustomData(index);
-            return retVal;
+            return ocx.GetRevisionCustomData(index);
         }
 
         // Method: bool SetCryptPassword(string pwd)
@@ -2751,8 +2701,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetCryptPassword", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Bool result as marshalled.
-            bool retVal  = ocx.SetCryptPassword(pwd);
-            return retVal;
+            return ocx.SetCryptPassword(pwd);
         }
 
         // Method: void AddImageText(int x, int y, int fontSize, int fontColor, string fontName, string text)
@@ -2788,8 +2737,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebAddBookmark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Bool result as marshalled.
-            bool retVal  = ocx.WebAddBookmark(strValue);
-            return retVal;
+            return ocx.WebAddBookmark(strValue);
         }
 
         // Method: bool WebDelBookmark(string strValue)
@@ -2801,8 +2749,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebDelBookmark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Bool result as marshalled.
-            bool retVal  = ocx.WebDelBookmark(strValue);
-            return retVal;
+            return ocx.WebDelBookmark(strValue);
         }
 
         // Method: string WebGetFilePath()
@@ -2814,8 +2761,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebGetFilePath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.WebGetFilePath();
-            return retVal;
+            return ocx.WebGetFilePath();
         }
 
         // Method: int CreateSignatureByName(string sealName, int startPageNo, int endPageNo, string password, int mode, string posText, string protectArea)
@@ -2827,8 +2773,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateSignatureByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Parameter order follows the interface declaration.
-            int retVal  = ocx.CreateSignatureByName(sealName, startPageNo, endPageNo, password, mode, posText, protectArea);
-            return retVal;
+            return ocx.CreateSignatureByName(sealName, startPageNo, endPageNo, password, mode, posText, protectArea);
         }
 
         // Method: int CreateRayCodeSignature(string signPass, int pageNo, int mode, string position, string area)
@@ -2840,8 +2785,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateRayCodeSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // A single page, unlike the ranged signature calls.
-            int retVal  = ocx.CreateRayCodeSignature(signPass, pageNo, mode, position, area);
-            return retVal;
+            return ocx.CreateRayCodeSignature(signPass, pageNo, mode, position, area);
         }
 
         // Method: string GetCoordinate()
@@ -2853,8 +2797,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned as one string, unparsed.
-            string retVal  = ocx.GetCoordinate();
-            return retVal;
+            return ocx.GetCoordinate();
         }
 
         // Method: int SeriesSignature(int startPageNo, int endPageNo, int index, string pass, int mode, string postil, string area)
@@ -2866,8 +2809,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SeriesSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The same call as SeriesSignatureExt without the zoom and angle.
-            int retVal  = ocx.SeriesSignature(startPageNo, endPageNo, index, pass, mode, postil, area);
-            return retVal;
+            return ocx.SeriesSignature(startPageNo, endPageNo, index, pass, mode, postil, area);
         }
 
         // Method: void ShowSearchDlg()
@@ -2915,8 +2857,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("AddComment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Integer coordinates, unlike the float ones of AddCommentExt.
-            int retVal  = ocx.AddComment(pageNo, x, y, text);
-            return retVal;
+            return ocx.AddComment(pageNo, x, y, text);
         }
 
         // Method: int FastSignature(int signIndex, string signPass, string area)
@@ -2928,8 +2869,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("FastSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.FastSignature(signIndex, signPass, area);
-            return retVal;
+            return ocx.FastSignature(signIndex, signPass, area);
         }
 
         // Method: int WebInsertImage(string value, int pageNo, int x, int y)
@@ -2941,8 +2881,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebInsertImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebInsertImage(value, pageNo, x, y);
-            return retVal;
+            return ocx.WebInsertImage(value, pageNo, x, y);
         }
 
         // Method: int ImportFieldValueByXML(string sXML)
@@ -2954,8 +2893,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ImportFieldValueByXML", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The XML is not validated here.
-            int retVal  = ocx.ImportFieldValueByXML(sXML);
-            return retVal;
+            return ocx.ImportFieldValueByXML(sXML);
         }
 
         // Method: int WebSetScrollBarPos(int xPos, int yPos)
@@ -2967,8 +2905,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSetScrollBarPos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebSetScrollBarPos(xPos, yPos);
-            return retVal;
+            return ocx.WebSetScrollBarPos(xPos, yPos);
         }
 
         // Method: string WebGetKeySN()
@@ -2980,8 +2917,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebGetKeySN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.WebGetKeySN();
-            return retVal;
+            return ocx.WebGetKeySN();
         }
 
         // Method: int InsertImageByPosition(string sName, int mode, int nStartPage, int nEndPage, float width, float height, string sImagePath, int isURL)
@@ -2993,8 +2929,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("InsertImageByPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Parameter order follows the interface declaration.
-            int retVal  = ocx.InsertImageByPosition(sName, mode, nStartPage, nEndPage, width, height, sImagePath, isURL);
-            return retVal;
+            return ocx.InsertImageByPosition(sName, mode, nStartPage, nEndPage, width, height, sImagePath, isURL);
         }
 
         // Method: int WebPrintEx(int copies, string printerName, string pageArea, bool showDlg)
@@ -3006,8 +2941,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebPrintEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The page area is a string, unlike the from and to pages of WebPrint.
-            int retVal  = ocx.WebPrintEx(copies, printerName, pageArea, showDlg);
-            return retVal;
+            return ocx.WebPrintEx(copies, printerName, pageArea, showDlg);
         }
 
         // Method: string GetTextPostilInfo()
@@ -3019,8 +2953,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetTextPostilInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.GetTextPostilInfo();
-            return retVal;
+            return ocx.GetTextPostilInfo();
         }
 
         // Method: string CheckPdfHasSignature(string filePath)
@@ -3032,8 +2965,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CheckPdfHasSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returns a string, not a bool.
-            string retVal  = ocx.CheckPdfHasSignature(filePath);
-            return retVal;
+            return ocx.CheckPdfHasSignature(filePath);
         }
 
         // Method: int SetSelectState(int state)
@@ -3045,8 +2977,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetSelectState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.SetSelectState(state);
-            return retVal;
+            return ocx.SetSelectState(state);
         }
 
         // Method: int WebDoffSealToImage()
@@ -3058,8 +2989,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebDoffSealToImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebDoffSealToImage();
-            return retVal;
+            return ocx.WebDoffSealToImage();
         }
 
         // Method: int GrayDocument(string exParam)
@@ -3071,8 +3001,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GrayDocument", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.GrayDocument(exParam);
-            return retVal;
+            return ocx.GrayDocument(exParam);
         }
 
         // Method: int ImportFieldValue(string fieldName, string fieldValue)
@@ -3084,8 +3013,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ImportFieldValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.ImportFieldValue(fieldName, fieldValue);
-            return retVal;
+            return ocx.ImportFieldValue(fieldName, fieldValue);
         }
 
         // Method: string ExportFieldValue(string fieldName)
@@ -3097,8 +3025,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ExportFieldValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.ExportFieldValue(fieldName);
-            return retVal;
+            return ocx.ExportFieldValue(fieldName);
         }
 
         // Method: int ImportImagePage(string fileName, int zoom, int isMapping)
@@ -3110,8 +3037,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ImportImagePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.ImportImagePage(fileName, zoom, isMapping);
-            return retVal;
+            return ocx.ImportImagePage(fileName, zoom, isMapping);
         }
 
         // Method: int ImportTemplate(string xML)
@@ -3123,8 +3049,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ImportTemplate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The XML is not validated here.
-            int retVal  = ocx.ImportTemplate(xML);
-            return retVal;
+            return ocx.ImportTemplate(xML);
         }
 
         // Method: int WebSaveAccessory()
@@ -3136,8 +3061,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSaveAccessory", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebSaveAccessory();
-            return retVal;
+            return ocx.WebSaveAccessory();
         }
 
         // Method: int GotoPreviousScreen()
@@ -3149,8 +3073,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GotoPreviousScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.GotoPreviousScreen();
-            return retVal;
+            return ocx.GotoPreviousScreen();
         }
 
         // Method: int GotoNextScreen()
@@ -3162,8 +3085,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GotoNextScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.GotoNextScreen();
-            return retVal;
+            return ocx.GotoNextScreen();
         }
 
         // Method: int GotoViewSignature(int index)
@@ -3175,8 +3097,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GotoViewSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The index is not checked against SignatureCount.
-            int retVal  = ocx.GotoViewSignature(index);
-            return retVal;
+            return ocx.GotoViewSignature(index);
         }
 
         // Method: void CancelSignature()
@@ -3200,8 +3121,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSaveLocalFileEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The ext arguments are passed through even when unused.
-            int retVal  = ocx.WebSaveLocalFileEx(fileName, password, localPath, ext1, ext2, ext3);
-            return retVal;
+            return ocx.WebSaveLocalFileEx(fileName, password, localPath, ext1, ext2, ext3);
         }
 
         // Method: int WebOpenLocalFileEx(string fileName, string password, string localPath, string ext1, string ext2, string ext3)
@@ -3213,8 +3133,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebOpenLocalFileEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Same argument layout as WebSaveLocalFileEx.
-            int retVal  = ocx.WebOpenLocalFileEx(fileName, password, localPath, ext1, ext2, ext3);
-            return retVal;
+            return ocx.WebOpenLocalFileEx(fileName, password, localPath, ext1, ext2, ext3);
         }
 
         // Method: string WebGetMAC()
@@ -3226,8 +3145,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebGetMAC", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.WebGetMAC();
-            return retVal;
+            return ocx.WebGetMAC();
         }
 
         // Method: string WebGetIP()
@@ -3239,8 +3157,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebGetIP", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.WebGetIP();
-            return retVal;
+            return ocx.WebGetIP();
         }
 
         // Method: int HandWriter(int type)
@@ -3252,8 +3169,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("HandWriter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.HandWriter(type);
-            return retVal;
+            return ocx.HandWriter(type);
         }
 
         // Method: int InsertImage(int pageNo, float x, float y, float width, float height, string image)
@@ -3265,8 +3181,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("InsertImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The image string goes last, as in the interface declaration.
-            int retVal  = ocx.InsertImage(pageNo, x, y, width, height, image);
-            return retVal;
+            return ocx.InsertImage(pageNo, x, y, width, height, image);
         }
 
         // Method: int InsertText(int pageNo, float x, float y, string text, int fontSize)
@@ -3278,8 +3193,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("InsertText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.InsertText(pageNo, x, y, text, fontSize);
-            return retVal;
+            return ocx.InsertText(pageNo, x, y, text, fontSize);
         }
 
         // Method: int InsertImageByCursor(string image, int isURL)
@@ -3291,8 +3205,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("InsertImageByCursor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.InsertImageByCursor(image, isURL);
-            return retVal;
+            return ocx.InsertImageByCursor(image, isURL);
         }
 
         // Method: int LockScreen()
@@ -3304,8 +3217,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("LockScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Pair with UnlockScreen; the wrapper does not track whether the screen is locked.
-            int retVal  = ocx.LockScreen();
-            return retVal;
+            return ocx.LockScreen();
         }
 
         // Method: int UnlockScreen()
@@ -3317,8 +3229,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("UnlockScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.UnlockScreen();
-            return retVal;
+            return ocx.UnlockScreen();
         }
 
         // Method: int SetCoordinate(string value)
@@ -3330,8 +3241,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetCoordinate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The string format matches GetCoordinate; it is not parsed here.
-            int retVal  = ocx.SetCoordinate(value);
-            return retVal;
+            return ocx.SetCoordinate(value);
         }
 
         // Method: int LoadSignData()
@@ -3343,8 +3253,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("LoadSignData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.LoadSignData();
-            return retVal;
+            return ocx.LoadSignData();
         }
 
         // Method: int GotoBookMark(string bookMark)
@@ -3356,8 +3265,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GotoBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.GotoBookMark(bookMark);
-            return retVal;
+            return ocx.GotoBookMark(bookMark);
         }
 
         // Method: int SetPublicParam(string name, string value, string headerValue)
@@ -3369,8 +3277,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetPublicParam", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.SetPublicParam(name, value, headerValue);
-            return retVal;
+            return ocx.SetPublicParam(name, value, headerValue);
         }
 
         // Method: int SetSignatureParam(string name, string value, string headerValue)
@@ -3382,8 +3289,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SetSignatureParam", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.SetSignatureParam(name, value, headerValue);
-            return retVal;
+            return ocx.SetSignatureParam(name, value, headerValue);
         }
 
         // Method: void AppendMenu(string index, string caption)
@@ -3445,8 +3351,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("MoveSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.MoveSignature(index, pass, mode, position);
-            return retVal;
+            return ocx.MoveSignature(index, pass, mode, position);
         }
 
         // Method: void FindFirst()
@@ -3506,8 +3411,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ImportPages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.ImportPages(fileName, start, trail, place);
-            return retVal;
+            return ocx.ImportPages(fileName, start, trail, place);
         }
 
         // Method: int DeletePages(int start, int trail)
@@ -3519,8 +3423,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("DeletePages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The range is not checked against PageCount.
-            int retVal  = ocx.DeletePages(start, trail);
-            return retVal;
+            return ocx.DeletePages(start, trail);
         }
 
         // Method: string SearchText(string text)
@@ -3532,8 +3435,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SearchText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.SearchText(text);
-            return retVal;
+            return ocx.SearchText(text);
         }
 
         // Method: int CreateSignature(int signIndex, string signPass, int pageNo, int mode, string position, string area)
@@ -3545,8 +3447,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CreateSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.CreateSignature(signIndex, signPass, pageNo, mode, position, area);
-            return retVal;
+            return ocx.CreateSignature(signIndex, signPass, pageNo, mode, position, area);
         }
 
         // Method: int ShowSignDlg(int type)
@@ -3558,8 +3459,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ShowSignDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.ShowSignDlg(type);
-            return retVal;
+            return ocx.ShowSignDlg(type);
         }
 
         // Method: int ShowCheckDlg()
@@ -3571,8 +3471,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ShowCheckDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.ShowCheckDlg();
-            return retVal;
+            return ocx.ShowCheckDlg();
         }
 
         // Method: int ShowParamDlg()
@@ -3584,8 +3483,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ShowParamDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.ShowParamDlg();
-            return retVal;
+            return ocx.ShowParamDlg();
         }
 
         // Method: string SignatureNames()
@@ -3597,8 +3495,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SignatureNames", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned as one string, unsplit.
-            string retVal  = ocx.SignatureNames();
-            return retVal;
+            return ocx.SignatureNames();
         }
 
         // Method: string SignatureItem(int index)
@@ -3610,8 +3507,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SignatureItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The index is not range-checked here.
-            string retVal  = ocx.SignatureItem(index);
-            return retVal;
+            return ocx.SignatureItem(index);
         }
 
         // Method: int SignatureCount()
@@ -3623,8 +3519,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SignatureCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The count is returned unchanged.
-            int retVal  = ocx.SignatureCount();
-            return retVal;
+            return ocx.SignatureCount();
         }
 
         // Method: int CertificateSign(int index, string cardPin)
@@ -3636,8 +3531,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("CertificateSign", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The PIN is passed as given.
-            int retVal  = ocx.CertificateSign(index, cardPin);
-            return retVal;
+            return ocx.CertificateSign(index, cardPin);
         }
 
         // Method: int DeleteSignature(string password)
@@ -3649,8 +3543,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("DeleteSignature", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.DeleteSignature(password);
-            return retVal;
+            return ocx.DeleteSignature(password);
         }
 
         // Method: string GetErrorString(int code)
@@ -3662,8 +3555,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetErrorString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Use this to turn the int codes from other calls into text.
-            string retVal  = ocx.GetErrorString(code);
-            return retVal;
+            return ocx.GetErrorString(code);
         }
 
         // Method: bool VerifyPin(string cardPin)
@@ -3675,8 +3567,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("VerifyPin", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Bool result as marshalled.
-            bool retVal  = ocx.VerifyPin(cardPin);
-            return retVal;
+            return ocx.VerifyPin(cardPin);
         }
 
         // Method: int GetPageSize(int pageNo, int index)
@@ -3688,8 +3579,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetPageSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // index chooses which size value is returned; it is not checked here.
-            int retVal  = ocx.GetPageSize(pageNo, index);
-            return retVal;
+            return ocx.GetPageSize(pageNo, index);
         }
 
         // Method: int GetKeyCount()
@@ -3701,8 +3591,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GetKeyCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The count is returned unchanged.
-            int retVal  = ocx.GetKeyCount();
-            return retVal;
+            return ocx.GetKeyCount();
         }
 
         // Method: bool WateMark(int startPage, int endPage, string text, int nstrok, int fontSize, int rotate, bool back, int x, int y)
@@ -3714,8 +3603,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WateMark", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Bool result, unlike most calls, which return an int code.
-            bool retVal  = ocx.WateMark(startPage, endPage, text, nstrok, fontSize, rotate, back, x, y);
-            return retVal;
+            return ocx.WateMark(startPage, endPage, text, nstrok, fontSize, rotate, back, x, y);
         }
 
         // Method: int EnablePages(string pages, int enable, string text)
@@ -3727,8 +3615,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("EnablePages", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.EnablePages(pages, enable, text);
-            return retVal;
+            return ocx.EnablePages(pages, enable, text);
         }
 
         // Method: int ShedCryptoDocument(int isSaveAs)
@@ -3740,8 +3627,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("ShedCryptoDocument", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // isSaveAs is an int flag.
-            int retVal  = ocx.ShedCryptoDocument(isSaveAs);
-            return retVal;
+            return ocx.ShedCryptoDocument(isSaveAs);
         }
 
         // Method: int SaveSignData()
@@ -3753,8 +3639,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("SaveSignData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.SaveSignData();
-            return retVal;
+            return ocx.SaveSignData();
         }
 
         // Method: int WebOpenUrlFile(string sWebUrl)
@@ -3766,8 +3651,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebOpenUrlFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The URL is not validated here.
-            int retVal  = ocx.WebOpenUrlFile(sWebUrl);
-            return retVal;
+            return ocx.WebOpenUrlFile(sWebUrl);
         }
 
         // Method: int WebDownLoadFile(string sWebUrl, string sFileName)
@@ -3779,8 +3663,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebDownLoadFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebDownLoadFile(sWebUrl, sFileName);
-            return retVal;
+            return ocx.WebDownLoadFile(sWebUrl, sFileName);
         }
 
         // Method: int GotoFirstPage()
@@ -3792,8 +3675,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GotoFirstPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.GotoFirstPage();
-            return retVal;
+            return ocx.GotoFirstPage();
         }
 
         // Method: int GotoLastPage()
@@ -3805,8 +3687,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GotoLastPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.GotoLastPage();
-            return retVal;
+            return ocx.GotoLastPage();
         }
 
         // Method: int GotoPreviousPage()
@@ -3818,8 +3699,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GotoPreviousPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.GotoPreviousPage();
-            return retVal;
+            return ocx.GotoPreviousPage();
         }
 
         // Method: int GotoNextPage()
@@ -3831,8 +3711,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("GotoNextPage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.GotoNextPage();
-            return retVal;
+            return ocx.GotoNextPage();
         }
 
         // Method: int WebOpen()
@@ -3844,8 +3723,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebOpen", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Completion may also be signalled through OnWebOpenAfter.
-            int retVal  = ocx.WebOpen();
-            return retVal;
+            return ocx.WebOpen();
         }
 
         // Method: int WebSave()
@@ -3857,8 +3735,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSave", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Completion may also be signalled through OnWebSaveAfter.
-            int retVal  = ocx.WebSave();
-            return retVal;
+            return ocx.WebSave();
         }
 
         // Method: int WebClose()
@@ -3870,8 +3747,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebClose", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebClose();
-            return retVal;
+            return ocx.WebClose();
         }
 
         // Method: int WebSaveLocal()
@@ -3883,8 +3759,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSaveLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebSaveLocal();
-            return retVal;
+            return ocx.WebSaveLocal();
         }
 
         // Method: int WebOpenLocal()
@@ -3896,8 +3771,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebOpenLocal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebOpenLocal();
-            return retVal;
+            return ocx.WebOpenLocal();
         }
 
         // Method: string WebSaveLocalDialog()
@@ -3909,8 +3783,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSaveLocalDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.WebSaveLocalDialog();
-            return retVal;
+            return ocx.WebSaveLocalDialog();
         }
 
         // Method: string WebOpenLocalDialog()
@@ -3922,8 +3795,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebOpenLocalDialog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.WebOpenLocalDialog();
-            return retVal;
+            return ocx.WebOpenLocalDialog();
         }
 
         // Method: int WebSaveLocalFile(string sFileName)
@@ -3935,8 +3807,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSaveLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebSaveLocalFile(sFileName);
-            return retVal;
+            return ocx.WebSaveLocalFile(sFileName);
         }
 
         // Method: int WebOpenLocalFile(string sFileName)
@@ -3948,8 +3819,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebOpenLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebOpenLocalFile(sFileName);
-            return retVal;
+            return ocx.WebOpenLocalFile(sFileName);
         }
 
         // Method: int WebSetMsgByName(string sFieldName, string sFieldValue)
@@ -3961,8 +3831,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSetMsgByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebSetMsgByName(sFieldName, sFieldValue);
-            return retVal;
+            return ocx.WebSetMsgByName(sFieldName, sFieldValue);
         }
 
         // Method: string WebGetMsgByName(string sFieldName)
@@ -3974,8 +3843,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebGetMsgByName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned exactly as the control gives it.
-            string retVal  = ocx.WebGetMsgByName(sFieldName);
-            return retVal;
+            return ocx.WebGetMsgByName(sFieldName);
         }
 
         // Method: int WebClearMessage()
@@ -3987,8 +3855,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebClearMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebClearMessage();
-            return retVal;
+            return ocx.WebClearMessage();
         }
 
         // Method: int WebSendMessage()
@@ -4000,8 +3867,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebSendMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The result code is returned unchanged.
-            int retVal  = ocx.WebSendMessage();
-            return retVal;
+            return ocx.WebSendMessage();
         }
 
         // Method: int WebPrint(int copies, string printName, int fromPage, int toPage, bool showDlg)
@@ -4013,8 +3879,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("WebPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The page range is passed unchecked.
-            int retVal  = ocx.WebPrint(copies, printName, fromPage, toPage, showDlg);
-            return retVal;
+            return ocx.WebPrint(copies, printName, fromPage, toPage, showDlg);
         }
 
         // Method: int EnableTools(string sTools, int bEnable)
@@ -4026,8 +3891,7 @@ namespace AxiWebPDF {
                 throw new AxHost.InvalidActiveXStateException("EnableTools", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The tools string is passed unparsed.
-            int retVal  = ocx.EnableTools(sTools, bEnable);
-            return retVal;
+            return ocx.EnableTools(sTools, bEnable);
         }
 
 
