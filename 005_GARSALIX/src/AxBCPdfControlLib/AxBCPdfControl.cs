@@ -89,14 +89,13 @@ namespace AxBCPdfControlLib
 			// The reflection path exists because the interop method takes two ref arguments;
 			// passing the array lets the control write back into slot 0, which is then copied to
 			// serverUrl, while the file name slot starts empty and its result is discarded.
-			object[] _p = new object[2];
-			_p[0] = serverUrl;
-			_p[1] = "";
-			object[] _o = _p;
+			object[] args = new object[2];
+			args[0] = serverUrl;
+			args[1] = "";
 			System.Type t = typeof(BCPdfControlLib._BCPdfControl);
 			System.Reflection.MethodInfo mi = t.GetMethod("SaveToURL");
-			bool retVal = (bool) mi.Invoke(ocx, _o);
-			serverUrl = (string) _o[0];
+			bool retVal = (bool) mi.Invoke(ocx, args);
+			serverUrl = (string) args[0];
 			return retVal;
 		}
 
@@ -291,12 +290,11 @@ namespace AxBCPdfControlLib
 			}
 			// Calls OpenFileEx through reflection with an empty string as its only argument, so
 			// this overload behaves like OpenFileEx("") without exposing a parameter to callers.
-			object[] _p = new object[1];
-			_p[0] = "";
-			object[] _o = _p;
+			object[] args = new object[1];
+			args[0] = "";
 			System.Type t = typeof(BCPdfControlLib._BCPdfControl);
 			System.Reflection.MethodInfo mi = t.GetMethod("OpenFileEx");
-			mi.Invoke(ocx, _o);
+			mi.Invoke(ocx, args);
 		}
 
 		public virtual void OpenFileEx(string fn)
