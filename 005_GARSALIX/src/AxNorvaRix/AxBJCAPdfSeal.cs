@@ -1388,7 +1388,7 @@ namespace AxNorvaRix
                 // The connection point is looked up by the _DBJCAPdfSealEvents interface type. The
                 // multicaster must implement that interface, or this constructor throws and the
                 // catch below swallows it.
-                this.cookie = new ConnectionPointCookie((object) this.ocx, (object) this.eventMulticaster, typeof(_DBJCAPdfSealEvents));
+                this.cookie = new ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(_DBJCAPdfSealEvents));
             }
             catch (Exception)
             {
