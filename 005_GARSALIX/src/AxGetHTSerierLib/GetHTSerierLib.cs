@@ -44,7 +44,7 @@ namespace AxGetHTSerierLib
 			}
 			// The return value of the COM call is cast to string. A null result passes through as
 			// null.
-			return (string)(ocx.GetKeyID());
+			return ocx.GetKeyID();
 		}
         
 		/// <summary>
