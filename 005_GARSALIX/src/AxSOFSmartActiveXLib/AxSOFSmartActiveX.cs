@@ -126,7 +126,7 @@ namespace AxSOFSmartActiveXLib
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("encAlgId", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.encAlgId = ((int)(value));
+                ocx.encAlgId = value;
             }
         }
         
