@@ -112,7 +112,7 @@ namespace AxSSPViewsLib {
         public virtual bool AddBookmark(string strItem, short pageNum) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("AddBookmark", AxHost.ActiveXInvokeKind.MethodInvoke); }
             // The cast unboxes the control's return value, so its type must be exactly bool.
-            return (bool)ocx.AddBookmark(strItem, pageNum);
+            return ocx.AddBookmark(strItem, pageNum);
         }
 
         /// <summary>
@@ -123,27 +123,27 @@ namespace AxSSPViewsLib {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("StampFileXY", AxHost.ActiveXInvokeKind.MethodInvoke); }
             // Unboxing to short needs the returned value to be a boxed Int16. An int would throw
             // InvalidCastException.
-            return (short)ocx.StampFileXY(pageNum, cx, cy);
+            return ocx.StampFileXY(pageNum, cx, cy);
         }
 
         public virtual short HaveKeyWord(string bstrkeyword) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("HaveKeyWord", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.HaveKeyWord(bstrkeyword);
+            return ocx.HaveKeyWord(bstrkeyword);
         }
 
         public virtual short StampWithWord(string stampWord) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("StampWithWord", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.StampWithWord(stampWord);
+            return ocx.StampWithWord(stampWord);
         }
 
         public virtual short GoToThisPage(short pageNum) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GoToThisPage", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.GoToThisPage(pageNum);
+            return ocx.GoToThisPage(pageNum);
         }
 
         public virtual short HaveStamp() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("HaveStamp", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.HaveStamp();
+            return ocx.HaveStamp();
         }
 
         /// <summary>
@@ -151,22 +151,22 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual short StampFileNoUI(string inFile, string outFile, short stampPos) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("StampFileNoUI", AxHost.ActiveXInvokeKind.MethodInvoke); }
-        return (short)ocx.StampFileNoUI(inFile, outFile, stampPos);
+        return ocx.StampFileNoUI(inFile, outFile, stampPos);
         }
 
         public virtual string SelectFileDlg() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SelectFileDlg", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.SelectFileDlg();
+            return ocx.SelectFileDlg();
         }
 
         public virtual short ConvertToFile(string inFile, string outFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ConvertToFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.ConvertToFile(inFile, outFile);
+            return ocx.ConvertToFile(inFile, outFile);
         }
 
         public virtual short LoadFromSrcByType(string srcUrl, short fileType) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("LoadFromSrcByType", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.LoadFromSrcByType(srcUrl, fileType);
+            return ocx.LoadFromSrcByType(srcUrl, fileType);
         }
 
         /// <summary>
@@ -175,62 +175,62 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual short UploadFileURL(string srcUrl, string inFile, string @params, string isupload, string pcinfo, string fileinfo, string cainfo) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("UploadFileURL", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.UploadFileURL(srcUrl, inFile, @params, isupload, pcinfo, fileinfo, cainfo);
+            return ocx.UploadFileURL(srcUrl, inFile, @params, isupload, pcinfo, fileinfo, cainfo);
         }
 
         public virtual short BookMark() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("BookMark", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.BookMark();
+            return ocx.BookMark();
         }
 
         public virtual short GotoByBookmark(string strBookmark) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GotoByBookmark", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.GotoByBookmark(strBookmark);
+            return ocx.GotoByBookmark(strBookmark);
         }
 
         public virtual short RemoveBookMark(string strBookMarkName) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("RemoveBookMark", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.RemoveBookMark(strBookMarkName);
+            return ocx.RemoveBookMark(strBookMarkName);
         }
 
         public virtual string GetStampMsg() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampMsg", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.GetStampMsg();
+            return ocx.GetStampMsg();
         }
 
         public virtual short InsertStampXML(string strXML) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("InsertStampXML", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.InsertStampXML(strXML);
+            return ocx.InsertStampXML(strXML);
         }
 
         public virtual string GetStampXmlFromFile(string inFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampXmlFromFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.GetStampXmlFromFile(inFile);
+            return ocx.GetStampXmlFromFile(inFile);
         }
 
         public virtual short InsertStampXMLToFile(string strXML, string outFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("InsertStampXMLToFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.InsertStampXMLToFile(strXML, outFile);
+            return ocx.InsertStampXMLToFile(strXML, outFile);
         }
 
         public virtual short InsertXMLFromFileToFile(string inFile, string outFile, string strXML) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("InsertXMLFromFileToFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.InsertXMLFromFileToFile(inFile, outFile, strXML);
+            return ocx.InsertXMLFromFileToFile(inFile, outFile, strXML);
         }
 
         public virtual string GetLastChangeStamp() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetLastChangeStamp", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.GetLastChangeStamp();
+            return ocx.GetLastChangeStamp();
         }
 
         public virtual short MergePdfFilesInXmlInfo(string strXmlInfo) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("MergePdfFilesInXmlInfo", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.MergePdfFilesInXmlInfo(strXmlInfo);
+            return ocx.MergePdfFilesInXmlInfo(strXmlInfo);
         }
 
         public virtual bool SealFileToPDF(string inFile, string outFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SealFileToPDF", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (bool)ocx.SealFileToPDF(inFile, outFile);
+            return ocx.SealFileToPDF(inFile, outFile);
         }
 
         /// <summary>
@@ -239,32 +239,32 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual string MergePdfFilesInXmlInfoReturnBase64(string strXmlInfo) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("MergePdfFilesInXmlInfoReturnBase64", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.MergePdfFilesInXmlInfoReturnBase64(strXmlInfo);
+            return ocx.MergePdfFilesInXmlInfoReturnBase64(strXmlInfo);
         }
 
         public virtual string GetSealPic() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetSealPic", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.GetSealPic();
+            return ocx.GetSealPic();
         }
 
         public virtual string GetStampstr() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampstr", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.GetStampstr();
+            return ocx.GetStampstr();
         }
 
         public virtual short ImportDocFileNoSeal(string inFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ImportDocFileNoSeal", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.ImportDocFileNoSeal(inFile);
+            return ocx.ImportDocFileNoSeal(inFile);
         }
 
         public virtual short OpenRemoteFileNoSeal(string acUrlfile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("OpenRemoteFileNoSeal", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.OpenRemoteFileNoSeal(acUrlfile);
+            return ocx.OpenRemoteFileNoSeal(acUrlfile);
         }
 
         public virtual short GetStampCount() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampCount", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.GetStampCount();
+            return ocx.GetStampCount();
         }
 
         /// <summary>
@@ -278,17 +278,17 @@ namespace AxSSPViewsLib {
 
         public virtual short DefSaveHttpWrite(string strUrl) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("DefSaveHttpWrite", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.DefSaveHttpWrite(strUrl);
+            return ocx.DefSaveHttpWrite(strUrl);
         }
 
         public virtual short FixCreatStamp(short iPageNo, short iX, short iY) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("FixCreatStamp", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.FixCreatStamp(iPageNo, iX, iY);
+            return ocx.FixCreatStamp(iPageNo, iX, iY);
         }
 
         public virtual short OpenRemoteFile(string acUrlfile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("OpenRemoteFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.OpenRemoteFile(acUrlfile);
+            return ocx.OpenRemoteFile(acUrlfile);
         }
 
         /// <summary>
@@ -297,32 +297,32 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual int OpenFileByBase64StringData(string fileType, string base64StringData) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("OpenFileByBase64StringData", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (int)ocx.OpenFileByBase64StringData(fileType, base64StringData);
+            return ocx.OpenFileByBase64StringData(fileType, base64StringData);
         }
 
         public virtual string SaveFileToBase64StringData() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SaveFileToBase64StringData", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.SaveFileToBase64StringData();
+            return ocx.SaveFileToBase64StringData();
         }
 
         public virtual short ImportDocFile(string inFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ImportDocFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.ImportDocFile(inFile);
+            return ocx.ImportDocFile(inFile);
         }
 
         public virtual short SaveStampFile(string outFile) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SaveStampFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.SaveStampFile(outFile);
+            return ocx.SaveStampFile(outFile);
         }
 
         public virtual short ShowButtonIndex(short index) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ShowButtonIndex", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.ShowButtonIndex(index);
+            return ocx.ShowButtonIndex(index);
         }
 
         public virtual short HideButtonIndex(short index) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("HideButtonIndex", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.HideButtonIndex(index);
+            return ocx.HideButtonIndex(index);
         }
 
         /// <summary>
@@ -330,67 +330,67 @@ namespace AxSSPViewsLib {
         /// </summary>
         public virtual bool SetSealToolVis(bool bVis) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("SetSealToolVis", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (bool)ocx.SetSealToolVis(bVis);
+            return ocx.SetSealToolVis(bVis);
         }
 
         public virtual string GetVerInfo(short isshow) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetVerInfo", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.GetVerInfo(isshow);
+            return ocx.GetVerInfo(isshow);
         }
 
         public virtual short LoadFromSrc(string srcUrl) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("LoadFromSrc", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.LoadFromSrc(srcUrl);
+            return ocx.LoadFromSrc(srcUrl);
         }
 
         public virtual string GetOpenFileFullName() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetOpenFileFullName", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (string)ocx.GetOpenFileFullName();
+            return ocx.GetOpenFileFullName();
         }
 
         public virtual short GetPageTotal() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetPageTotal", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.GetPageTotal();
+            return ocx.GetPageTotal();
         }
 
         public virtual short GetPageCurrent() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetPageCurrent", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.GetPageCurrent();
+            return ocx.GetPageCurrent();
         }
 
         public virtual short GetStampNum() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampNum", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.GetStampNum();
+            return ocx.GetStampNum();
         }
 
         public virtual short GetStampTotal() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetStampTotal", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.GetStampTotal();
+            return ocx.GetStampTotal();
         }
 
         public virtual short CloseStampFile() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("CloseStampFile", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.CloseStampFile();
+            return ocx.CloseStampFile();
         }
 
         public virtual short HideStampBut() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("HideStampBut", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.HideStampBut();
+            return ocx.HideStampBut();
         }
 
         public virtual short ShowStampBut() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("ShowStampBut", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.ShowStampBut();
+            return ocx.ShowStampBut();
         }
 
         public virtual short EnablePrint() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("EnablePrint", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.EnablePrint();
+            return ocx.EnablePrint();
         }
 
         public virtual short UnablePrint() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("UnablePrint", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (short)ocx.UnablePrint();
+            return ocx.UnablePrint();
         }
 
         /// <summary>
