@@ -27,7 +27,7 @@ namespace AxevnoBex {
         /// </summary>
         public virtual int GetUKeyCount() {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetUKeyCount", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (int)ocx.GetUKeyCount();
+            return ocx.GetUKeyCount();
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace AxevnoBex {
         /// </summary>
         public virtual evnoBex.KeyObject GetUKey(int nIndex) {
             if (ocx == null) { throw new AxHost.InvalidActiveXStateException("GetUKey", AxHost.ActiveXInvokeKind.MethodInvoke); }
-            return (evnoBex.KeyObject)ocx.GetUKey(nIndex);
+            return ocx.GetUKey(nIndex);
         }
 
         protected override void CreateSink() {
