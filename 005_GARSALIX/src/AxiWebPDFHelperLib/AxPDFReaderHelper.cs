@@ -1780,7 +1780,7 @@ namespace AxiWebPDFHelperLib
 			}
 
 			// The cast is on a value already typed by the interface and does not convert it.
-			return (int) ocx.FileSize(
+			return ocx.FileSize(
 
 				);
 		}
@@ -1796,7 +1796,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SeriesSignatureExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SeriesSignatureExt(
+			return ocx.SeriesSignatureExt(
 				startPageNo,
 				endPageNo,
 				index,
@@ -1815,7 +1815,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveLocalFileNoSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SaveLocalFileNoSignature(
+			return ocx.SaveLocalFileNoSignature(
 				fileName);
 		}
 
@@ -1826,7 +1826,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertImageExt(
+			return ocx.InsertImageExt(
 				pageNo,
 				x,
 				y,
@@ -1845,7 +1845,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextPositionAll", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetTextPositionAll(
+			return ocx.GetTextPositionAll(
 				strText,
 				strFileName);
 		}
@@ -1857,7 +1857,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignatureByString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateSignatureByString(
+			return ocx.CreateSignatureByString(
 				strInput,
 				nPage,
 				pos,
@@ -1903,7 +1903,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawRectExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.DrawRectExt(
+			return ocx.DrawRectExt(
 				pageNo,
 				x1,
 				y1,
@@ -1919,7 +1919,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByCursorExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertImageByCursorExt(
+			return ocx.InsertImageByCursorExt(
 				strImage,
 				isURL,
 				isTrans,
@@ -1934,7 +1934,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDocumentID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetDocumentID(
+			return ocx.GetDocumentID(
 
 				);
 		}
@@ -1946,7 +1946,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPublicInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SetPublicInfo(
+			return ocx.SetPublicInfo(
 				type,
 				value);
 		}
@@ -1958,7 +1958,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPublicInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetPublicInfo(
+			return ocx.GetPublicInfo(
 				type);
 		}
 
@@ -1969,7 +1969,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetTextPosition(
+			return ocx.GetTextPosition(
 				pageNo,
 				text,
 				@case,
@@ -1983,7 +1983,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetAnnotTextFile(
+			return ocx.GetAnnotTextFile(
 
 				);
 		}
@@ -1995,7 +1995,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeletePagesExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.DeletePagesExt(
+			return ocx.DeletePagesExt(
 				start,
 				trail);
 		}
@@ -2007,7 +2007,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAnnotString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetAnnotString(
+			return ocx.GetAnnotString(
 
 				);
 		}
@@ -2019,7 +2019,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCommentExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.AddCommentExt(
+			return ocx.AddCommentExt(
 				pageNo,
 				x,
 				y,
@@ -2038,7 +2038,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartRect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.StartRect(
+			return ocx.StartRect(
 
 				);
 		}
@@ -2050,7 +2050,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRectInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetRectInfo(
+			return ocx.GetRectInfo(
 
 				);
 		}
@@ -2062,7 +2062,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertImageByString(
+			return ocx.InsertImageByString(
 				pageNo,
 				x,
 				y,
@@ -2082,7 +2082,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPostilPenColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SetPostilPenColor(
+			return ocx.SetPostilPenColor(
 
 				);
 		}
@@ -2094,7 +2094,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPostilPenWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SetPostilPenWidth(
+			return ocx.SetPostilPenWidth(
 				pWidth);
 		}
 
@@ -2105,7 +2105,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CancelPostil", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (bool) ocx.CancelPostil(
+			return ocx.CancelPostil(
 
 				);
 		}
@@ -2117,7 +2117,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawRect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.DrawRect(
+			return ocx.DrawRect(
 				pageNo,
 				x1,
 				y1,
@@ -2132,7 +2132,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldNames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetFieldNames(
+			return ocx.GetFieldNames(
 
 				);
 		}
@@ -2144,7 +2144,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBookMarks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetBookMarks(
+			return ocx.GetBookMarks(
 
 				);
 		}
@@ -2156,7 +2156,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToAnnot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GoToAnnot(
+			return ocx.GoToAnnot(
 				strID);
 		}
 
@@ -2182,7 +2182,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHarDiskID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetHarDiskID(
+			return ocx.GetHarDiskID(
 
 				);
 		}
@@ -2194,7 +2194,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByPositionExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertImageByPositionExt(
+			return ocx.InsertImageByPositionExt(
 				strLocationInfo,
 				mode,
 				nStartPage,
@@ -2213,7 +2213,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeDocOWP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.MakeDocOWP(
+			return ocx.MakeDocOWP(
 				oWP);
 		}
 
@@ -2224,7 +2224,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CommentWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CommentWindow(
+			return ocx.CommentWindow(
 				allOpen);
 		}
 
@@ -2235,7 +2235,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateBarCodeImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateBarCodeImage(
+			return ocx.CreateBarCodeImage(
 				barCode,
 				startPage,
 				endPage,
@@ -2251,7 +2251,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateQRCodeSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateQRCodeSignature(
+			return ocx.CreateQRCodeSignature(
 				qRCodeString,
 				bShowDlg,
 				signPass,
@@ -2269,7 +2269,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertMoveText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertMoveText(
+			return ocx.InsertMoveText(
 				strInput,
 				nPage,
 				pos,
@@ -2287,7 +2287,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignatureByImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateSignatureByImage(
+			return ocx.CreateSignatureByImage(
 				imageFile,
 				signPass,
 				bProtected,
@@ -2304,7 +2304,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertMoveTextExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertMoveTextExt(
+			return ocx.InsertMoveTextExt(
 				strInput,
 				nPage,
 				mode,
@@ -2324,7 +2324,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToTextComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GoToTextComment(
+			return ocx.GoToTextComment(
 				textID);
 		}
 
@@ -2335,7 +2335,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FastSignatureByImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.FastSignatureByImage(
+			return ocx.FastSignatureByImage(
 				imageFile,
 				signPass,
 				bProtected);
@@ -2348,7 +2348,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSpecificSignCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GetSpecificSignCount(
+			return ocx.GetSpecificSignCount(
 				pages,
 				signType);
 		}
@@ -2360,7 +2360,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignaturePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateSignaturePages(
+			return ocx.CreateSignaturePages(
 				signIndex,
 				signPass,
 				pages,
@@ -2376,7 +2376,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GoToText(
+			return ocx.GoToText(
 				strText,
 				page,
 				@case,
@@ -2391,7 +2391,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPagesSigned", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.IsPagesSigned(
+			return ocx.IsPagesSigned(
 				pages,
 				signType);
 		}
@@ -2407,7 +2407,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.OpenStream(
+			return ocx.OpenStream(
 				ref aStream);
 		}
 
@@ -2422,7 +2422,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SaveStream(
+			return ocx.SaveStream(
 				ref aStream);
 		}
 
@@ -2433,7 +2433,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserPassWord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SetUserPassWord(
+			return ocx.SetUserPassWord(
 				password);
 		}
 
@@ -2444,7 +2444,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebImageToPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebImageToPDF(
+			return ocx.WebImageToPDF(
 				sImagePath,
 				sPdfPath);
 		}
@@ -2456,7 +2456,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebPrintControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebPrintControl(
+			return ocx.WebPrintControl(
 				printerName,
 				maxPrintCopies,
 				printCopies,
@@ -2471,7 +2471,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnabledHideKeywords", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.EnabledHideKeywords(
+			return ocx.EnabledHideKeywords(
 				ch,
 				value);
 		}
@@ -2494,7 +2494,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSignDataToLocal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.SaveSignDataToLocal(
+			return ocx.SaveSignDataToLocal(
 
 				);
 		}
@@ -2506,7 +2506,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadLocalSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.LoadLocalSignData(
+			return ocx.LoadLocalSignData(
 				strSignData);
 		}
 
@@ -2517,7 +2517,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateBarcodeSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateBarcodeSignature(
+			return ocx.CreateBarcodeSignature(
 				barcodeString,
 				bShowDlg,
 				signPass,
@@ -2558,7 +2558,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentRevision", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetCurrentRevision(
+			return ocx.GetCurrentRevision(
 				customData);
 		}
 
@@ -2569,7 +2569,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRevisionCustomData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetRevisionCustomData(
+			return ocx.GetRevisionCustomData(
 				index);
 		}
 
@@ -2580,7 +2580,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCryptPassword", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (bool) ocx.SetCryptPassword(
+			return ocx.SetCryptPassword(
 				pwd);
 		}
 
@@ -2619,7 +2619,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebAddBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (bool) ocx.WebAddBookmark(
+			return ocx.WebAddBookmark(
 				newVal);
 		}
 
@@ -2630,7 +2630,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebDelBookmark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (bool) ocx.WebDelBookmark(
+			return ocx.WebDelBookmark(
 				sValue);
 		}
 
@@ -2641,7 +2641,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.WebGetFilePath(
+			return ocx.WebGetFilePath(
 
 				);
 		}
@@ -2653,7 +2653,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignatureByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateSignatureByName(
+			return ocx.CreateSignatureByName(
 				sigName,
 				startPage,
 				endPage,
@@ -2670,7 +2670,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateRayCodeSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateRayCodeSignature(
+			return ocx.CreateRayCodeSignature(
 				signPass,
 				pageNo,
 				mode,
@@ -2685,7 +2685,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCoordinate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetCoordinate(
+			return ocx.GetCoordinate(
 
 				);
 		}
@@ -2697,7 +2697,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SeriesSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SeriesSignature(
+			return ocx.SeriesSignature(
 				startPageNo,
 				endPageNo,
 				index,
@@ -2748,7 +2748,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.AddComment(
+			return ocx.AddComment(
 				pageNo,
 				x,
 				y,
@@ -2762,7 +2762,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FastSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.FastSignature(
+			return ocx.FastSignature(
 				signIndex,
 				signPass,
 				area);
@@ -2775,7 +2775,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebInsertImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebInsertImage(
+			return ocx.WebInsertImage(
 				value,
 				pageNo,
 				x,
@@ -2789,7 +2789,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFieldValueByXML", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ImportFieldValueByXML(
+			return ocx.ImportFieldValueByXML(
 				sXML);
 		}
 
@@ -2800,7 +2800,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSetScrollBarPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebSetScrollBarPos(
+			return ocx.WebSetScrollBarPos(
 				xPos,
 				yPos);
 		}
@@ -2812,7 +2812,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetKeySN", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.WebGetKeySN(
+			return ocx.WebGetKeySN(
 
 				);
 		}
@@ -2824,7 +2824,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByPosition", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertImageByPosition(
+			return ocx.InsertImageByPosition(
 				sName,
 				mode,
 				nStartPage,
@@ -2842,7 +2842,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebPrintEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebPrintEx(
+			return ocx.WebPrintEx(
 				copies,
 				printerName,
 				pageArea,
@@ -2856,7 +2856,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTextPostilInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetTextPostilInfo(
+			return ocx.GetTextPostilInfo(
 
 				);
 		}
@@ -2868,7 +2868,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckPdfHasSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.CheckPdfHasSignature(
+			return ocx.CheckPdfHasSignature(
 				filePath);
 		}
 
@@ -2879,7 +2879,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelectState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SetSelectState(
+			return ocx.SetSelectState(
 				state);
 		}
 
@@ -2890,7 +2890,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebDoffSealToImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebDoffSealToImage(
+			return ocx.WebDoffSealToImage(
 
 				);
 		}
@@ -2902,7 +2902,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GrayDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GrayDocument(
+			return ocx.GrayDocument(
 				exParam);
 		}
 
@@ -2913,7 +2913,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFieldValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ImportFieldValue(
+			return ocx.ImportFieldValue(
 				fieldName,
 				fieldValue);
 		}
@@ -2925,7 +2925,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportFieldValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.ExportFieldValue(
+			return ocx.ExportFieldValue(
 				fieldName);
 		}
 
@@ -2936,7 +2936,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportImagePage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ImportImagePage(
+			return ocx.ImportImagePage(
 				fileName,
 				zoom,
 				isMapping);
@@ -2949,7 +2949,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTemplate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ImportTemplate(
+			return ocx.ImportTemplate(
 				xML);
 		}
 
@@ -2960,7 +2960,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveAccessory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebSaveAccessory(
+			return ocx.WebSaveAccessory(
 
 				);
 		}
@@ -2972,7 +2972,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoPreviousScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GotoPreviousScreen(
+			return ocx.GotoPreviousScreen(
 
 				);
 		}
@@ -2984,7 +2984,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoNextScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GotoNextScreen(
+			return ocx.GotoNextScreen(
 
 				);
 		}
@@ -2996,7 +2996,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoViewSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GotoViewSignature(
+			return ocx.GotoViewSignature(
 				index);
 		}
 
@@ -3019,7 +3019,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveLocalFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebSaveLocalFileEx(
+			return ocx.WebSaveLocalFileEx(
 				fileName,
 				password,
 				localPath,
@@ -3035,7 +3035,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenLocalFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebOpenLocalFileEx(
+			return ocx.WebOpenLocalFileEx(
 				fileName,
 				password,
 				localPath,
@@ -3051,7 +3051,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetMAC", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.WebGetMAC(
+			return ocx.WebGetMAC(
 
 				);
 		}
@@ -3063,7 +3063,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetIP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.WebGetIP(
+			return ocx.WebGetIP(
 
 				);
 		}
@@ -3075,7 +3075,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HandWriter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.HandWriter(
+			return ocx.HandWriter(
 				type);
 		}
 
@@ -3086,7 +3086,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertImage(
+			return ocx.InsertImage(
 				pageNo,
 				x,
 				y,
@@ -3102,7 +3102,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertText(
+			return ocx.InsertText(
 				pageNo,
 				x,
 				y,
@@ -3117,7 +3117,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertImageByCursor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.InsertImageByCursor(
+			return ocx.InsertImageByCursor(
 				image1,
 				isURL);
 		}
@@ -3129,7 +3129,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LockScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.LockScreen(
+			return ocx.LockScreen(
 
 				);
 		}
@@ -3141,7 +3141,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnlockScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.UnlockScreen(
+			return ocx.UnlockScreen(
 
 				);
 		}
@@ -3153,7 +3153,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCoordinate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SetCoordinate(
+			return ocx.SetCoordinate(
 				value);
 		}
 
@@ -3164,7 +3164,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.LoadSignData(
+			return ocx.LoadSignData(
 
 				);
 		}
@@ -3176,7 +3176,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GotoBookMark(
+			return ocx.GotoBookMark(
 				bookMark);
 		}
 
@@ -3187,7 +3187,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPublicParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SetPublicParam(
+			return ocx.SetPublicParam(
 				name,
 				value,
 				headerValue);
@@ -3200,7 +3200,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSignatureParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SetSignatureParam(
+			return ocx.SetSignatureParam(
 				name,
 				value,
 				headerValue);
@@ -3262,7 +3262,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.MoveSignature(
+			return ocx.MoveSignature(
 				index,
 				pass,
 				mode,
@@ -3324,7 +3324,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ImportPages(
+			return ocx.ImportPages(
 				fileName,
 				start,
 				trail,
@@ -3338,7 +3338,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeletePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.DeletePages(
+			return ocx.DeletePages(
 				start,
 				trail);
 		}
@@ -3350,7 +3350,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SearchText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.SearchText(
+			return ocx.SearchText(
 				text1);
 		}
 
@@ -3361,7 +3361,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CreateSignature(
+			return ocx.CreateSignature(
 				signIndex,
 				signPass,
 				pageNo,
@@ -3379,7 +3379,7 @@ namespace AxiWebPDFHelperLib
 
 			// This overload always asks the control for dialog type 0. Call ShowSignDlg(int) for
 			// any other type.
-			return (int) ocx.ShowSignDlg(
+			return ocx.ShowSignDlg(
 				0);
 		}
 		/// <summary>
@@ -3392,7 +3392,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSignDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ShowSignDlg(
+			return ocx.ShowSignDlg(
 				type);
 		}
 
@@ -3403,7 +3403,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCheckDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ShowCheckDlg(
+			return ocx.ShowCheckDlg(
 
 				);
 		}
@@ -3415,7 +3415,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowParamDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ShowParamDlg(
+			return ocx.ShowParamDlg(
 
 				);
 		}
@@ -3427,7 +3427,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignatureNames", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.SignatureNames(
+			return ocx.SignatureNames(
 
 				);
 		}
@@ -3439,7 +3439,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignatureItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.SignatureItem(
+			return ocx.SignatureItem(
 				index);
 		}
 
@@ -3450,7 +3450,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SignatureCount(
+			return ocx.SignatureCount(
 
 				);
 		}
@@ -3489,7 +3489,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CertificateSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.CertificateSign(
+			return ocx.CertificateSign(
 				index,
 				cardPin);
 		}
@@ -3501,7 +3501,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.DeleteSignature(
+			return ocx.DeleteSignature(
 				password);
 		}
 
@@ -3512,7 +3512,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetErrorString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.GetErrorString(
+			return ocx.GetErrorString(
 				code);
 		}
 
@@ -3523,7 +3523,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifyPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (bool) ocx.VerifyPin(
+			return ocx.VerifyPin(
 				cardPin);
 		}
 
@@ -3534,7 +3534,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GetPageSize(
+			return ocx.GetPageSize(
 				pageNo,
 				index);
 		}
@@ -3546,7 +3546,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetKeyCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GetKeyCount(
+			return ocx.GetKeyCount(
 
 				);
 		}
@@ -3560,7 +3560,7 @@ namespace AxiWebPDFHelperLib
 
 			// This overload passes -1 for both x and y and leaves the placement to the control.
 			// Call the nine-argument overload to give a position.
-			return (bool) ocx.WateMark(
+			return ocx.WateMark(
 				startPage,
 				endPage,
 				text1,
@@ -3582,7 +3582,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WateMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (bool) ocx.WateMark(
+			return ocx.WateMark(
 				startPage,
 				endPage,
 				text1,
@@ -3601,7 +3601,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnablePages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.EnablePages(
+			return ocx.EnablePages(
 				pages,
 				enable,
 				text1);
@@ -3616,7 +3616,7 @@ namespace AxiWebPDFHelperLib
 
 			// This overload always passes 1 for isSaveAs. Call ShedCryptoDocument(int) to pass
 			// anything else.
-			return (int) ocx.ShedCryptoDocument(
+			return ocx.ShedCryptoDocument(
 				1);
 		}
 		/// <summary>
@@ -3629,7 +3629,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShedCryptoDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.ShedCryptoDocument(
+			return ocx.ShedCryptoDocument(
 				isSaveAs);
 		}
 
@@ -3640,7 +3640,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.SaveSignData(
+			return ocx.SaveSignData(
 
 				);
 		}
@@ -3652,7 +3652,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenUrlFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebOpenUrlFile(
+			return ocx.WebOpenUrlFile(
 				sWebUrl);
 		}
 
@@ -3663,7 +3663,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebDownLoadFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebDownLoadFile(
+			return ocx.WebDownLoadFile(
 				sWebUrl,
 				sFileName);
 		}
@@ -3675,7 +3675,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoFirstPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GotoFirstPage(
+			return ocx.GotoFirstPage(
 
 				);
 		}
@@ -3687,7 +3687,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoLastPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GotoLastPage(
+			return ocx.GotoLastPage(
 
 				);
 		}
@@ -3699,7 +3699,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoPreviousPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GotoPreviousPage(
+			return ocx.GotoPreviousPage(
 
 				);
 		}
@@ -3711,7 +3711,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoNextPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.GotoNextPage(
+			return ocx.GotoNextPage(
 
 				);
 		}
@@ -3723,7 +3723,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebOpen(
+			return ocx.WebOpen(
 
 				);
 		}
@@ -3735,7 +3735,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSave", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebSave(
+			return ocx.WebSave(
 
 				);
 		}
@@ -3747,7 +3747,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebClose", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebClose(
+			return ocx.WebClose(
 
 				);
 		}
@@ -3759,7 +3759,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveLocal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebSaveLocal(
+			return ocx.WebSaveLocal(
 
 				);
 		}
@@ -3771,7 +3771,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenLocal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebOpenLocal(
+			return ocx.WebOpenLocal(
 
 				);
 		}
@@ -3783,7 +3783,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveLocalDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.WebSaveLocalDialog(
+			return ocx.WebSaveLocalDialog(
 
 				);
 		}
@@ -3795,7 +3795,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenLocalDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.WebOpenLocalDialog(
+			return ocx.WebOpenLocalDialog(
 
 				);
 		}
@@ -3807,7 +3807,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSaveLocalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebSaveLocalFile(
+			return ocx.WebSaveLocalFile(
 				sFileName);
 		}
 
@@ -3818,7 +3818,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebOpenLocalFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebOpenLocalFile(
+			return ocx.WebOpenLocalFile(
 				sFileName);
 		}
 
@@ -3829,7 +3829,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSetMsgByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebSetMsgByName(
+			return ocx.WebSetMsgByName(
 				sFieldName,
 				sFieldValue);
 		}
@@ -3841,7 +3841,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebGetMsgByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (string) ocx.WebGetMsgByName(
+			return ocx.WebGetMsgByName(
 				sFieldName);
 		}
 
@@ -3852,7 +3852,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebClearMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebClearMessage(
+			return ocx.WebClearMessage(
 
 				);
 		}
@@ -3864,7 +3864,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebSendMessage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebSendMessage(
+			return ocx.WebSendMessage(
 
 				);
 		}
@@ -3878,7 +3878,7 @@ namespace AxiWebPDFHelperLib
 
 			// This overload passes 0 for both fromPage and toPage and always shows the dialog.
 			// Call the five-argument overload to print a page range or print silently.
-			return (int) ocx.WebPrint(
+			return ocx.WebPrint(
 				copies,
 				printName,
 				0,
@@ -3897,7 +3897,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WebPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.WebPrint(
+			return ocx.WebPrint(
 				copies,
 				printName,
 				fromPage,
@@ -3912,7 +3912,7 @@ namespace AxiWebPDFHelperLib
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableTools", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 
-			return (int) ocx.EnableTools(
+			return ocx.EnableTools(
 				sTools,
 				bEnable);
 		}
