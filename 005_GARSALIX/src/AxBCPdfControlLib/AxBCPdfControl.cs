@@ -89,14 +89,13 @@ namespace AxBCPdfControlLib
 			// The reflection path exists because the interop method takes two ref arguments;
 			// passing the array lets the control write back into slot 0, which is then copied to
 			// serverUrl, while the file name slot starts empty and its result is discarded.
-			object[] _p = new object[2];
-			_p[0] = serverUrl;
-			_p[1] = "";
-			object[] _o = _p;
+			object[] args = new object[2];
+			args[0] = serverUrl;
+			args[1] = "";
 			System.Type t = typeof(BCPdfControlLib._BCPdfControl);
 			System.Reflection.MethodInfo mi = t.GetMethod("SaveToURL");
-			bool retVal = (bool) mi.Invoke(ocx, _o);
-			serverUrl = (string) _o[0];
+			bool retVal = (bool) mi.Invoke(ocx, args);
+			serverUrl = (string) args[0];
 			return retVal;
 		}
 
@@ -107,8 +106,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("SaveToURL",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.SaveToURL(ref serverUrl, ref fileName);
-			return retVal;
+			return ocx.SaveToURL(ref serverUrl, ref fileName);
 		}
 
 		public virtual void OpenFile()
@@ -195,8 +193,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("GetSealsCount",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.GetSealsCount();
-			return retVal;
+			return ocx.GetSealsCount();
 		}
 
 		public virtual void OpenDocument(string fileName)
@@ -216,8 +213,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("GetFileName",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.GetFileName();
-			return retVal;
+			return ocx.GetFileName();
 		}
 
 		public virtual bool OverlapKeyWord(string keyWord)
@@ -227,8 +223,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("OverlapKeyWord",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.OverlapKeyWord(keyWord);
-			return retVal;
+			return ocx.OverlapKeyWord(keyWord);
 		}
 
 		public virtual bool RecoverKeyWord()
@@ -238,8 +233,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("RecoverKeyWord",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.RecoverKeyWord();
-			return retVal;
+			return ocx.RecoverKeyWord();
 		}
 
 		public virtual int GetFirstPageNum()
@@ -249,8 +243,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("GetFirstPageNum",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.GetFirstPageNum();
-			return retVal;
+			return ocx.GetFirstPageNum();
 		}
 
 		/// <summary>
@@ -265,8 +258,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_BookmarkExVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_BookmarkExVisible();
-			return retVal;
+			return ocx.get_BookmarkExVisible();
 		}
 
 		public virtual void LocalBookmarkEx(string sp)
@@ -298,12 +290,11 @@ namespace AxBCPdfControlLib
 			}
 			// Calls OpenFileEx through reflection with an empty string as its only argument, so
 			// this overload behaves like OpenFileEx("") without exposing a parameter to callers.
-			object[] _p = new object[1];
-			_p[0] = "";
-			object[] _o = _p;
+			object[] args = new object[1];
+			args[0] = "";
 			System.Type t = typeof(BCPdfControlLib._BCPdfControl);
 			System.Reflection.MethodInfo mi = t.GetMethod("OpenFileEx");
-			mi.Invoke(ocx, _o);
+			mi.Invoke(ocx, args);
 		}
 
 		public virtual void OpenFileEx(string fn)
@@ -323,8 +314,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("GoOnSign",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object retVal = ocx.GoOnSign();
-			return retVal;
+			return ocx.GoOnSign();
 		}
 
 		public virtual bool get_StatusBarVisible()
@@ -334,8 +324,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_StatusBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_StatusBarVisible();
-			return retVal;
+			return ocx.get_StatusBarVisible();
 		}
 
 		public virtual bool get_PrintBarVisible()
@@ -345,8 +334,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_PrintBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_PrintBarVisible();
-			return retVal;
+			return ocx.get_PrintBarVisible();
 		}
 
 		public virtual bool get_FileBarVisible()
@@ -356,8 +344,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_FileBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_FileBarVisible();
-			return retVal;
+			return ocx.get_FileBarVisible();
 		}
 
 		public virtual bool get_SignSealBarVisible()
@@ -367,8 +354,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_SignSealBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_SignSealBarVisible();
-			return retVal;
+			return ocx.get_SignSealBarVisible();
 		}
 
 		public virtual bool get_ZoomBarVisible()
@@ -378,8 +364,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_ZoomBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_ZoomBarVisible();
-			return retVal;
+			return ocx.get_ZoomBarVisible();
 		}
 
 		public virtual bool get_BookmarkVisible()
@@ -389,8 +374,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_BookmarkVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_BookmarkVisible();
-			return retVal;
+			return ocx.get_BookmarkVisible();
 		}
 
 		public virtual bool get_ToolBarVisible()
@@ -400,8 +384,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_ToolBarVisible",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool retVal = ocx.get_ToolBarVisible();
-			return retVal;
+			return ocx.get_ToolBarVisible();
 		}
 
 		public virtual string get_EncodeData()
@@ -411,8 +394,7 @@ namespace AxBCPdfControlLib
 				throw new AxHost.InvalidActiveXStateException("get_EncodeData",
 				AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string retVal = ocx.get_EncodeData();
-			return retVal;
+			return ocx.get_EncodeData();
 		}
 
 		public virtual void BatchMovableSeal(ref bool isSeal)
