@@ -294,16 +294,16 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             this.m_dic单位工程对应新ID字典[elementDWGC] = this.m_int临时ID;
 
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("BIDUNITPROJ");
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int临时ID);
-            obj["ZB_ID"] = Utility.GetSQLStringForNullable(this.m_int临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(this.m_int临时ID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["ProjCode"] = Utility.GetSQLStringForNullable(strCode);
-            obj["ProjName"] = Utility.GetSQLStringForNullable(strName);
-            obj["ItemType"] = Utility.GetSQLStringForNullable((int)enum工程节点类型);
-            obj["ZYLB"] = Utility.GetSQLStringForNullable(nDomainType);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("BIDUNITPROJ");
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int临时ID);
+            dicNewValue["ZB_ID"] = Utility.GetSQLStringForNullable(this.m_int临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(this.m_int临时ID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["ProjCode"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["ProjName"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["ItemType"] = Utility.GetSQLStringForNullable((int)enum工程节点类型);
+            dicNewValue["ZYLB"] = Utility.GetSQLStringForNullable(nDomainType);
 
             //单位工程取标段信息“工程总造价”，
             XmlElement elementTenderInfo = elementDWGC.SelectSingleNode("TenderInfo") as XmlElement;
@@ -314,13 +314,13 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
                 // the item is missing.
                 XmlElement elementTotal = elementTenderInfo.SelectSingleNode("TenderInfoItem[@Name='工程总造价（元）']") as XmlElement;
                 double? dblTotal_TenderInfo = elementTotal != null ? Utility.ImportElement(elementTotal, "Value", 0.0) : dblTotal;
-                obj["TotalPrice"] = Utility.GetSQLStringForNullable(dblTotal_TenderInfo);
+                dicNewValue["TotalPrice"] = Utility.GetSQLStringForNullable(dblTotal_TenderInfo);
             }
             else
             {
-                obj["TotalPrice"] = Utility.GetSQLStringForNullable(dblTotal);
+                dicNewValue["TotalPrice"] = Utility.GetSQLStringForNullable(dblTotal);
             }
-            obj["QT_UnComp"] = Utility.GetSQLStringForNullable(dblnoncompetitiveCost);
+            dicNewValue["QT_UnComp"] = Utility.GetSQLStringForNullable(dblnoncompetitiveCost);
 
             // Call this before reading str单位工程总造价组成公式 on the next line, because the call is what
             // sets that field for the current standard.
@@ -328,10 +328,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             // Every row stores column names such as Sum_QDF and GF, which Get更新合价段 later fills for
             // each unit. The formula and the column mapping must therefore stay in step for each
             // region.
-            obj["TotalPriceExpr"] = Utility.GetSQLStringForNullable(str单位工程总造价组成公式);
-            obj["TotalNote"] = Utility.GetSQLStringForNullable(strTotalPriceCompareExpr);//6.44工程总价不一致原因说明
+            dicNewValue["TotalPriceExpr"] = Utility.GetSQLStringForNullable(str单位工程总造价组成公式);
+            dicNewValue["TotalNote"] = Utility.GetSQLStringForNullable(strTotalPriceCompareExpr);//6.44工程总价不一致原因说明
 
-            string strSql = Utility.GetInsertSql("BIDUNITPROJ", obj);
+            string strSql = Utility.GetInsertSql("BIDUNITPROJ", dicNewValue);
             this.m_listSqlite.Add(strSql);
         }
         private List<string> m_listSqlite = new List<string>(); //用于保存Sqlite数据
@@ -753,56 +753,56 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Main");
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Main");
             // The element has to be registered before the GCNR import below, because that import
             // looks the parent bill ID up by element.
             this.m_dic单位工程分项分项新ID字典[itemmainElement] = this.m_int分部分项临时ID;
 
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int分部分项临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int分部分项临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["PID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["IsTitle"] = Utility.GetSQLStringForNullable(bIsTitle);
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int分部分项临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int分部分项临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["PID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["IsTitle"] = Utility.GetSQLStringForNullable(bIsTitle);
             // The item type is 100 for a title row and 101 for a bill item.
-            obj["QuantityItemType"] = Utility.GetSQLStringForNullable(bIsTitle ? 100 : 101);
-            obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int分部分项临时ID);
-            obj["SysCode"] = Utility.GetSQLStringForNullable(strCodeSys);
-            obj["SeqCode"] = Utility.GetSQLStringForNullable(nCodeSeq);
-            obj["ItemCode"] = Utility.GetSQLStringForNullable(strCode);
-            obj["SysName"] = Utility.GetSQLStringForNullable(strName);
-            obj["ItemName"] = Utility.GetSQLStringForNullable(strAttr);
-            obj["Unit"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["NumberExpr"] = Utility.GetSQLStringForNullable(dec工程量.ToString());
-            obj["Number"] = Utility.GetSQLStringForNullable(dec工程量);
-            obj["ISEVALITEM"] = Utility.GetSQLStringForNullable(bISEVALITEM);
-            obj["Remark"] = Utility.GetSQLStringForNullable(strRemark);
-            obj["IsPriceCeiling"] = Utility.GetSQLStringForNullable(false);
-            obj["TopUnitPrice"] = Utility.GetSQLStringForNullable(dblTopUnitPrice);
-            obj["UnitPrice"] = Utility.GetSQLStringForNullable(dec综合单价);
-            obj["UserDefUnitPrice"] = Utility.GetSQLStringForNullable(dec综合单价);
-            obj["Price"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["QuantityItemType"] = Utility.GetSQLStringForNullable(bIsTitle ? 100 : 101);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int分部分项临时ID);
+            dicNewValue["SysCode"] = Utility.GetSQLStringForNullable(strCodeSys);
+            dicNewValue["SeqCode"] = Utility.GetSQLStringForNullable(nCodeSeq);
+            dicNewValue["ItemCode"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["SysName"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["ItemName"] = Utility.GetSQLStringForNullable(strAttr);
+            dicNewValue["Unit"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["NumberExpr"] = Utility.GetSQLStringForNullable(dec工程量.ToString());
+            dicNewValue["Number"] = Utility.GetSQLStringForNullable(dec工程量);
+            dicNewValue["ISEVALITEM"] = Utility.GetSQLStringForNullable(bISEVALITEM);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strRemark);
+            dicNewValue["IsPriceCeiling"] = Utility.GetSQLStringForNullable(false);
+            dicNewValue["TopUnitPrice"] = Utility.GetSQLStringForNullable(dblTopUnitPrice);
+            dicNewValue["UnitPrice"] = Utility.GetSQLStringForNullable(dec综合单价);
+            dicNewValue["UserDefUnitPrice"] = Utility.GetSQLStringForNullable(dec综合单价);
+            dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合计);
 
-            obj["UnitRGF"] = Utility.GetSQLStringForNullable(dec人工费);
-            obj["UnitCLF"] = Utility.GetSQLStringForNullable(dec材料费);
-            obj["UnitJXF"] = Utility.GetSQLStringForNullable(dec机械费);
+            dicNewValue["UnitRGF"] = Utility.GetSQLStringForNullable(dec人工费);
+            dicNewValue["UnitCLF"] = Utility.GetSQLStringForNullable(dec材料费);
+            dicNewValue["UnitJXF"] = Utility.GetSQLStringForNullable(dec机械费);
 
-            obj["UnitZCF"] = Utility.GetSQLStringForNullable(dec主材费);
-            obj["UnitSBF"] = Utility.GetSQLStringForNullable(dec设备费);
-            obj["UnitGLF"] = Utility.GetSQLStringForNullable(dec管理费);
+            dicNewValue["UnitZCF"] = Utility.GetSQLStringForNullable(dec主材费);
+            dicNewValue["UnitSBF"] = Utility.GetSQLStringForNullable(dec设备费);
+            dicNewValue["UnitGLF"] = Utility.GetSQLStringForNullable(dec管理费);
 
-            obj["UnitLR"] = Utility.GetSQLStringForNullable(dec利润);
-            obj["UnitRisk"] = Utility.GetSQLStringForNullable(dec风险);
-            obj["UnitZGJ"] = Utility.GetSQLStringForNullable(dec暂估价);
-            obj["ZGJ"] = Utility.GetSQLStringForNullable(dec暂估合价);
-            obj["ZHF"] = Utility.GetSQLStringForNullable(dec其余);
+            dicNewValue["UnitLR"] = Utility.GetSQLStringForNullable(dec利润);
+            dicNewValue["UnitRisk"] = Utility.GetSQLStringForNullable(dec风险);
+            dicNewValue["UnitZGJ"] = Utility.GetSQLStringForNullable(dec暂估价);
+            dicNewValue["ZGJ"] = Utility.GetSQLStringForNullable(dec暂估合价);
+            dicNewValue["ZHF"] = Utility.GetSQLStringForNullable(dec其余);
 
             //6.27 增加三个费用
-            obj["UnitAQWMSG"] = Utility.GetSQLStringForNullable(dec安全文明施工费);
-            obj["UnitGF"] = Utility.GetSQLStringForNullable(dec规费);
-            obj["UnitSJ"] = Utility.GetSQLStringForNullable(dec税金);
+            dicNewValue["UnitAQWMSG"] = Utility.GetSQLStringForNullable(dec安全文明施工费);
+            dicNewValue["UnitGF"] = Utility.GetSQLStringForNullable(dec规费);
+            dicNewValue["UnitSJ"] = Utility.GetSQLStringForNullable(dec税金);
 
-            string strSql = Utility.GetInsertSql("Item_Main", obj);
+            string strSql = Utility.GetInsertSql("Item_Main", dicNewValue);
             this.m_listSqlite.Add(strSql);
 
             if (!bIsTitle)
@@ -934,38 +934,38 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目分析表临时ID);
-            obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目分析表临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目分析表临时ID);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR");
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目分析表临时ID);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目分析表临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目分析表临时ID);
 
-            obj["Item_MainID"] = Utility.GetSQLStringForNullable(int父清单ID);//本分部工程序能ID
-            obj["LX"] = Utility.GetSQLStringForNullable(int父清单类型);//子目类型
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);//ID
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
-            obj["QUOTCODE"] = Utility.GetSQLStringForNullable(strCode);
-            obj["QUOTNAME"] = Utility.GetSQLStringForNullable(strName);
-            obj["Unit"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
-            obj["Remark"] = Utility.GetSQLStringForNullable(strRemark);
+            dicNewValue["Item_MainID"] = Utility.GetSQLStringForNullable(int父清单ID);//本分部工程序能ID
+            dicNewValue["LX"] = Utility.GetSQLStringForNullable(int父清单类型);//子目类型
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);//ID
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+            dicNewValue["QUOTCODE"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["QUOTNAME"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["Unit"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strRemark);
 
-            obj["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
-            obj["Price"] = Utility.GetSQLStringForNullable(dec合计);
-            obj["UnitRGF"] = Utility.GetSQLStringForNullable(dec人工费);
-            obj["UnitCLF"] = Utility.GetSQLStringForNullable(dec材料费);
-            obj["UnitJXF"] = Utility.GetSQLStringForNullable(dec机械费);
-            obj["UnitZCF"] = Utility.GetSQLStringForNullable(dec主材费);
-            obj["UnitSBF"] = Utility.GetSQLStringForNullable(dec设备费);
-            obj["UnitGLF"] = Utility.GetSQLStringForNullable(dec管理费);
-            obj["UnitLR"] = Utility.GetSQLStringForNullable(dec利润);
-            obj["UnitRisk"] = Utility.GetSQLStringForNullable(dec风险);
-            obj["UnitDTTZF"] = Utility.GetSQLStringForNullable(dec安全);//安全文明施工费
-            obj["UnitGF"] = Utility.GetSQLStringForNullable(dec综合);
-            obj["UnitSJ"] = Utility.GetSQLStringForNullable(dec税金);
-            obj["UnitZZCSF"] = Utility.GetSQLStringForNullable(dec其他措施);
-            obj["UnitJSCSF"] = Utility.GetSQLStringForNullable(dec临时设施);
+            dicNewValue["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
+            dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["UnitRGF"] = Utility.GetSQLStringForNullable(dec人工费);
+            dicNewValue["UnitCLF"] = Utility.GetSQLStringForNullable(dec材料费);
+            dicNewValue["UnitJXF"] = Utility.GetSQLStringForNullable(dec机械费);
+            dicNewValue["UnitZCF"] = Utility.GetSQLStringForNullable(dec主材费);
+            dicNewValue["UnitSBF"] = Utility.GetSQLStringForNullable(dec设备费);
+            dicNewValue["UnitGLF"] = Utility.GetSQLStringForNullable(dec管理费);
+            dicNewValue["UnitLR"] = Utility.GetSQLStringForNullable(dec利润);
+            dicNewValue["UnitRisk"] = Utility.GetSQLStringForNullable(dec风险);
+            dicNewValue["UnitDTTZF"] = Utility.GetSQLStringForNullable(dec安全);//安全文明施工费
+            dicNewValue["UnitGF"] = Utility.GetSQLStringForNullable(dec综合);
+            dicNewValue["UnitSJ"] = Utility.GetSQLStringForNullable(dec税金);
+            dicNewValue["UnitZZCSF"] = Utility.GetSQLStringForNullable(dec其他措施);
+            dicNewValue["UnitJSCSF"] = Utility.GetSQLStringForNullable(dec临时设施);
 
-            string strSql = Utility.GetInsertSql("ITEM_MAIN_GCNR", obj);
+            string strSql = Utility.GetInsertSql("ITEM_MAIN_GCNR", dicNewValue);
             this.m_listSqlite.Add(strSql);
             m_int清单定额子目分析表临时ID++;
             // This is the ID of the norm row just inserted, and its usage rows refer to it as
@@ -1027,27 +1027,27 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_RCJ");
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单工料分析表临时ID);
-            obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int清单工料分析表临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int清单工料分析表临时ID);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_RCJ");
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单工料分析表临时ID);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int清单工料分析表临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int清单工料分析表临时ID);
 
-            obj["Item_MainID"] = Utility.GetSQLStringForNullable(int父清单ID);//本分部工程序能ID
-            obj["LX"] = Utility.GetSQLStringForNullable(int父清单类型);//子目类型
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);//ID
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
-            obj["MATCODE"] = Utility.GetSQLStringForNullable(strCode);
-            obj["MATNAME"] = Utility.GetSQLStringForNullable(strName);
-            obj["TYPESPECS"] = Utility.GetSQLStringForNullable(strFeature);
-            obj["Unit"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
-            obj["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
-            obj["PRICE"] = Utility.GetSQLStringForNullable(dec合计);
-            obj["isZGCL"] = Utility.GetSQLStringForNullable(bIsProvisional);
-            obj["ZGCLBM"] = Utility.GetSQLStringForNullable(strProvisionalCode);
-            obj["Remark"] = Utility.GetSQLStringForNullable(strRemark);
+            dicNewValue["Item_MainID"] = Utility.GetSQLStringForNullable(int父清单ID);//本分部工程序能ID
+            dicNewValue["LX"] = Utility.GetSQLStringForNullable(int父清单类型);//子目类型
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);//ID
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+            dicNewValue["MATCODE"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["MATNAME"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["TYPESPECS"] = Utility.GetSQLStringForNullable(strFeature);
+            dicNewValue["Unit"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
+            dicNewValue["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
+            dicNewValue["PRICE"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["isZGCL"] = Utility.GetSQLStringForNullable(bIsProvisional);
+            dicNewValue["ZGCLBM"] = Utility.GetSQLStringForNullable(strProvisionalCode);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strRemark);
 
-            string strSql = Utility.GetInsertSql("ITEM_MAIN_RCJ", obj);
+            string strSql = Utility.GetInsertSql("ITEM_MAIN_RCJ", dicNewValue);
             this.m_listSqlite.Add(strSql);
             m_int清单工料分析表临时ID++;
         }
@@ -1070,23 +1070,23 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             {
                 int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-                var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
-                obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目含量分析表临时ID);
-                obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目含量分析表临时ID);
-                obj["ID"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目含量分析表临时ID);
+                var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MAIN_GCNR_USAGE");
+                dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目含量分析表临时ID);
+                dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目含量分析表临时ID);
+                dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int清单定额子目含量分析表临时ID);
 
-                obj["Item_MainID"] = Utility.GetSQLStringForNullable(int父清单ID);//本分部工程序能ID
-                obj["ZMID"] = Utility.GetSQLStringForNullable(int父子目ID);
-                obj["ZMLX"] = Utility.GetSQLStringForNullable(int父清单类型);
-                obj["RCJID"] = Utility.GetSQLStringForNullable(dic[intResID]);
-                obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);//ID
-                obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+                dicNewValue["Item_MainID"] = Utility.GetSQLStringForNullable(int父清单ID);//本分部工程序能ID
+                dicNewValue["ZMID"] = Utility.GetSQLStringForNullable(int父子目ID);
+                dicNewValue["ZMLX"] = Utility.GetSQLStringForNullable(int父清单类型);
+                dicNewValue["RCJID"] = Utility.GetSQLStringForNullable(dic[intResID]);
+                dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);//ID
+                dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
                 
-                obj["CLL"] = Utility.GetSQLStringForNullable(dec含量);
-                obj["IsMainMat"] = Utility.GetSQLStringForNullable(bIsMainMat);
-                obj["IsCalcMat"] = Utility.GetSQLStringForNullable(bIsCalcMat);
+                dicNewValue["CLL"] = Utility.GetSQLStringForNullable(dec含量);
+                dicNewValue["IsMainMat"] = Utility.GetSQLStringForNullable(bIsMainMat);
+                dicNewValue["IsCalcMat"] = Utility.GetSQLStringForNullable(bIsCalcMat);
 
-                string strSql = Utility.GetInsertSql("ITEM_MAIN_GCNR_USAGE", obj);
+                string strSql = Utility.GetInsertSql("ITEM_MAIN_GCNR_USAGE", dicNewValue);
                 this.m_listSqlite.Add(strSql);
                 m_int清单定额子目含量分析表临时ID++;
             }
@@ -1326,58 +1326,58 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
             // The measure is registered before its norms are imported, because
             // ImportUnitProjectData_Item_Main_GCNR with type 1 looks it up by element.
             this.m_dic单位工程技术组织措施新ID字典[itemmainElement] = this.m_int技术组织措施临时ID;
-            obj["ITEMTYPE"] = Utility.GetSQLStringForNullable(0);
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["PID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["IsTitle"] = Utility.GetSQLStringForNullable(bIsTitle);
-            obj["QuantityItemType"] = Utility.GetSQLStringForNullable(bIsTitle ? 100 : 101);
-            obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
-            obj["SysCode"] = Utility.GetSQLStringForNullable(strCodeSys);
-            obj["SeqCode"] = Utility.GetSQLStringForNullable(nCodeSeq);
-            obj["ItemCode"] = Utility.GetSQLStringForNullable(strCode);
-            obj["SysName"] = Utility.GetSQLStringForNullable(strName);
-            obj["ItemName"] = Utility.GetSQLStringForNullable(strAttr);
-            obj["Unit"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["NumberExpr"] = Utility.GetSQLStringForNullable(dec工程量.ToString());
-            obj["Number08"] = Utility.GetSQLStringForNullable(dec工程量);
-            obj["Number"] = Utility.GetSQLStringForNullable(dec工程量);
+            dicNewValue["ITEMTYPE"] = Utility.GetSQLStringForNullable(0);
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["PID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["IsTitle"] = Utility.GetSQLStringForNullable(bIsTitle);
+            dicNewValue["QuantityItemType"] = Utility.GetSQLStringForNullable(bIsTitle ? 100 : 101);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
+            dicNewValue["SysCode"] = Utility.GetSQLStringForNullable(strCodeSys);
+            dicNewValue["SeqCode"] = Utility.GetSQLStringForNullable(nCodeSeq);
+            dicNewValue["ItemCode"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["SysName"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["ItemName"] = Utility.GetSQLStringForNullable(strAttr);
+            dicNewValue["Unit"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["NumberExpr"] = Utility.GetSQLStringForNullable(dec工程量.ToString());
+            dicNewValue["Number08"] = Utility.GetSQLStringForNullable(dec工程量);
+            dicNewValue["Number"] = Utility.GetSQLStringForNullable(dec工程量);
 
-            obj["ISEVALITEM"] = Utility.GetSQLStringForNullable(bEVALITEM);
-            obj["Remark"] = Utility.GetSQLStringForNullable(strRemark);
-            obj["IsPriceCeiling"] = Utility.GetSQLStringForNullable(false);
-            obj["TopUnitPrice"] = Utility.GetSQLStringForNullable(dec限价);
-            obj["ISUNCOMPITEM"] = Utility.GetSQLStringForNullable(bISUNCOMPITEM);
-            obj["UnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
-            obj["UserDefUnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
-            obj["Price"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["ISEVALITEM"] = Utility.GetSQLStringForNullable(bEVALITEM);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strRemark);
+            dicNewValue["IsPriceCeiling"] = Utility.GetSQLStringForNullable(false);
+            dicNewValue["TopUnitPrice"] = Utility.GetSQLStringForNullable(dec限价);
+            dicNewValue["ISUNCOMPITEM"] = Utility.GetSQLStringForNullable(bISUNCOMPITEM);
+            dicNewValue["UnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
+            dicNewValue["UserDefUnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
+            dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合计);
 
-            obj["UnitRGF"] = Utility.GetSQLStringForNullable(dec人工费);
-            obj["UnitCLF"] = Utility.GetSQLStringForNullable(dec材料费);
-            obj["UnitJXF"] = Utility.GetSQLStringForNullable(dec机械费);
+            dicNewValue["UnitRGF"] = Utility.GetSQLStringForNullable(dec人工费);
+            dicNewValue["UnitCLF"] = Utility.GetSQLStringForNullable(dec材料费);
+            dicNewValue["UnitJXF"] = Utility.GetSQLStringForNullable(dec机械费);
 
-            obj["UnitZCF"] = Utility.GetSQLStringForNullable(dec主材费);
-            obj["UnitSBF"] = Utility.GetSQLStringForNullable(dec设备费);
-            obj["UnitGLF"] = Utility.GetSQLStringForNullable(dec管理费);
+            dicNewValue["UnitZCF"] = Utility.GetSQLStringForNullable(dec主材费);
+            dicNewValue["UnitSBF"] = Utility.GetSQLStringForNullable(dec设备费);
+            dicNewValue["UnitGLF"] = Utility.GetSQLStringForNullable(dec管理费);
 
-            obj["UnitLR"] = Utility.GetSQLStringForNullable(dec利润);
-            obj["UnitRisk"] = Utility.GetSQLStringForNullable(dec风险);
-            obj["UnitZGJ"] = Utility.GetSQLStringForNullable(dec暂估价);
-            obj["ZGJ"] = Utility.GetSQLStringForNullable(dec暂估合价);
-            obj["ZHF"] = Utility.GetSQLStringForNullable(dec其余);
+            dicNewValue["UnitLR"] = Utility.GetSQLStringForNullable(dec利润);
+            dicNewValue["UnitRisk"] = Utility.GetSQLStringForNullable(dec风险);
+            dicNewValue["UnitZGJ"] = Utility.GetSQLStringForNullable(dec暂估价);
+            dicNewValue["ZGJ"] = Utility.GetSQLStringForNullable(dec暂估合价);
+            dicNewValue["ZHF"] = Utility.GetSQLStringForNullable(dec其余);
 
             //6.27 增加三个费用
-            obj["UnitAQWMSG"] = Utility.GetSQLStringForNullable(dec安全文明施工费);
-            obj["UnitGF"] = Utility.GetSQLStringForNullable(dec规费);
-            obj["UnitSJ"] = Utility.GetSQLStringForNullable(dec税金);
+            dicNewValue["UnitAQWMSG"] = Utility.GetSQLStringForNullable(dec安全文明施工费);
+            dicNewValue["UnitGF"] = Utility.GetSQLStringForNullable(dec规费);
+            dicNewValue["UnitSJ"] = Utility.GetSQLStringForNullable(dec税金);
 
-            string strSql = Utility.GetInsertSql("ITEM_MEASURE", obj);
+            string strSql = Utility.GetInsertSql("ITEM_MEASURE", dicNewValue);
             this.m_listSqlite.Add(strSql);
 
             if (!bIsTitle)
@@ -1434,7 +1434,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             double? dec综合单价 = Utility.ImportElement_Double(itemmainElement, "Rate");//单价
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ITEM_MEASURE");
             this.m_dic单位工程技术组织措施新ID字典[itemmainElement] = this.m_int技术组织措施临时ID;
             if (itemmainElement.Name == "BQItem")
             {
@@ -1442,38 +1442,38 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
                 dec合计 = Utility.ImportElement_Double(itemmainElement, "Addup");//合计
             }
 
-            obj["ITEMTYPE"] = Utility.GetSQLStringForNullable(1);
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["PID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["IsTitle"] = Utility.GetSQLStringForNullable(bIsTitle);
-            obj["QuantityItemType"] = Utility.GetSQLStringForNullable(bIsTitle ? 100 : 101);
-            obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
-            obj["SysCode"] = Utility.GetSQLStringForNullable(strCode);
-            obj["ItemCode"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["ITEMTYPE"] = Utility.GetSQLStringForNullable(1);
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["PID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["IsTitle"] = Utility.GetSQLStringForNullable(bIsTitle);
+            dicNewValue["QuantityItemType"] = Utility.GetSQLStringForNullable(bIsTitle ? 100 : 101);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int技术组织措施临时ID);
+            dicNewValue["SysCode"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["ItemCode"] = Utility.GetSQLStringForNullable(strCode);
 
-            obj["SysName"] = Utility.GetSQLStringForNullable(strName);
-            obj["Unit"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["NumberExpr"] = Utility.GetSQLStringForNullable(dec费率.ToString());
-            obj["Number08"] = Utility.GetSQLStringForNullable(dec费率);
-            obj["Number"] = Utility.GetSQLStringForNullable(dec费率);
-            obj["CostBaseExpr"] = Utility.GetSQLStringForNullable(strCostBase);
-            obj["FL"] = Utility.GetSQLStringForNullable(dec费用);
+            dicNewValue["SysName"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["Unit"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["NumberExpr"] = Utility.GetSQLStringForNullable(dec费率.ToString());
+            dicNewValue["Number08"] = Utility.GetSQLStringForNullable(dec费率);
+            dicNewValue["Number"] = Utility.GetSQLStringForNullable(dec费率);
+            dicNewValue["CostBaseExpr"] = Utility.GetSQLStringForNullable(strCostBase);
+            dicNewValue["FL"] = Utility.GetSQLStringForNullable(dec费用);
             // FL keeps the fraction and CostRate keeps it as a percent. For example, 0.025 becomes
             // 2.5.
-            obj["CostRate"] = Utility.GetSQLStringForNullable(dec费用 * 100);
-            obj["ISEVALITEM"] = Utility.GetSQLStringForNullable(bEVALITEM);
-            obj["ISUNCOMPITEM"] = Utility.GetSQLStringForNullable(bISUNCOMPITEM);
-            obj["Remark"] = Utility.GetSQLStringForNullable(strRemark);
+            dicNewValue["CostRate"] = Utility.GetSQLStringForNullable(dec费用 * 100);
+            dicNewValue["ISEVALITEM"] = Utility.GetSQLStringForNullable(bEVALITEM);
+            dicNewValue["ISUNCOMPITEM"] = Utility.GetSQLStringForNullable(bISUNCOMPITEM);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strRemark);
 
-            obj["UnitPrice"] = Utility.GetSQLStringForNullable(dec综合单价);
-            obj["Price"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["UnitPrice"] = Utility.GetSQLStringForNullable(dec综合单价);
+            dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合计);
 
-            obj["ZJFS"] = Utility.GetSQLStringForNullable(1);//指标方式：[0定额/清单指标][1其他措施项目指标]
+            dicNewValue["ZJFS"] = Utility.GetSQLStringForNullable(1);//指标方式：[0定额/清单指标][1其他措施项目指标]
 
-            string strSql = Utility.GetInsertSql("ITEM_MEASURE", obj);
+            string strSql = Utility.GetInsertSql("ITEM_MEASURE", dicNewValue);
             this.m_listSqlite.Add(strSql);
 
             if (!bIsTitle)
@@ -1609,7 +1609,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             }
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other");
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other");
             this.m_dic单位工程其他项目新ID字典[dataElement] = this.m_int其他项目临时ID;
             if (!this.m_dic单位工程其他项目类型字典.ContainsKey(elementDWGC))
             {
@@ -1620,24 +1620,24 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             // others) attach to that element's ID.
             this.m_dic单位工程其他项目类型字典[elementDWGC][enum费用类型] = dataElement;
 
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["ITEMTYPE"] = Utility.GetSQLStringForNullable((int)enum费用类型);
-            obj["Ord"] = Utility.GetSQLStringForNullable("");
-            obj["ItemCode"] = Utility.GetSQLStringForNullable(strCode);
-            obj["ItemName"] = Utility.GetSQLStringForNullable(str名称);
-            obj["Unit"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["BasePrice"] = Utility.GetSQLStringForNullable(dbl基数.ToString());
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["ITEMTYPE"] = Utility.GetSQLStringForNullable((int)enum费用类型);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable("");
+            dicNewValue["ItemCode"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["ItemName"] = Utility.GetSQLStringForNullable(str名称);
+            dicNewValue["Unit"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["BasePrice"] = Utility.GetSQLStringForNullable(dbl基数.ToString());
 
-            obj["BasePriceExpr"] = Utility.GetSQLStringForNullable(str基数表达式);
-            obj["Rate"] = Utility.GetSQLStringForNullable(dbl费率);
-            obj["Remark"] = Utility.GetSQLStringForNullable(strRemark);
+            dicNewValue["BasePriceExpr"] = Utility.GetSQLStringForNullable(str基数表达式);
+            dicNewValue["Rate"] = Utility.GetSQLStringForNullable(dbl费率);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strRemark);
 
-            obj["Price"] = Utility.GetSQLStringForNullable(dbl合计);
+            dicNewValue["Price"] = Utility.GetSQLStringForNullable(dbl合计);
 
-            string strSql = Utility.GetInsertSql("Item_Other", obj);
+            string strSql = Utility.GetInsertSql("Item_Other", dicNewValue);
             this.m_listSqlite.Add(strSql);
 
             m_XH++;
@@ -1717,36 +1717,36 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-            obj["isTitle"] = Utility.GetSQLStringForNullable(bIsTitle);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
-            obj["PID"] = Utility.GetSQLStringForNullable(intParentID);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+            dicNewValue["isTitle"] = Utility.GetSQLStringForNullable(bIsTitle);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
+            dicNewValue["PID"] = Utility.GetSQLStringForNullable(intParentID);
 
-            obj["Code"] = Utility.GetSQLStringForNullable(strCode);
-            obj["XMMC"] = Utility.GetSQLStringForNullable(strName);
-            obj["XHGG"] = Utility.GetSQLStringForNullable("");
-            obj["DW"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["GCNR"] = Utility.GetSQLStringForNullable("");
-            obj["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
-            obj["UnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
-            obj["GCL"] = Utility.GetSQLStringForNullable(dbl基数);
-            obj["Price"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["Code"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["XMMC"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["XHGG"] = Utility.GetSQLStringForNullable("");
+            dicNewValue["DW"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["GCNR"] = Utility.GetSQLStringForNullable("");
+            dicNewValue["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
+            dicNewValue["UnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
+            dicNewValue["GCL"] = Utility.GetSQLStringForNullable(dbl基数);
+            dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合计);
             // CostKind is 0 for a title and 1 for an item, whatever the file's CostKind is.
             if (bIsTitle)
             {
-                obj["CostKind"] = Utility.GetSQLStringForNullable(0);
+                dicNewValue["CostKind"] = Utility.GetSQLStringForNullable(0);
             }
             else
             {
-                obj["CostKind"] = Utility.GetSQLStringForNullable(1);
+                dicNewValue["CostKind"] = Utility.GetSQLStringForNullable(1);
             }
-            obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
 
-            string strSql = Utility.GetInsertSql("Item_Other_Detail", obj);
+            string strSql = Utility.GetInsertSql("Item_Other_Detail", dicNewValue);
             this.m_listSqlite.Add(strSql);
         }
 
@@ -1824,28 +1824,28 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
                 int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-                var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
-                obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-                obj["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
-                obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+                var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
+                dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+                dicNewValue["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
+                dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
 
-                obj["Code"] = Utility.GetSQLStringForNullable(strCode);
-                obj["XMMC"] = Utility.GetSQLStringForNullable(strName);
-                obj["DW"] = Utility.GetSQLStringForNullable(strUnit);
-                obj["CostKind"] = Utility.GetSQLStringForNullable(1);
-                obj["GCNR"] = Utility.GetSQLStringForNullable("");
-                obj["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
-                obj["GCL"] = Utility.GetSQLStringForNullable(1);
-                obj["BasePrice"] = Utility.GetSQLStringForNullable(dec合计);
-                obj["Price"] = Utility.GetSQLStringForNullable(dec合计);
+                dicNewValue["Code"] = Utility.GetSQLStringForNullable(strCode);
+                dicNewValue["XMMC"] = Utility.GetSQLStringForNullable(strName);
+                dicNewValue["DW"] = Utility.GetSQLStringForNullable(strUnit);
+                dicNewValue["CostKind"] = Utility.GetSQLStringForNullable(1);
+                dicNewValue["GCNR"] = Utility.GetSQLStringForNullable("");
+                dicNewValue["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
+                dicNewValue["GCL"] = Utility.GetSQLStringForNullable(1);
+                dicNewValue["BasePrice"] = Utility.GetSQLStringForNullable(dec合计);
+                dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合计);
 
-                obj["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
-                obj["isTitle"] = Utility.GetSQLStringForNullable(false);
-                obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+                dicNewValue["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["isTitle"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
 
-                string strSql = Utility.GetInsertSql("Item_Other_Detail", obj);
+                string strSql = Utility.GetInsertSql("Item_Other_Detail", dicNewValue);
                 this.m_listSqlite.Add(strSql);
                 this.m_int其他项目明细项临时ID++;
             }
@@ -1872,31 +1872,31 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
                 int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-                var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
+                var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
                 // UIIndex is the position within this table, 1-based, not the running detail ID.
-                obj["UIIndex"] = Utility.GetSQLStringForNullable(i + 1);
-                obj["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-                obj["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
-                obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+                dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(i + 1);
+                dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+                dicNewValue["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
+                dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
 
-                obj["Code"] = Utility.GetSQLStringForNullable(strCode);
-                obj["XMMC"] = Utility.GetSQLStringForNullable(strName);
-                obj["XHGG"] = Utility.GetSQLStringForNullable(strSpec);
-                obj["DW"] = Utility.GetSQLStringForNullable(strUnit);
-                obj["isTitle"] = Utility.GetSQLStringForNullable(false);
-                obj["GCNR"] = Utility.GetSQLStringForNullable("");
-                obj["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
-                obj["UnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
-                obj["GCL"] = Utility.GetSQLStringForNullable(dec工程量);
-                obj["BasePrice"] = Utility.GetSQLStringForNullable(dec估价);
-                obj["Price"] = Utility.GetSQLStringForNullable(dec合价);
-                obj["CostKind"] = Utility.GetSQLStringForNullable(1);
-                obj["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["Code"] = Utility.GetSQLStringForNullable(strCode);
+                dicNewValue["XMMC"] = Utility.GetSQLStringForNullable(strName);
+                dicNewValue["XHGG"] = Utility.GetSQLStringForNullable(strSpec);
+                dicNewValue["DW"] = Utility.GetSQLStringForNullable(strUnit);
+                dicNewValue["isTitle"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["GCNR"] = Utility.GetSQLStringForNullable("");
+                dicNewValue["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
+                dicNewValue["UnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
+                dicNewValue["GCL"] = Utility.GetSQLStringForNullable(dec工程量);
+                dicNewValue["BasePrice"] = Utility.GetSQLStringForNullable(dec估价);
+                dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合价);
+                dicNewValue["CostKind"] = Utility.GetSQLStringForNullable(1);
+                dicNewValue["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
 
-                obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+                dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
 
-                string strSql = Utility.GetInsertSql("Item_Other_Detail", obj);
+                string strSql = Utility.GetInsertSql("Item_Other_Detail", dicNewValue);
                 this.m_listSqlite.Add(strSql);
                 this.m_int其他项目明细项临时ID++;
             }
@@ -1925,29 +1925,29 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
                 int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-                var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
-                obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-                obj["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
-                obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+                var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
+                dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+                dicNewValue["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
+                dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
 
-                obj["Code"] = Utility.GetSQLStringForNullable(strCode);
-                obj["XMMC"] = Utility.GetSQLStringForNullable(strName);
-                obj["XHGG"] = Utility.GetSQLStringForNullable(strSpec);
-                obj["DW"] = Utility.GetSQLStringForNullable(strUnit);
-                obj["isTitle"] = Utility.GetSQLStringForNullable(false);
-                obj["GCNR"] = Utility.GetSQLStringForNullable("");
-                obj["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
-                obj["UnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
-                obj["GCL"] = Utility.GetSQLStringForNullable(dec工程量);
-                obj["BasePrice"] = Utility.GetSQLStringForNullable(dec估价);
-                obj["Price"] = Utility.GetSQLStringForNullable(dec合价);
-                obj["CostKind"] = Utility.GetSQLStringForNullable(nCostKind);
-                obj["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
-                obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+                dicNewValue["Code"] = Utility.GetSQLStringForNullable(strCode);
+                dicNewValue["XMMC"] = Utility.GetSQLStringForNullable(strName);
+                dicNewValue["XHGG"] = Utility.GetSQLStringForNullable(strSpec);
+                dicNewValue["DW"] = Utility.GetSQLStringForNullable(strUnit);
+                dicNewValue["isTitle"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["GCNR"] = Utility.GetSQLStringForNullable("");
+                dicNewValue["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
+                dicNewValue["UnitPrice"] = Utility.GetSQLStringForNullable(dec费率);
+                dicNewValue["GCL"] = Utility.GetSQLStringForNullable(dec工程量);
+                dicNewValue["BasePrice"] = Utility.GetSQLStringForNullable(dec估价);
+                dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合价);
+                dicNewValue["CostKind"] = Utility.GetSQLStringForNullable(nCostKind);
+                dicNewValue["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
 
-                string strSql = Utility.GetInsertSql("Item_Other_Detail", obj);
+                string strSql = Utility.GetInsertSql("Item_Other_Detail", dicNewValue);
                 this.m_listSqlite.Add(strSql);
                 this.m_int其他项目明细项临时ID++;
             }
@@ -1972,29 +1972,29 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
                 int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-                var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
-                obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-                obj["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
-                obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+                var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
+                dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+                dicNewValue["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
+                dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
 
-                obj["Code"] = Utility.GetSQLStringForNullable(strCode);
-                obj["XMMC"] = Utility.GetSQLStringForNullable(strName);
-                obj["XHGG"] = Utility.GetSQLStringForNullable("");
-                obj["DW"] = Utility.GetSQLStringForNullable(strUnit);
-                obj["isTitle"] = Utility.GetSQLStringForNullable(false);
-                obj["GCNR"] = Utility.GetSQLStringForNullable(strGCNR);
-                obj["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
-                obj["GCL"] = Utility.GetSQLStringForNullable(1);
-                obj["BasePrice"] = Utility.GetSQLStringForNullable(dec估价);
-                obj["Price"] = Utility.GetSQLStringForNullable(dec合价);
-                obj["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
-                obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
-                obj["CostKind"] = Utility.GetSQLStringForNullable(1);
+                dicNewValue["Code"] = Utility.GetSQLStringForNullable(strCode);
+                dicNewValue["XMMC"] = Utility.GetSQLStringForNullable(strName);
+                dicNewValue["XHGG"] = Utility.GetSQLStringForNullable("");
+                dicNewValue["DW"] = Utility.GetSQLStringForNullable(strUnit);
+                dicNewValue["isTitle"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["GCNR"] = Utility.GetSQLStringForNullable(strGCNR);
+                dicNewValue["BJ_Percent"] = Utility.GetSQLStringForNullable(100);
+                dicNewValue["GCL"] = Utility.GetSQLStringForNullable(1);
+                dicNewValue["BasePrice"] = Utility.GetSQLStringForNullable(dec估价);
+                dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合价);
+                dicNewValue["IsFLZJ"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+                dicNewValue["CostKind"] = Utility.GetSQLStringForNullable(1);
 
 
-                string strSql = Utility.GetInsertSql("Item_Other_Detail", obj);
+                string strSql = Utility.GetInsertSql("Item_Other_Detail", dicNewValue);
                 this.m_listSqlite.Add(strSql);
 
                 this.m_int其他项目明细项临时ID++;
@@ -2023,32 +2023,32 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
                 int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-                var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
-                obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
-                obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-                obj["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
-                obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+                var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_Other_Detail");
+                dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int其他项目明细项临时ID);
+                dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+                dicNewValue["QDID"] = Utility.GetSQLStringForNullable(int其他项目父项ID);
+                dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
 
-                obj["Code"] = Utility.GetSQLStringForNullable(strCode);
-                obj["XMMC"] = Utility.GetSQLStringForNullable(strName);
-                obj["XHGG"] = Utility.GetSQLStringForNullable("");
-                obj["DW"] = Utility.GetSQLStringForNullable("");
+                dicNewValue["Code"] = Utility.GetSQLStringForNullable(strCode);
+                dicNewValue["XMMC"] = Utility.GetSQLStringForNullable(strName);
+                dicNewValue["XHGG"] = Utility.GetSQLStringForNullable("");
+                dicNewValue["DW"] = Utility.GetSQLStringForNullable("");
 
-                obj["CostKind"] = Utility.GetSQLStringForNullable(1);
-                obj["isTitle"] = Utility.GetSQLStringForNullable(false);
+                dicNewValue["CostKind"] = Utility.GetSQLStringForNullable(1);
+                dicNewValue["isTitle"] = Utility.GetSQLStringForNullable(false);
 
-                obj["GCNR"] = Utility.GetSQLStringForNullable(strGCNR);
+                dicNewValue["GCNR"] = Utility.GetSQLStringForNullable(strGCNR);
                 // The fraction rate is stored as a percent. For example, 0.03 becomes 3.
-                obj["BJ_Percent"] = Utility.GetSQLStringForNullable(dec费率 * 100);
-                obj["GCL"] = Utility.GetSQLStringForNullable(1);
-                obj["BasePrice"] = Utility.GetSQLStringForNullable(dec估价);
-                obj["XMJZ"] = Utility.GetSQLStringForNullable(dec金额);
-                obj["Price"] = Utility.GetSQLStringForNullable(dec合价);
-                obj["IsFLZJ"] = Utility.GetSQLStringForNullable(bPT);
-                obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+                dicNewValue["BJ_Percent"] = Utility.GetSQLStringForNullable(dec费率 * 100);
+                dicNewValue["GCL"] = Utility.GetSQLStringForNullable(1);
+                dicNewValue["BasePrice"] = Utility.GetSQLStringForNullable(dec估价);
+                dicNewValue["XMJZ"] = Utility.GetSQLStringForNullable(dec金额);
+                dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合价);
+                dicNewValue["IsFLZJ"] = Utility.GetSQLStringForNullable(bPT);
+                dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
 
-                string strSql = Utility.GetInsertSql("Item_Other_Detail", obj);
+                string strSql = Utility.GetInsertSql("Item_Other_Detail", dicNewValue);
                 this.m_listSqlite.Add(strSql);
 
                 this.m_int其他项目明细项临时ID++;
@@ -2074,12 +2074,12 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             // Each LawfeeAndTaxCost table opens its own group row, and all of its fee rows refer
             // to that group ID.
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序分组表临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["ProjectID"] = Utility.GetSQLStringForNullable(1);
-            obj["Name"] = Utility.GetSQLStringForNullable("规费税金");
-            string strSql = Utility.GetInsertSql("计价程序组_汇总", obj);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序分组表临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["ProjectID"] = Utility.GetSQLStringForNullable(1);
+            dicNewValue["Name"] = Utility.GetSQLStringForNullable("规费税金");
+            string strSql = Utility.GetInsertSql("计价程序组_汇总", dicNewValue);
             this.m_listSqlite.Add(strSql);
             this.m_int计价程序分组表临时ID++;
 
@@ -2137,28 +2137,28 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
-            obj["GroupID"] = Utility.GetSQLStringForNullable(int计价程序分组);
-            obj["XH"] = Utility.GetSQLStringForNullable(n序号);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
+            dicNewValue["GroupID"] = Utility.GetSQLStringForNullable(int计价程序分组);
+            dicNewValue["XH"] = Utility.GetSQLStringForNullable(n序号);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
 
-            obj["BH"] = Utility.GetSQLStringForNullable(strBH);
-            obj["FYMC"] = Utility.GetSQLStringForNullable(strName);
-            obj["FYDH"] = Utility.GetSQLStringForNullable(jsjc);
+            dicNewValue["BH"] = Utility.GetSQLStringForNullable(strBH);
+            dicNewValue["FYMC"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["FYDH"] = Utility.GetSQLStringForNullable(jsjc);
             // The rate is kept as a percent. For example, 0.09 becomes 9.
-            obj["FL"] = Utility.GetSQLStringForNullable(dec费率 * 100);
-            obj["BaseRate"] = Utility.GetSQLStringForNullable(dec计算基数);
-            obj["JSJC"] = Utility.GetSQLStringForNullable(jsjcstr);
-            obj["JSJC_EXP"] = Utility.GetSQLStringForNullable(jsjcstr);
-            obj["FYSZ"] = Utility.GetSQLStringForNullable(dec费用);
-            obj["JSJC_SM"] = Utility.GetSQLStringForNullable(jsjcsm);
-            obj["FYSM"] = Utility.GetSQLStringForNullable(strMemo);
+            dicNewValue["FL"] = Utility.GetSQLStringForNullable(dec费率 * 100);
+            dicNewValue["BaseRate"] = Utility.GetSQLStringForNullable(dec计算基数);
+            dicNewValue["JSJC"] = Utility.GetSQLStringForNullable(jsjcstr);
+            dicNewValue["JSJC_EXP"] = Utility.GetSQLStringForNullable(jsjcstr);
+            dicNewValue["FYSZ"] = Utility.GetSQLStringForNullable(dec费用);
+            dicNewValue["JSJC_SM"] = Utility.GetSQLStringForNullable(jsjcsm);
+            dicNewValue["FYSM"] = Utility.GetSQLStringForNullable(strMemo);
 
 
-            string strSql = Utility.GetInsertSql("ProjPrice", obj);
+            string strSql = Utility.GetInsertSql("ProjPrice", dicNewValue);
             this.m_listSqlite.Add(strSql);
 
         }
@@ -2176,12 +2176,12 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
             int n序号 = 1;
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序分组表临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["ProjectID"] = Utility.GetSQLStringForNullable(1);
-            obj["Name"] = Utility.GetSQLStringForNullable("");
-            string strSql = Utility.GetInsertSql("计价程序组_汇总", obj);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("计价程序组_汇总");
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序分组表临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["ProjectID"] = Utility.GetSQLStringForNullable(1);
+            dicNewValue["Name"] = Utility.GetSQLStringForNullable("");
+            string strSql = Utility.GetInsertSql("计价程序组_汇总", dicNewValue);
             this.m_listSqlite.Add(strSql);
             this.m_int计价程序分组表临时ID++;
 
@@ -2195,14 +2195,14 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             this.is列出安全文件施工费 = false;
             this.ImportProjectData_Item_Summary(elementDWGC, qdrootElement.ChildNodes, int计价程序分组, intParentID, ref n序号, ref d计入总报价的其它费用);
 
-            Dictionary<string, string> obj1 = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            Dictionary<string, string> obj2 = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, string> dicUpdateValue = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, string> dicWhere = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             string key = "Sum_QTFY";
             // For example, 不可竞争费 of 1200 and 安全生产责任保险费 of 300 store 1500. With no such rows, 0 is
             // stored.
-            obj1[key] = Utility.GetSQLStringForNullable(d计入总报价的其它费用);
-            obj2["ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            strSql = Utility.GetUpdateSql("BIDUNITPROJ", obj1, obj2);
+            dicUpdateValue[key] = Utility.GetSQLStringForNullable(d计入总报价的其它费用);
+            dicWhere["ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            strSql = Utility.GetUpdateSql("BIDUNITPROJ", dicUpdateValue, dicWhere);
             this.m_listSqlite.Add(strSql);
         }
 
@@ -2254,33 +2254,33 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
-            obj["GroupID"] = Utility.GetSQLStringForNullable(int计价程序分组);
-            obj["XH"] = Utility.GetSQLStringForNullable(n序号);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("ProjPrice");
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int计价程序明细表临时ID);
+            dicNewValue["GroupID"] = Utility.GetSQLStringForNullable(int计价程序分组);
+            dicNewValue["XH"] = Utility.GetSQLStringForNullable(n序号);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(intParentID);
 
-            obj["BH"] = Utility.GetSQLStringForNullable(strBH);
-            obj["FYMC"] = Utility.GetSQLStringForNullable(strName);
-            obj["FYDH"] = Utility.GetSQLStringForNullable(strCostCode);
-            obj["FL"] = Utility.GetSQLStringForNullable(dec费率 * 100);
-            obj["BaseRate"] = Utility.GetSQLStringForNullable(jsjcstr);
-            obj["JSJC"] = Utility.GetSQLStringForNullable(jsjcstr);
-            obj["JSJC_EXP"] = Utility.GetSQLStringForNullable(jsjcstr);
-            obj["FYSZ"] = Utility.GetSQLStringForNullable(dec费用);
-            obj["CostKind"] = Utility.GetSQLStringForNullable(n费用类型);
-            obj["ISUNCOMPITEM"] = Utility.GetSQLStringForNullable(bISUNCOMPITEM);
-            obj["JSJC_SM"] = Utility.GetSQLStringForNullable(jsjcsm);
-            obj["FYSM"] = Utility.GetSQLStringForNullable(strMemo);
-            string strSql = Utility.GetInsertSql("ProjPrice", obj);
+            dicNewValue["BH"] = Utility.GetSQLStringForNullable(strBH);
+            dicNewValue["FYMC"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["FYDH"] = Utility.GetSQLStringForNullable(strCostCode);
+            dicNewValue["FL"] = Utility.GetSQLStringForNullable(dec费率 * 100);
+            dicNewValue["BaseRate"] = Utility.GetSQLStringForNullable(jsjcstr);
+            dicNewValue["JSJC"] = Utility.GetSQLStringForNullable(jsjcstr);
+            dicNewValue["JSJC_EXP"] = Utility.GetSQLStringForNullable(jsjcstr);
+            dicNewValue["FYSZ"] = Utility.GetSQLStringForNullable(dec费用);
+            dicNewValue["CostKind"] = Utility.GetSQLStringForNullable(n费用类型);
+            dicNewValue["ISUNCOMPITEM"] = Utility.GetSQLStringForNullable(bISUNCOMPITEM);
+            dicNewValue["JSJC_SM"] = Utility.GetSQLStringForNullable(jsjcsm);
+            dicNewValue["FYSM"] = Utility.GetSQLStringForNullable(strMemo);
+            string strSql = Utility.GetInsertSql("ProjPrice", dicNewValue);
             this.m_listSqlite.Add(strSql);
 
             //以下导入其他项目合价如计入总报价
 
-            Dictionary<string, string> obj1 = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            Dictionary<string, string> obj2 = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, string> dicUpdateValue = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            Dictionary<string, string> dicWhere = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             string str更新合价段 = this.Get更新合价段(n费用类型, strName);
             if (!string.IsNullOrEmpty(str更新合价段))
             {
@@ -2288,9 +2288,9 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
                 // with the same mapping overwrites an earlier one.
                 if (str更新合价段 != "Sum_QTFY")
                 {
-                    obj1[str更新合价段] = Utility.GetSQLStringForNullable(dec费用);
-                    obj2["ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-                    strSql = Utility.GetUpdateSql("BIDUNITPROJ", obj1, obj2);
+                    dicUpdateValue[str更新合价段] = Utility.GetSQLStringForNullable(dec费用);
+                    dicWhere["ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+                    strSql = Utility.GetUpdateSql("BIDUNITPROJ", dicUpdateValue, dicWhere);
                     this.m_listSqlite.Add(strSql);
                 }
                 else
@@ -2447,35 +2447,35 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("MAINMATERIAL");//此表剔除了RemarkSql
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("MAINMATERIAL");//此表剔除了RemarkSql
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int主材材料临时ID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
 
-            obj["MATCODE"] = Utility.GetSQLStringForNullable(strCode);
-            obj["MATNAME"] = Utility.GetSQLStringForNullable(strName);
-            obj["TYPESPECS"] = Utility.GetSQLStringForNullable(strSpec);
-            obj["UNIT"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
-            obj["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
-            obj["IsPriceCeiling"] = Utility.GetSQLStringForNullable(bIsPriceCeiling);
-            obj["Price"] = Utility.GetSQLStringForNullable(dec合计);
-            obj["PRICE2"] = Utility.GetSQLStringForNullable(dec合计);
-            obj["QUOMATCODE"] = Utility.GetSQLStringForNullable(strRCJCode);
+            dicNewValue["MATCODE"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["MATNAME"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["TYPESPECS"] = Utility.GetSQLStringForNullable(strSpec);
+            dicNewValue["UNIT"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
+            dicNewValue["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
+            dicNewValue["IsPriceCeiling"] = Utility.GetSQLStringForNullable(bIsPriceCeiling);
+            dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["PRICE2"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["QUOMATCODE"] = Utility.GetSQLStringForNullable(strRCJCode);
 
-            obj["Brand"] = Utility.GetSQLStringForNullable(strBrand);
-            obj["PLACE"] = Utility.GetSQLStringForNullable(strProducingArea);
-            obj["交货方式"] = Utility.GetSQLStringForNullable("");//无对应字段
-            obj["送达地点"] = Utility.GetSQLStringForNullable("");//无对应字段
-            obj["质量档次"] = Utility.GetSQLStringForNullable("");//无对应字段
-            obj["FXXS"] = Utility.GetSQLStringForNullable(dec发现系数);
-            obj["FBDJ"] = Utility.GetSQLStringForNullable(dec发布价);
-            obj["PriceSource"] = Utility.GetSQLStringForNullable(strPriceSource);
-            obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+            dicNewValue["Brand"] = Utility.GetSQLStringForNullable(strBrand);
+            dicNewValue["PLACE"] = Utility.GetSQLStringForNullable(strProducingArea);
+            dicNewValue["交货方式"] = Utility.GetSQLStringForNullable("");//无对应字段
+            dicNewValue["送达地点"] = Utility.GetSQLStringForNullable("");//无对应字段
+            dicNewValue["质量档次"] = Utility.GetSQLStringForNullable("");//无对应字段
+            dicNewValue["FXXS"] = Utility.GetSQLStringForNullable(dec发现系数);
+            dicNewValue["FBDJ"] = Utility.GetSQLStringForNullable(dec发布价);
+            dicNewValue["PriceSource"] = Utility.GetSQLStringForNullable(strPriceSource);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
 
-            string strSql = Utility.GetInsertSql("MAINMATERIAL", obj);
+            string strSql = Utility.GetInsertSql("MAINMATERIAL", dicNewValue);
             this.m_listSqlite.Add(strSql);
             this.m_int主材材料临时ID++;
         }
@@ -2520,30 +2520,30 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
 
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_JGCL");//此表剔除了RemarkSql
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int发包人供应材料临时ID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int发包人供应材料临时ID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int发包人供应材料临时ID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("Item_JGCL");//此表剔除了RemarkSql
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int发包人供应材料临时ID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int发包人供应材料临时ID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int发包人供应材料临时ID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
 
-            obj["MATCODE"] = Utility.GetSQLStringForNullable(strCode);
-            obj["MATNAME"] = Utility.GetSQLStringForNullable(strName);
-            obj["TYPESPECS"] = Utility.GetSQLStringForNullable(strSpec);
-            obj["UNIT"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
-            obj["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
-            obj["Price"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["MATCODE"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["MATNAME"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["TYPESPECS"] = Utility.GetSQLStringForNullable(strSpec);
+            dicNewValue["UNIT"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
+            dicNewValue["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
+            dicNewValue["Price"] = Utility.GetSQLStringForNullable(dec合计);
 
-            obj["Plant"] = Utility.GetSQLStringForNullable(strBrand);
-            obj["PLACE"] = Utility.GetSQLStringForNullable(strProducingArea);
-            obj["JHFS"] = Utility.GetSQLStringForNullable(strDeliveryWay);
-            obj["SDDD"] = Utility.GetSQLStringForNullable(strDachPlaces);
-            obj["ZLDJ"] = Utility.GetSQLStringForNullable("");
-            obj["GYSJ"] = Utility.GetSQLStringForNullable("");
-            obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+            dicNewValue["Plant"] = Utility.GetSQLStringForNullable(strBrand);
+            dicNewValue["PLACE"] = Utility.GetSQLStringForNullable(strProducingArea);
+            dicNewValue["JHFS"] = Utility.GetSQLStringForNullable(strDeliveryWay);
+            dicNewValue["SDDD"] = Utility.GetSQLStringForNullable(strDachPlaces);
+            dicNewValue["ZLDJ"] = Utility.GetSQLStringForNullable("");
+            dicNewValue["GYSJ"] = Utility.GetSQLStringForNullable("");
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
 
-            string strSql = Utility.GetInsertSql("Item_JGCL", obj);
+            string strSql = Utility.GetInsertSql("Item_JGCL", dicNewValue);
             this.m_listSqlite.Add(strSql);
             this.m_int发包人供应材料临时ID++;
         }
@@ -2612,7 +2612,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             bool bLinkMainMat = Utility.ImportElement(resourceElement, "MainMaterialFlag", false);
 
             int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
-            var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ");//此表剔除了RemarkSql
+            var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ");//此表剔除了RemarkSql
             this.m_dic人材机汇总表新ID[resourceElement] = this.m_int人材机汇总表临时IID;
             if (!this.m_dic单位工程人材机汇总表新旧ID字典.ContainsKey(elementDWGC))
             {
@@ -2621,29 +2621,29 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             // The file's ResourceID is mapped to the new RCJHZ ID. A repeated ResourceID would
             // point to the later row.
             this.m_dic单位工程人材机汇总表新旧ID字典[elementDWGC][intResID] = m_int人材机汇总表临时IID;
-            obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总表临时IID);
-            obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总表临时IID);
-            obj["ID"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总表临时IID);
-            obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-            obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
-            obj["MATCODE"] = Utility.GetSQLStringForNullable(strCode);
-            obj["MATNAME"] = Utility.GetSQLStringForNullable(strName);
-            obj["TYPESPECS"] = Utility.GetSQLStringForNullable(strSpec);
-            obj["Unit"] = Utility.GetSQLStringForNullable(strUnit);
-            obj["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
-            obj["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
-            obj["PRICE"] = Utility.GetSQLStringForNullable(dec合计);
-            obj["ProducingArea"] = Utility.GetSQLStringForNullable(strDeliveryWay);
-            obj["Supplier"] = Utility.GetSQLStringForNullable(strSource);//供应商
-            obj["StandardCode"] = Utility.GetSQLStringForNullable(strStandardCode);//标准编码
-            obj["NormLibrary"] = Utility.GetSQLStringForNullable(strNormLibrary);//企标编码
-            obj["Provider"] = Utility.GetSQLStringForNullable(nSupplierType);
-            obj["CATEGORY"] = Utility.GetSQLStringForNullable(intCategory);
-            obj["isZYCL"] = Utility.GetSQLStringForNullable(bLinkMainMat);
+            dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总表临时IID);
+            dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总表临时IID);
+            dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总表临时IID);
+            dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+            dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+            dicNewValue["MATCODE"] = Utility.GetSQLStringForNullable(strCode);
+            dicNewValue["MATNAME"] = Utility.GetSQLStringForNullable(strName);
+            dicNewValue["TYPESPECS"] = Utility.GetSQLStringForNullable(strSpec);
+            dicNewValue["Unit"] = Utility.GetSQLStringForNullable(strUnit);
+            dicNewValue["UNITPRICE"] = Utility.GetSQLStringForNullable(dec单价);
+            dicNewValue["NUMBER"] = Utility.GetSQLStringForNullable(dec工程量);
+            dicNewValue["PRICE"] = Utility.GetSQLStringForNullable(dec合计);
+            dicNewValue["ProducingArea"] = Utility.GetSQLStringForNullable(strDeliveryWay);
+            dicNewValue["Supplier"] = Utility.GetSQLStringForNullable(strSource);//供应商
+            dicNewValue["StandardCode"] = Utility.GetSQLStringForNullable(strStandardCode);//标准编码
+            dicNewValue["NormLibrary"] = Utility.GetSQLStringForNullable(strNormLibrary);//企标编码
+            dicNewValue["Provider"] = Utility.GetSQLStringForNullable(nSupplierType);
+            dicNewValue["CATEGORY"] = Utility.GetSQLStringForNullable(intCategory);
+            dicNewValue["isZYCL"] = Utility.GetSQLStringForNullable(bLinkMainMat);
 
-            obj["Remark"] = Utility.GetSQLStringForNullable(strMemo);
+            dicNewValue["Remark"] = Utility.GetSQLStringForNullable(strMemo);
 
-            string strSql = Utility.GetInsertSql("RCJHZ", obj);
+            string strSql = Utility.GetInsertSql("RCJHZ", dicNewValue);
             this.m_listSqlite.Add(strSql);
             this.m_int人材机汇总表临时IID++;
         }
@@ -2681,16 +2681,16 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达建设工程接口
             if (dic.ContainsKey(resID))
             {
                 int intUnit_ID = this.m_dic单位工程对应新ID字典[elementDWGC];
-                var obj = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ_PB");//此表剔除了RemarkSql
-                obj["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
-                obj["Ord"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
-                obj["ID"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
-                obj["RCJID"] = Utility.GetSQLStringForNullable(nodeparentID);
-                obj["ResourceID"] = Utility.GetSQLStringForNullable(dic[resID]);
-                obj["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
-                obj["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
-                obj["Usage"] = Utility.GetSQLStringForNullable(dec消耗量);
-                string strSql = Utility.GetInsertSql("RCJHZ_PB", obj);
+                var dicNewValue = this.m_sqliteDatabase.GetNotNullColWithDefaulValue("RCJHZ_PB");//此表剔除了RemarkSql
+                dicNewValue["UIIndex"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
+                dicNewValue["Ord"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
+                dicNewValue["ID"] = Utility.GetSQLStringForNullable(this.m_int人材机汇总配材料消耗表临时IID);
+                dicNewValue["RCJID"] = Utility.GetSQLStringForNullable(nodeparentID);
+                dicNewValue["ResourceID"] = Utility.GetSQLStringForNullable(dic[resID]);
+                dicNewValue["Unit_ID"] = Utility.GetSQLStringForNullable(intUnit_ID);
+                dicNewValue["ParentNodeID"] = Utility.GetSQLStringForNullable(0);
+                dicNewValue["Usage"] = Utility.GetSQLStringForNullable(dec消耗量);
+                string strSql = Utility.GetInsertSql("RCJHZ_PB", dicNewValue);
                 this.m_listSqlite.Add(strSql);
                 this.m_int人材机汇总配材料消耗表临时IID++;
             }
