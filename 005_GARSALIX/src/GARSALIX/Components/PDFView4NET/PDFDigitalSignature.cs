@@ -31,7 +31,7 @@ namespace GARSALIX.Components.PDFView4NET
 			cosObject.method_4().method_22("/ByteRange", "[                                ]");
 			cosObject.method_4().method_21("/Type", "/Sig");
 			cosObject.method_4().method_21("/Filter", "/Adobe.PPKMS");
-			cosObject.method_4().method_21("/SubFilter", "/adbe.pkcs7.sha1");
+			cosObject.method_4().method_21("/SubFilter", "/adbe.pkcs7.detached");
 			cosObject.method_4().method_23("/M", DateTime.Now);
 
 			// A zero-filled placeholder sized by contentsSize; the signing step relies on this

@@ -863,7 +863,7 @@ namespace GARSALIX.Components.PDFView4NET
 
 					 if (pdfsignatureFormField.Signature.Certificate != null)
 					 {
-						//Create the signed data - hash without the certificate
+						//Create the signed data - the bytes without the signature
 						byte[] bReadAll = new byte[lNeededBytes + lSizeOfSignedPortionAfterSignature];
 						stream.Seek(0, SeekOrigin.Begin);
 						stream.Read(bReadAll, 0, (int)lNeededBytes);
@@ -871,25 +871,21 @@ namespace GARSALIX.Components.PDFView4NET
 						//Read the remaining portion after the signature
 						stream.Seek(pdfdigitalSignature.GetByteRangeSecondOffset(), SeekOrigin.Begin);
 						stream.Read(bReadAll, (int)lNeededBytes, (int)lSizeOfSignedPortionAfterSignature);
-						//Create the hash
-						System.Security.Cryptography.SHA1CryptoServiceProvider SHA1
-							= new System.Security.Cryptography.SHA1CryptoServiceProvider();
-
-						byte[] bHashValue = SHA1.ComputeHash(bReadAll);
+						//The signed bytes themselves, signed detached: the signature holds a SHA-256 digest of them
+						System.Security.Cryptography.Pkcs.ContentInfo content
+							= new System.Security.Cryptography.Pkcs.ContentInfo(bReadAll);
 
 						bReadAll = null;
 
-						System.Security.Cryptography.Pkcs.ContentInfo content
-							= new System.Security.Cryptography.Pkcs.ContentInfo(bHashValue);
-
 						System.Security.Cryptography.Pkcs.SignedCms signedCms = 
-							new System.Security.Cryptography.Pkcs.SignedCms(content, false);
+							new System.Security.Cryptography.Pkcs.SignedCms(content, true);
 
 						// Define the signer
 						System.Security.Cryptography.Pkcs.CmsSigner signer = new System.Security.Cryptography.Pkcs.CmsSigner(pdfdigitalSignature.Certificate);
 
 						// Let's inform the signer that we want to save the certificate itself and not its chain
 						signer.IncludeOption = System.Security.Cryptography.X509Certificates.X509IncludeOption.EndCertOnly;
+						signer.DigestAlgorithm = new System.Security.Cryptography.Oid("2.16.840.1.101.3.4.2.1");
 						
 						signedCms.ComputeSignature(signer);
 						byte[] finalSignedBytes = signedCms.Encode();
