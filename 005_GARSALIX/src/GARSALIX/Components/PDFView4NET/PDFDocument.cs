@@ -875,8 +875,6 @@ namespace GARSALIX.Components.PDFView4NET
 						System.Security.Cryptography.Pkcs.ContentInfo content
 							= new System.Security.Cryptography.Pkcs.ContentInfo(bReadAll);
 
-						bReadAll = null;
-
 						System.Security.Cryptography.Pkcs.SignedCms signedCms = 
 							new System.Security.Cryptography.Pkcs.SignedCms(content, true);
 
