@@ -327,7 +327,7 @@ namespace MideVan.SOLSAVIO.UI
             if (Form环境检测_结果页.is修复)
             {
               DataGridViewRow row = this.uc表格.dgv检查结果.Rows[index];
-              if (!(row.Cells[this.uc表格.Col操作.Index].Value.ToString() == "重新安装"))
+              if (!(row.Cells[this.uc表格.Col操作.Index].Value.ToString() == Form环境检测_结果页.Dict["重新安装"]))
               {
                 Thread thread = new Thread(new ParameterizedThreadStart(this.ProcessAction))
                 {

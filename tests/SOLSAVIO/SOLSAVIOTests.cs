@@ -86,6 +86,19 @@ namespace MideVan.Tests
         }
     }
 
+    /// <summary>A passed check that offers a reinstall and records the commands run on it.</summary>
+    public class 可重装检查 : 可修复检查
+    {
+        public 可重装检查(string name) : base(true, name) { }
+
+        public override 检查结果 Check()
+        {
+            CheckResult = "通过";
+            Command = "重装";
+            return 检查结果.通过;
+        }
+    }
+
     public class SOLSAVIOTests
     {
         private static Base检查 New版本检查(string 已装版本, string 版本要求, string 强制升级, string 服务器版本)
@@ -402,6 +415,31 @@ namespace MideVan.Tests
             finally
             {
                 Form环境检测_结果页.is修复 = false;
+                Close页面();
+                SolCommon.WriteFile = true;
+            }
+        }
+
+        [Fact]
+        public void InEnglishOneClickRepairLeavesAPassedItemThatOffersReinstall()
+        {
+            SolCommon.WriteFile = false;
+            Dictionary<string, string> dict = FormMain.Dict;
+            FormMain.Dict = dict.ToDictionary(p => p.Key, p => p.Key == "通过" ? "pass" : "en " + p.Key);
+            可重装检查 passed = new 可重装检查("通过项");
+            可修复检查 broken = new 可修复检查(false, "修复失败项");
+            try
+            {
+                UC表格 table = Run一键检测(new Check环境_初始化(new List<Base检查> { passed, broken }));
+                Assert.Equal(new[] { "en 重新安装", "en 修复" }, GetColumn(table, table.Col操作));
+                typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form环境检测_结果页.thisFrom, new object[] { null, EventArgs.Empty });
+                Wait(() => !Form环境检测_结果页.is修复 && broken.list命令.Count > 0);
+                Assert.Empty(passed.list命令);
+            }
+            finally
+            {
+                Form环境检测_结果页.is修复 = false;
+                FormMain.Dict = dict;
                 Close页面();
                 SolCommon.WriteFile = true;
             }
