@@ -114,11 +114,7 @@ namespace MideVan.ConstSetting
         public string TBH { get { return ".tbh"; } }
         public string TBY { get { return ".tby"; } }
         public string TBM { get { return ".tbm"; } }
-        /// <summary>
-        /// TBT returns the same extension as TBM, so a file name ending in .tbm matches both
-        /// properties.
-        /// </summary>
-        public string TBT { get { return ".tbm"; } }
+        public string TBT { get { return ".tbt"; } }
         public string ZXB { get { return ".zxb"; } }
         public string ZBS { get { return ".zbs"; } }
         public string TBS { get { return ".tbs"; } }
