@@ -156,6 +156,35 @@ namespace MideVan.Tests
             finally { database.CloseConnection(); }
         }
 
+        [Fact]
+        public void Guangdong_StoresTheBidderFromBidderInfo()
+        {
+            string dir = Path.Combine(f.Dir, Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "Project.xml"), "<ConstructionProject Name=\"示例工程\" StandardName=\"建设工程政府投资项目造价数据标准\" StandardNumber=\"DBJ/T 15-145-2018\">"
+                + "<ConstructionInfo><TendereeInfo TendereeName=\"乙单位\" /><BidderInfo BidName=\"甲公司\" BidAuthorizer=\"张三\" /></ConstructionInfo>"
+                + "<SummaryOfCost Total=\"1500\" /><ProjectInstallationWorkCost Total=\"1500\" /></ConstructionProject>");
+            using (Process process = Process.Start(new ProcessStartInfo("7z", "a -t7z bill.7z Project.xml") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+            }
+            string sqlite = Path.Combine(dir, "bill.sqlite");
+            // the import unpacks under the current folder
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            try { Assert.Equal("", Helper.GenSqliteFile(Path.Combine(dir, "bill.7z"), Enum接口标准.广东数据标准, Enum大采购文件类型.招标控制价, sqlite)); }
+            finally { Directory.SetCurrentDirectory(cwd); }
+            IDatabase database = new SqliteDatabase(sqlite, "", true);
+            try
+            {
+                DataRow row = database.GetTableBySQL("SELECT EntPrsName, LegalRepre FROM BidFile", false).Rows[0];
+                Assert.Equal("甲公司", row["EntPrsName"]);
+                Assert.Equal("张三", row["LegalRepre"]);
+            }
+            finally { database.CloseConnection(); }
+        }
+
         [Theory]
         [InlineData("接口版本=\"2.0\"", "接口版本=\"1.5\"", Enum大采购文件类型.清单报价, "标准版本号大于等于2.0")]
         [InlineData("<建设项目投标报价信息表 ", "<建设项目招标信息表 ", Enum大采购文件类型.清单报价, "清单报价接口")]
