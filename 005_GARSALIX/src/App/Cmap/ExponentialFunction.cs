@@ -6,8 +6,8 @@ namespace App.Cmap
 	{
 		private double[] c0;
 		private double[] c1;
-		private int exponent;
-		public ExponentialFunction(double[] c0, double[] c1, int exponent)
+		private double exponent;
+		public ExponentialFunction(double[] c0, double[] c1, double exponent)
 		{
 			this.c0 = c0;
 			this.c1 = c1;
@@ -25,7 +25,7 @@ namespace App.Cmap
 					dictionary = stream.method_4();
 				}
 			}
-			int n = dictionary.method_10("/N", 1);
+			double n = dictionary.method_8("/N", 1.0);
 			double[] c0Values = null;
 			if (dictionary["/C0"] != null)
 			{

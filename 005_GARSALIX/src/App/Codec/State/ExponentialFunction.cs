@@ -10,8 +10,8 @@ namespace App.Codec.State
 	{
 		private double[] c0;
 		private double[] c1;
-		private int exponent;
-		public ExponentialFunction(double[] c0, double[] c1, int exponent) : base()
+		private double exponent;
+		public ExponentialFunction(double[] c0, double[] c1, double exponent) : base()
 		{
 			this.c0 = c0;
 			this.c1 = c1;
@@ -25,9 +25,9 @@ namespace App.Codec.State
 			{
 				dictionary = cosObject.method_0();
 			}
-			// N defaults to 1, a linear blend, and is read as an integer, so a fractional exponent
-			// in the dictionary is not kept here.
-			int n = dictionary.method_6("/N", 1);
+			// N defaults to 1, a linear blend, and is read as a number, so a fractional exponent
+			// such as a gamma of 2.2 is kept.
+			double n = dictionary.method_5("/N", 1.0);
 			double[] startValues;
 			if (dictionary["/C0"] != null)
 			{
