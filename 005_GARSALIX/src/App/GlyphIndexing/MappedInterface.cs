@@ -61,17 +61,16 @@ namespace App.GlyphIndexing
 		}
 
 		/// <summary>
-		/// Only the second index goes through the map; the first is forwarded in the caller's
-		/// numbering as it stands.
+		/// Both indices of the pair go through the map.
 		/// </summary>
 		internal override int MapPairFirst(int first, int second)
 		{
-			return this.innerProvider.ExpandKey(first, this.indexMap.Map(second));
+			return this.innerProvider.ExpandKey(this.indexMap.Map(first), this.indexMap.Map(second));
 		}
 
 		internal override int MapPairSecond(int first, int second)
 		{
-			return this.innerProvider.MixKey(first, this.indexMap.Map(second));
+			return this.innerProvider.MixKey(this.indexMap.Map(first), this.indexMap.Map(second));
 		}
 	}
 }
