@@ -5,10 +5,11 @@ namespace BellaLio
 {
     /// <summary>
     /// Same pattern as the other component: the interface wraps JalbeZoClass through its
-    /// coclass, and both carry the class identifier used to create it.
+    /// coclass and carries the IID of the default dispatch interface _DJalbeZo, while the class
+    /// GUID is the class identifier used to create it.
     /// </summary>
     [ComImport, CoClass(typeof(JalbeZoClass))]
-    [Guid("0AE45442-A740-4BEB-8B97-E8DEA14A7C52")]
+    [Guid("9D7855E6-5C95-4610-B974-AF5E874F5824")]
     public interface JalbeZo : _DJalbeZo, _DJalbeZoEvents_Event
     {
     }
