@@ -196,10 +196,10 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
 
             // The data plus check digit is at most nine decimal digits, so 999999999 still fits
             // Int32 and needs at most six base-32 characters, since 32^6 is 1073741824. For
-            // example, 100 gives remainder 4 and quotient 3, so the result is "034".
+            // example, 100 gives remainder 4 and quotient 3, so the result is "000034".
             int bs10 = Int32.Parse(originalData);
 
-            // A zero value skips the loop, and the method then returns just "0".
+            // A zero value skips the loop, and the method then returns "000000".
             while (bs10 != 0)
             {
                 int rem = bs10 % 32;
@@ -209,8 +209,8 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Barcodes
                 sb.Insert(0, base32_characters[rem]);
             }
 
-            // append leading zero to bs32
-            return "0" + sb.ToString();
+            // pad bs32 with leading zeros to the fixed six symbols
+            return sb.ToString().PadLeft(6, '0');
         }
 
         /// <summary>
