@@ -16,18 +16,18 @@ namespace GARSALIX.Components.PDFView4NET.Text
         private int sourceTextRunIndex;
 
         /// <summary>
-        /// Bounds are made from each source rectangle's IsEmpty() result rather than from its
-        /// coordinates; the search result later fills them in.
+        /// Bounds are copied from the source rectangles' coordinates; the search result later
+        /// unrotates them and derives the display bounds from them.
         /// </summary>
         internal PDFTextRun(TextRun sourceRun)
         {
             this.sourceRun = sourceRun;
             sourceTextRunIndex = sourceRun.SourceTextRunIndex;
-            bounds = new PDFRectangle(sourceRun.Bounds.IsEmpty());
+            bounds = new PDFRectangle(sourceRun.Bounds.ToArray());
             glyphBounds = new PDFRectangle[sourceRun.GlyphBounds.Length];
             for (int i = 0; i < glyphBounds.Length; i++)
             {
-                glyphBounds[i] = new PDFRectangle(sourceRun.GlyphBounds[i].IsEmpty());
+                glyphBounds[i] = new PDFRectangle(sourceRun.GlyphBounds[i].ToArray());
             }
         }
 
