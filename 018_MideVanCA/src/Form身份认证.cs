@@ -558,7 +558,7 @@ namespace MideVan.服务CA签名工具
                     return;
                 }
 
-                if (!ca.Validated密码(Enum证书类型.个人证书))
+                if (!ca.Validated密码(Enum证书类型.机构证书))
                 {
                     return;
                 }
