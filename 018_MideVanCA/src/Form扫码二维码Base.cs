@@ -461,8 +461,8 @@ namespace MideVan.服务CA签名工具
                 // the timer that Show二维码 started, so polling does not resume.
                 this.Str处理后的值 = "";
                 this.Show二维码(true);
-                MideVanMessageBoxEx.ShowMessage("扫码异常，请重新生成标书。" + Environment.NewLine + ex.Message);
                 timer1.Stop();
+                MideVanMessageBoxEx.ShowMessage("扫码异常，请重新生成标书。" + Environment.NewLine + ex.Message);
             }
         }
 

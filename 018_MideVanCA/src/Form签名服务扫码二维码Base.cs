@@ -287,8 +287,8 @@ namespace MideVan.服务CA签名工具
                 // stopped, so polling ends until Show二维码 is called again.
                 this.Str处理后的值 = "";
                 Show二维码(true);
-                MideVanMessageBoxEx.ShowMessage("扫码异常，请重新生成标书。");
                 timer1.Stop();
+                MideVanMessageBoxEx.ShowMessage("扫码异常，请重新生成标书。");
                 return;
             }
             this.timer1.Start();

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -54,6 +56,17 @@ namespace MideVan.Tests
             Assert.Contains("口令错误", result[1]);
             Assert.Equal(2, result.Length);
         }
+
+        // A poll that throws (here the service answers with a page that is not JSON) shows 扫码异常 with polling stopped
+        // under the box, in both scan forms.
+        [Fact]
+        public void 扫码轮询出错_消息框下不再轮询()
+        {
+            string[] result = 在替身域中((运行, port) => 运行.轮询出错(port));
+            Assert.Equal(2, result.Length);
+            Assert.All(result, message => Assert.StartsWith("扫码异常，请重新生成标书。", message));
+            Assert.All(result, message => Assert.EndsWith("|False", message));
+        }
     }
 
     /// <summary>
@@ -64,6 +77,16 @@ namespace MideVan.Tests
         private static byte[] 应答(object data)
         {
             return Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new { Result = "0", Data = data }));
+        }
+
+        private static byte[] 二维码()
+        {
+            using (Bitmap bitmap = new Bitmap(8, 8))
+            using (MemoryStream stream = new MemoryStream())
+            {
+                bitmap.Save(stream, ImageFormat.Png);
+                return stream.ToArray();
+            }
         }
 
         /// <summary>
@@ -118,6 +141,83 @@ namespace MideVan.Tests
             }
             消息.Insert(0, 列表次数.ToString());
             return 消息.ToArray();
+        }
+
+        /// <summary>
+        /// Shows a code in each scan form and polls once while the service answers the poll with a page that is not JSON;
+        /// returns the messages shown, each with whether the form's timer ran under it
+        /// </summary>
+        public string[] 轮询出错(int port)
+        {
+            byte[] png = 二维码();
+            HttpListener 替身 = SOLSAVIOTests.Serve("http://127.0.0.1:" + port + "/", context =>
+            {
+                string body = new StreamReader(context.Request.InputStream).ReadToEnd();
+                if (context.Request.Url.AbsolutePath == "/initMessage")
+                    return Encoding.UTF8.GetBytes("{\"guid\":\"g1\"}");
+                if (context.Request.Url.AbsolutePath == "/showErWeiMa")
+                    return png;
+                if (context.Request.Url.AbsolutePath == "/" && (string)JObject.Parse(body)["Command"] == "showsign")
+                    return 应答(new { QRID = "q1", QRImageBsae64 = Convert.ToBase64String(png) });
+                return Encoding.UTF8.GetBytes("<html>服务出错</html>");
+            });
+            List<string> 消息 = new List<string>();
+            try
+            {
+                using (签名服务扫码窗体 form = new 签名服务扫码窗体())
+                {
+                    EventHandler 应答消息框 = 关闭消息框(消息, () => form.计时器.Enabled);
+                    Application.Idle += 应答消息框;
+                    form.出码后轮询();
+                    Application.Idle -= 应答消息框;
+                }
+                using (扫码窗体 form = new 扫码窗体("http://127.0.0.1:" + port + "/"))
+                {
+                    EventHandler 应答消息框 = 关闭消息框(消息, () => form.计时器.Enabled);
+                    Application.Idle += 应答消息框;
+                    form.出码后轮询();
+                    Application.Idle -= 应答消息框;
+                }
+            }
+            finally
+            {
+                替身.Stop();
+            }
+            return 消息.ToArray();
+        }
+
+        private class 签名服务扫码窗体 : Form签名服务扫码二维码Base
+        {
+            public 签名服务扫码窗体()
+                : base("", "", new Dictionary<string, string> { { "type", "1" }, { "title", "签名" }, { "message", "原文" } }, new CACertCommon(), Enum证书类型.机构证书, "")
+            {
+                picbox二维码电子执照 = new PictureBox();
+            }
+
+            public System.Windows.Forms.Timer 计时器 { get { return timer1; } }
+
+            public void 出码后轮询()
+            {
+                Show二维码();
+                timer1_Tick(timer1, EventArgs.Empty);
+            }
+        }
+
+        private class 扫码窗体 : Form扫码二维码Base
+        {
+            public 扫码窗体(string str扫码通信接口地址)
+                : base("", "", new Dictionary<string, string> { { "type", "1" }, { "message", "原文" } }, new CACertCommon(), Enum证书类型.机构证书, "", str扫码通信接口地址)
+            {
+                picbox二维码手机证书 = new PictureBox();
+            }
+
+            public System.Windows.Forms.Timer 计时器 { get { return timer1; } }
+
+            public void 出码后轮询()
+            {
+                Show二维码();
+                timer1_Tick(timer1, EventArgs.Empty);
+            }
         }
     }
 }
