@@ -259,8 +259,8 @@ namespace MideVan.UserControls.TB.TechBidUCtl
         }
 
         /// <summary>
-        /// Opens the file with its associated program and blocks the UI thread until a window whose
-        /// caption matches the file name is found and embedded.
+        /// Opens the file with its associated program and blocks the UI thread, for about ten seconds
+        /// at most, until a window whose caption matches the file name is found and embedded.
         /// </summary>
         private void ImageView(string fileFullName)
         {
@@ -282,8 +282,10 @@ namespace MideVan.UserControls.TB.TechBidUCtl
                 pbPrecept.Visible = true;
                 imageViewApplicationHandle = IntPtr.Zero;
                 WinAPI.EnumWindowsCallBack lpEnumFunc = SetImageViewApplicationWindowPosition;
-                // This loop has no timeout: if no window caption ever matches, it never exits.
-                while (imageViewApplicationHandle.ToInt32() == 0)
+                // Waits about ten seconds for the window; if no caption matches by then, nothing
+                // is embedded and the host form is released all the same.
+                int waits = 0;
+                while (imageViewApplicationHandle.ToInt32() == 0 && waits++ < 100)
                 {
                     Thread.Sleep(100);
                     WinAPI.EnumWindows(lpEnumFunc, Path.GetFileName(fileFullName));
