@@ -100,5 +100,19 @@ namespace MideVan.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        // A bid method saved by a template between 1.3.4.0 and 2.0 (the control's default version)
+        // loads into the weighted layout: its weight boxes show the saved weights.
+        [Fact]
+        public void SZ_JLBidMethodOfTheMiddleVersionFillsItsWeights()
+        {
+            using (ProjectInfoUCtl_SZ_JL uctl = new ProjectInfoUCtl_SZ_JL())
+            {
+                uctl.ZBFileVersion = "1.3.4.0";
+                uctl.ZBBidMethod = new ZBBidMethod_SZ_JL { BidMethod = "暂定法", WCQuote = "10", WCPrecept = "60" };
+                Assert.Equal("10", uctl.Controls.Find("txtJL_WCQuote", true)[0].Text);
+                Assert.Equal("60", uctl.Controls.Find("txtJL_WCPrecept", true)[0].Text);
+            }
+        }
     }
 }

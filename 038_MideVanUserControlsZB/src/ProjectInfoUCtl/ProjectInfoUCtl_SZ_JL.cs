@@ -129,8 +129,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             zbBidMethod.BidMethod = rdbEvalMethod.Text;
 
             Version zbVersion = new Version(ZBFileVersion);
-            Version tempVersion = new Version("2.0");
-            Version temp2Version = new Version("1.3.4.0");
+            Version tempVersion = new Version("1.3.4.0");
+            Version temp2Version = new Version("2.0");
             if (string.IsNullOrEmpty(zbFileVersion) || zbVersion.CompareTo(tempVersion) < 0)
             {
                 gbEvalWeight.Visible = true;
@@ -342,7 +342,7 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
             if (!string.IsNullOrEmpty(txt))
             {
                 // The entered fee is saved as ZBTotalPrice and ZZJFee is always blanked. Only the
-                // pre-2.0 branch of the setter fills this box from ZZJFee (from ZBTotalPrice when
+                // pre-1.3.4.0 branch of the setter fills this box from ZZJFee (from ZBTotalPrice when
                 // ZZJFee is empty); the other branches read ZBTotalPrice.
                 zbBidMethod.ZZJFee = string.Empty;
                 zbBidMethod.ZBTotalPrice = txt;
@@ -804,8 +804,8 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                     return;
                 }
                 Version zbVersion = new Version(ZBFileVersion);
-                Version tempVersion = new Version("2.0");
-                Version temp2Version = new Version("1.3.4.0");
+                Version tempVersion = new Version("1.3.4.0");
+                Version temp2Version = new Version("2.0");
                 if (string.IsNullOrEmpty(zbFileVersion) || zbVersion.CompareTo(tempVersion) < 0)
                 {
                     // Saved files that hold the short text "余留的个数" are changed to the full button
