@@ -101,6 +101,20 @@ namespace MideVan.Tests
             }
         }
 
+        // A saved open (明标) bid setting loads into the 非暗标 button, and an anonymous one into 暗标,
+        // in the DZ_SG control.
+        [Fact]
+        public void SavedOpenBidSettingChecksTheMatchingButton()
+        {
+            using (ProjectInfoUCtl_DZ_SG uctl = new ProjectInfoUCtl_DZ_SG())
+            {
+                uctl.ZBBidMethod = new ZBBidMethod_DZ_SG { IsOpen = "明标" };
+                Assert.True(((RadioButton)uctl.Controls.Find("rdbNoDarkBid", true)[0]).Checked);
+                uctl.ZBBidMethod = new ZBBidMethod_DZ_SG { IsOpen = "暗标" };
+                Assert.True(((RadioButton)uctl.Controls.Find("rdbDarkBid", true)[0]).Checked);
+            }
+        }
+
         // A bid method saved by a template between 1.3.4.0 and 2.0 (the control's default version)
         // loads into the weighted layout: its weight boxes show the saved weights.
         [Fact]

@@ -322,16 +322,15 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                 zbBidMethod.PriceWeight = txtPriceWeight.Text;
                 zbBidMethod.PMWeight = txtPMWeight.Text;
 
-                // 明标 checks rdbDarkBid and 暗标 checks rdbNoDarkBid, so the stored text and the
-                // button labels are in opposite senses. Any other value leaves both buttons as
-                // they were.
+                // 明标 checks rdbNoDarkBid (非暗标) and 暗标 checks rdbDarkBid. Any other value leaves
+                // both buttons as they were.
                 switch (zbBidMethod.IsOpen)
                 {
                     case "明标":
-                        rdbDarkBid.Checked = true;
+                        rdbNoDarkBid.Checked = true;
                         break;
                     case "暗标":
-                        rdbNoDarkBid.Checked = true;
+                        rdbDarkBid.Checked = true;
                         break;
                 }
             }
