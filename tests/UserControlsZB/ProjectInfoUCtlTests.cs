@@ -101,8 +101,8 @@ namespace MideVan.Tests
             }
         }
 
-        // A saved open (明标) bid setting loads into the 非暗标 button, and an anonymous one into 暗标,
-        // in the DZ_SG control.
+        // A saved open (non-anonymous) bid setting loads into the 非暗标 button, and an anonymous one
+        // into 暗标, in the DZ_SG and MY_SL controls.
         [Fact]
         public void SavedOpenBidSettingChecksTheMatchingButton()
         {
@@ -111,6 +111,13 @@ namespace MideVan.Tests
                 uctl.ZBBidMethod = new ZBBidMethod_DZ_SG { IsOpen = "明标" };
                 Assert.True(((RadioButton)uctl.Controls.Find("rdbNoDarkBid", true)[0]).Checked);
                 uctl.ZBBidMethod = new ZBBidMethod_DZ_SG { IsOpen = "暗标" };
+                Assert.True(((RadioButton)uctl.Controls.Find("rdbDarkBid", true)[0]).Checked);
+            }
+            using (ProjectInfoUCtl_MY_SL uctl = new ProjectInfoUCtl_MY_SL())
+            {
+                uctl.ZBBidMethod = new ZBBidMethod_MY_SL { IsOpen = "非暗标" };
+                Assert.True(((RadioButton)uctl.Controls.Find("rdbNoDarkBid", true)[0]).Checked);
+                uctl.ZBBidMethod = new ZBBidMethod_MY_SL { IsOpen = "暗标" };
                 Assert.True(((RadioButton)uctl.Controls.Find("rdbDarkBid", true)[0]).Checked);
             }
         }

@@ -158,15 +158,15 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                         }
                     }
                 }
-                // The stored strings map crosswise: "非暗标" checks rdbDarkBid and "暗标" checks
-                // rdbNoDarkBid; any other value leaves both buttons as they are.
+                // "非暗标" checks rdbNoDarkBid and "暗标" checks rdbDarkBid; any other value leaves
+                // both buttons as they are.
                 switch (zbBidMethod.IsOpen)
                 {
                     case "非暗标":
-                        rdbDarkBid.Checked = true;
+                        rdbNoDarkBid.Checked = true;
                         break;
                     case "暗标":
-                        rdbNoDarkBid.Checked = true;
+                        rdbDarkBid.Checked = true;
                         break;
                     default:
                         break;
