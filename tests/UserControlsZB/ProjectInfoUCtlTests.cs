@@ -100,5 +100,40 @@ namespace MideVan.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        // A saved open (non-anonymous) bid setting loads into the 非暗标 button, and an anonymous one
+        // into 暗标, in the DZ_SG and MY_SL controls.
+        [Fact]
+        public void SavedOpenBidSettingChecksTheMatchingButton()
+        {
+            using (ProjectInfoUCtl_DZ_SG uctl = new ProjectInfoUCtl_DZ_SG())
+            {
+                uctl.ZBBidMethod = new ZBBidMethod_DZ_SG { IsOpen = "明标" };
+                Assert.True(((RadioButton)uctl.Controls.Find("rdbNoDarkBid", true)[0]).Checked);
+                uctl.ZBBidMethod = new ZBBidMethod_DZ_SG { IsOpen = "暗标" };
+                Assert.True(((RadioButton)uctl.Controls.Find("rdbDarkBid", true)[0]).Checked);
+            }
+            using (ProjectInfoUCtl_MY_SL uctl = new ProjectInfoUCtl_MY_SL())
+            {
+                uctl.ZBBidMethod = new ZBBidMethod_MY_SL { IsOpen = "非暗标" };
+                Assert.True(((RadioButton)uctl.Controls.Find("rdbNoDarkBid", true)[0]).Checked);
+                uctl.ZBBidMethod = new ZBBidMethod_MY_SL { IsOpen = "暗标" };
+                Assert.True(((RadioButton)uctl.Controls.Find("rdbDarkBid", true)[0]).Checked);
+            }
+        }
+
+        // A bid method saved by a template between 1.3.4.0 and 2.0 (the control's default version)
+        // loads into the weighted layout: its weight boxes show the saved weights.
+        [Fact]
+        public void SZ_JLBidMethodOfTheMiddleVersionFillsItsWeights()
+        {
+            using (ProjectInfoUCtl_SZ_JL uctl = new ProjectInfoUCtl_SZ_JL())
+            {
+                uctl.ZBFileVersion = "1.3.4.0";
+                uctl.ZBBidMethod = new ZBBidMethod_SZ_JL { BidMethod = "暂定法", WCQuote = "10", WCPrecept = "60" };
+                Assert.Equal("10", uctl.Controls.Find("txtJL_WCQuote", true)[0].Text);
+                Assert.Equal("60", uctl.Controls.Find("txtJL_WCPrecept", true)[0].Text);
+            }
+        }
     }
 }
