@@ -291,7 +291,9 @@ namespace App.Pdf
 				else if (token == "not")
 				{
 					double left = stack.Pop();
-					stack.Push((double)(~(int)left));
+					// Booleans are 1.0 and 0.0, so not of 1 or 0 gives the other; any other integer
+					// is negated bitwise.
+					stack.Push((left == 1.0 || left == 0.0) ? 1.0 - left : (double)(~(int)left));
 				}
 				else if (token == "bitshift")
 				{
