@@ -88,12 +88,39 @@ namespace GARSALIX.Components.PDFView4NET.Graphics.Fonts
         public override double GetCharWidth(char charCode)
         {
             double result = 0.0;
-            // Looks the width up in the font's own /Widths array, indexed directly by character
-            // code; no array gives 0.
-            PdfArray widths = this.method_0().method_4()["/Widths"] as PdfArray;
-            if (widths != null)
+            // A composite font's widths are in its first descendant font's /W array, whose entries
+            // are "c [w1 w2 ...]" (codes c, c+1, ...) or "cfirst clast w"; a code not listed gets
+            // /DW, 1000 when absent. Without a descendant font the width is 0.
+            PdfArray descendantFonts = this.method_0().method_4().method_7("/DescendantFonts", null);
+            PdfDictionary descendantFont = descendantFonts != null ? descendantFonts.method_13(0) : null;
+            if (descendantFont != null)
             {
-                result = widths.method_10(charCode);
+                result = descendantFont.method_8("/DW", 1000.0);
+                PdfArray w = descendantFont.method_7("/W", null);
+                for (int i = 0; w != null && i + 1 < w.method_3(); i += 2)
+                {
+                    double first = w.method_10(i);
+                    PdfNumber last = w.method_7(i + 1) as PdfNumber;
+                    if (last != null)
+                    {
+                        if (charCode >= first && charCode <= last.Value)
+                        {
+                            result = w.method_10(i + 2);
+                            break;
+                        }
+                        // A range entry has three items; with the loop's i += 2 this moves past it.
+                        i++;
+                    }
+                    else
+                    {
+                        PdfArray list = w.method_8(i + 1);
+                        if (list != null && charCode >= first && charCode < first + list.method_3())
+                        {
+                            result = list.method_10((int)(charCode - first));
+                            break;
+                        }
+                    }
+                }
             }
             return result;
         }
