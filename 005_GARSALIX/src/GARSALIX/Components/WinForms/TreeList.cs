@@ -527,8 +527,9 @@ namespace GARSALIX.Components.WinForms
         
 				DrawHeaderBackground (graphics, renderer, newBounds);
         
-				// The transform already shifts the headers by the scroll offset, so the text
-				// rectangle gets the offset added a second time.
+				// TextRenderer ignores the Graphics translate transform (no
+				// PreserveGraphicsTranslateTransform flag), so the text rectangle takes the scroll
+				// offset itself to land on the background drawn above.
 				newBounds.Offset (scrollPosition.X, 0);
 
 				// then the text with the new computed font
