@@ -411,9 +411,9 @@ namespace Weltano.Pki
         }
 
         /// <summary>
-        /// Mirrors SetClaim. Audience must parse to an array, registered claims are wrapped back
-        /// into JSON strings, and other claims are parsed as JSON. Returns null when the claim is
-        /// absent.
+        /// Mirrors SetClaim. Audience must parse to a string or an array, registered claims are
+        /// wrapped back into JSON strings, and other claims are parsed as JSON. Returns null when
+        /// the claim is absent.
         /// </summary>
         public Json GetClaimValue(string name)
         {
@@ -426,7 +426,7 @@ namespace Weltano.Pki
             if (name.Equals(Audience))
             {
                 Json a = Json.Parse(value);
-                if (a.Type != Json.ArrayType)
+                if (a.Type != Json.ArrayType && a.Type != Json.StringType)
                 {
                     throw new PkiException(Util.NoError, "audience must be json string or array");
                 }
@@ -439,8 +439,8 @@ namespace Weltano.Pki
             return Json.Parse(value);
         }
         /// <summary>
-        /// An audience is accepted only as a one-element array. For example, ["a"] gives "a", while
-        /// ["a","b"] throws.
+        /// An audience is accepted as a string or a one-element array. For example, "a" and ["a"]
+        /// give "a", while ["a","b"] throws.
         /// </summary>
         public string GetClaimStringValue(string name)
         {
@@ -453,6 +453,10 @@ namespace Weltano.Pki
             if (name.Equals(Audience))
             {
                 Json a = Json.Parse(value);
+                if (a.Type == Json.StringType)
+                {
+                    return a.StringValue;
+                }
                 if (a.Type != Json.ArrayType)
                 {
                     throw new PkiException(Util.NoError, "audience must be json string or array");
