@@ -1040,7 +1040,7 @@ namespace Weltano.Pki
             int iRet;
             // A zero offset passes the caller's array directly. Otherwise the slice is first
             // copied into a temporary array, because the native call takes an array with no
-            // offset. The two branches pass different first arguments to WeltanoPKIKDF.
+            // offset. Both branches use the NIST SP 800-56A single-step KDF (6).
             if (offset == 0)
             {
                 iRet = Interop.WeltanoPKIKDF(6, ref kdfParam, data, length, keyLen, pOutData);
@@ -1049,7 +1049,7 @@ namespace Weltano.Pki
             {
                 byte[] dataTemp = new byte[length];
                 Array.Copy(data, offset, dataTemp, 0, length);
-                iRet = Interop.WeltanoPKIKDF(5, ref kdfParam, dataTemp, length, keyLen, pOutData);
+                iRet = Interop.WeltanoPKIKDF(6, ref kdfParam, dataTemp, length, keyLen, pOutData);
             }
 
             // The sharedInfo copy is no longer needed once the KDF call returns, so it is freed
