@@ -91,5 +91,32 @@ namespace MideVan.Tests
                 Assert.Equal("设计文本文件.pdf", 投标工程保存打开Tests.字段<string>(Assert.Single(投标工程保存打开Tests.字段<System.Collections.IEnumerable>(view, "lstPdfXCview").Cast<Control>()), "documentName"));
             }
         }
+
+        [Fact]
+        public void 接受联合体投标而没有导入联合体副体成员信息_生成技术标文件_提示不能为空且不生成()
+        {
+            using (对话框应答 answers = new 对话框应答 { 关闭窗体 = "Form投标文件签名" })
+            using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
+            {
+                MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
+                Directory.CreateDirectory(dir + "图片");
+                using (Bitmap bitmap = new Bitmap(100, 80))
+                {
+                    bitmap.Save(dir + "图片" + Path.DirectorySeparatorChar + "1.jpg", ImageFormat.Jpeg);
+                }
+                投标工程保存打开Tests.导入设计文本图片目录(form, answers, dir + "图片");
+                // 联合体 accepted (as a tender that accepts it sets it on load), but neither 基本信息.pdf nor 扫描件.pdf imported.
+                form.GetType().GetField("is是否接受联合体投标", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, true);
+
+                answers.文件.Enqueue(dir + "投标一.SQTB");
+                answers.文件.Enqueue(dir + "投标一.STBJ");
+                string bidFile = form.Interface生成技术标文件();
+                form.is是否保存 = false;
+
+                Assert.Equal(string.Empty, bidFile);
+                Assert.Contains("联合体副体成员信息不能为空！", answers.消息);
+                Assert.Empty(answers.关闭的窗体);
+            }
+        }
     }
 }

@@ -580,6 +580,7 @@ namespace MideVan.TBTool.UI.SJ
                     mainForm.Interface显示或隐藏进度条(false);
                     MideVanMessageBox.ShowMessage("联合体副体成员信息不能为空！");
                     tabTB.SelectedTab = tp联合体副体成员;
+                    return false;
                 }
 
                 fileFullName = string.Format(@"{0}扫描件.pdf", userTempPathFullName);
@@ -588,6 +589,7 @@ namespace MideVan.TBTool.UI.SJ
                     mainForm.Interface显示或隐藏进度条(false);
                     MideVanMessageBox.ShowMessage("联合体副体成员扫描件不能为空！");
                     tabTB.SelectedTab = tp扫描件_联合体副体成员;
+                    return false;
                 }
             }
 
