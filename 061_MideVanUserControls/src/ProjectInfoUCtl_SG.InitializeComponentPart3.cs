@@ -555,7 +555,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
             this.txt信用商务评标方法2S1.TabIndex = 9;
             this.txt信用商务评标方法2S1.Text = "0";
             this.txt信用商务评标方法2S1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt信用商务评标方法2S1.TextChanged += new System.EventHandler(this.txt信用商务评标方法2S2_TextChanged);
+            this.txt信用商务评标方法2S1.TextChanged += new System.EventHandler(this.txt信用商务评标方法2S1_TextChanged);
             // 
             // label21
             // 

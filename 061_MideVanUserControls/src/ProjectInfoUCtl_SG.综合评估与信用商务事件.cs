@@ -738,7 +738,14 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
 
         private void txt信用商务评标方法2S1_TextChanged(object sender, EventArgs e)
         {
-
+            string tmpStr = txt信用商务评标方法2S1.Text.Trim();
+            if (!Regex.Match(tmpStr, CommonConsts.MideVan_Float_Regex).Success)
+            {
+                txt信用商务评标方法2S1.Text = string.Empty;
+                return;
+            }
+            zbBidMethod.信用商务评标基准值_方法2_每高于基准值百分之1扣分值 = tmpStr;
+            zbBidMethod.每高于基准值百分之1扣分值_方法2 = tmpStr;
         }
 
         private void txt信用商务评标方法2S2_TextChanged(object sender, EventArgs e)
