@@ -349,7 +349,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                 txt综合评估评标方法5S1.Text = string.Empty;
                 return;
             }
-            zbBidMethod.综合评估法评标基准值_方法5_每低于基准值百分之1扣分值 = tmpStr;
+            zbBidMethod.综合评估法评标基准值_方法5_每高于基准值百分之1扣分值 = tmpStr;
             zbBidMethod.每高于基准值百分之1扣分值_方法5 = tmpStr;
         }
 
@@ -361,7 +361,7 @@ namespace MideVan.UserControls标书编制工具.深圳.建设工程
                 txt综合评估评标方法5S2.Text = string.Empty;
                 return;
             }
-            zbBidMethod.综合评估法评标基准值_方法5_每高于基准值百分之1扣分值 = tmpStr;
+            zbBidMethod.综合评估法评标基准值_方法5_每低于基准值百分之1扣分值 = tmpStr;
             zbBidMethod.每低于基准值百分之1扣分值_方法5 = tmpStr;
         }
 

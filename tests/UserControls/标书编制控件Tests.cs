@@ -27,6 +27,26 @@ namespace MideVan.Tests
             }
         }
 
+        // A value typed in the 每高于基准值百分之1扣分值 box of credit/business method 2 and of comprehensive method 5 is
+        // stored in that method's 每高于 fields, not in its 每低于 field or not at all.
+        [Fact]
+        public void 每高于框_存为每高于扣分值()
+        {
+            using (ProjectInfoUCtl_SG uctl = new ProjectInfoUCtl_SG(false))
+            {
+                uctl.IsNew = "0";
+                uctl.ZBBidMethod = new ZBBidMethod_SG();
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((TextBox)typeof(ProjectInfoUCtl_SG).GetField("txt信用商务评标方法2S1", flags).GetValue(uctl)).Text = "0.5";
+                ((TextBox)typeof(ProjectInfoUCtl_SG).GetField("txt综合评估评标方法5S1", flags).GetValue(uctl)).Text = "0.3";
+
+                Assert.Equal("0.5", uctl.ZBBidMethod.信用商务评标基准值_方法2_每高于基准值百分之1扣分值);
+                Assert.Equal("0.5", uctl.ZBBidMethod.每高于基准值百分之1扣分值_方法2);
+                Assert.Equal("0.3", uctl.ZBBidMethod.综合评估法评标基准值_方法5_每高于基准值百分之1扣分值);
+                Assert.NotEqual("0.3", uctl.ZBBidMethod.综合评估法评标基准值_方法5_每低于基准值百分之1扣分值);
+            }
+        }
+
         // An evaluation item marked 明标 but with no 答辩项目 shows its 答辩项目 box unticked, not the 明标 value left over.
         [Fact]
         public void 评审项目_未设答辩项目的项不显示为答辩项目()
