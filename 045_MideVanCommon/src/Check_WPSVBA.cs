@@ -20,7 +20,8 @@ namespace MideVan.驱动检查.Common
 
         public override bool Action(string command, object param = null)
       {
-          return this.Action_安装();
+          if (command == Constants.ItemCommand.安装) return this.Action_安装();
+          return true;
       }
       private bool Action_安装()//安装
       {

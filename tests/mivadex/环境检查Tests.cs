@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Microsoft.Win32;
 using MideVan.驱动检查.Common;
@@ -64,6 +65,45 @@ namespace MideVan.Tests
                 投标工程保存打开Tests.点击(form, "btn检测证书_Click");
                 Assert.Equal(new[] { "未找到签章控件！" }, answers.消息);
             }
+        }
+
+        // 一键修复 on Cell报表插件 (installed: its files in the system folder): a "" command (043's for a check that
+        // threw) leaves the plug-in as it is, and 卸载 removes its files instead of reinstalling.
+        [Fact]
+        public void 一键修复_Cell报表插件_按命令卸载_其他命令不重装()
+        {
+            string strWindir = Path.Combine(Path.GetTempPath(), "g045_" + Guid.NewGuid().ToString("N"));
+            string strOld = Environment.GetEnvironmentVariable("windir");
+            string[] files = { "MidevanPrintAdaptor.dll", "StimulsoftReports.WinForms.dll", "StimulsoftReports.2015.3.dll", "StimulsoftReports.Localization.chs.xml", "Stimulsoft.Report.Export.1125.5.dll" };
+            Directory.CreateDirectory(Path.Combine(strWindir, "System32"));
+            foreach (string f in files) File.WriteAllText(Path.Combine(strWindir, "System32", f), "");
+            Environment.SetEnvironmentVariable("windir", strWindir);
+            try
+            {
+                Base检查 item = new Check环境_通用().listBase检查().First(x => x.Name == "Cell报表插件");
+                Assert.Equal(检查结果.检查成功, item.Check(null));
+
+                Assert.True(item.Action(""));
+                Assert.Equal(检查结果.检查成功, item.Check(null));
+
+                Assert.True(item.Action("卸载"));
+                Assert.Equal(检查结果.检查失败, item.Check(null));
+                Assert.DoesNotContain(files, f => File.Exists(Path.Combine(strWindir, "System32", f)));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("windir", strOld);
+                Directory.Delete(strWindir, true);
+            }
+        }
+
+        // 一键修复 on WPSVBA with a "" command (043's for a check that threw) attempts no install: here an install
+        // fails for want of its package, so a reinstall would show as false.
+        [Fact]
+        public void 一键修复_WPSVBA_空命令不重装()
+        {
+            Base检查 item = new Check环境_通用().listBase检查().First(x => x.Name == "WPSVBA");
+            Assert.True(item.Action(""));
         }
     }
 }
