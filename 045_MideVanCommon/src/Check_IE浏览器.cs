@@ -45,18 +45,18 @@ namespace MideVan.驱动检查.Common
             {
                 if (System.Environment.OSVersion.ToString().StartsWith("Microsoft Windows NT 5.1"))
                 {
-                    CheckByIE加载项("8E7A609C-0251-42A2-A2D4-C205ADB8521F");
-                    CheckByIE加载项("0005B81F-FAD5-479C-8EF5-81B6A6924D9D");
+                    if (CheckByIE加载项("8E7A609C-0251-42A2-A2D4-C205ADB8521F") != 检查结果.检查成功) return 检查结果.检查失败;
+                    if (CheckByIE加载项("0005B81F-FAD5-479C-8EF5-81B6A6924D9D") != 检查结果.检查成功) return 检查结果.检查失败;
                 }
                 else if (System.Environment.OSVersion.ToString().StartsWith("Microsoft Windows NT 6"))
                 {
-                    CheckByIE加载项("8E7A609C-0251-42A2-A2D4-C205ADB8521F");
+                    if (CheckByIE加载项("8E7A609C-0251-42A2-A2D4-C205ADB8521F") != 检查结果.检查成功) return 检查结果.检查失败;
 
                     throw new MyException("操作系统版本Windows NT 6.0");
                 }
                 else if (System.Environment.OSVersion.ToString().StartsWith("Microsoft Windows NT 5.0"))
                 {
-                    CheckByIE加载项("0005B81F-FAD5-479C-8EF5-81B6A6924D9D");
+                    if (CheckByIE加载项("0005B81F-FAD5-479C-8EF5-81B6A6924D9D") != 检查结果.检查成功) return 检查结果.检查失败;
                 }
                 
             }   catch (Exception e1)
