@@ -223,7 +223,7 @@ namespace MideVan.驱动检查.Common
             else
                 return false;
             bool修复端口 = true;
-            string strWindowsTrustAgent = Path.GetDirectoryName(this.exeDeamonPath);
+            string strWindowsTrustAgent = this.info签名服务.Path_InstallationDirectory安装目录;
             string strWTAInstallPath = Path.Combine(strWindowsTrustAgent, "WindowsTrustAgent");
 
             TaskExecutor.ShowState("通知", "正在配置服务端");

@@ -105,5 +105,36 @@ namespace MideVan.Tests
             Base检查 item = new Check环境_通用().listBase检查().First(x => x.Name == "WPSVBA");
             Assert.True(item.Action(""));
         }
+
+        // 修复 on a fresh 数字签名服务 check (nothing installed by this instance): with the service registered at its
+        // folder and the deploy package's 数字签名配置.reg in the current folder, the port repair writes the server's
+        // WindowsTrustAgent settings into the installation folder.
+        [Fact]
+        public void 数字签名服务修复_新实例_服务端配置写入安装目录()
+        {
+            const string strKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\g045_数字签名服务";
+            string strDir = Path.Combine(Path.GetTempPath(), "g045_" + Guid.NewGuid().ToString("N"));
+            string strCwd = Environment.CurrentDirectory;
+            Directory.CreateDirectory(strDir);
+            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(strKey))
+            {
+                k.SetValue("DisplayName", "数字签名服务");
+                k.SetValue("DisplayVersion", "6.0.0");
+                k.SetValue("InstallLocation", strDir);
+            }
+            Environment.CurrentDirectory = strDir;
+            File.WriteAllText("数字签名配置.reg", "");
+            try
+            {
+                new Check_数字签名服务().Action("修复");
+                Assert.Contains("[Setting]", File.ReadAllText(Path.Combine(strDir, "WindowsTrustAgent")));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = strCwd;
+                Registry.LocalMachine.DeleteSubKeyTree(strKey, false);
+                Directory.Delete(strDir, true);
+            }
+        }
     }
 }
