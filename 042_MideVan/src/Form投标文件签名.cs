@@ -820,8 +820,8 @@ namespace MideVan.标书签名.深圳
 
                             if (!this.view投标文件.Invoke(file, str标书类型, MideVan.Common.CommonConsts.MideVan_ApplicationPath + "\\Rar.exe", this.Owner))
                             {
-                                File.SetAttributes(this.str待签名投标文件, FileAttributes.Normal);
-                                File.Delete(this.str待签名投标文件);
+                                File.SetAttributes(file, FileAttributes.Normal);
+                                File.Delete(file);
                                 this.Close();
                                 this.Dispose();
                                 return;

@@ -76,5 +76,33 @@ namespace MideVan.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        // 042's 投标文件签名 on a 业绩 file (not packed): when the viewer declines the signed file, that file is removed
+        // and the file given for signing is kept.
+        [Fact]
+        public void 投标文件签名_业绩文件查看未通过_删除签名后文件_保留待签名文件()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()) + "/";
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(dir + "业绩.rar", "");
+            File.WriteAllText(dir + "业绩.p7s", "");
+            try
+            {
+                using (对话框应答 answers = new 对话框应答())
+                using (MideVan.标书签名.深圳.Form投标文件签名 form = new MideVan.标书签名.深圳.Form投标文件签名(dir + "业绩.rar", dir + "业绩.STBJ", "业绩", "", false, (f, t, r, o) => false, 0))
+                {
+                    MideVan.CA.深圳.CACertCommon ca = 投标工程保存打开Tests.字段<MideVan.CA.深圳.CACertCommon>(form, "ca签名");
+                    ca.签名证书信息 = new System.Data.DataTable();
+                    ca.签名后文件 = dir + "业绩.p7s";
+                    投标工程保存打开Tests.点击(form, "btn生成标书_Click");
+                }
+                Assert.True(File.Exists(dir + "业绩.rar"));
+                Assert.False(File.Exists(dir + "业绩.p7s"));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
     }
 }
