@@ -205,9 +205,9 @@ namespace MideVan.驱动检查.Common
                         .Replace("8444", "8443")
                         .Save("数字签名配置.reg", new UTF8Encoding(false));
 
-                    if (RunItem.CallBackCommand("regedit", " /S \"数字签名配置.reg\""))
+                    if (RunItem.CallBackCommand("regedit", " /S \"数字签名配置.reg\"")
                         //防火墙
-                        if (RunItem.CallBackCommand("netsh", " advfirewall firewall add rule name=\"BJCA开放本地web站点端口\"" +
+                        && RunItem.CallBackCommand("netsh", " advfirewall firewall add rule name=\"BJCA开放本地web站点端口\"" +
                                        " dir=in  action=allow protocol=tcp localport=8080")
 
                            )

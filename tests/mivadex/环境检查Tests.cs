@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using Microsoft.Win32;
 using MideVan.驱动检查.Common;
 using 驱动Common = MideVan.驱动检查.Common.Common;
@@ -131,6 +134,40 @@ namespace MideVan.Tests
             }
             finally
             {
+                Environment.CurrentDirectory = strCwd;
+                Registry.LocalMachine.DeleteSubKeyTree(strKey, false);
+                Directory.Delete(strDir, true);
+            }
+        }
+
+        // 修复 with port 8080 taken: the port repair imports the rewritten 数字签名配置.reg with regedit, which fails here,
+        // so the repair stops there and the server is not configured.
+        [Fact]
+        public void 数字签名服务修复_端口冲突且注册表导入失败_不配置服务端()
+        {
+            const string strKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\g045_数字签名服务";
+            string strDir = Path.Combine(Path.GetTempPath(), "g045_" + Guid.NewGuid().ToString("N"));
+            string strCwd = Environment.CurrentDirectory;
+            Directory.CreateDirectory(strDir);
+            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(strKey))
+            {
+                k.SetValue("DisplayName", "数字签名服务");
+                k.SetValue("DisplayVersion", "6.0.0");
+                k.SetValue("InstallLocation", strDir);
+            }
+            Environment.CurrentDirectory = strDir;
+            File.WriteAllText("数字签名配置.reg", "");
+            typeof(Check_数字签名服务).GetField("bool添加防火墙端口", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 8080);
+            listener.Start();
+            try
+            {
+                Assert.False(new Check_数字签名服务().Action("修复"));
+                Assert.False(File.Exists(Path.Combine(strDir, "WindowsTrustAgent")));
+            }
+            finally
+            {
+                listener.Stop();
                 Environment.CurrentDirectory = strCwd;
                 Registry.LocalMachine.DeleteSubKeyTree(strKey, false);
                 Directory.Delete(strDir, true);
