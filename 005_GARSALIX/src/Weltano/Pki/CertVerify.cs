@@ -321,9 +321,9 @@ namespace Weltano.Pki
             // last-error value.
             if ( hs == null )
                 throw new PkiException(Util.GetLastError(),"获取证书路径出错");
+            Certificate[] certs = new Certificate[hs.Length];
             try
             {
-                Certificate[] certs = new Certificate[hs.Length];
                 // From here on each Certificate wraps one native handle, and the handles are kept
                 // in path order, starting with the verified certificate and ending at the CA.
                 for ( int i=0; i < hs.Length; i++ )
@@ -332,11 +332,12 @@ namespace Weltano.Pki
             }
             catch(Exception)
             {
-                // If any Certificate construction throws, every native handle in the path is freed
-                // and the exception is rethrown, so no native certificate is left without an
-                // owner.
+                // If any Certificate construction throws, every native handle in the path that no
+                // Certificate owns yet is freed and the exception is rethrown, so no native
+                // certificate is left without an owner or freed twice.
                 for ( int i =0; i < hs.Length; i++ )
-                    Interop.WeltanoPKICertFreeCert(hs[i]);
+                    if ( certs[i] == null )
+                        Interop.WeltanoPKICertFreeCert(hs[i]);
                 throw;
             }
         }

@@ -839,25 +839,21 @@ namespace Weltano.Pki
         }
 
         /// <summary>
-        /// The native certificate is freed only on an explicit Dispose. When this runs from the
-        /// finalizer (disposing is false), nothing is freed and disposed stays false.
+        /// The native certificate is freed on both an explicit Dispose and a finalizer run.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
             // Clean up handles
 			if(!disposed)
 			{
-				if(disposing)
+				if(handle!=IntPtr.Zero)
 				{
-					if(handle!=IntPtr.Zero)
-					{
-						Interop.WeltanoPKICertFreeCert(handle);
-						// The handle is zeroed after it is freed, so a second Dispose call never
-						// frees it twice.
-						handle=IntPtr.Zero;
-					}
-					disposed=true ;
+					Interop.WeltanoPKICertFreeCert(handle);
+					// The handle is zeroed after it is freed, so a second Dispose call never
+					// frees it twice.
+					handle=IntPtr.Zero;
 				}
+				disposed=true ;
 			}
         }
 		/// <summary>
@@ -1310,11 +1306,11 @@ namespace Weltano.Pki
 			IntPtr[] certLink=InteropHelper.WeltanoPKICertGetCertPath(this.Handle);
 			if(certLink==null)
 				throw new PkiException(Util.GetLastError(),"构造证书路径出错");
+			Certificate[] result=new Certificate[certLink.Length];
 			try
 			{
 				// If constructing any element throws, the catch block frees every handle in the
-				// path, including ones already wrapped in earlier elements.
-				Certificate[] result=new Certificate[certLink.Length];
+				// path not yet wrapped; earlier elements free their own handles.
 				for(int i=0;i<certLink.Length;i++)
 					result[i]=new Certificate(certLink[i]);
 				return result;
@@ -1323,7 +1319,8 @@ namespace Weltano.Pki
 			{
 				// 错误时释放路径
 				for(int i=0; i<certLink.Length; i++)
-				    Interop.WeltanoPKICertFreeCert(certLink[i]);
+					if(result[i]==null)
+					    Interop.WeltanoPKICertFreeCert(certLink[i]);
 				throw;
 			}
 		}

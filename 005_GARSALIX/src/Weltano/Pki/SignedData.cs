@@ -1796,11 +1796,11 @@ namespace Weltano.Pki
 				throw new PkiException(Util.GetLastError(), "获取证书出错");   
 			}
 			
+			Certificate[] certs = new Certificate[handles.Length];
 			try
 			{
 				// Each native handle is wrapped in turn. If any wrap throws, every handle in the
-				// array is freed, including those already wrapped.
-				Certificate[] certs = new Certificate[handles.Length];
+				// array not yet wrapped is freed; the wrapped ones are freed by their Certificate.
 				for (int i = 0; i < handles.Length; ++i)
 				{
 					certs[i] = new Certificate(handles[i]);
@@ -1812,7 +1812,8 @@ namespace Weltano.Pki
 			{
 				for (int i = 0; i < handles.Length; ++i)
 				{
-					Interop.WeltanoPKICertFreeCert(handles[i]);
+					if (certs[i] == null)
+						Interop.WeltanoPKICertFreeCert(handles[i]);
 				}
 
 				throw;

@@ -144,9 +144,9 @@ namespace Weltano.Pki
       }
       // The native array holds one handle per certificate; each one has to end up owned by a
       // Certificate or be freed here.
+      Certificate[] ret = new Certificate[hCerts.Length];
       try
       {
-        Certificate[] ret = new Certificate[hCerts.Length];
         for (int i = 0; i < hCerts.Length; i++)
         {
           ret[i] = new Certificate(hCerts[i]);
@@ -155,11 +155,12 @@ namespace Weltano.Pki
       }
       catch (Exception)
       {
-        // Frees every handle in the array, including any already wrapped in ret before the
-        // failure.
+        // Frees every handle in the array not yet wrapped in ret; the ones wrapped before the
+        // failure are freed by their Certificate.
         for (int i = 0; i < hCerts.Length; i++)
         {
-          Interop.WeltanoPKICertFreeCert(hCerts[i]);
+          if (ret[i] == null)
+            Interop.WeltanoPKICertFreeCert(hCerts[i]);
         }
         // Rethrows with a bare throw so the original stack trace is kept, unlike the "throw e"
         // used in Smime.
