@@ -834,8 +834,9 @@ namespace Weltano.Pki
             else if (algo == 29360128)
             {
                 int l;
-                // For RC2 with no effective length set, a 16-byte key gives l = 128 bits.
-                if (effectiveKeyLength <= 0)
+                // For RC2 with no effective length set, a 16-byte key gives l = 128 bits. A key
+                // pair cipher has no Key, so its unset length is passed on with the wrapped key.
+                if (effectiveKeyLength <= 0 && keypiar == null)
                 {
                     l = key.Length * 8;
                 }
@@ -856,7 +857,7 @@ namespace Weltano.Pki
             else if (algo == 33554432)
             {
                 int l;
-                if (effectiveKeyLength <= 0)
+                if (effectiveKeyLength <= 0 && keypiar == null)
                 {
                     l = key.Length * 8;
                 }
