@@ -37,6 +37,7 @@ namespace MideVan.Tests
         [InlineData("Ceiling(2.1)+Floor(2.9)", 5)]
         [InlineData("max(1,Min(4,3))*2", 6)]
         [InlineData("Sum(price,2*price)", 12)]
+        [InlineData("Sum((1+2),3)", 6)]
         public void Functions(string strExpression, double dExpected)
         {
             Assert.Equal(dExpected, Eval(strExpression, ("price", 4)));

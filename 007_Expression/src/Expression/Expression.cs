@@ -102,9 +102,9 @@ namespace Expression
                     listSegment.Add(new SegmentConstant(dReslut));
                 }
 
-                if (listSegment[0] is SegmentFunction)
+                if (listSegment[0] is SegmentFunction || listSegment[0] is Expression)
                 {
-                    double dResult = ((SegmentFunction)listSegment[0]).Execute(ig);
+                    double dResult = ((SegmentExpression)listSegment[0]).Execute(ig);
 
                     listSegment.Clear();
                     listSegment.Add(new SegmentConstant(dResult));
@@ -177,9 +177,9 @@ namespace Expression
                     listSegment.Add(new SegmentConstant(dReslut));
                 }
 
-                if (listSegment[0] is SegmentFunction)
+                if (listSegment[0] is SegmentFunction || listSegment[0] is Expression)
                 {
-                    double dResult = ((SegmentFunction)listSegment[0]).Execute(ig, obj);
+                    double dResult = ((SegmentExpression)listSegment[0]).Execute(ig, obj);
 
                     listSegment.Clear();
                     listSegment.Add(new SegmentConstant(dResult));
