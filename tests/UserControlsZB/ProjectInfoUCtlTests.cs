@@ -101,6 +101,47 @@ namespace MideVan.Tests
             }
         }
 
+        // The SZ_QT and BJ_SG controls given the host's own settings object and then loaded from the
+        // saved project: the saved values land in that object, which the grid shows.
+        [Fact]
+        public void SavedProjectInfoLoadsIntoTheSettingsTheHostGaveSzQtAndBjSg()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "projectinfo_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                XmlFile xmlFile = new XmlFile();
+                xmlFile.SaveXml(Path.Combine(dir, MideVan.Win.PathString.TempFileName_ProjectInfo_ZB_SZQT), new ProjectInfoSetting_SZ_QT { ProjectName = "示例采购项目" });
+                xmlFile.SaveXml(Path.Combine(dir, MideVan.Win.PathString.TempFileName_ZBBidMethod_ZB_SZQT), new ZBBidMethod_SZ_QT());
+                xmlFile.SaveXml(Path.Combine(dir, "项目属性.Secret"), new ProjectInfoSetting_BJ_SG { ProjectName = "示例施工项目" });
+
+                using (ProjectInfoUCtl_SZ_QT uctl = new ProjectInfoUCtl_SZ_QT())
+                {
+                    ProjectInfoSetting_SZ_QT hosts = new ProjectInfoSetting_SZ_QT();
+                    uctl.ProjectSettings = hosts;
+                    uctl.UserTempFilePath = dir;
+                    uctl.BindXml2Project();
+
+                    Assert.Equal("示例采购项目", hosts.ProjectName);
+                    Assert.Same(hosts, uctl.PropertyGridEx.SelectedObject);
+                }
+                using (ProjectInfoUCtl_BJ_SG uctl = new ProjectInfoUCtl_BJ_SG())
+                {
+                    ProjectInfoSetting_BJ_SG hosts = new ProjectInfoSetting_BJ_SG();
+                    uctl.ProjectSettings = hosts;
+                    uctl.UserTempFilePath = dir;
+                    uctl.BindXml2Project();
+
+                    Assert.Equal("示例施工项目", hosts.ProjectName);
+                    Assert.Same(hosts, uctl.PropertyGridEx.SelectedObject);
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
         // A saved open (non-anonymous) bid setting loads into the 非暗标 button, and an anonymous one
         // into 暗标, in the DZ_SG and MY_SL controls.
         [Fact]

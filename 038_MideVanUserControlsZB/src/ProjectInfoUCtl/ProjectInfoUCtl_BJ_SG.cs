@@ -136,12 +136,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         /// 属性：项目属性值设置对象
         /// </summary>
         [Browsable(false)]
-        public ProjectInfoSetting_PY_SG ProjectSettings
+        public ProjectInfoSetting_BJ_SG ProjectSettings
         {
-            // Replaces the grid's selected object; projectSettings is left unchanged, so
-            // BindXml2Project still fills the originally bound object.
+            // Replaces projectSettings and the grid's selected object together, so
+            // BindXml2Project fills the shown object.
             set
             {
+                projectSettings = value;
                 pgProjectInfo.SelectedObject = value;
             }
         }

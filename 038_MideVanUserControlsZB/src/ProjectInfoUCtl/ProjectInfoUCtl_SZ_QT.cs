@@ -336,12 +336,13 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
         /// 项目信息设置项
         /// </summary>
         [System.ComponentModel.Browsable(false)]
-        public ProjectInfoSetting_SZ_HW ProjectSettings
+        public ProjectInfoSetting_SZ_QT ProjectSettings
         {
-            // This only changes what the grid shows. The projectSettings field is left alone, and
-            // BindXml2Project still loads into that field's object.
+            // This replaces both the projectSettings field and what the grid shows, so
+            // BindXml2Project loads into the shown object.
             set
             {
+                this.projectSettings = value;
                 this.pgProjectInfo.SelectedObject = value;
             }
         }
