@@ -607,27 +607,33 @@ namespace MideVan.UserControls.ZB.EvalItemUCtl
         /// <value>是或否</value>
         public bool IsReadOnly
         {
-            // Whatever value is assigned, the context menu and validation handlers are removed,
-            // and setting the property again does not restore them.
+            // Only true removes the context menu and validation handlers, and setting the
+            // property again does not restore them.
             set
             {
                 #region 预评审项目
                 // 设置是否只读
                 this.tgvPrecept.ReadOnly = value;
-                // 去除右键菜单
-                this.tgvPrecept.ContextMenuStrip = null;
-                // 去处一些事件
-                this.tgvPrecept.CellValidated -= this.tgvPrecept_CellValidated;
-                this.tgvPrecept.CellValidating -= this.tgvPrecept_CellValidating;
+                if (value)
+                {
+                    // 去除右键菜单
+                    this.tgvPrecept.ContextMenuStrip = null;
+                    // 去处一些事件
+                    this.tgvPrecept.CellValidated -= this.tgvPrecept_CellValidated;
+                    this.tgvPrecept.CellValidating -= this.tgvPrecept_CellValidating;
+                }
                 #endregion 预评审项目
                 #region 资格评审项目
                 // 设置是否只读
                 this.tgvQualify.ReadOnly = value;
-                // 去除右键菜单
-                this.tgvQualify.ContextMenuStrip = null;
-                // 去处一些事件
-                this.tgvQualify.CellValidated -= this.tgvQualify_CellValidated;
-                this.tgvQualify.CellValidating -= this.tgvQualify_CellValidating;
+                if (value)
+                {
+                    // 去除右键菜单
+                    this.tgvQualify.ContextMenuStrip = null;
+                    // 去处一些事件
+                    this.tgvQualify.CellValidated -= this.tgvQualify_CellValidated;
+                    this.tgvQualify.CellValidating -= this.tgvQualify_CellValidating;
+                }
                 #endregion 资格评审项目
             }
         }
