@@ -120,9 +120,9 @@ namespace MideVan.UserControls.ZB.ProjectInfoUCtl
                     tvZBWJ.ExpandAll();
                     if (wbZBWJ != null && wbZBWJ.Document != null && !wbZBWJ.IsDisposed)
                     {
-                        // The page script receives the method number with a "javascript:" prefix,
-                        // e.g. method 2 is sent as "javascript:2".
-                        wbZBWJ.Document.InvokeScript("SetTenderWay",new object[]{"javascript:" + projectSettings.TenderWay.ToString()});
+                        // The page script receives the method number as text, e.g. method 2 is sent
+                        // as "2".
+                        wbZBWJ.Document.InvokeScript("SetTenderWay",new object[]{projectSettings.TenderWay.ToString()});
 
                         // Each known method shows only its own table; any other value hides both
                         // tables.
