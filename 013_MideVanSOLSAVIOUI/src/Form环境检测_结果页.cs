@@ -138,7 +138,7 @@ namespace MideVan.SOLSAVIO.UI
             Base检测项配置 base检测项配置 = source[index];
             DataGridViewRow row = this.uc表格.dgv检查结果.Rows[index];
             Base检查 baseCheck = this.RefreshdgvRow(base检测项配置, row);
-            if (base检测项配置.Is初始化检测项())
+            if (baseCheck != null && base检测项配置.Is初始化检测项())
             {
               this.str检测结果 = baseCheck.CheckResult;
               if (!this.is中文)
@@ -327,7 +327,7 @@ namespace MideVan.SOLSAVIO.UI
             if (Form环境检测_结果页.is修复)
             {
               DataGridViewRow row = this.uc表格.dgv检查结果.Rows[index];
-              if (!(row.Cells[this.uc表格.Col操作.Index].Value.ToString() == Form环境检测_结果页.Dict["重新安装"]))
+              if (!(row.Cells[this.uc表格.Col操作.Index].Value?.ToString() == Form环境检测_结果页.Dict["重新安装"]))
               {
                 Thread thread = new Thread(new ParameterizedThreadStart(this.ProcessAction))
                 {

@@ -421,6 +421,30 @@ namespace MideVan.Tests
         }
 
         [Fact]
+        public void ARowThatCannotBeFilledNeitherStopsTheResultPageNorOneClickRepair()
+        {
+            SolCommon.WriteFile = false;
+            Dictionary<string, string> dict = FormMain.Dict;
+            // The result page looks this remark up in the table; without it, filling its row fails.
+            FormMain.Dict = dict.Where(p => p.Key != "PDF查看插件").ToDictionary(p => p.Key, p => p.Value);
+            可修复检查 broken = new 可修复检查(false, "修复失败项");
+            try
+            {
+                Run一键检测(new Check环境_初始化(new List<Base检查> { new 固定结果检查(true, "通过项") { Remark = "PDF查看插件" }, broken }));
+                typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form环境检测_结果页.thisFrom, new object[] { null, EventArgs.Empty });
+                Wait(() => !Form环境检测_结果页.is修复 && broken.list命令.Count > 0);
+                Assert.Equal(new[] { "安装" }, broken.list命令);
+            }
+            finally
+            {
+                Form环境检测_结果页.is修复 = false;
+                FormMain.Dict = dict;
+                Close页面();
+                SolCommon.WriteFile = true;
+            }
+        }
+
+        [Fact]
         public void InEnglishOneClickRepairLeavesAPassedItemThatOffersReinstall()
         {
             SolCommon.WriteFile = false;
