@@ -352,8 +352,11 @@ namespace MideVan.SOLSAVIO.UI
         private void ProcessAction(object obj)
         {
           int index = (int) obj;
-          if (this.lstLoading.Contains(index))
-            return;
+          lock (this.lstLoading)
+          {
+            if (this.lstLoading.Contains(index))
+              return;
+          }
           if (this.uc表格.dgv检查结果.Rows[index].Tag == null)
             return;
           DataGridViewRow row = this.uc表格.dgv检查结果.Rows[index];
@@ -400,7 +403,13 @@ namespace MideVan.SOLSAVIO.UI
             }
           }
           string str错误信息 = baseCheck.CheckResult;
-          this.lstLoading.Add(index);
+          // One-click repair and a click on the row can both get here for the same row; only one repairs it.
+          lock (this.lstLoading)
+          {
+            if (this.lstLoading.Contains(index))
+              return;
+            this.lstLoading.Add(index);
+          }
           try
           {
             baseCheck.Action(baseCheck.Command, null);
@@ -409,7 +418,8 @@ namespace MideVan.SOLSAVIO.UI
           {
             Common.Common.Writelog(string.Format("环境检测_异常修复【{0}】【{1}】", baseCheck.Name, baseCheck.Command), Common.Common.GetExMessage(ex));
           }
-          this.lstLoading.Remove(index);
+          lock (this.lstLoading)
+            this.lstLoading.Remove(index);
           str错误信息 = !(str错误信息 == baseCheck.CheckResult) && !(this.str检测结果 == Form环境检测_结果页.Dict["通过"]) ? baseCheck.CheckResult : "";
           this.Invoke(new MethodInvoker(() =>
           {
@@ -422,7 +432,10 @@ namespace MideVan.SOLSAVIO.UI
         {
           if (this.lstLoading.Count <= 0)
             return;
-          foreach (int index in this.lstLoading.ToArray())
+          int[] indexes;
+          lock (this.lstLoading)
+            indexes = this.lstLoading.ToArray();
+          foreach (int index in indexes)
           {
             this.uc表格.dgv检查结果.Rows[index].Cells[this.uc表格.Col修复图标.Index].Value = this.picLoading.Image;
             this.uc表格.dgv检查结果.InvalidateCell(this.uc表格.Col修复图标.Index, index);
@@ -434,8 +447,11 @@ namespace MideVan.SOLSAVIO.UI
           if (e.RowIndex <= -1 || e.ColumnIndex != this.uc表格.Col操作.Index)
             return;
           int rowIndex = e.RowIndex;
-          if (this.lstLoading.Contains(rowIndex))
-            return;
+          lock (this.lstLoading)
+          {
+            if (this.lstLoading.Contains(rowIndex))
+              return;
+          }
           new Thread(new ParameterizedThreadStart(this.ProcessAction))
           {
             IsBackground = true

@@ -99,6 +99,30 @@ namespace MideVan.Tests
         }
     }
 
+    /// <summary>A failed check whose first tip waits for 放行提示 and whose repairs wait for 放行修复.</summary>
+    public class 慢修复检查 : 可修复检查
+    {
+        public int int提示次数;
+        public ManualResetEventSlim 放行提示 = new ManualResetEventSlim();
+        public ManualResetEventSlim 放行修复 = new ManualResetEventSlim();
+
+        public 慢修复检查(string name) : base(true, name) { }
+
+        public override string GetTips(string command)
+        {
+            if (Interlocked.Increment(ref int提示次数) == 1)
+                放行提示.Wait(30000);
+            return "";
+        }
+
+        public override bool Action(string command, object param = null)
+        {
+            bool is已安装 = base.Action(command, param);
+            放行修复.Wait(30000);
+            return is已安装;
+        }
+    }
+
     public class SOLSAVIOTests
     {
         private static Base检查 New版本检查(string 已装版本, string 版本要求, string 强制升级, string 服务器版本)
@@ -439,6 +463,42 @@ namespace MideVan.Tests
             {
                 Form环境检测_结果页.is修复 = false;
                 FormMain.Dict = dict;
+                Close页面();
+                SolCommon.WriteFile = true;
+            }
+        }
+
+        [Fact]
+        public void ARowBeingRepairedIsNotRepairedAgainAtTheSameTime()
+        {
+            SolCommon.WriteFile = false;
+            慢修复检查 slow = new 慢修复检查("慢修复项");
+            可修复检查 broken = new 可修复检查(false, "修复失败项");
+            UC表格 table = null;
+            try
+            {
+                table = Run一键检测(new Check环境_初始化(new List<Base检查> { slow, broken }));
+                Form环境检测_结果页 page = Form环境检测_结果页.thisFrom;
+                typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, EventArgs.Empty });
+                Wait(() => slow.int提示次数 == 1);
+                // While one-click repair still asks about the first row, that row's 修复 is clicked.
+                typeof(Form环境检测_结果页).GetMethod("dgv检查结果_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, new DataGridViewCellEventArgs(table.Col操作.Index, 0) });
+                Wait(() => slow.list命令.Count == 1);
+                slow.放行提示.Set();
+                DateTime end = DateTime.Now.AddSeconds(3);
+                while (DateTime.Now < end && slow.list命令.Count == 1)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                Assert.Single(slow.list命令);
+            }
+            finally
+            {
+                slow.放行提示.Set();
+                slow.放行修复.Set();
+                Wait(() => !Form环境检测_结果页.is修复 && table != null && GetColumn(table, table.ColResult)[0] == "通过");
+                Form环境检测_结果页.is修复 = false;
                 Close页面();
                 SolCommon.WriteFile = true;
             }
