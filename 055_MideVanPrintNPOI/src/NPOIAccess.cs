@@ -38,7 +38,8 @@ namespace MideVan.Print.NPOI
         public void SetBordersEdge(int intSheetIndex, int intStartRowIndex, int intStartColIndex, int intEndRowIndex, int intEndColIndex, 
             bool isSetInsideBorders)
         {
-            // One new style is shared by every cell in the range that had no style yet.
+            // With inside borders, one new style is shared by every cell in the range that had no
+            // style yet; without them, each cell on the edge gets only its outer sides.
             global::NPOI.SS.UserModel.ICellStyle csBorders = NPOIBase.hssfWorkbook.CreateCellStyle();
             csBorders.BorderTop = global::NPOI.SS.UserModel.BorderStyle.Thin;
             csBorders.BorderRight = global::NPOI.SS.UserModel.BorderStyle.Thin;
@@ -53,16 +54,16 @@ namespace MideVan.Print.NPOI
                 {
                     celTmp = GetCell(intSheetIndex, i, j);
                     // A new cell has the workbook default style (index 15), never null.
-                    if (celTmp.CellStyle.Index == 15) celTmp.CellStyle = csBorders;
-                    else
+                    if (isSetInsideBorders && celTmp.CellStyle.Index == 15) celTmp.CellStyle = csBorders;
+                    else if (isSetInsideBorders || i == intStartRowIndex || i == intEndRowIndex || j == intStartColIndex || j == intEndColIndex)
                     {
                         // A cached style is copied first; a style of the cell's own gets the
                         // borders in place.
                         celTmp.CellStyle = CloneCellStyle(celTmp);
-                        celTmp.CellStyle.BorderTop= global::NPOI.SS.UserModel.BorderStyle.Thin;
-                        celTmp.CellStyle.BorderRight = global::NPOI.SS.UserModel.BorderStyle.Thin;
-                        celTmp.CellStyle.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.Thin;
-                        celTmp.CellStyle.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        if (isSetInsideBorders || i == intStartRowIndex) celTmp.CellStyle.BorderTop= global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        if (isSetInsideBorders || j == intEndColIndex) celTmp.CellStyle.BorderRight = global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        if (isSetInsideBorders || j == intStartColIndex) celTmp.CellStyle.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        if (isSetInsideBorders || i == intEndRowIndex) celTmp.CellStyle.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.Thin;
                     }
                 }
         }

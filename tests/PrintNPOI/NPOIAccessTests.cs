@@ -50,6 +50,16 @@ namespace MideVan.Tests
         }
 
         [Fact]
+        public void 边框_不设内框时只加外框()
+        {
+            NPOIAccess access = new NPOIAccess();
+            access.SetBordersEdge(0, 0, 2, 2, false);
+            Assert.Equal(BorderStyle.Thin, access.GetCell(0, 0, 1).CellStyle.BorderTop);
+            Assert.Equal(BorderStyle.None, access.GetCell(0, 0, 1).CellStyle.BorderBottom);
+            Assert.Equal(BorderStyle.None, access.GetCell(0, 1, 1).CellStyle.BorderTop);
+        }
+
+        [Fact]
         public void 自定义数字格式_按所给格式()
         {
             NPOIAccess access = new NPOIAccess();
