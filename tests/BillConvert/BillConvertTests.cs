@@ -185,6 +185,29 @@ namespace MideVan.Tests
             finally { database.CloseConnection(); }
         }
 
+        [Fact]
+        public void Sichuan_ControlPriceFile_StoresTheDurationFromTenderInfo()
+        {
+            string dir = Path.Combine(f.Dir, Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "Project"), "<建设项目 标准名称=\"四川省建设工程造价电子数据标准\" 版本号=\"2.0\" 数据类型=\"4\">"
+                + "<工程总信息><招标信息 控制总价=\"1500\" 招标工期=\"180\" /></工程总信息><工程造价汇总 工程费合计=\"1500\" /></建设项目>");
+            using (Process process = Process.Start(new ProcessStartInfo("7z", "a -t7z bill.7z Project") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+            }
+            string sqlite = Path.Combine(dir, "bill.sqlite");
+            // the import unpacks under the current folder
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            try { Assert.Equal("", Helper.GenSqliteFile(Path.Combine(dir, "bill.7z"), Enum接口标准.四川省建设工程, Enum大采购文件类型.清单控制价, sqlite)); }
+            finally { Directory.SetCurrentDirectory(cwd); }
+            IDatabase database = new SqliteDatabase(sqlite, "", true);
+            try { Assert.Equal("180", Convert.ToString(database.GetTableBySQL("SELECT GQ FROM BidFile", false).Rows[0][0])); }
+            finally { database.CloseConnection(); }
+        }
+
         [Theory]
         [InlineData("接口版本=\"2.0\"", "接口版本=\"1.5\"", Enum大采购文件类型.清单报价, "标准版本号大于等于2.0")]
         [InlineData("<建设项目投标报价信息表 ", "<建设项目招标信息表 ", Enum大采购文件类型.清单报价, "清单报价接口")]

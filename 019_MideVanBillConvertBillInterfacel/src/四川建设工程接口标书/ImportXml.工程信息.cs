@@ -208,9 +208,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
             str建设单位名称 = MideVan.BillConvert.API.Utility.ImportElement(zbelement, "招标人", "");
             str工程造价监管机构 = MideVan.BillConvert.API.Utility.ImportElement(zbelement, "招标代理机构", "");
             strLegalPerson = MideVan.BillConvert.API.Utility.ImportElement(zbelement, "招标人法定代表人或其授权人", "");
+            m_dicUPBidNewValue["GQ"] = DataBase.Utility.GetSQLStringForNullable(str工期);
 
-            // Bidder columns, including TotalPrice and GQ, are written only when 投标信息 exists, so
-            // files without it leave those BidFile columns untouched.
+            // Bidder columns, including TotalPrice, are written only when 投标信息 exists; files
+            // without it keep the TotalPrice that 工程造价汇总 wrote.
             if (belement != null)
             {
                 string str投标单位名称 = MideVan.BillConvert.API.Utility.ImportElement(belement, "投标人");
@@ -222,7 +223,6 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.四川建设工程接口标
                 //编标单位名称
                 m_dicUPBidNewValue["EntPrsName"] = DataBase.Utility.GetSQLStringForNullable(str投标单位名称);
                 m_dicUPBidNewValue["TotalPrice"] = DataBase.Utility.GetSQLStringForNullable(dblTotalPrice);
-                m_dicUPBidNewValue["GQ"] = DataBase.Utility.GetSQLStringForNullable(str工期);
                 // ToString on a null double? gives an empty string, so a missing deposit is stored
                 // as an empty string, not as null.
                 m_dicUPBidNewValue["BZJ"] = DataBase.Utility.GetSQLStringForNullable(dbl投标保证金.ToString());
