@@ -209,6 +209,22 @@ namespace MideVan.Tests
         }
 
         [Theory]
+        [InlineData(Enum接口标准.广联达建设工程云计价平台陕西)]
+        public void Glodon_MaterialProvisionalRowsHangUnderTheCostKind3Item_AndAnEmptyOtherTableImports(Enum接口标准 standard)
+        {
+            string bill = Path.Combine(f.Dir, Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(bill, "<ConstructProject ConstructVersion=\"广联达计价数据文件标准1.0\" FileType=\"1\"><ProjectList ProjectType=\"0\" Name=\"示例工程\">"
+                + "<ProjectList ProjectType=\"2\" Name=\"甲\"><OtherTable /></ProjectList>"
+                + "<ProjectList ProjectType=\"2\" Name=\"乙\"><OtherTable><OtherItem Name=\"材料暂估价\" CostKind=\"3\" /><OtherItem Name=\"暂列金额\" CostBase=\"暂列金额\" CostKind=\"1\" Total=\"500\" /></OtherTable>"
+                + "<MaterialTemporaryRate><Item Code=\"C1\" Name=\"钢筋\" Quantity=\"1\" ProvisionalPrice=\"4000\" /></MaterialTemporaryRate></ProjectList></ProjectList></ConstructProject>");
+            string sqlite = Path.Combine(f.Dir, Guid.NewGuid().ToString("N") + ".sqlite");
+            Assert.Equal("", Helper.GenSqliteFile(bill, standard, Enum大采购文件类型.清单报价, sqlite));
+            IDatabase database = new SqliteDatabase(sqlite, "", true);
+            try { Assert.Equal("材料暂估价", database.GetTableBySQL("SELECT o.ItemName FROM Item_Other_Detail d JOIN Item_Other o ON o.ID = d.QDID WHERE d.XMMC = '钢筋'", false).Rows[0][0]); }
+            finally { database.CloseConnection(); }
+        }
+
+        [Theory]
         [InlineData("接口版本=\"2.0\"", "接口版本=\"1.5\"", Enum大采购文件类型.清单报价, "标准版本号大于等于2.0")]
         [InlineData("<建设项目投标报价信息表 ", "<建设项目招标信息表 ", Enum大采购文件类型.清单报价, "清单报价接口")]
         [InlineData("浙江省建设工程计价成果文件数据标准>", "江苏省建设工程计价成果文件数据标准>", Enum大采购文件类型.清单报价, "不是浙江省")]

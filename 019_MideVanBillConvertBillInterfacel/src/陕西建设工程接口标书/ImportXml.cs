@@ -1427,7 +1427,7 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.陕西建设工程接口标
         }
 
         /// <summary>
-        /// Only OtherItem elements are imported, but every element counts toward lastElement.
+        /// Only OtherItem elements are imported.
         /// </summary>
         private void ImportUnitProjectData_Item_Other(XmlElement elementDWGC, XmlNodeList qdXmlNodeList, int intParentID, ref int int暂估价父项ID)
         {
@@ -1446,14 +1446,14 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.陕西建设工程接口标
                         int intParentID_CT = m_int其他项目临时ID - 1;
                         ImportUnitProjectData_Item_Other(elementDWGC, itemOtherElement.ChildNodes, intParentID_CT, ref int暂估价父项ID);
                     }  
+                    if (Utility.ImportElement(itemOtherElement, "CostKind", 8) == (int)其他项目.NodeType.材料暂估价)
+                        lastElement = itemOtherElement;
                 }
-                lastElement = itemOtherElement;
             }
-            // Each level writes its last child as the 材料暂估单价 parent. The outer call runs after its
-            // inner calls, so the value left at the end is the last top-level child. The unit's
-            // type map must already exist, meaning some OtherItem was imported; otherwise this
-            // line throws.
-            m_dic单位工程其他项目类型字典[elementDWGC][其他项目.NodeType.材料暂估单价] = lastElement;
+            // The OtherItem whose CostKind is 材料暂估价 is the 材料暂估单价 parent; a level without
+            // one leaves the parent found so far.
+            if (lastElement != null)
+                m_dic单位工程其他项目类型字典[elementDWGC][其他项目.NodeType.材料暂估单价] = lastElement;
         }
 
         /// <summary>
