@@ -1438,10 +1438,11 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
             for (int i = 0; i < qdXmlNodeList.Count; i++)
             {
                 XmlElement itemmainElement = (XmlElement)qdXmlNodeList[i];
-                xmlElementTemp = itemmainElement;
 
                 if (itemmainElement.Name != "OtherItem")
                     continue;
+                if (XmlUtility.ImportElement(itemmainElement, "CostKind", (int)其他项目.NodeType._其他) == (int)其他项目.NodeType._材料暂估价)
+                    xmlElementTemp = itemmainElement;
 
                 ImportUnitProjectData_Item_Other_One(elementDWGC, intParentID, itemmainElement, ref int暂估价父项ID);
                 m_int其他项目临时ID++;
@@ -1454,10 +1455,10 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.安徽建设工程接口标
                 }
             }
 
-            // After the loop, the last child seen at each level is stored as the material
-            // provisional-price parent. This happens whatever its element name, and it throws
-            // KeyNotFoundException if no OtherItem row was written for this unit project first.
-            m_dic单位工程其他项目类型字典[elementDWGC][其他项目.NodeType._材料暂估价] = xmlElementTemp;
+            // The OtherItem whose CostKind is 材料暂估价 is stored as the material provisional-price
+            // parent; a level without one leaves the parent found so far.
+            if (xmlElementTemp != null)
+                m_dic单位工程其他项目类型字典[elementDWGC][其他项目.NodeType._材料暂估价] = xmlElementTemp;
         }
 
         // 导入工程信息某个节点的数据
