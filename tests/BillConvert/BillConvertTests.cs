@@ -211,6 +211,7 @@ namespace MideVan.Tests
         [Theory]
         [InlineData(Enum接口标准.广联达建设工程云计价平台陕西)]
         [InlineData(Enum接口标准.广联达建设工程云计价平台安徽)]
+        [InlineData(Enum接口标准.广联达建设工程云计价平台江苏)]
         public void Glodon_MaterialProvisionalRowsHangUnderTheCostKind3Item_AndAnEmptyOtherTableImports(Enum接口标准 standard)
         {
             string bill = Path.Combine(f.Dir, Guid.NewGuid().ToString("N") + ".xml");

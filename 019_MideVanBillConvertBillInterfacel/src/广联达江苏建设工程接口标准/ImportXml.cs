@@ -1492,15 +1492,15 @@ namespace MideVan.BillConvert.BillInterfacelToSqlite.广联达江苏建设工程
                         int nSubPID = m_int其他项目临时ID - 1; //新的上级ID
                         ImportUnitProjectData_Item_Other(elementDWGC, otherElement.ChildNodes, nSubPID, ref int暂估价父项ID);
                     }
+                    if (XmlUtility.ImportElement(otherElement, "CostKind", (int)其他项目.NodeType.其他) == (int)其他项目.NodeType.材料暂估价)
+                        lastElement = otherElement;
                 }
-                lastElement = otherElement;
             }
 
-            // Records the last child of each OtherTable level as the material provisional-price
-            // master. Nested calls overwrite it, so the outermost call's last child wins. This
-            // throws KeyNotFoundException if no OtherItem was imported for this unit project,
-            // because the inner dictionary is only created in Other_One.
-            m_dic单位工程其他项目类型字典[elementDWGC][其他项目.NodeType.材料暂估价] = lastElement;
+            // Records the OtherItem whose CostKind is 材料暂估价 as the material provisional-price
+            // master; a level without one leaves the master found so far.
+            if (lastElement != null)
+                m_dic单位工程其他项目类型字典[elementDWGC][其他项目.NodeType.材料暂估价] = lastElement;
         }
 
         /// <summary>
