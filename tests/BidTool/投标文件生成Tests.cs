@@ -30,6 +30,17 @@ namespace MideVan.Tests
             CommonFunction.TryDeleteFolder(dir);
         }
 
+        /// <summary>The design text, imported from a folder of one image.</summary>
+        private void 导入设计文本(MideVan.TBTool.UI.SJ.TBMainForm form, 对话框应答 answers)
+        {
+            Directory.CreateDirectory(dir + "图片");
+            using (Bitmap bitmap = new Bitmap(100, 80))
+            {
+                bitmap.Save(dir + "图片" + Path.DirectorySeparatorChar + "1.jpg", ImageFormat.Jpeg);
+            }
+            投标工程保存打开Tests.导入设计文本图片目录(form, answers, dir + "图片");
+        }
+
         [Fact]
         public void 招标工具的招标文件_导入设计文本后生成技术标文件_交签名的压缩包含配置招标文件和设计文本_签名后在查看投标文件中各成一页()
         {
@@ -38,13 +49,7 @@ namespace MideVan.Tests
             using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
             {
                 MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
-                // The design text, imported from a folder of images.
-                Directory.CreateDirectory(dir + "图片");
-                using (Bitmap bitmap = new Bitmap(100, 80))
-                {
-                    bitmap.Save(dir + "图片" + Path.DirectorySeparatorChar + "1.jpg", ImageFormat.Jpeg);
-                }
-                投标工程保存打开Tests.导入设计文本图片目录(form, answers, dir + "图片");
+                导入设计文本(form, answers);
 
                 // The project is saved first (its own dialog), then the bid file's name is asked.
                 answers.文件.Enqueue(dir + "投标一.SQTB");
@@ -99,12 +104,7 @@ namespace MideVan.Tests
             using (MainForm main = new MainForm(投标工程保存打开Tests.登录后的标书配置()))
             {
                 MideVan.TBTool.UI.SJ.TBMainForm form = 投标工程保存打开Tests.新建投标工程(main, answers, dir);
-                Directory.CreateDirectory(dir + "图片");
-                using (Bitmap bitmap = new Bitmap(100, 80))
-                {
-                    bitmap.Save(dir + "图片" + Path.DirectorySeparatorChar + "1.jpg", ImageFormat.Jpeg);
-                }
-                投标工程保存打开Tests.导入设计文本图片目录(form, answers, dir + "图片");
+                导入设计文本(form, answers);
                 // 联合体 accepted (as a tender that accepts it sets it on load), but neither 基本信息.pdf nor 扫描件.pdf imported.
                 form.GetType().GetField("is是否接受联合体投标", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, true);
 

@@ -156,15 +156,13 @@ namespace MideVan.Tests
             finally { database.CloseConnection(); }
         }
 
-        [Fact]
-        public void Guangdong_StoresTheBidderFromBidderInfo()
+        /// <summary>The xml packed with 7z as the bill's one file, entry, and imported; returns the SQLite file.</summary>
+        private string 导入7z清单(string entry, string xml, Enum接口标准 standard, Enum大采购文件类型 fileType)
         {
             string dir = Path.Combine(f.Dir, Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "Project.xml"), "<ConstructionProject Name=\"示例工程\" StandardName=\"建设工程政府投资项目造价数据标准\" StandardNumber=\"DBJ/T 15-145-2018\">"
-                + "<ConstructionInfo><TendereeInfo TendereeName=\"乙单位\" /><BidderInfo BidName=\"甲公司\" BidAuthorizer=\"张三\" /></ConstructionInfo>"
-                + "<SummaryOfCost Total=\"1500\" /><ProjectInstallationWorkCost Total=\"1500\" /></ConstructionProject>");
-            using (Process process = Process.Start(new ProcessStartInfo("7z", "a -t7z bill.7z Project.xml") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true }))
+            File.WriteAllText(Path.Combine(dir, entry), xml);
+            using (Process process = Process.Start(new ProcessStartInfo("7z", "a -t7z bill.7z " + entry) { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true }))
             {
                 process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
@@ -173,8 +171,18 @@ namespace MideVan.Tests
             // the import unpacks under the current folder
             string cwd = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(dir);
-            try { Assert.Equal("", Helper.GenSqliteFile(Path.Combine(dir, "bill.7z"), Enum接口标准.广东数据标准, Enum大采购文件类型.招标控制价, sqlite)); }
+            try { Assert.Equal("", Helper.GenSqliteFile(Path.Combine(dir, "bill.7z"), standard, fileType, sqlite)); }
             finally { Directory.SetCurrentDirectory(cwd); }
+            return sqlite;
+        }
+
+        [Fact]
+        public void Guangdong_StoresTheBidderFromBidderInfo()
+        {
+            string sqlite = 导入7z清单("Project.xml", "<ConstructionProject Name=\"示例工程\" StandardName=\"建设工程政府投资项目造价数据标准\" StandardNumber=\"DBJ/T 15-145-2018\">"
+                + "<ConstructionInfo><TendereeInfo TendereeName=\"乙单位\" /><BidderInfo BidName=\"甲公司\" BidAuthorizer=\"张三\" /></ConstructionInfo>"
+                + "<SummaryOfCost Total=\"1500\" /><ProjectInstallationWorkCost Total=\"1500\" /></ConstructionProject>",
+                Enum接口标准.广东数据标准, Enum大采购文件类型.招标控制价);
             IDatabase database = new SqliteDatabase(sqlite, "", true);
             try
             {
@@ -188,21 +196,9 @@ namespace MideVan.Tests
         [Fact]
         public void Sichuan_ControlPriceFile_StoresTheDurationFromTenderInfo()
         {
-            string dir = Path.Combine(f.Dir, Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "Project"), "<建设项目 标准名称=\"四川省建设工程造价电子数据标准\" 版本号=\"2.0\" 数据类型=\"4\">"
-                + "<工程总信息><招标信息 控制总价=\"1500\" 招标工期=\"180\" /></工程总信息><工程造价汇总 工程费合计=\"1500\" /></建设项目>");
-            using (Process process = Process.Start(new ProcessStartInfo("7z", "a -t7z bill.7z Project") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                process.StandardOutput.ReadToEnd();
-                process.WaitForExit();
-            }
-            string sqlite = Path.Combine(dir, "bill.sqlite");
-            // the import unpacks under the current folder
-            string cwd = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(dir);
-            try { Assert.Equal("", Helper.GenSqliteFile(Path.Combine(dir, "bill.7z"), Enum接口标准.四川省建设工程, Enum大采购文件类型.清单控制价, sqlite)); }
-            finally { Directory.SetCurrentDirectory(cwd); }
+            string sqlite = 导入7z清单("Project", "<建设项目 标准名称=\"四川省建设工程造价电子数据标准\" 版本号=\"2.0\" 数据类型=\"4\">"
+                + "<工程总信息><招标信息 控制总价=\"1500\" 招标工期=\"180\" /></工程总信息><工程造价汇总 工程费合计=\"1500\" /></建设项目>",
+                Enum接口标准.四川省建设工程, Enum大采购文件类型.清单控制价);
             IDatabase database = new SqliteDatabase(sqlite, "", true);
             try { Assert.Equal("180", Convert.ToString(database.GetTableBySQL("SELECT GQ FROM BidFile", false).Rows[0][0])); }
             finally { database.CloseConnection(); }

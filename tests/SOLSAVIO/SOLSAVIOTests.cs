@@ -348,6 +348,11 @@ namespace MideVan.Tests
             return (UC表格)typeof(Form环境检测_结果页).GetField("uc表格", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form环境检测_结果页.thisFrom);
         }
 
+        private static void Click一键修复()
+        {
+            typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form环境检测_结果页.thisFrom, new object[] { null, EventArgs.Empty });
+        }
+
         private static void Close页面()
         {
             Funcs.formMain.Dispose();
@@ -428,7 +433,7 @@ namespace MideVan.Tests
                 UC表格 table = Run一键检测(new Check环境_初始化(new List<Base检查> { repairable, broken }));
                 Assert.Equal(new[] { "不通过", "不通过" }, GetColumn(table, table.ColResult));
                 // One failure stays, so no "修复完成" dialog blocks the test.
-                typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form环境检测_结果页.thisFrom, new object[] { null, EventArgs.Empty });
+                Click一键修复();
                 Wait(() => !Form环境检测_结果页.is修复 && broken.list命令.Count > 0);
                 Wait(() => GetColumn(table, table.ColResult)[0] == "通过");
                 Assert.Equal(new[] { "安装" }, repairable.list命令);
@@ -455,7 +460,7 @@ namespace MideVan.Tests
             try
             {
                 Run一键检测(new Check环境_初始化(new List<Base检查> { new 固定结果检查(true, "通过项") { Remark = "PDF查看插件" }, broken }));
-                typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form环境检测_结果页.thisFrom, new object[] { null, EventArgs.Empty });
+                Click一键修复();
                 Wait(() => !Form环境检测_结果页.is修复 && broken.list命令.Count > 0);
                 Assert.Equal(new[] { "安装" }, broken.list命令);
             }
@@ -479,7 +484,7 @@ namespace MideVan.Tests
             {
                 table = Run一键检测(new Check环境_初始化(new List<Base检查> { slow, broken }));
                 Form环境检测_结果页 page = Form环境检测_结果页.thisFrom;
-                typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, EventArgs.Empty });
+                Click一键修复();
                 Wait(() => slow.int提示次数 == 1);
                 // While one-click repair still asks about the first row, that row's 修复 is clicked.
                 typeof(Form环境检测_结果页).GetMethod("dgv检查结果_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, new DataGridViewCellEventArgs(table.Col操作.Index, 0) });
@@ -516,7 +521,7 @@ namespace MideVan.Tests
             {
                 UC表格 table = Run一键检测(new Check环境_初始化(new List<Base检查> { passed, broken }));
                 Assert.Equal(new[] { "en 重新安装", "en 修复" }, GetColumn(table, table.Col操作));
-                typeof(Form环境检测_结果页).GetMethod("btn一键修复_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form环境检测_结果页.thisFrom, new object[] { null, EventArgs.Empty });
+                Click一键修复();
                 Wait(() => !Form环境检测_结果页.is修复 && broken.list命令.Count > 0);
                 Assert.Empty(passed.list命令);
             }

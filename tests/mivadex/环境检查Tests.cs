@@ -109,11 +109,11 @@ namespace MideVan.Tests
             Assert.True(item.Action(""));
         }
 
-        // 修复 on a fresh 数字签名服务 check (nothing installed by this instance): with the service registered at its
-        // folder and the deploy package's 数字签名配置.reg in the current folder, the port repair writes the server's
-        // WindowsTrustAgent settings into the installation folder.
-        [Fact]
-        public void 数字签名服务修复_新实例_服务端配置写入安装目录()
+        /// <summary>
+        /// Runs test with 数字签名服务 registered at a new folder, which is also the current folder and holds the deploy
+        /// package's 数字签名配置.reg.
+        /// </summary>
+        private static void 数字签名服务安装目录(Action<string> test)
         {
             const string strKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\g045_数字签名服务";
             string strDir = Path.Combine(Path.GetTempPath(), "g045_" + Guid.NewGuid().ToString("N"));
@@ -129,8 +129,7 @@ namespace MideVan.Tests
             File.WriteAllText("数字签名配置.reg", "");
             try
             {
-                new Check_数字签名服务().Action("修复");
-                Assert.Contains("[Setting]", File.ReadAllText(Path.Combine(strDir, "WindowsTrustAgent")));
+                test(strDir);
             }
             finally
             {
@@ -140,37 +139,37 @@ namespace MideVan.Tests
             }
         }
 
+        // 修复 on a fresh 数字签名服务 check (nothing installed by this instance): the port repair writes the server's
+        // WindowsTrustAgent settings into the installation folder.
+        [Fact]
+        public void 数字签名服务修复_新实例_服务端配置写入安装目录()
+        {
+            数字签名服务安装目录(strDir =>
+            {
+                new Check_数字签名服务().Action("修复");
+                Assert.Contains("[Setting]", File.ReadAllText(Path.Combine(strDir, "WindowsTrustAgent")));
+            });
+        }
+
         // 修复 with port 8080 taken: the port repair imports the rewritten 数字签名配置.reg with regedit, which fails here,
         // so the repair stops there and the server is not configured.
         [Fact]
         public void 数字签名服务修复_端口冲突且注册表导入失败_不配置服务端()
         {
-            const string strKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\g045_数字签名服务";
-            string strDir = Path.Combine(Path.GetTempPath(), "g045_" + Guid.NewGuid().ToString("N"));
-            string strCwd = Environment.CurrentDirectory;
-            Directory.CreateDirectory(strDir);
-            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(strKey))
-            {
-                k.SetValue("DisplayName", "数字签名服务");
-                k.SetValue("DisplayVersion", "6.0.0");
-                k.SetValue("InstallLocation", strDir);
-            }
-            Environment.CurrentDirectory = strDir;
-            File.WriteAllText("数字签名配置.reg", "");
             typeof(Check_数字签名服务).GetField("bool添加防火墙端口", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
             TcpListener listener = new TcpListener(IPAddress.Loopback, 8080);
             listener.Start();
             try
             {
-                Assert.False(new Check_数字签名服务().Action("修复"));
-                Assert.False(File.Exists(Path.Combine(strDir, "WindowsTrustAgent")));
+                数字签名服务安装目录(strDir =>
+                {
+                    Assert.False(new Check_数字签名服务().Action("修复"));
+                    Assert.False(File.Exists(Path.Combine(strDir, "WindowsTrustAgent")));
+                });
             }
             finally
             {
                 listener.Stop();
-                Environment.CurrentDirectory = strCwd;
-                Registry.LocalMachine.DeleteSubKeyTree(strKey, false);
-                Directory.Delete(strDir, true);
             }
         }
     }
