@@ -53,17 +53,19 @@ namespace MideVan.Print.NPOI
                 for (int j = intStartColIndex; j <= intEndColIndex; j++)
                 {
                     celTmp = GetCell(intSheetIndex, i, j);
+                    bool isTop = isSetInsideBorders || i == intStartRowIndex, isBottom = isSetInsideBorders || i == intEndRowIndex;
+                    bool isLeft = isSetInsideBorders || j == intStartColIndex, isRight = isSetInsideBorders || j == intEndColIndex;
                     // A new cell has the workbook default style (index 15), never null.
                     if (isSetInsideBorders && celTmp.CellStyle.Index == 15) celTmp.CellStyle = csBorders;
-                    else if (isSetInsideBorders || i == intStartRowIndex || i == intEndRowIndex || j == intStartColIndex || j == intEndColIndex)
+                    else if (isTop || isBottom || isLeft || isRight)
                     {
                         // A cached style is copied first; a style of the cell's own gets the
                         // borders in place.
                         celTmp.CellStyle = CloneCellStyle(celTmp);
-                        if (isSetInsideBorders || i == intStartRowIndex) celTmp.CellStyle.BorderTop= global::NPOI.SS.UserModel.BorderStyle.Thin;
-                        if (isSetInsideBorders || j == intEndColIndex) celTmp.CellStyle.BorderRight = global::NPOI.SS.UserModel.BorderStyle.Thin;
-                        if (isSetInsideBorders || j == intStartColIndex) celTmp.CellStyle.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.Thin;
-                        if (isSetInsideBorders || i == intEndRowIndex) celTmp.CellStyle.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        if (isTop) celTmp.CellStyle.BorderTop= global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        if (isRight) celTmp.CellStyle.BorderRight = global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        if (isLeft) celTmp.CellStyle.BorderLeft = global::NPOI.SS.UserModel.BorderStyle.Thin;
+                        if (isBottom) celTmp.CellStyle.BorderBottom = global::NPOI.SS.UserModel.BorderStyle.Thin;
                     }
                 }
         }
